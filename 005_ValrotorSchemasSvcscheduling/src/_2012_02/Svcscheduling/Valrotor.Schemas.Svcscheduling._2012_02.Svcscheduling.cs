@@ -1,0 +1,402 @@
+namespace Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling {
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://valrotor.example/Schemas/SvcScheduling/2012-02/SvcScheduling", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    public class CharacteristicValueInputInfo {
+        
+        private bool ForPhysicalPartField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="forPhysicalPart")]
+        public bool ForPhysicalPart {
+            get {
+                return this.ForPhysicalPartField;
+            }
+            set {
+                this.ForPhysicalPartField = value;
+            }
+        }
+
+        public bool getForPhysicalPart() {
+            return this.ForPhysicalPartField;
+        }
+        
+        public void setForPhysicalPart(bool val) {
+            this.ForPhysicalPartField = val;
+        }
+
+        private System.DateTime DateValueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="dateValue")]
+        public System.DateTime DateValue {
+            get {
+                return this.DateValueField;
+            }
+            set {
+                this.DateValueField = value;
+            }
+        }
+
+        public System.DateTime getDateValue() {
+            return this.DateValueField;
+        }
+        
+        public void setDateValue(System.DateTime val) {
+            this.DateValueField = val;
+        }
+
+        private double ValueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
+        public double Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+
+        public double getValue() {
+            return this.ValueField;
+        }
+        
+        public void setValue(double val) {
+            this.ValueField = val;
+        }
+
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject CharDefField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("charDef")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject CharDef {
+            get {
+                return this.CharDefField;
+            }
+            set {
+                this.CharDefField = value;
+            }
+        }
+
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getCharDef() {
+            return this.CharDefField;
+        }
+        
+        public void setCharDef(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.CharDefField = val;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://valrotor.example/Schemas/SvcScheduling/2012-02/SvcScheduling", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    public class RecordUtilizationInputInfo {
+        
+        private bool PropagateField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="propagate")]
+        public bool Propagate {
+            get {
+                return this.PropagateField;
+            }
+            set {
+                this.PropagateField = value;
+            }
+        }
+
+        public bool getPropagate() {
+            return this.PropagateField;
+        }
+        
+        public void setPropagate(bool val) {
+            this.PropagateField = val;
+        }
+
+        private string CapturedByField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="capturedBy")]
+        public string CapturedBy {
+            get {
+                return this.CapturedByField;
+            }
+            set {
+                this.CapturedByField = value;
+            }
+        }
+
+        public string getCapturedBy() {
+            return this.CapturedByField;
+        }
+        
+        public void setCapturedBy(string val) {
+            this.CapturedByField = val;
+        }
+
+        private System.DateTime RecordedAtField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="recordedAt")]
+        public System.DateTime RecordedAt {
+            get {
+                return this.RecordedAtField;
+            }
+            set {
+                this.RecordedAtField = value;
+            }
+        }
+
+        public System.DateTime getRecordedAt() {
+            return this.RecordedAtField;
+        }
+        
+        public void setRecordedAt(System.DateTime val) {
+            this.RecordedAtField = val;
+        }
+
+        private string ClientIdField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
+        public string ClientId {
+            get {
+                return this.ClientIdField;
+            }
+            set {
+                this.ClientIdField = value;
+            }
+        }
+
+        public string getClientId() {
+            return this.ClientIdField;
+        }
+        
+        public void setClientId(string val) {
+            this.ClientIdField = val;
+        }
+
+        private string LogEntryDescField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="logEntryDesc")]
+        public string LogEntryDesc {
+            get {
+                return this.LogEntryDescField;
+            }
+            set {
+                this.LogEntryDescField = value;
+            }
+        }
+
+        public string getLogEntryDesc() {
+            return this.LogEntryDescField;
+        }
+        
+        public void setLogEntryDesc(string val) {
+            this.LogEntryDescField = val;
+        }
+
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject JobActivityRevField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("jobActivityRev")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject JobActivityRev {
+            get {
+                return this.JobActivityRevField;
+            }
+            set {
+                this.JobActivityRevField = value;
+            }
+        }
+
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getJobActivityRev() {
+            return this.JobActivityRevField;
+        }
+        
+        public void setJobActivityRev(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.JobActivityRevField = val;
+        }
+
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject LogBookField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("logBook")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject LogBook {
+            get {
+                return this.LogBookField;
+            }
+            set {
+                this.LogBookField = value;
+            }
+        }
+
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getLogBook() {
+            return this.LogBookField;
+        }
+        
+        public void setLogBook(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.LogBookField = val;
+        }
+
+        private Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling.CharacteristicValueInputInfo[] ValueInputField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("valueInput")]
+        public Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling.CharacteristicValueInputInfo[] ValueInput {
+            get {
+                return this.ValueInputField;
+            }
+            set {
+                this.ValueInputField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getValueInput() {
+            if ((this.ValueInputField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.ValueInputField);
+            }
+        }
+        
+        public void setValueInput(System.Collections.ArrayList val) {
+            this.ValueInputField = new Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling.CharacteristicValueInputInfo[val.Count];
+            val.CopyTo(this.ValueInputField);
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://valrotor.example/Schemas/SvcScheduling/2012-02/SvcScheduling", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    public class RecordUtilizationInput {
+        private Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling.RecordUtilizationInputInfo[] InputsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("inputs")]
+        public Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling.RecordUtilizationInputInfo[] Inputs {
+            get {
+                return this.InputsField;
+            }
+            set {
+                this.InputsField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getInputs() {
+            if ((this.InputsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.InputsField);
+            }
+        }
+        
+        public void setInputs(System.Collections.ArrayList val) {
+            this.InputsField = new Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling.RecordUtilizationInputInfo[val.Count];
+            val.CopyTo(this.InputsField);
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://valrotor.example/Schemas/SvcScheduling/2012-02/SvcScheduling", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    public class UpdateConfigurationInputInfo {
+        
+        private string ClientIdField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
+        public string ClientId {
+            get {
+                return this.ClientIdField;
+            }
+            set {
+                this.ClientIdField = value;
+            }
+        }
+
+        public string getClientId() {
+            return this.ClientIdField;
+        }
+        
+        public void setClientId(string val) {
+            this.ClientIdField = val;
+        }
+
+        private System.DateTime ConfigUpdateDateField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="configUpdateDate")]
+        public System.DateTime ConfigUpdateDate {
+            get {
+                return this.ConfigUpdateDateField;
+            }
+            set {
+                this.ConfigUpdateDateField = value;
+            }
+        }
+
+        public System.DateTime getConfigUpdateDate() {
+            return this.ConfigUpdateDateField;
+        }
+        
+        public void setConfigUpdateDate(System.DateTime val) {
+            this.ConfigUpdateDateField = val;
+        }
+
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject JobActivityRevField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("jobActivityRev")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject JobActivityRev {
+            get {
+                return this.JobActivityRevField;
+            }
+            set {
+                this.JobActivityRevField = value;
+            }
+        }
+
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getJobActivityRev() {
+            return this.JobActivityRevField;
+        }
+        
+        public void setJobActivityRev(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.JobActivityRevField = val;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://valrotor.example/Schemas/SvcScheduling/2012-02/SvcScheduling", IsNullable=false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    public class UpdateConfigurationInput {
+        private Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling.UpdateConfigurationInputInfo[] InputsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("inputs")]
+        public Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling.UpdateConfigurationInputInfo[] Inputs {
+            get {
+                return this.InputsField;
+            }
+            set {
+                this.InputsField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getInputs() {
+            if ((this.InputsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.InputsField);
+            }
+        }
+        
+        public void setInputs(System.Collections.ArrayList val) {
+            this.InputsField = new Valrotor.Schemas.Svcscheduling._2012_02.Svcscheduling.UpdateConfigurationInputInfo[val.Count];
+            val.CopyTo(this.InputsField);
+        }
+    }
+}

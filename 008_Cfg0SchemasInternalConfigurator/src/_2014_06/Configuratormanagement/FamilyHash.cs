@@ -1,0 +1,53 @@
+namespace Cfg0.Schemas.Internal.Configurator._2014_06.Configuratormanagement
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://cfg0.com/Schemas/Internal/Configurator/2014-06/ConfiguratorManagement", IsNullable=false)]
+    public class FamilyHash {
+        
+        private string keyField;
+        
+        private DeclaredFamily valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public DeclaredFamily Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public string getKey() {
+            return this.keyField;
+        }
+
+        public void setKey(string val) {
+            this.keyField = val;
+        }
+
+        public DeclaredFamily getValue() {
+            return this.valueField;
+        }
+
+        public void setValue(DeclaredFamily val) {
+            this.valueField = val;
+        }
+    }
+}

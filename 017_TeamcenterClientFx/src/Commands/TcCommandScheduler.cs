@@ -1,0 +1,6 @@
+using Teamcenter.Client.Fx.Session;
+
+
+namespace Teamcenter.Client.Fx.Commands
+{
+}

@@ -1,0 +1,26 @@
+using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
+using Teamcenter.Client.TcReq_Interop.ActiveWorkspace.Internal.Core._2013_05.StructureManagement;
+using Teamcenter.Client.TcReq_Model;
+using Teamcenter.Client.TcReq_Model.Services;
+using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
+
+namespace Teamcenter.Client.TcReq_Excel.ReqExcelBehavior.WorkbookSaveBehavior  
+{
+    public class ReqOfflineWorkbookSaveBehavior : ReqWorkbookSaveBehaviorBase
+    {
+        #region IReqWorkbookSaveBehavior Members
+
+        /// <summary>
+        /// This method hides the base member instead of overriding it, so it runs only when called
+        /// through this type.
+        /// </summary>
+        public void SaveDocument(EntityBase reqDocument)
+        {
+            ((TcReqDocument)reqDocument).CustomDocProperties.IsTcSavedDoc = true;
+
+            SaveDocumentModel(reqDocument);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,61 @@
+namespace Teamcenter.Client.TcAppCommon.Contracts
+{
+    //---------------------------------------------------------------------------------------
+    //<Enumeration Name="InvocationScope" Access="Public">
+    /// <summary>
+    /// An enumeration of the possible ways to invoke contribution objects.
+    /// </summary>
+    public enum InvocationScope
+    {
+        /// <summary>
+        /// Invoke contribution objects in parallel
+        /// </summary>
+        Parallel,
+        /// <summary>
+        /// Invoke contribution objects serially
+        /// </summary>
+        Serial
+    }
+    // </Enumeration>
+
+    //---------------------------------------------------------------------------------------
+    //<Enumeration Name="LaunchMode" Access="Public">
+    /// <summary>
+    /// Launch modes for the AppLauncher
+    /// </summary>
+    public enum LaunchMode
+    {
+        /// <summary>
+        /// Launch application in View mode. 
+        /// </summary>
+        VIEW,
+        /// <summary>
+        /// Launch application in Edit mode. 
+        /// </summary>
+        EDIT,
+        /// <summary>
+        /// Launch application in Markup mode. 
+        /// </summary>
+        MARKUP
+    }
+    // </Enumeration>
+
+    //---------------------------------------------------------------------------------------
+    //<Enumeration Name="OperationMode" Access="Public">
+    /// <summary>
+    /// Operations mode for the application launcher.
+    /// </summary>
+    public enum OperationMode
+    {
+        /// <summary>
+        /// Launch Office document / dataset and open it in the context of the Office application.
+        /// </summary>
+        OfficeOpen,
+        /// <summary>
+        /// Used to launch external file and open it using Autodesk Deep View viewer,
+        /// and do the markups on it.
+        /// </summary>
+        ViewMarkup
+    }
+    // </Enumeration>
+}

@@ -1,0 +1,53 @@
+namespace Teldera.Schemas.Mes._2010_09.Workinstructions {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teldera.com/Schemas/MES/2010-09/WorkInstructions", IsNullable=false)]
+    public class DateMap {
+        
+        private string KeyField;
+        
+        private System.DateTime ValueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+        
+        public string getKey() {
+            return this.KeyField;
+        }
+        
+        public void setKey(string val) {
+            this.KeyField = val;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
+        public System.DateTime Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+        
+        public System.DateTime getValue() {
+            return this.ValueField;
+        }
+        
+        public void setValue(System.DateTime val) {
+            this.ValueField = val;
+        }
+    }
+}

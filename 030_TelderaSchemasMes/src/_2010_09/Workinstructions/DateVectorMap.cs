@@ -1,0 +1,60 @@
+namespace Teldera.Schemas.Mes._2010_09.Workinstructions {
+    using System;
+    using System.Xml.Serialization;
+    using System.Collections;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teldera.com/Schemas/MES/2010-09/WorkInstructions", IsNullable=false)]
+    public class DateVectorMap {
+        
+        private string KeyField;
+        
+        private System.DateTime[] ValueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+        
+        public string getKey() {
+            return this.KeyField;
+        }
+        
+        public void setKey(string val) {
+            this.KeyField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public System.DateTime[] Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getValue() {
+            if ((this.ValueField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.ValueField);
+            }
+        }
+        
+        public void setValue(System.Collections.ArrayList val) {
+            this.ValueField = ((System.DateTime[])(val.ToArray(typeof(System.DateTime))));
+        }
+    }
+}

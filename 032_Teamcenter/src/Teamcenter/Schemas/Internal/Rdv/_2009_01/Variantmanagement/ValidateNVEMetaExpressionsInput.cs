@@ -1,0 +1,43 @@
+namespace Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement
+{
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Rdv/2009-01/VariantManagement", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ValidateNVEMetaExpressionsInput
+    {
+        
+        private MetaExprTokens[] metaExprsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("metaExprs")]
+        public MetaExprTokens[] MetaExprs
+        {
+            get
+            {
+                return this.metaExprsField;
+            }
+            set
+            {
+                this.metaExprsField = value;
+            }
+        }
+
+
+
+        public System.Collections.ArrayList getMetaExprs() {
+            if ((this.metaExprsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.metaExprsField);
+            }
+        }
+
+        public void setMetaExprs(System.Collections.ArrayList val) {
+            this.metaExprsField = new MetaExprTokens[val.Count];
+            val.CopyTo(this.metaExprsField);
+        }
+    }
+}

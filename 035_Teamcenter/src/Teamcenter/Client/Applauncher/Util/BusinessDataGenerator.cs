@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using Teamcenter.Client.Applauncher.Gensrc;
+
+namespace Teamcenter.Client.Applauncher.Util
+{
+    /// <summary>
+    /// Adds no members of its own; all behaviour comes from TypeGenerator closed over BusinessData.
+    /// </summary>
+    public class BusinessDataGenerator : TypeGenerator<BusinessData>
+    {
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Xml.Serialization;
+using System.Diagnostics;
+
+namespace Fnd0.Schemas.Diagramming._2011_06.Diagrammanagement
+{
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute("PropNamevsPropValueMap", Namespace="http://fnd0.com/Schemas/Diagramming/2011-06/DiagramManagement", IsNullable=false)]
+	public class PropNamevsPropValueMap
+	{
+		
+		private string KeyField;
+		
+		private string ValueField;
+
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+		public string Key
+		{
+			get { return KeyField; }
+			set { KeyField = value; }
+		}
+		public string getKey() { return KeyField; }
+		public void setKey(string val) { KeyField = val; }
+
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
+		public string Value
+		{
+			get { return ValueField; }
+			set { ValueField = value; }
+		}
+		public string getValue() { return ValueField; }
+		public void setValue(string val) { ValueField = val; }
+	}
+    }

@@ -1,0 +1,18 @@
+using Teamcenter.Schemas.Soa._2006_03.Base;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+using Teamcenter.Soa.Internal.Client.Model;
+
+namespace Teamcenter.Services.Internal.Loose.Productionmanagement._2021_12.EngineeringDataLoad
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/ProductionManagement/2021-12/EngineeringDataLoad")]
+    public class GetFNPFieldsSheetInfoResponse
+    {
+        public ServiceData ServiceData;
+        /// <summary>
+        /// Both column arrays start empty.
+        /// </summary>
+        public SheetColumn[] PFeatureLabelData = new SheetColumn[0];
+        public SheetColumn[] MFeatureParamData = new SheetColumn[0];
+    }
+}

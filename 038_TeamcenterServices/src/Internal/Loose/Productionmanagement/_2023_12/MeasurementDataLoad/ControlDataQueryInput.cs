@@ -1,0 +1,22 @@
+using Teamcenter.Schemas.Soa._2006_03.Base;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+using Teamcenter.Soa.Internal.Client.Model;
+
+namespace Teamcenter.Services.Internal.Loose.Productionmanagement._2023_12.MeasurementDataLoad
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/ProductionManagement/2023-12/MeasurementDataLoad")]
+    public class ControlDataQueryInput
+    {
+        public string PlantId = "";
+        public string RoutineId = "";
+        public string FeatureId = "";
+        public string AttrCode = "";
+        public string Identifier = "";
+        /// <summary>
+        /// The dates are plain strings, so their format is not checked on this side.
+        /// </summary>
+        public string FromDate = "";
+        public string ToDate = "";
+    }
+}

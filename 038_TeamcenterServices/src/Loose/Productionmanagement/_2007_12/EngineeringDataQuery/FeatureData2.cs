@@ -1,0 +1,54 @@
+namespace Teamcenter.Services.Loose.Productionmanagement._2007_12.EngineeringDataQuery
+{
+	/// <summary>
+	/// Structure of single feature data
+	/// </summary>
+	[Teamcenter.Soa.Internal.Client.Parse.XMLNamespace("http://teamcenter.com/Schemas/ProductionManagement/2007-12/EngineeringDataQuery")]
+	public class FeatureData2
+	{
+		/// <summary>
+		/// Feature Active Status Flag
+		/// </summary>
+		public bool ActiveStatus;
+
+		/// <summary>
+		/// Identifier for a feature
+		/// </summary>
+		public string FeatureId = "";
+
+		/// <summary>
+		/// Label of a feature
+		/// </summary>
+		public string FeatureLabel = "";
+
+		/// <summary>
+		/// Alt/Supplomentary Label of a feature
+		/// </summary>
+		public string AltLabel = "";
+
+		/// <summary>
+		/// Feature description
+		/// </summary>
+		public string Description = "";
+
+		/// <summary>
+		/// Feature need flag 
+		/// </summary>
+		public string Need = "";
+
+		/// <summary>
+		/// Loading Split ID
+		/// </summary>
+		public string LoadingSplitId = "";
+
+		/// <summary>
+		/// Feature nominal data. Format of nominal value is dependant on feature type
+		/// </summary>
+		public Teamcenter.Services.Loose.Productionmanagement._2007_12.EngineeringDataQuery.FeatureNominals2 NominalValues = new Teamcenter.Services.Loose.Productionmanagement._2007_12.EngineeringDataQuery.FeatureNominals2();
+
+		/// <summary>
+		/// Vector of attribute information 
+		/// </summary>
+		public Teamcenter.Services.Loose.Productionmanagement._2007_12.EngineeringDataQuery.FeatureAttributeData2[] AttributeData = new Teamcenter.Services.Loose.Productionmanagement._2007_12.EngineeringDataQuery.FeatureAttributeData2[]{};
+	}
+}

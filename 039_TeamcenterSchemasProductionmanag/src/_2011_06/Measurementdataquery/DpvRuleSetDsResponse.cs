@@ -1,0 +1,75 @@
+namespace Teamcenter.Schemas.Productionmanagement._2011_06.Measurementdataquery
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ProductionManagement/2011-06/MeasurementDataQuery", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class DpvRuleSetDsResponse
+    {
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] DpvRuleSetDsSetField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dpvRuleSetDsSet")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] DpvRuleSetDsSet
+        {
+            get
+            {
+                return this.DpvRuleSetDsSetField;
+            }
+            set
+            {
+                this.DpvRuleSetDsSetField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getDpvRuleSetDsSet()
+        {
+            if ((this.DpvRuleSetDsSetField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.DpvRuleSetDsSetField);
+            }
+        }
+        
+        public void setDpvRuleSetDsSet(System.Collections.ArrayList val)
+        {
+            this.DpvRuleSetDsSetField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            val.CopyTo(this.DpvRuleSetDsSetField);
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        {
+            get
+            {
+                return this.ServiceDataField;
+            }
+            set
+            {
+                this.ServiceDataField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        {
+            return this.ServiceDataField;
+        }
+        
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
+        {
+            this.ServiceDataField = val;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+#pragma warning disable 1591
+
+namespace Teamcenter.Schemas.Importexport._2011_06.Fileimportexport {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ImportExport/2011-06/FileImportExport", IsNullable=false)]
+    public class MarkupReqOutputMap {
+        
+        private string keyField;
+        
+        private MarkupReqOutput valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+        public string getKey() {
+            return this.keyField;
+        }
+
+        public void setKey(string val) {
+            this.keyField= val;
+        }
+        
+        [System.Xml.Serialization.XmlElement("value")]
+        public MarkupReqOutput Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public MarkupReqOutput getValue() {
+            return this.valueField;
+        }
+
+        public void setValue(MarkupReqOutput val) {
+            this.valueField= val;
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,63 @@
+#pragma warning disable 1591
+
+namespace Teamcenter.Schemas.Importexport._2011_06.Fileimportexport {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/ImportExport/2011-06/FileImportExport", IsNullable=false)]
+    public class TemplateTypeVsTemplates {
+        
+        private string keyField;
+        
+        private string[] valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+        public string getKey() {
+            return this.keyField;
+        }
+
+        public void setKey(string val) {
+            this.keyField= val;
+        }
+        
+        [System.Xml.Serialization.XmlElement("value")]
+        public string[] Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getValue() {
+            if ((this.valueField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.valueField);
+            }
+        }
+
+        public void setValue(System.Collections.ArrayList val) {
+            this.valueField = new string[val.Count];
+            val.CopyTo(this.valueField);
+        }
+    }
+}
+
+#pragma warning restore 1591

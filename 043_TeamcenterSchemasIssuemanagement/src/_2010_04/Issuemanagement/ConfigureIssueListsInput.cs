@@ -1,0 +1,36 @@
+namespace Teamcenter.Schemas.Issuemanagement._2010_04.Issuemanagement {
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute("ConfigureIssueListsInput", Namespace = "http://teamcenter.com/Schemas/IssueManagement/2010-04/IssueManagement", IsNullable = false)]
+    public class ConfigureIssueListsInput {
+        
+        private IssueListConfigData[] InputsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("inputs")]
+        public IssueListConfigData[] Inputs {
+            get {
+                return this.InputsField;
+            }
+            set {
+                this.InputsField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getInputs() {
+            if ((this.InputsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.InputsField);
+            }
+        }
+        
+        public void setInputs(System.Collections.ArrayList val) {
+            this.InputsField = new IssueListConfigData[val.Count];
+            val.CopyTo(this.InputsField);
+        }
+    }
+}

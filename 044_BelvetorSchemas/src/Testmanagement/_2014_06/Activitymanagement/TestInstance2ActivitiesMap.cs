@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using System.ComponentModel;
+using Teamcenter.Schemas.Soa._2006_03.Base;
+namespace Belvetor.Schemas.Testmanagement._2014_06.Activitymanagement
+{
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://belvetor.com/Schemas/TestManagement/2014-06/ActivityManagement", IsNullable = false)]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TestInstance2ActivitiesMap
+    {
+
+        private ModelObject KeyField;
+
+        private ModelObject[] ValueField;
+
+        [System.Xml.Serialization.XmlElementAttribute("key")]
+        public ModelObject Key
+        {
+            get
+            {
+                return this.KeyField;
+            }
+            set
+            {
+                this.KeyField = value;
+            }
+        }
+        public ModelObject getKey()
+        {
+            return this.KeyField;
+        }
+        public void setKey(ModelObject val)
+        {
+            this.KeyField = val;
+        }
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public ModelObject[] Value
+        {
+            get
+            {
+                return this.ValueField;
+            }
+            set
+            {
+                this.ValueField = value;
+            }
+        }
+        public System.Collections.ArrayList getValue()
+        {
+            if ((this.ValueField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.ValueField);
+            }
+        }
+        public void setValue(System.Collections.ArrayList val)
+        {
+            this.ValueField = new ModelObject[val.Count];
+            val.CopyTo(this.ValueField);
+        }
+    }
+}

@@ -1,0 +1,182 @@
+namespace Belvetor.Schemas.Testmanagement._2014_06.Instancemanagement {
+    using System.Diagnostics;
+    using System;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+    using System.Xml.Serialization;
+    using System.Collections;
+    
+    
+    [XmlTypeAttribute(AnonymousType=true)]
+    [XmlRootAttribute(Namespace="http://belvetor.com/Schemas/TestManagement/2014-06/InstanceManagement", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class EditTestInstanceInfo {
+        private string executionSystemField;
+        
+        private string testNameField;
+        
+        private string clientIdField;
+        
+        private string testTypeField;
+        
+        private string executionScopeField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject testInstanceField;
+        
+        private TestStepInfo[] testStepsField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject owningObjectField;
+        
+        [XmlAttributeAttribute("executionSystem")]
+        public string ExecutionSystem {
+            get {
+                return this.executionSystemField;
+            }
+            set {
+                this.executionSystemField = value;
+            }
+        }
+        
+        public string getExecutionSystem() {
+            return this.executionSystemField;
+        }
+        
+        public void setExecutionSystem(string val) {
+            this.executionSystemField = val;
+        }
+        
+        [XmlAttributeAttribute("testName")]
+        public string TestName {
+            get {
+                return this.testNameField;
+            }
+            set {
+                this.testNameField = value;
+            }
+        }
+        
+        public string getTestName() {
+            return this.testNameField;
+        }
+        
+        public void setTestName(string val) {
+            this.testNameField = val;
+        }
+        
+        [XmlAttributeAttribute("clientId")]
+        public string ClientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
+        
+        public string getClientId() {
+            return this.clientIdField;
+        }
+        
+        public void setClientId(string val) {
+            this.clientIdField = val;
+        }
+        
+        [XmlAttributeAttribute("testType")]
+        public string TestType {
+            get {
+                return this.testTypeField;
+            }
+            set {
+                this.testTypeField = value;
+            }
+        }
+        
+        public string getTestType() {
+            return this.testTypeField;
+        }
+        
+        public void setTestType(string val) {
+            this.testTypeField = val;
+        }
+        
+        [XmlAttributeAttribute("executionScope")]
+        public string ExecutionScope {
+            get {
+                return this.executionScopeField;
+            }
+            set {
+                this.executionScopeField = value;
+            }
+        }
+        
+        public string getExecutionScope() {
+            return this.executionScopeField;
+        }
+        
+        public void setExecutionScope(string val) {
+            this.executionScopeField = val;
+        }
+        
+        [XmlElementAttribute("testInstance")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject TestInstance {
+            get {
+                return this.testInstanceField;
+            }
+            set {
+                this.testInstanceField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getTestInstance() {
+            return this.testInstanceField;
+        }
+        
+        public void setTestInstance(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.testInstanceField = val;
+        }
+        
+        [XmlElementAttribute("testSteps")]
+        public TestStepInfo[] TestSteps {
+            get {
+                return this.testStepsField;
+            }
+            set {
+                this.testStepsField = value;
+            }
+        }
+        
+        public ArrayList getTestSteps() {
+            if ((this.testStepsField == null)) {
+                return new ArrayList();
+            }
+            else {
+                return new ArrayList(this.testStepsField);
+            }
+        }
+        
+        public void setTestSteps(ArrayList val) {
+            this.testStepsField =  new TestStepInfo[val.Count];
+            val.CopyTo(this.testStepsField);
+        }
+        
+        [XmlElementAttribute("owningObject")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject OwningObject {
+            get {
+                return this.owningObjectField;
+            }
+            set {
+                this.owningObjectField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getOwningObject() {
+            return this.owningObjectField;
+        }
+        
+        public void setOwningObject(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.owningObjectField = val;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace Belvetor.Schemas.Testmanagement._2014_06.Instancemanagement {
+    using System.Diagnostics;
+    using System;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+    using System.Xml.Serialization;
+    using System.Collections;
+    
+    
+    [XmlTypeAttribute(AnonymousType=true)]
+    [XmlRootAttribute(Namespace="http://belvetor.com/Schemas/TestManagement/2014-06/InstanceManagement", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TestInstanceSearchResponse {
+        private TestInstanceSearchResult[] searchResultsField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        
+        [XmlElementAttribute("searchResults")]
+        public TestInstanceSearchResult[] SearchResults {
+            get {
+                return this.searchResultsField;
+            }
+            set {
+                this.searchResultsField = value;
+            }
+        }
+        
+        public ArrayList getSearchResults() {
+            if ((this.searchResultsField == null)) {
+                return new ArrayList();
+            }
+            else {
+                return new ArrayList(this.searchResultsField);
+            }
+        }
+        
+        public void setSearchResults(ArrayList val) {
+            this.searchResultsField =  new TestInstanceSearchResult[val.Count];
+            val.CopyTo(this.searchResultsField);
+        }
+        
+        [XmlElementAttribute("ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.serviceDataField;
+            }
+            set {
+                this.serviceDataField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.serviceDataField;
+        }
+        
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.serviceDataField = val;
+        }
+    }
+}

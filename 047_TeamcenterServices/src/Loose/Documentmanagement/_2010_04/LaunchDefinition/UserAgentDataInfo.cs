@@ -1,0 +1,25 @@
+using System;
+using System.Collections;
+
+using Teamcenter.Soa;
+using Teamcenter.Soa.Client;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client;
+using Teamcenter.Soa.Internal.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+
+namespace Teamcenter.Services.Loose.Documentmanagement._2010_04.LaunchDefinition
+{
+    /// <summary>
+    /// Describes the calling application. The extra map carries string pairs only.
+    /// </summary>
+    [XMLNamespace("http://teamcenter.com/Schemas/DocumentManagement/2010-04/LaunchDefinition")]
+    public class UserAgentDataInfo
+    {
+        public String UserApplication = "";
+        public String UserAppVersion = "";
+        [ParameterTypes (KeyType=typeof(String), ValueType=typeof(String))]
+		public Hashtable AdditionalInfo = new Hashtable();
+    }
+}

@@ -1,0 +1,16 @@
+using Teamcenter.Soa.Internal.Client;
+using Teamcenter.Soa.Internal.Client.Parse;
+using Teamcenter.Soa.Client.Model;
+
+namespace Teamcenter.Services.Loose.Workflow._2007_06
+{
+   namespace Workflow
+   {
+         [XMLNamespace("http://teamcenter.com/Schemas/Workflow/2007-06/Workflow")]
+         public class ReleaseStatusInput
+         {
+            public ReleaseStatusOption[] Operations = new ReleaseStatusOption[0];
+            public ModelObject[] Objects = new ModelObject[0];
+         }
+   }
+}

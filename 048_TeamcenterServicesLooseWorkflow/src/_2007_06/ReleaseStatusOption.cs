@@ -1,0 +1,17 @@
+using Teamcenter.Soa.Internal.Client;
+using Teamcenter.Soa.Internal.Client.Parse;
+using Teamcenter.Soa.Client.Model;
+
+namespace Teamcenter.Services.Loose.Workflow._2007_06
+{
+   namespace Workflow
+   {
+         [XMLNamespace("http://teamcenter.com/Schemas/Workflow/2007-06/Workflow")]
+         public class ReleaseStatusOption
+         {
+            public string NewReleaseStatusTypeName = "";
+            public string Operation = "";
+            public string ExistingreleaseStatusTypeName = "";
+         }
+   }
+}

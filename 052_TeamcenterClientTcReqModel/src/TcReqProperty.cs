@@ -1,0 +1,135 @@
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.TcReq_Model.ValueFactories;
+using Teamcenter.Client.Logging;
+using System;
+using System.Collections.Generic;
+using System.Xml.Linq;
+using System.Reflection;
+
+namespace Teamcenter.Client.TcReq_Model
+{
+    /// <summary>
+    /// Tc Requirements Property.
+    /// </summary>
+    public class TcReqProperty : TcProperty
+    {
+        private static readonly ILog _logger = LogManager.GetLogger(MethodInfo.GetCurrentMethod().DeclaringType);
+
+        private TcReqNode parent;
+
+        private string propName;
+
+        private object propValue;
+
+        private string propUIValue;
+
+        private ITcPropertyDescriptor propDescriptor;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TcReqProperty"/> class.
+        /// </summary>
+        /// <param name="parent">Parent of this property.</param>
+        /// <param name="propName">Name of the TcProperty.</param>
+        public TcReqProperty(TcReqNode parent, string propName)
+        {
+            this.propName = propName;
+            this.parent = parent;
+
+            this.propUIValue = string.Empty;
+
+            // The name "propsdt" is the one case that reads child elements instead of an
+            // attribute; each matching child element becomes one custom property, and none leaves
+            // an empty list rather than null.
+            if (propName.Equals("propsdt"))
+            {
+                XNamespace ns = "http://www.siemensplm.com/tc/requirements/word/2010";
+                IList<TcReqNodeProperty> customProperties = new List<TcReqNodeProperty>();
+
+                foreach (XElement x in parent.XmlDataElement.Elements(ns + propName))
+                {
+                    customProperties.Add(TcNodePropertyFactory.BuildTcNodeProperty(x));
+                }
+
+                this.propValue = customProperties;
+            }
+            else
+            {
+                // An absent attribute casts to null, so Value is null here and not an empty
+                // string.
+                this.propValue = (string)parent.XmlDataElement.Attribute(propName);
+            }
+        }
+
+        /// <summary>
+        /// Name of this Tc Property
+        /// </summary>
+        public override string Name
+        {
+            get
+            {
+                return this.propName;
+            }
+        }
+
+        /// <summary>
+        /// Value of this Tc Property
+        /// </summary>
+        public override object Value
+        {
+            get
+            {
+                return propValue;
+            }
+        }
+
+        /// <summary>
+        /// UI Display Value of this Tc Property
+        /// </summary>
+        public override string UiValue
+        {
+            get
+            {
+                return propUIValue;
+            }
+        }
+
+        /// <summary>
+        /// Descriptor for this Tc Requirements Property
+        /// </summary>
+        public override ITcPropertyDescriptor PropertyDescriptor
+        {
+            get
+            {
+                // The descriptor is built lazily on first read and then reused for the life of
+                // this property.
+                if (this.propDescriptor == null)
+                {
+                    this.propDescriptor = new TcReqPropertyDescriptor(this.propName);
+                }
+                return this.propDescriptor;
+            }
+        }
+
+        public void SetPropValue(object value)
+        {
+            // The field is set before the XML write, so if the write throws, Value already holds
+            // the new value while the XML keeps the old one.
+            this.propValue = value;
+
+            try
+            {
+                // Attribute returns null when the element lacks this attribute, so setting a
+                // property that was never present in the XML throws here and is rethrown below.
+                this.parent.XmlDataElement.Attribute(this.propName).Value = Convert.ToString(this.propValue);
+            }
+            catch (Exception ex)
+            {
+                _logger.Warn("Unable to set TcreqNode property value.", ex);
+                throw ex;
+            }
+            // Listeners are notified only after the XML write succeeds, so a failed write raises
+            // no change notification.
+            this.parent.TriggerChangeNotification(this.propName);
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace Quabenex.Schemas.Cpdcore._2011_06.Datamanagement
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true)]
+    [XmlRoot(Namespace = "http://quabenex.com/Schemas/CpdCore/2011-06/DataManagement", IsNullable = false)]
+    public class AuxiliaryObjectInfoMap
+    {
+        private string KeyField;
+
+        private AuxiliaryObjectInfo[] ValueField;
+
+        [XmlAttributeAttribute(AttributeName="key")]
+        public string Key
+        {
+            get
+            {
+                return this.KeyField;
+            }
+            set
+            {
+                this.KeyField = value;
+            }
+        }
+        public string getKey() { return KeyField; }
+        public void setKey(string val) { KeyField = val; }
+
+        [XmlElementAttribute("value")]
+        public AuxiliaryObjectInfo[] Value
+        {
+            get
+            {
+                return this.ValueField;
+            }
+            set
+            {
+                this.ValueField = value;
+            }
+        }
+        public ArrayList getValue() { if (ValueField == null) return new ArrayList(); return new ArrayList(ValueField); }
+        public void setValue(ArrayList val) { ValueField = new AuxiliaryObjectInfo[val.Count]; val.CopyTo(ValueField); }
+    }
+}

@@ -1,0 +1,94 @@
+namespace Quabenex.Schemas.Cpdcore._2014_10.Datamanagement
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://quabenex.com/Schemas/CpdCore/2014-10/DataManagement", IsNullable = false)]
+    public class CompoundCreateInfo2
+    {
+        
+        private string boTypeField;
+        
+        private AttributeInfoMap2[] attrInfoField;
+        
+        private CompoundCreateInfoMap2[] compoundInfoField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "boType")]
+        public string BoType
+        {
+            get
+            {
+                return this.boTypeField;
+            }
+            set
+            {
+                this.boTypeField = value;
+            }
+        }
+
+        public string getBoType() {
+                return this.boTypeField;
+        }
+        
+        public void setBoType(string val) {
+                this.boTypeField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("attrInfo")]
+        public AttributeInfoMap2[] AttrInfo
+        {
+            get
+            {
+                return this.attrInfoField;
+            }
+            set
+            {
+                this.attrInfoField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getAttrInfo() {
+                if ((this.attrInfoField == null)) {
+                        return new System.Collections.ArrayList();
+                }
+                else {
+                        return new System.Collections.ArrayList(this.attrInfoField);
+                }
+        }
+        
+        public void setAttrInfo(System.Collections.ArrayList val) {
+            this.attrInfoField = new AttributeInfoMap2[val.Count];
+            val.CopyTo(this.attrInfoField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("compoundInfo")]
+        public CompoundCreateInfoMap2[] CompoundInfo
+        {
+            get
+            {
+                return this.compoundInfoField;
+            }
+            set
+            {
+                this.compoundInfoField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getCompoundInfo() {
+                if ((this.compoundInfoField == null)) {
+                        return new System.Collections.ArrayList();
+                }
+                else {
+                        return new System.Collections.ArrayList(this.compoundInfoField);
+                }
+        }
+        
+        public void setCompoundInfo(System.Collections.ArrayList val) {
+            this.compoundInfoField = new CompoundCreateInfoMap2[val.Count];
+            val.CopyTo(this.compoundInfoField);
+        }
+    }
+}

@@ -1,0 +1,63 @@
+namespace Att0.Schemas.Attrtargetmgmt._2015_03.Attributetargetmanagement {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://att0.com/Schemas/AttrTargetMgmt/2015-03/AttributeTargetManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class DefinitionsResponse {
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        
+        private StrDefinitionsMap[] outputMapField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.serviceDataField;
+            }
+            set {
+                this.serviceDataField = value;
+            }
+        }
+        /// <remarks/>
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.serviceDataField;
+        }
+        
+        /// <remarks/>
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.serviceDataField = val;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("outputMap")]
+        public StrDefinitionsMap[] OutputMap {
+            get {
+                return this.outputMapField;
+            }
+            set {
+                this.outputMapField = value;
+            }
+        }
+        /// <remarks/>
+        public System.Collections.ArrayList getOutputMap() {
+            if ((this.outputMapField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.outputMapField);
+            }
+        }
+        
+        /// <remarks/>
+        public void setOutputMap(System.Collections.ArrayList val) {
+            this.outputMapField = new StrDefinitionsMap[val.Count];
+            val.CopyTo(this.outputMapField);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace Att0.Schemas.Attrtargetmgmt._2015_03.Attributetargetmanagement {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://att0.com/Schemas/AttrTargetMgmt/2015-03/AttributeTargetManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class GetLatestDefinitionsInput {
+        
+        private DefinitionCriteria[] inputsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("inputs")]
+        public DefinitionCriteria[] Inputs {
+            get {
+                return this.inputsField;
+            }
+            set {
+                this.inputsField = value;
+            }
+        }
+        /// <remarks/>
+        public System.Collections.ArrayList getInputs() {
+            if ((this.inputsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.inputsField);
+            }
+        }
+        
+        /// <remarks/>
+        public void setInputs(System.Collections.ArrayList val) {
+            this.inputsField = new DefinitionCriteria[val.Count];
+            val.CopyTo(this.inputsField);
+        }
+    }
+}

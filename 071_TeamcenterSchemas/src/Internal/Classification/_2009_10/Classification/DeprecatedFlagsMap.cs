@@ -1,0 +1,39 @@
+namespace Teamcenter.Schemas.Internal.Classification._2009_10.Classification {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Classification/2009-10/Classification", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class DeprecatedFlagsMap {
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "key")]
+        public string Key { get; set; }
+
+        public string getKey() {
+            return this.Key;
+        }
+
+        public void setKey(string val) {
+            this.Key = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public bool[] Value { get; set; }
+
+        public System.Collections.ArrayList getValue() {
+            if ((this.Value == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.Value);
+            }
+        }
+        
+        public void setValue(System.Collections.ArrayList val) {
+            this.Value = new bool[val.Count];
+            val.CopyTo(this.Value);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Teamcenter.Schemas.Internal.Classification._2017_05.Classification {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Classification/2017-05/Classification", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ClassAttributesDefinitionMapNX {
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "key")]
+        public string Key { get; set; }
+
+        public string getKey() {
+            return this.Key;
+        }
+
+        public void setKey(string val) {
+            this.Key = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public ClassAttributesDefinitionNX Value { get; set; }
+
+        public ClassAttributesDefinitionNX getValue() {
+            return this.Value;
+        }
+
+        public void setValue(ClassAttributesDefinitionNX val) {
+            this.Value = val;
+        }
+    }
+}

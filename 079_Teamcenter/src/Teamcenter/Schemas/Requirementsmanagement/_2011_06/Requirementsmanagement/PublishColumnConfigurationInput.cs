@@ -1,0 +1,45 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+
+namespace Teamcenter.Schemas.Requirementsmanagement._2011_06.Requirementsmanagement
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Requirementsmanagement/2011-06/RequirementsManagement", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    public class PublishColumnConfigurationInput
+    {
+        
+        private PublishColumnConfigInfo[] inputField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("input")]
+        public PublishColumnConfigInfo[] Input
+        {
+            get
+            {
+                return this.inputField;
+            }
+            set
+            {
+                this.inputField = value;
+            }
+        }
+        public ArrayList getInput()
+        {
+            if (this.inputField == null)
+            {
+                return new ArrayList();
+            }
+            else return new ArrayList(this.inputField);
+        }
+        public void setInput(ArrayList val)
+        {
+            this.inputField = new PublishColumnConfigInfo[val.Count];
+            val.CopyTo(this.inputField);
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Teamcenter.Schemas.Internal.Workflow._2017_11.Workflow {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/Workflow/2017-11/Workflow", IsNullable=false)]
+    public class CreateWorkflowAsyncOutput
+    {
+        private string OutField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute("out")]
+        public string Out
+        {
+            get
+            {
+                return this.OutField;
+            }
+            set
+            {
+                this.OutField = value;
+            }
+        } // end of Out(Property)
+
+        public string getOut()
+        {
+            return this.OutField;
+        }
+
+        public void setOut(string val)
+        {
+            this.OutField = val;
+        }
+    } // end of class CreateWorkflowAsyncOutput
+}

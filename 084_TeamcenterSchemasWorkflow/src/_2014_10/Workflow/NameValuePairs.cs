@@ -1,0 +1,65 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml;
+using System.ComponentModel;
+using System.Diagnostics;
+using Teamcenter.Schemas.Soa._2006_03.Internal.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
+namespace Teamcenter.Schemas.Workflow._2014_10.Workflow
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/Workflow/2014-10/Workflow", IsNullable = false)]
+    public class NameValuePairs
+    {
+        private string keyField;
+        private string valueField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "key")]
+        public string Key
+        {
+            get
+            {
+                return this.keyField;
+            }
+            set
+            {
+                this.keyField = value;
+            }
+        }
+        public string getKey()
+        {
+            return this.keyField;
+        }
+
+        public void setKey(string val)
+        {
+            this.keyField = val;
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "value")]
+        public string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+        public string getValue()
+        {
+            return this.valueField;
+        }
+
+        public void setValue(string val)
+        {
+            this.valueField = val;
+        }
+    }
+}

@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Excel = Microsoft.Office.Interop.Excel;
+using Teamcenter.Client.TcExcelOfflineSupport.TcConnect;
+
+namespace Teamcenter.Client.TcExcelOfflineSupport
+{
+    /// <summary>
+    /// Reads a control sheet into controlFileType and columns. DataStartRow, DataStartCol,
+    /// FieldsRow and ColSettingsRow are 1-based positions within UsedRange.
+    /// </summary>
+    public class CFValidationBase : TcExcelOfflineSupportBase
+    {
+        protected ParseErrorManager parseLogger;
+        protected ControlFileType controlFileType;
+        protected bool canIgnoreErrors;
+        protected ControlColumn[] columns;
+
+        protected bool Process(Excel.Worksheet data)
+        {
+            if (data == null)
+            {
+                parseLogger.LogError(0, 0, "Excel Sheet object is null.");                
+                return false;
+            }
+
+            if (controlFileType == null)
+            {
+                parseLogger.LogError(0, 0, "Control File Type is null.");                
+                return false;
+            }
+            Logger.WriteToLog("Getting Valid rows from the control file...", "");
+            // The end row is derived from the count of non-blank rows, so any blank row inside the
+            // data block shortens it. For example, a start of 5 with 3 counted rows gives an end
+            // of 7.
+            controlFileType.DataEndRow = controlFileType.DataStartRow + GetValidRows(data.UsedRange, controlFileType.DataStartRow) - 1;
+
+
+            // The delimiter is set before FillContextInfo runs, so FillContextInfo always sees
+            // '='.
+            controlFileType.Delimeter = '=';
+            if (!controlFileType.FillContextInfo())
+                return false;
+
+            return true;
+        }
+
+        /// <summary>
+        /// Counts rows from dataStartRow on that have at least one non-blank cell; it is a count,
+        /// not the index of the last row.
+        /// </summary>
+        protected int GetValidRows(Excel.Range range, int dataStartRow)
+        {
+            int rows = 0;
+            string value = string.Empty;
+            for (int rowCounter = 1; rowCounter <= range.Rows.Count; rowCounter++)
+            {
+                if (rowCounter >= dataStartRow)
+                {
+                    for (int colCounter = 1; colCounter <= range.Columns.Count; colCounter++)
+                    {
+                        // The cast to string throws for numeric or date cells, because Value2
+                        // holds a double for those.
+                        value = (string)range.Cells[rowCounter, colCounter].Value2;
+                        if (value != null && value.Trim() != string.Empty)
+                        {
+                            rows++;
+                            break;
+                        }                        
+                    }
+                }
+            }
+            return rows;
+        }
+
+        protected void PrepareControlFileColumns(Excel.Worksheet xlSheet)
+        {
+            // The array is sized for every used column from DataStartCol on, so columns with both
+            // header cells empty leave a default entry in their slot.
+            columns = new ControlColumn[xlSheet.UsedRange.Columns.Count - controlFileType.DataStartCol + 1];
+
+            // i is the 1-based slot and moves forward for every column, even skipped or failing
+            // ones, so slots stay aligned with sheet columns.
+            int i = 1, j = 0;
+
+            string tempData = string.Empty;
+
+            for (int colCount = xlSheet.UsedRange.Columns.Count, counter = controlFileType.DataStartCol; counter <= colCount; counter++)
+            {
+                try
+                {
+                    if (xlSheet.UsedRange[controlFileType.ColSettingsRow, counter].Value2 != null || xlSheet.UsedRange[controlFileType.FieldsRow, counter].Value2 != null)
+                    {
+                        columns[i - 1] = default(ControlColumn);
+                        columns[i - 1].Name = xlSheet.UsedRange[controlFileType.FieldsRow, counter].Value2;
+                        columns[i - 1].Descriptor = xlSheet.UsedRange[controlFileType.ColSettingsRow, counter].Value2;
+
+                        // With a single data row, one value is stored. Otherwise the cells are
+                        // joined with commas and split again, so a cell that itself contains a
+                        // comma becomes several entries.
+                        if (controlFileType.DataStartRow == controlFileType.DataEndRow)
+                        {                          
+
+                            tempData = xlSheet.UsedRange[controlFileType.DataStartRow, counter].Value2;
+                            columns[i - 1].Data = new string[] { tempData == null ? string.Empty : tempData  };
+                        }
+                        else
+                        {
+                            tempData = string.Empty;
+                            for (j = controlFileType.DataStartRow; j <= controlFileType.DataEndRow; j++)
+                            {
+                                string value = xlSheet.UsedRange[j, counter].Value2;
+                                tempData += (value == null ? string.Empty : value) + ",";
+                            }
+                            if (tempData != string.Empty)
+                            {
+                                // Drops the trailing comma, so rows "a","","b" give {"a","","b"}.
+                                tempData = tempData.Remove(tempData.Length - 1);
+                                string[] data = tempData.Split(',');
+                                columns[i - 1].Data = data;
+                            }
+                        }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Logger.WriteToLog(ex, Utilities.LoggingLevel.ToString());
+                    // A failure in one column is reported and the loop goes on with the next
+                    // column.
+                    System.Windows.MessageBox.Show("Error:" + counter.ToString() + " - " + ex.Message);
+                }
+                i++;
+            }
+        }
+
+        /// <summary>
+        /// Colours every error cell and attaches its message as an Excel comment. Only the last
+        /// error's comment is left visible.
+        /// </summary>
+        protected void HighlightCells(Excel.Worksheet xlControlSheet, ParseErrorManager parseLogger)
+        {
+            if (parseLogger != null && parseLogger.Errors != null && parseLogger.Errors.Length > 0)
+            {
+                for (int i = 0; i < parseLogger.Errors.Length; i++)
+                {
+                    // Errors logged at row 0 or column 0, such as the null-sheet errors, have no
+                    // cell and are skipped.
+                    if (parseLogger.Errors[i].Row > 0 && parseLogger.Errors[i].Column > 0)
+                    {
+                        try
+                        {
+                            xlControlSheet.Cells[parseLogger.Errors[i].Row, parseLogger.Errors[i].Column].Interior.ColorIndex = 22;
+                            // AddComment throws when the cell already has a comment; the catch
+                            // only logs this.
+                            xlControlSheet.Cells[parseLogger.Errors[i].Row, parseLogger.Errors[i].Column].AddComment(parseLogger.Errors[i].Message);
+                        }
+                        catch (Exception e)
+                        {
+                            Logger.WriteToLog(e, "Detailed");
+                        }
+                        if (i == parseLogger.Errors.Length - 1)
+                            xlControlSheet.Cells[parseLogger.Errors[i].Row, parseLogger.Errors[i].Column].Comment.Visible = true;
+                    }
+                }
+
+            }
+        }
+
+        /// <summary>
+        /// Counts columns that have at least one non-blank cell anywhere in the range.
+        /// </summary>
+        protected int GetValidColumns(Excel.Range range)
+        {
+            Logger.WriteToLog("Getting valid columns for excel spreadsheet validation...", "Advanced");
+            int cols = 0;
+            string value = string.Empty;
+            for (int colCounter = 1; colCounter <= range.Columns.Count; colCounter++)
+            {
+                for (int rowCounter = 1; rowCounter <= range.Rows.Count; rowCounter++)
+                {
+                    value = (string)range[rowCounter, colCounter].Value2;
+                    if (value != null && value.Trim() != string.Empty)
+                    {
+                        cols++;
+                        break;
+                    }
+                }
+            }
+            return cols;
+        }
+
+        #region IDisposable Members
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,422 @@
+using System;
+using System.Windows.Forms;
+using Teamcenter.Client.TcExcelOfflineSupport.TcConnect;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Teamcenter.Client.TcExcelOfflineSupport
+{
+    /// <summary>
+    /// Locates the layout rows of a control sheet (context block, settings row, fields row, data
+    /// rows) and reads the context settings.
+    /// </summary>
+    public class ControlFileType : TcExcelOfflineSupportBase
+    {
+        private int _colSettingsRow;
+        private int _colSettingsCol;
+        private int _fieldsRow;
+        private int _dataStartRow;
+        private int _dataEndRow;
+        private char _delimeter;
+        private Excel.Worksheet _xlSheet;
+
+        private int _contextStartRow;
+        private int _contextStartCol;
+        private int _contextEndRow;
+        private ContextInfo _contextInfo = new ContextInfo();
+
+        public ControlFileType(Excel.Worksheet xlSheet)
+        {
+            this._xlSheet = xlSheet;
+        }
+
+        /// <summary>
+        /// Scans the rows top down. Context markers are recorded as they are found, and the first
+        /// cell starting with ignored, implied or active fixes the settings row. The fields row
+        /// follows it and data starts two rows below, running to the end of the used range. If no
+        /// settings cell exists, the rows stay 0.
+        /// </summary>
+        internal void ProbeInitRows()
+        {
+            Logger.WriteToLog("Entering ProbeInitRows()in ControlFile.cs...", Utilities.LoggingLevel.Advanced.ToString());
+
+            int num = 0;
+            bool flag = true;
+
+            try
+            {
+                if (this._xlSheet.UsedRange != null)
+                {
+                    // UsedRange indexes are relative to the used range, so the row numbers found
+                    // here match only later UsedRange lookups, not Cells lookups.
+                    for (int i = 1; i <= this._xlSheet.UsedRange.Rows.Count; i++)
+                    {
+                        if (!flag)
+                        {
+                            break;
+                        }
+
+                        for (int j = 1; j <= this._xlSheet.UsedRange.Columns.Count; j++)
+                        {
+                            string text = (string)((Excel.Range)this._xlSheet.UsedRange[i, j]).Text;
+
+                            if (text != string.Empty)
+                            {
+                                if (num == 0)
+                                {
+                                    num = i;
+                                }
+                                
+                                if (text.Equals("generic context", StringComparison.InvariantCultureIgnoreCase))
+                                {
+                                    this._contextStartRow = i;
+                                    this._contextStartCol = j;
+                                    break;
+                                }
+
+                                if (text.StartsWith("exclude type", StringComparison.InvariantCultureIgnoreCase))
+                                {
+                                    this._contextEndRow = i;
+                                    break;
+                                }
+
+                                if (text.StartsWith("ignored", StringComparison.InvariantCultureIgnoreCase) || text.StartsWith("implied", StringComparison.InvariantCultureIgnoreCase) || text.StartsWith("active", StringComparison.InvariantCultureIgnoreCase))
+                                {
+                                    this._colSettingsRow = i;
+                                    this._colSettingsCol = j;
+                                    this._fieldsRow = this._colSettingsRow + 1;
+                                    this._dataStartRow = this._colSettingsRow + 2;
+                                    this._dataEndRow = this._xlSheet.UsedRange.Rows.Count;
+                                    flag = false;
+                                    break;
+                                }
+                            }
+                        }
+                    }
+                }
+                Logger.WriteToLog("Leaving ProbeInitRows()in ControlFile.cs...", Utilities.LoggingLevel.Advanced.ToString());
+            }
+            catch (Exception ex)
+            {
+                Logger.WriteToLog(ex, Utilities.LoggingLevel.ToString());
+            }
+        }
+
+        /// <summary>
+        /// 1 means one object type value under the "objecttype" header, and 2 means several. When
+        /// nothing is found, the value falls back to 1.
+        /// </summary>
+        public int CFType
+        {
+            get
+            {
+                return this.DetectControlFileType(true);
+            }
+        }
+
+        public int ColSettingsRow
+        {
+            get
+            {
+                return this._colSettingsRow;
+            }
+            set
+            {
+                this._colSettingsRow = value;
+            }
+        }
+
+        public int FieldsRow
+        {
+            get
+            {
+                return this._fieldsRow;
+            }
+            set
+            {
+                this._fieldsRow = value;
+            }
+        }
+
+        public int DataStartRow
+        {
+            get
+            {
+                return this._dataStartRow;
+            }
+            set
+            {
+                this._dataStartRow = value;
+            }
+        }
+
+        public int DataEndRow
+        {
+            get
+            {
+                return this._dataEndRow;
+            }
+            set
+            {
+                this._dataEndRow = value;
+            }
+        }
+
+        /// <summary>
+        /// The data columns start at the column where the settings cell was found.
+        /// </summary>
+        public int DataStartCol
+        {
+            get
+            {
+                return this._colSettingsCol;
+            }
+        }
+
+        public char Delimeter
+        {
+            get
+            {
+                return this._delimeter;
+            }
+            set
+            {
+                this._delimeter = value;
+            }
+        }
+
+        public ContextInfo Contextinfo
+        {
+            get
+            {
+                return this._contextInfo;
+            }
+            set
+            {
+                this._contextInfo = value;
+            }
+        }
+
+        public int ContextStartRow
+        {
+            get
+            {
+                return this._contextStartRow;
+            }
+            set
+            {
+                this._contextStartRow = value;
+            }
+        }
+
+        public int ContextEndRow
+        {
+            get
+            {
+                return this._contextEndRow;
+            }
+            set
+            {
+                this._contextEndRow = value;
+            }
+        }
+
+        public int ContextStartCol
+        {
+            get
+            {
+                return this._contextStartCol;
+            }
+        }
+        /// <summary>
+        /// Reads context rows from the "generic context" row to the "exclude type" row. The values
+        /// are taken from the cells to the right of the label column. Returns false if any specific
+        /// context column letter cannot be resolved; that cell is coloured and given a comment.
+        /// </summary>
+        public bool FillContextInfo()
+        {
+            bool result = true;
+
+            Logger.WriteToLog("Entering PFillContextInfo())in ControlFile.cs...", Utilities.LoggingLevel.Advanced.ToString());
+
+            int num = 0;
+            // Values sit one column right of the labels.
+            int column = this._contextStartCol + 1;
+
+            if (this._xlSheet != null && this._contextStartRow > 0 && this._contextEndRow > 0)
+            {
+                num = this._contextStartRow;
+
+                while (num <= this._contextEndRow)
+                {
+                    string cellStr1 = string.Empty;
+
+                    cellStr1 = (string)((Excel.Range)this._xlSheet.UsedRange[num, this._contextStartCol]).Value2;
+
+                    if (cellStr1 == null)
+                    {
+                        cellStr1 = string.Empty;
+                    }
+
+                    if (cellStr1.Equals("generic context", StringComparison.InvariantCultureIgnoreCase))
+                    {
+                        this._contextInfo.GenericContext = (string)((Excel.Range)this._xlSheet.UsedRange[num, column]).Value2;
+                    }
+
+                    if (cellStr1.StartsWith("specific context type", StringComparison.InvariantCultureIgnoreCase))
+                    {
+                        int num2 = 0;
+                        bool flag = false;
+
+                        // Names are read along this row and column letters along the row below.
+                        // The scan stops at the first empty name cell.
+                        for (int i = column; !flag && i <= this._xlSheet.UsedRange.Columns.Count; i++)
+                        {
+                            string cellStr2 = (string)((Excel.Range)this._xlSheet.UsedRange[num, i]).Value2;
+                            string cellStr3 = Convert.ToString(((Excel.Range)this._xlSheet.UsedRange[num + 1, i]).Value2);
+
+                            if (cellStr2 != null && cellStr3 != null && cellStr2 != string.Empty && cellStr3 != string.Empty)
+                            {
+                                try
+                                {
+                                    // Turns a column letter into a number by resolving
+                                    // "<letter>1". For example, "C" gives 3. An invalid letter
+                                    // throws, and the cell is then flagged.
+                                    cellStr3 = this._xlSheet.UsedRange.get_Range("" + cellStr3 + "1", Type.Missing).Column.ToString();
+
+                                    this._contextInfo.AddSpecificContext(cellStr2, cellStr3);
+                                }
+                                catch
+                                {
+                                    ((Excel.Range)this._xlSheet.Cells[num + 1, i]).Interior.ColorIndex = 22;
+
+                                    ((Excel.Range)this._xlSheet.Cells[num + 1, i]).AddComment("Specific context " + cellStr3 + " is invalid.");
+
+                                    num2 = i;
+
+                                    result = false;
+                                }
+                            }
+                            
+                            cellStr2 = (string)((Excel.Range)this._xlSheet.UsedRange[num, i + 1]).Value2;
+                            
+                            flag = (cellStr2 == null);
+                        }
+
+                        // Only the last invalid cell's comment is made visible.
+                        if (num2 > 0)
+                        {
+                            ((Excel.Range)this._xlSheet.Cells[num + 1, num2]).Comment.Visible = true;
+                        }
+
+                        // The letter row below has been consumed, so it is skipped.
+                        num++;
+                    }
+
+                    if (cellStr1.StartsWith("exclude type", StringComparison.InvariantCultureIgnoreCase))
+                    {
+                        bool flag = false;
+
+                        for (int i = column; !flag && i <= this._xlSheet.UsedRange.Columns.Count; i++)
+                        {
+                            string cellStr2 = (string)((Excel.Range)this._xlSheet.UsedRange[num, i]).Value2;
+
+                            if (cellStr2 != null && cellStr2 != string.Empty)
+                            {
+                                this._contextInfo.AddExcludedType(cellStr2);
+                            }
+
+                            cellStr2 = (string)((Excel.Range)this._xlSheet.UsedRange[num, i + 1]).Value2;
+
+                            flag = (cellStr2 == null);
+                        }
+                    }
+
+                    num++;
+                }
+            }
+            
+            return result;
+        }
+
+        /// <summary>
+        /// Counts the non-empty cells below the first "objecttype" header in its column. An
+        /// exception returns -1 even when the default setting is requested.
+        /// </summary>
+        private int DetectControlFileType(bool useDefaultSetting)
+        {
+            int num = -1;
+            int num2 = 0;
+
+            if (this._xlSheet != null)
+            {
+                try
+                {
+                    int num3 = 0;
+                    int num4 = 0;
+                    bool flag = false;
+
+                    for (int i = 1; i <= this._xlSheet.UsedRange.Rows.Count; i++)
+                    {
+                        for (int j = 1; j <= this._xlSheet.UsedRange.Columns.Count; j++)
+                        {
+                            string text = (string)(this._xlSheet.UsedRange[i, j] as Excel.Range).Text;
+
+                            if (text != null && text != string.Empty && text.Trim().Equals("objecttype", StringComparison.InvariantCultureIgnoreCase))
+                            {
+                                num3 = j;
+                                num4 = i + 1;
+                                flag = true;
+                                break;
+                            }
+                        }
+
+                        if (flag)
+                        {
+                            break;
+                        }
+                    }
+
+                    if (num3 > 0)
+                    {
+                        for (int k = num4; k <= this._xlSheet.UsedRange.Rows.Count; k++)
+                        {
+                            string text2 = (string)(this._xlSheet.UsedRange[k, num3] as Excel.Range).Text;
+
+                            if (text2 != null && text2.Trim() != string.Empty)
+                            {
+                                num2++;
+                            }
+                        }
+                    }
+
+                    if (num2 == 1)
+                    {
+                        num = 1;
+                    }
+                    else if (num2 > 1)
+                    {
+                        num = 2;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Logger.WriteToLog(ex, Utilities.LoggingLevel.Advanced.ToString());
+
+                    return num;
+                }
+            }
+            
+            if (num == -1 && useDefaultSetting)
+            {
+                num = 1;
+            }
+
+            return num;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+    }
+}

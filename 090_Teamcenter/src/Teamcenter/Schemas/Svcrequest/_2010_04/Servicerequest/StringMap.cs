@@ -1,0 +1,68 @@
+namespace Teamcenter.Schemas.Svcrequest._2010_04.Servicerequest
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/SvcRequest/2010-04/ServiceRequest", IsNullable = false)]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class StringMap
+    {
+
+        private string keyField;
+
+        private string valueField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "key")]
+        public string Key
+        {
+            get
+            {
+                return this.keyField;
+            }
+            set
+            {
+                this.keyField = value;
+            }
+        }
+
+        public string getKey()
+        {
+            return (string)this.keyField;
+        }
+
+        public void setKey(string val)
+        {
+            this.keyField = val;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
+        public string Value
+        {
+            get
+            {
+                return this.valueField;
+            }
+            set
+            {
+                this.valueField = value;
+            }
+        }
+
+        public string getValue()
+        {
+            return (string)this.valueField;
+        }
+
+        public void setValue(string val)
+        {
+            this.valueField = val;
+        }
+    }
+}

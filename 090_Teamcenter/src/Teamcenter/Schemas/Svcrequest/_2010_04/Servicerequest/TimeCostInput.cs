@@ -1,0 +1,68 @@
+namespace Teamcenter.Schemas.Svcrequest._2010_04.Servicerequest
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://teamcenter.com/Schemas/SvcRequest/2010-04/ServiceRequest", IsNullable = false)]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class TimeCostInput
+    {
+
+        private string clientIdField;
+
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject serviceRequestField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "clientId")]
+        public string ClientId
+        {
+            get
+            {
+                return this.clientIdField;
+            }
+            set
+            {
+                this.clientIdField = value;
+            }
+        }
+
+        public string getClientId()
+        {
+            return (string)this.clientIdField;
+        }
+
+        public void setClientId(string val)
+        {
+            this.clientIdField = val;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("serviceRequest")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ServiceRequest
+        {
+            get
+            {
+                return this.serviceRequestField;
+            }
+            set
+            {
+                this.serviceRequestField = value;
+            }
+        }
+
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getServiceRequest()
+        {
+            return (Teamcenter.Schemas.Soa._2006_03.Base.ModelObject)this.serviceRequestField;
+        }
+
+        public void setServiceRequest(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+        {
+            this.serviceRequestField = val;
+        }
+    }
+}

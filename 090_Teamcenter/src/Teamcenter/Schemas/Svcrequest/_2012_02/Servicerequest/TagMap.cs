@@ -1,0 +1,51 @@
+namespace Teamcenter.Schemas.Svcrequest._2012_02.Servicerequest
+{
+	using System.Xml.Serialization;
+	
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[XmlRoot(Namespace="http://teamcenter.com/Schemas/SvcRequest/2012-02/ServiceRequest", IsNullable=false)]
+	public partial class TagMap
+	{
+	    private string KeyField;
+	
+	    private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ValueField;
+	    [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+	    public string Key
+	    {
+	        get
+	        { return KeyField; }
+	        set
+	        { KeyField = value; }
+	    }
+	    public string getKey()
+	    {
+	        return KeyField;
+	    }
+	    public void setKey(string val)
+	    {
+	        KeyField = val;
+	    }
+	    [System.Xml.Serialization.XmlElementAttribute("value")]
+	    public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Value
+	    {
+	        get
+	        { return ValueField; }
+	        set
+	        { ValueField = value; }
+	    }
+	    public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getValue()
+	    {
+	        return ValueField;
+	    }
+	    public void setValue(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+	    {
+	        ValueField = val;
+	    }
+	
+	}
+}

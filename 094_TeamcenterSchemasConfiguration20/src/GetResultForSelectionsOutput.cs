@@ -1,0 +1,107 @@
+namespace Teamcenter.Schemas.Configuration._2010_04.Smartuibldr
+{
+    using System.Xml.Serialization;
+    using System.Collections;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Configuration/2010-04/SmartUiBldr", IsNullable=false)]
+    public class GetResultForSelectionsOutput
+    {
+        
+        private string clientIdField;
+        
+        private string[] resultStringsField;
+        
+        private ContainerWiseProperties[] containerWisePropertiesField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
+        public string ClientId
+        {
+            get
+            {
+                return this.clientIdField;
+            }
+            set
+            {
+                this.clientIdField = value;
+            }
+        }
+        
+        public string getClientId()
+        {
+            return this.clientIdField;
+        }
+        
+        public void setClientId(string val)
+        {
+            this.clientIdField = val;
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("resultStrings")]
+        public string[] ResultStrings
+        {
+            get
+            {
+                return this.resultStringsField;
+            }
+            set
+            {
+                this.resultStringsField = value;
+            }
+        }
+        
+        public ArrayList getResultStrings()
+        {
+            if ((this.resultStringsField == null))
+            {
+                return new ArrayList();
+            }
+            else
+            {
+                return new ArrayList(this.resultStringsField);
+            }
+        }
+        
+        public void setResultStrings(ArrayList val)
+        {
+            this.resultStringsField = new string[val.Count];
+            val.CopyTo(this.resultStringsField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("containerWiseProperties")]
+        public ContainerWiseProperties[] ContainerWiseProperties
+        {
+            get
+            {
+                return this.containerWisePropertiesField;
+            }
+            set
+            {
+                this.containerWisePropertiesField = value;
+            }
+        }
+        
+        public ArrayList getContainerWiseProperties()
+        {
+            if ((this.containerWisePropertiesField == null))
+            {
+                return new ArrayList();
+            }
+            else
+            {
+                return new ArrayList(this.containerWisePropertiesField);
+            }
+        }
+        
+        public void setContainerWiseProperties(ArrayList val)
+        {
+            this.containerWisePropertiesField = new ContainerWiseProperties[val.Count];
+            val.CopyTo(this.containerWisePropertiesField);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+
+namespace Teamcenter.Client.TcReq_Infrastructure.CommandFramework
+{
+    /// <summary>
+    /// describes Event Type 
+    /// </summary>
+    public enum NotificationEventType
+    {
+        /// <summary>
+        /// Raised once a command has finished.
+        /// </summary>
+        CommandCompleted,
+        ProgressChanged,
+    }
+}

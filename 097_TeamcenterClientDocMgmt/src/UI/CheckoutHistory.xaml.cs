@@ -1,0 +1,16 @@
+using System.Windows;
+
+namespace Teamcenter.Client.DocMgmt.UI
+{
+    public partial class CheckoutHistory : Window
+    {
+
+        /// <summary>
+        /// Binding and behaviour come from the view model assigned as its DataContext.
+        /// </summary>
+        public CheckoutHistory()
+        {
+			InitializeComponent(); 
+        }
+    }
+}

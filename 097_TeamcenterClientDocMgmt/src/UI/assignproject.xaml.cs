@@ -1,0 +1,35 @@
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Localization;
+using Teamcenter.Client.Fx.Utils;
+using TC.Services.Base.ComprController;
+using Teamcenter.Client.TcSoaDocumentManagement;
+using Teamcenter.Client.TcAppConnection;
+using Teamcenter.Client.Fx.Ui.Decoration;
+using Teamcenter.Client.ObjArch.UI.ObjectNavigationPanel;
+using Teamcenter.Client.ObjArch.UI.CommandHandler;
+using Teamcenter.Client.Fx.Ui;
+using Teamcenter.Client.TcAppCommon;
+
+namespace Teamcenter.Client.DocMgmt.UI
+{
+    /// <summary>
+    /// Interaction logic for assignproject.xaml
+    /// </summary>
+    public partial class AssignProject : Window
+    {
+        public AssignProject()
+        {
+            InitializeComponent();
+            // The localized title is a format string whose placeholder receives the
+            // program-or-project term.
+            this.Title = string.Format("assignproject_title".Lookup("TcDocMgmt"),AssignProjectStrings.ProgramOrProject()) ;
+            // Returns null if the resource is a non-Brush type; a missing key throws instead.
+            this.Background = this.FindResource("WindowBackgroundBrush") as Brush;
+        } 
+               
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+
+namespace Landetec.Schemas.Modelcore._2011_06.Idmanagement
+{
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true)]
+    [XmlRootAttribute("StringMap", Namespace="http://landetec.com/Schemas/ModelCore/2011-06/IdManagement", IsNullable=false)]
+    public class StringMap {
+        
+        private string KeyField;
+        
+        private string ValueField;
+        
+        
+        [XmlAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+        public String getKey()
+        {
+            return this.KeyField;
+        }
+
+
+        public void setKey(String val)
+        {
+            this.KeyField = val;
+        }
+
+        
+        [XmlAttribute(AttributeName="value")]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+        public String getValue()
+        {
+            return this.ValueField;
+        }
+
+
+        public void setValue(String val)
+        {
+            this.ValueField = val;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+
+namespace Landetec.Schemas.Modelcore._2011_06.Idmanagement
+{
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true)]
+    [XmlRootAttribute("TagMap", Namespace="http://landetec.com/Schemas/ModelCore/2011-06/IdManagement", IsNullable=false)]
+    public class TagMap {
+        
+        private string KeyField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ValueField;
+        
+        
+        [XmlAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+        public String getKey()
+        {
+            return this.KeyField;
+        }
+
+
+        public void setKey(String val)
+        {
+            this.KeyField = val;
+        }
+
+        
+        [XmlElement("value")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getValue()
+        {
+            return this.ValueField;
+        }
+
+
+        public void setValue(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
+        {
+            this.ValueField = val;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using Teamcenter.Schemas.Soa._2006_03.Base;
+using System.Xml.Serialization;
+using System.Collections;
+namespace Landetec.Schemas.Modelcore._2011_06.Search
+{
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="http://landetec.com/Schemas/ModelCore/2011-06/Search", IsNullable=false)]
+	public class SearchExpression
+	{
+		
+		private bool DoTrushapeRefinementField;
+		
+		private ModelObject[] SearchExpressionsField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName = "doTrushapeRefinement")]
+		public bool DoTrushapeRefinement
+		{
+			get
+			{
+				return this.DoTrushapeRefinementField;
+			}
+			set
+			{
+				this.DoTrushapeRefinementField = value;
+			}
+		}
+
+		public bool getDoTrushapeRefinement() {
+			return this.DoTrushapeRefinementField;
+		}
+		
+		public void setDoTrushapeRefinement(  bool val) {
+			this.DoTrushapeRefinementField = val;
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("searchExpressions")]
+		public ModelObject[] SearchExpressions
+		{
+			get
+			{
+				return this.SearchExpressionsField;
+			}
+			set
+			{
+				this.SearchExpressionsField = value;
+			}
+		}
+
+		public ArrayList getSearchExpressions() {
+			if (this.SearchExpressionsField == null) {
+				return new ArrayList();
+			}
+			return new ArrayList(this.SearchExpressionsField);
+		}
+		
+		public void setSearchExpressions(  ArrayList val) {
+			this.SearchExpressionsField = new ModelObject[val.Count];
+			val.CopyTo(this.SearchExpressionsField );
+		}
+	}
+}

@@ -1,0 +1,55 @@
+namespace Landetec.Schemas.Modelcore._2016_05.Geometricconnectivity {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://landetec.com/Schemas/ModelCore/2016-05/GeometricConnectivity", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ClientIdToValidation {
+        
+        private string KeyField;
+        
+        private GroupValidationOutput ValueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.KeyField;
+            }
+            set {
+                this.KeyField = value;
+            }
+        }
+        
+        public string getKey() {
+            return this.KeyField;
+        }
+        
+        public void setKey(string val) {
+            this.KeyField = val;
+        }
+        
+	/// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("value")]
+        public GroupValidationOutput Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+        
+        public GroupValidationOutput getValue() {
+            return this.ValueField;
+        }
+        
+        public void setValue(GroupValidationOutput val) {
+            this.ValueField = val;
+        }
+    }
+}

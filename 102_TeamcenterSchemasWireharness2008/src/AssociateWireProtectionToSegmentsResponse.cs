@@ -1,0 +1,48 @@
+using System;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+using Teamcenter.Schemas.Soa._2006_03.Base;
+
+namespace Teamcenter.Schemas.Wireharness._2008_06.Wireharness
+{
+	#pragma warning disable 1591
+
+	[GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[SerializableAttribute()]
+	[DebuggerStepThroughAttribute()]
+	[DesignerCategoryAttribute("code")]
+	[XmlTypeAttribute(AnonymousType=true)]
+	[XmlRootAttribute("AssociateWireProtectionToSegmentsResponse", Namespace="http://teamcenter.com/Schemas/WireHarness/2008-06/WireHarness", IsNullable=false)]
+	public class AssociateWireProtectionToSegmentsResponse
+	{
+		#region Fields
+		private ServiceData ServiceDataField;
+		#endregion
+			
+		#region Properties
+
+		[XmlElement(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+		public ServiceData ServiceData
+		{
+			get { return this.ServiceDataField; }
+			set { this.ServiceDataField = value; }
+		}
+
+        public ServiceData getServiceData()
+        {
+            return this.ServiceDataField;
+        }
+
+        public void setServiceData(ServiceData val)
+        {
+            this.ServiceDataField = val;
+        }
+
+		#endregion
+	}
+
+	#pragma warning restore 1591
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+using Teamcenter.Schemas.Soa._2006_03.Base;
+using System.Collections;
+
+namespace Teamcenter.Schemas.Wireharness._2008_06.Wireharness
+{
+	#pragma warning disable 1591
+
+	[GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[SerializableAttribute()]
+	[DebuggerStepThroughAttribute()]
+	[DesignerCategoryAttribute("code")]
+	[XmlTypeAttribute(AnonymousType=true)]
+	[XmlRootAttribute("CreateOrUpdateRouteObjectsResponse", Namespace="http://teamcenter.com/Schemas/WireHarness/2008-06/WireHarness", IsNullable=false)]
+	public class CreateOrUpdateRouteObjectsResponse
+	{
+		#region Fields
+		private RouteDataOutputInfo[] OutputField;
+		private ServiceData ServiceDataField;
+		#endregion
+			
+		#region Properties
+		[XmlElementAttribute("output")]
+		public RouteDataOutputInfo[] Output
+		{
+			get { return this.OutputField; }
+			set { this.OutputField = value; }
+		}
+
+		public ArrayList getOutput()
+		{
+			if (this.OutputField==null)
+				return new ArrayList();
+			return new ArrayList(this.OutputField);	
+		}
+		
+		public void setOutput(ArrayList val)
+		{
+			this.OutputField = new RouteDataOutputInfo[val.Count];
+			val.CopyTo(this.OutputField);
+		}
+		[XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+		public ServiceData ServiceData
+		{
+			get { return this.ServiceDataField; }
+			set { this.ServiceDataField = value; }
+		}
+
+        public ServiceData getServiceData()
+        {
+            return this.ServiceDataField;
+        }
+
+        public void setServiceData(ServiceData val)
+        {
+            this.ServiceDataField = val;
+        }
+		#endregion
+	}
+
+	#pragma warning restore 1591
+}

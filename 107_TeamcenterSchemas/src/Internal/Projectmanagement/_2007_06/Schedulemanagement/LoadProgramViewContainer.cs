@@ -1,0 +1,66 @@
+namespace Teamcenter.Schemas.Internal.Projectmanagement._2007_06.Schedulemanagement {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/ProjectManagement/2007-06/ScheduleMana" +
+        "gement", IsNullable=false)]
+    public class LoadProgramViewContainer {
+        
+        private string[] schedulesField;
+        
+        private LoadProgramViewSet[] loadProgramViewSetsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("schedules")]
+        public string[] Schedules {
+            get {
+                return this.schedulesField;
+            }
+            set {
+                this.schedulesField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getSchedules() {
+            if ((this.schedulesField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.schedulesField);
+            }
+        }
+        
+        public void setSchedules(System.Collections.ArrayList val) {
+            this.schedulesField = new string[val.Count];
+            val.CopyTo(this.schedulesField);
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("loadProgramViewSets")]
+        public LoadProgramViewSet[] LoadProgramViewSets {
+            get {
+                return this.loadProgramViewSetsField;
+            }
+            set {
+                this.loadProgramViewSetsField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getLoadProgramViewSets() {
+            if ((this.loadProgramViewSetsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.loadProgramViewSetsField);
+            }
+        }
+        
+        public void setLoadProgramViewSets(System.Collections.ArrayList val) {
+            this.loadProgramViewSetsField = new LoadProgramViewSet[val.Count];
+            val.CopyTo(this.loadProgramViewSetsField);
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace Teamcenter.Schemas.Projectmanagement._2011_02.Schedulemanagement {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("SchMgtLogicalOption", Namespace="http://teamcenter.com/Schemas/ProjectManagement/2011-02/ScheduleManagement", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Serializable()]
+    public partial class SchMgtLogicalOption {
+        private string NameField;
+        private bool ValueField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="name")]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+        public string getName() {
+            return this.NameField;
+        }
+
+        public void setName(string val) {
+            this.NameField = val;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
+        public bool Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                this.ValueField = value;
+            }
+        }
+        public bool getValue() {
+            return this.ValueField;
+        }
+
+        public void setValue(bool val) {
+            this.ValueField = val;
+        }
+    }
+}

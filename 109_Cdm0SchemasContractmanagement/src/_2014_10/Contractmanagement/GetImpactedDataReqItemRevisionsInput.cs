@@ -1,0 +1,42 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Cdm0.Schemas.Contractmanagement._2014_10.Contractmanagement {
+
+    [Serializable]
+    [XmlRoot(Namespace="http://cdm0.com/Schemas/ContractManagement/2014-10/ContractManagement", IsNullable=false)]
+    [XmlType(AnonymousType=true)]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [GeneratedCode("xsd2csharp", "1.0")]
+    public class GetImpactedDataReqItemRevisionsInput {
+        
+        private ContractManagementInput[] Cdm0InputField;
+        
+        [XmlElement("cdm0Input")]
+        public ContractManagementInput[] Cdm0Input {
+            get {
+                return this.Cdm0InputField;
+            }
+            set {
+                this.Cdm0InputField = value;
+            }
+        }
+        
+        public System.Collections.ArrayList getCdm0Input() {
+            if ((this.Cdm0InputField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.Cdm0InputField);
+            }
+        }
+        
+        public void setCdm0Input(System.Collections.ArrayList val) {
+            this.Cdm0InputField = ((ContractManagementInput[])(val.ToArray(typeof(ContractManagementInput))));
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace Draromex.Schemas.Contmgmts1000d40._2014_06.Contmgmts1000d40
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute("BrexValidationInput", Namespace="http://draromex.com/Schemas/ContMgmtS1000D40/2014-06/ContMgmtS1000D40", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class BrexValidationInput
+    {
+
+        private bool isAsyncField;
+
+        private BrexInput[] inputField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="isAsync")]
+        public bool IsAsync
+        {
+            get
+            {
+                return this.isAsyncField;
+            }
+            set
+            {
+                this.isAsyncField = value;
+            }
+        }
+
+        public bool getIsAsync(){
+            return this.isAsyncField;
+        }
+
+        public void setIsAsync(bool val){
+            this.isAsyncField = val;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("input")]
+        public BrexInput[] Input
+        {
+            get
+            {
+                return this.inputField;
+            }
+            set
+            {
+                this.inputField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getInput(){
+            if (this.inputField == null){
+                return new System.Collections.ArrayList();
+            }
+            return new System.Collections.ArrayList(this.inputField);
+        }
+
+        public void setInput(System.Collections.ArrayList val){
+            this.inputField = new BrexInput[val.Count];
+            val.CopyTo(this.inputField);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace Syvirix.Schemas.Internal.Simproc._2015_03.Simstructuremanagement
+{
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://syvirix.com/Schemas/Internal/SimProc/2015-03/SimStructureManagement", IsNullable=false)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Serializable()]
+    public class CompositeViewResponse
+    {
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private ParentToChildCompositeStructure CompositeLineNodesField;
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {get {return ServiceDataField;} set {ServiceDataField = value;}}
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        {
+            return ServiceDataField;
+        }
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
+        {
+            ServiceDataField = val;
+        }
+        [System.Xml.Serialization.XmlElementAttribute("compositeLineNodes")]
+        public ParentToChildCompositeStructure CompositeLineNodes {get {return CompositeLineNodesField;} set {CompositeLineNodesField = value;}}
+        public ParentToChildCompositeStructure getCompositeLineNodes()
+        {
+            return CompositeLineNodesField;
+        }
+        public void setCompositeLineNodes(ParentToChildCompositeStructure val)
+        {
+            CompositeLineNodesField = val;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using Teamcenter.Net.TcSSProxy.Client;
+
+using com.teamcenter.ss.util;
+
+namespace com.teamcenter.ss
+{
+	
+	
+	/// <summary>  HttpCookieTokenImpl provides a representation for an Http cookie.
+	/// @stereotype concrete
+	/// 
+	/// </summary>
+	
+	[Serializable]
+	public class HttpCookieTokenImpl:HttpCookieToken, IHttpCookieToken, ISSOToken
+	{
+		/* ********** CONSTRUCTORS ********** */
+		
+		public HttpCookieTokenImpl(System.String name, System.String value_Renamed):base(name, value_Renamed)
+		{
+		}
+		
+		public HttpCookieTokenImpl(System.String name, System.String value_Renamed, System.String path):base(name, value_Renamed, path)
+		{
+		}
+		
+		public HttpCookieTokenImpl(System.String name, ObjectWrapper value, ObjectWrapper path):base(name, value.getString(), path.getString())
+		{
+		}
+	}
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections;
+using Teamcenter.Schemas.Soa._2006_03.Base;
+
+namespace Teamcenter.Schemas.Internal.Systemsengineering._2011_06.Budget
+{
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+		[System.SerializableAttribute()]
+		[System.Diagnostics.DebuggerStepThroughAttribute()]
+		[System.ComponentModel.DesignerCategoryAttribute("code")]
+		[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+		[System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/SystemsEngineering/2011-06/Budget", IsNullable=false)]
+	public class BudgetDataOutput {
+			
+			private string ClientIdField;
+
+			private ModelObject[] BudgetObjsField;
+
+		[System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
+		public string ClientId {
+			get {
+				return this.ClientIdField;
+			}
+			set {
+				this.ClientIdField = value;
+			}
+		}
+		
+		public string getClientId() {
+			return this.ClientIdField;
+		}
+		
+		public void setClientId(string val) {
+			this.ClientIdField = val;
+		}
+		[System.Xml.Serialization.XmlElementAttribute("budgetObjs")]
+		public ModelObject[] BudgetObjs {
+			get {
+				return this.BudgetObjsField;
+			}
+			set {
+				this.BudgetObjsField = value;
+			}
+		}
+		
+		public ArrayList getBudgetObjs() {
+			if((this.BudgetObjsField == null))
+			{
+				return new ArrayList();
+			}
+			else
+			{
+				return new ArrayList(this.BudgetObjsField);
+			}
+		}
+		
+		public void setBudgetObjs(ArrayList val ) {
+			 this.BudgetObjsField = new ModelObject[val.Count];
+			 val.CopyTo(this.BudgetObjsField);
+		}
+	}
+}

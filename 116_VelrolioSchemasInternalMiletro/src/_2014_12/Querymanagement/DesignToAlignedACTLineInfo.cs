@@ -1,0 +1,67 @@
+namespace Velrolio.Schemas.Internal.Miletro._2014_12.Querymanagement
+{
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://velrolio.com/Schemas/Internal/MileTro/2014-12/QueryManagement", IsNullable=false)]
+    public class DesignToAlignedACTLineInfo
+    {
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject designField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] pmmACTLineField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("design")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Design
+        {
+            get {
+                return this.designField;
+            }
+            set {
+                this.designField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getDesign() {
+            return this.designField;
+        }
+        
+        /// <remarks/>
+        public void setDesign(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
+            this.designField = val;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("pmmACTLine")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] PmmACTLine
+        {
+            get {
+                return this.pmmACTLineField;
+            }
+            set {
+                this.pmmACTLineField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Collections.ArrayList getPmmACTLine() {
+            if ((this.pmmACTLineField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.pmmACTLineField);
+            }
+        }
+        
+        /// <remarks/>
+        public void setPmmACTLine(System.Collections.ArrayList val) {
+            this.pmmACTLineField = ((Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[])(val.ToArray(typeof(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject))));
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using Teamcenter.Schemas.Soa._2006_03.Base;
+
+namespace Velrolio.Schemas.Internal.Miletro._2014_12.Querymanagement
+{
+    [GeneratedCode("xsd2csharp","1.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType=true)]
+    [XmlRoot(Namespace="http://velrolio.com/Schemas/Internal/MileTro/2014-12/QueryManagement", IsNullable=false)]
+    public class FindAlignedPartForProxyResponse
+    {
+        private DesignProxyToAlignedPartsInfo[] DesignProxyToAlignedPartsInfosField;
+
+        private ServiceData ServiceDataField;
+
+        [XmlElement("designProxyToAlignedPartsInfos")]
+        public DesignProxyToAlignedPartsInfo[] DesignProxyToAlignedPartsInfos {
+            get {
+                return this.DesignProxyToAlignedPartsInfosField;
+            }
+            set {
+                this.DesignProxyToAlignedPartsInfosField = value;
+            }
+        }
+
+        public ArrayList getDesignProxyToAlignedPartsInfos() {
+            if ((this.DesignProxyToAlignedPartsInfosField == null)) {
+                return new ArrayList();
+            }
+            else {
+                return new ArrayList(this.DesignProxyToAlignedPartsInfosField);
+            }
+        }
+
+        public void setDesignProxyToAlignedPartsInfos(ArrayList val) {
+            this.DesignProxyToAlignedPartsInfosField = new DesignProxyToAlignedPartsInfo[val.Count];
+            val.CopyTo(this.DesignProxyToAlignedPartsInfosField);
+        }
+
+        [XmlElement(ElementName="ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public ServiceData ServiceData {
+            get {
+                return this.ServiceDataField;
+            }
+            set {
+                this.ServiceDataField = value;
+            }
+        }
+
+        public ServiceData getServiceData() {
+            return this.ServiceDataField;
+        }
+
+        public void setServiceData(ServiceData val) {
+            this.ServiceDataField = val;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Collections;
+using System.Xml.Schema;
+using Teamcenter.Schemas.Soa._2006_03.Base;
+using System.ComponentModel;
+
+namespace Cls0.Schemas.Classificationcore._2013_05.Classification
+{
+
+	/// <remarks/>
+	[GeneratedCodeAttribute("xsd2csharp", "1.0")]
+	[SerializableAttribute()]
+	[DebuggerStepThroughAttribute()]
+	[DesignerCategoryAttribute("code")]
+	[XmlTypeAttribute(AnonymousType=true)]
+	[XmlRootAttribute(Namespace="http://cls0.com/Schemas/ClassificationCore/2013-05/Classification", IsNullable=false)]
+	public class GetHierarchyNodeDetailsInput 
+	{
+		private ModelObject[] NodesField;
+
+		/// <remarks/>
+		[XmlElement("nodes")]
+		public ModelObject[] Nodes
+		{
+			get { return this.NodesField; }
+			set { this.NodesField = value; }
+		}
+
+		public ArrayList getNodes()
+		{
+			if (this.NodesField == null)
+			{
+				return new ArrayList(); 
+			}
+			else
+				return new ArrayList(this.NodesField);
+		}
+		public void setNodes(ArrayList val)
+		{
+			this.NodesField = new ModelObject[val.Count];
+			val.CopyTo(this.NodesField);		}
+	}
+}

@@ -1,0 +1,70 @@
+namespace Cls0.Schemas.Internal.Classificationcore._2013_05.Classification
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Collections;
+    using System.Diagnostics;
+    using Teamcenter.Schemas.Soa._2006_03.Base;
+
+
+    [SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType = true)]
+    [XmlRootAttribute(Namespace = "http://cls0.com/Schemas/Internal/ClassificationCore/2013-05/Classification", IsNullable = false)]
+    public class CreateOrUpdateHierarchyViewsResponse {
+        
+        private ModelObject[] HierarchyObjectsField;
+        
+        private ServiceData ServiceDataField;
+
+        [XmlElement("hierarchyObjects")]
+        public ModelObject[] HierarchyObjects
+        {
+            get
+            {
+                return this.HierarchyObjectsField;
+            }
+            set
+            {
+                this.HierarchyObjectsField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getHierarchyObjects() {
+            if ((this.HierarchyObjectsField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.HierarchyObjectsField);
+            }
+        }
+        
+        public void setHierarchyObjects(System.Collections.ArrayList val) {
+            this.HierarchyObjectsField = new ModelObject[val.Count];
+            val.CopyTo(this.HierarchyObjectsField);
+        }
+
+        [XmlElement(ElementName = "ServiceData", Namespace = "http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        {
+            get
+            {
+                return this.ServiceDataField;
+            }
+            set
+            {
+                this.ServiceDataField = value;
+            }
+        }
+
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.ServiceDataField;
+        }
+        
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.ServiceDataField = val;
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using Teamcenter.Client.Fx.Commands;
+using Teamcenter.Client.Fx.Common.UI.ShowUser;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.Logging;
+using Teamcenter.Soa.Client.Model;
+
+namespace Teamcenter.Client.TcAppCommon
+{
+    public static class SoaResponseHandling
+    {
+        private static ILog _logger = LogManager.GetLogger(typeof(SoaResponseHandling));
+
+        public static bool HandleSyncCompletedArgs(TcCommand<ServiceData>.TcCommandCompletedEventArgs completedArgs, string sCommandName)
+        {
+            // 1.) if there is no exception, just show any partial errors and leave
+            if (completedArgs.Error == null)
+            {
+                if (completedArgs.Result == null && _logger.IsDebugEnabled)
+                    _logger.Debug(string.Format("{0} returns null result.", sCommandName));
+
+                // A null Result is passed through and treated as success, since HandleServiceData
+                // returns true for null.
+                return SoaResponseHandling.HandleServiceData(completedArgs.Result, sCommandName);
+            }
+
+            // 2.) there is an exception, so show the exception message
+            ShowUser.MsgBox.Show(completedArgs.Error.Message, L10NExtension.Lookup("error", "TcFxCommon"));
+            return false;
+        }
+
+        public static bool HandleServiceData(ServiceData serviceData, string sCommandName)
+        {
+            return SoaResponseHandling.HandleServiceData(serviceData, sCommandName, null);
+        }
+
+        public static bool HandleServiceData
+                                      (ServiceData serviceData,
+                                        string sCommandName,
+                                        IList<int> errorCodesToSuppress)
+        {
+            // Returns false whenever partial errors exist, even if every code is in
+            // errorCodesToSuppress.
+            if (serviceData != null && serviceData.sizeOfPartialErrors() > 0)
+            {
+                // we don't know for sure if WPF thinks this is the Dispatcher (logically) so do a hast test
+
+                var uiThread = false;
+                try
+                {
+                    // Application.Current is null outside a WPF application; this throws, the
+                    // catch treats it as a background thread, and the BeginInvoke below then
+                    // throws too.
+                    uiThread =
+                    System.Windows.Application.Current.Dispatcher.CheckAccess();
+                }
+                catch (Exception ex)
+                {
+                    _logger.Debug("trying to determine UI thread", ex);
+                    uiThread = false;
+                }
+
+                if (uiThread)
+                    ShowsPartialErrors.DisplayPartialErrors(serviceData, null, errorCodesToSuppress);
+                else
+                    System.Windows.Application.Current.Dispatcher.BeginInvoke(
+                        new ThreadStart(() => {
+                            ShowsPartialErrors.DisplayPartialErrors(serviceData, null, errorCodesToSuppress);
+                        }));
+
+                return false;
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+{
+	/// <summary>
+	/// Summary description for Long.
+	/// </summary>
+	public class Long
+	{
+		public Long(long value)
+		{
+			this.value = value;
+		}
+
+		public long value;
+	}
+}

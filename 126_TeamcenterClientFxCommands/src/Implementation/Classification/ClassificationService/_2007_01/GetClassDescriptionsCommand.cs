@@ -1,0 +1,58 @@
+namespace Teamcenter.Client.Fx.Commands.Implementation.Classification.ClassificationService._2007_01
+{
+    #region Using Directives
+    using Teamcenter.Soa.Client;
+
+    using Teamcenter.Soa.Client.Model;
+    using Teamcenter.Soa.Client.Model.Strong;
+    using Teamcenter.Soa.Common;
+    using Teamcenter.Services.Loose.Classification._2007_01.Classification;
+    using Teamcenter.Services.Loose.Core;
+    using Teamcenter.Services.Loose.Core._2007_09;
+    using Teamcenter.Services.Loose.Core._2007_01;
+    using Teamcenter.Services.Loose.Core._2006_03;
+
+    using System.ComponentModel;
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+    #endregion Using Directives
+
+    /// <summary>
+    ///Returns the description structure for a list of class ids.
+    /// </summary>
+	public class GetClassDescriptionsCommand : TcCommand<GetClassDescriptionsResponse>
+	{
+		/// <summary>
+		/// A cancelled run returns before the call and leaves e.Result unset.
+		/// </summary>
+		override protected void _Execute( BackgroundWorker worker, DoWorkEventArgs e )
+		{
+			this.ReportProgress(0, "GetClassDescriptions...");
+			Teamcenter.Services.Loose.Classification.ClassificationService svc = (Teamcenter.Services.Loose.Classification.ClassificationService) this.Session.ServiceRegistry.GetSoaService( typeof( Teamcenter.Services.Loose.Classification.ClassificationService ) );
+			if( CancelRequested( e ) ) return;
+			// ClassIds is copied to an array here. An empty list sends an empty array.
+			e.Result = svc.GetClassDescriptions( ClassIds.ToArray() );
+			this.ReportProgress(100, "GetClassDescriptions Finished");
+		}
+		
+		#region Properties
+
+		/// <summary>
+		/// <para> List of class ids for which descriptions to be returned back.
+			/// <para> Defined at: <see cref="ClassIds"/></para>
+		 /// </summary>
+		public List<string> ClassIds
+		{
+			get { return _ClassIds; }
+			set
+			{
+				// Null is stored as an empty list, so the getter never returns null.
+				if(value == null) _ClassIds = new List<string>();
+				else _ClassIds = value;
+			}
+		}
+		private List<string> _ClassIds = new List<string>() ;
+
+		#endregion Properties
+	}
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+
+using Teamcenter.Soa;
+using Teamcenter.Soa.Client;
+using Teamcenter.Soa.Common;
+using Teamcenter.Soa.Exceptions;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Client.Model.Strong;
+using vecs = Teamcenter.Services.Loose.Manufacturing._2008_12.IPAManagement;
+using services = Teamcenter.Services.Loose.Manufacturing;
+
+namespace Teamcenter.Client.Fx.Commands.Implementation.Manufacturing.IPAManagementService._2008_12
+{
+    /// <summary>
+    /// Wraps one IPAManagementService.GetFilteredIPA call over a list of process objects.
+    /// </summary>
+    public class GetFilteredIPACommand : TcCommand<vecs.IPAManagementGetFilteredIPAResponse>
+    {
+        private List<ModelObject> _Processes = new List<ModelObject> ();
+
+        public List<ModelObject> Processes
+        {
+            get 
+            {
+                 return _Processes; 
+            }
+            set 
+            { 
+                // Null becomes an empty list so the getter stays non-null.
+                if(null == value)
+                    _Processes = new List<ModelObject> ();
+                else
+                    _Processes = value ; 
+            }
+        }
+
+        protected override void _Execute(System.ComponentModel.BackgroundWorker worker, DoWorkEventArgs e)
+        {
+            ReportProgress(0, "GetFilteredIPA...");
+
+            services.IPAManagementService mServ = (services.IPAManagementService)Session.ServiceRegistry.GetSoaService(typeof(services.IPAManagementService));
+
+            // Returning here skips the request and the finish report.
+            if (CancelRequested(e))
+                return;
+
+            e.Result = mServ.GetFilteredIPA(Processes.ToArray());
+
+            ReportProgress(100, "GetFilteredIPA Finished");
+        }
+    }
+}

@@ -1,0 +1,59 @@
+namespace Teamcenter.Schemas.Internal.Asmaintained._2009_06.Asmaintained
+{
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Internal/AsMaintained/2009-06/AsMaintained", IsNullable=false)]
+    public class CreateMROBOMWindowsResponse
+    {
+        
+        private CreateMROBOMWindowsOutput[] outputField;
+        
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+
+        [System.Xml.Serialization.XmlElementAttribute("output")]
+        public CreateMROBOMWindowsOutput[] Output {
+            get {
+                return this.outputField;
+            }
+            set {
+                this.outputField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getOutput() {
+            if ((this.outputField == null)) {
+                return new System.Collections.ArrayList();
+            }
+            else {
+                return new System.Collections.ArrayList(this.outputField);
+            }
+        }
+
+        public void setOutput(System.Collections.ArrayList val) {
+            this.outputField = new CreateMROBOMWindowsOutput[val.Count];
+            val.CopyTo(this.outputField);
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://teamcenter.com/Schemas/Soa/2006-03/Base")]
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+            get {
+                return this.serviceDataField;
+            }
+            set {
+                this.serviceDataField = value;
+            }
+        }
+        
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+            return this.serviceDataField;
+        }
+        
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
+            this.serviceDataField = val;
+        }
+    }
+}
