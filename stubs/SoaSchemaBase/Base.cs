@@ -37,6 +37,8 @@ namespace Teamcenter.Schemas.Soa._2006_03.Base
     }
 }
 
+// Named in using lines of the workflow schemas, which take no type from it; a marker type keeps it declared.
 namespace Teamcenter.Schemas.Soa._2006_03.Internal.Base
 {
+    internal static class NamespaceMarker { }
 }

@@ -2,9 +2,9 @@ using System;
 using System.Text;
 using System.IO;
 using System.Collections;
-using Garsato.Net.TcServerProxy.Client;
+using Teamcenter.Net.TcServerProxy.Client;
 
-namespace Garsato.Net.TcServerProxy.Admin
+namespace Teamcenter.Net.TcServerProxy.Admin
 {
     /// <summary>
     /// Retrieves a list of environments which are already defined on the server. 
@@ -62,7 +62,7 @@ namespace Garsato.Net.TcServerProxy.Admin
             }
             catch ( ArgumentException )
             {
-                TcServerRequest.GenerateLocalTSPException(-1, Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
+                TcServerRequest.GenerateLocalTSPException(-1, Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
             }
 
             int prxRet = TcServerRequest.TcServerProxy_SendNoAck(shutdownArr);
@@ -110,7 +110,7 @@ namespace Garsato.Net.TcServerProxy.Admin
                     }
                     catch ( ArgumentException )
                     {
-                        TcServerRequest.GenerateLocalTSPException(-1, Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_decode);
+                        TcServerRequest.GenerateLocalTSPException(-1, Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_decode);
                     }
                 }
             } while ( !endOfStream );

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace Garsato.Net.TcServerProxy.Client
+namespace Teamcenter.Net.TcServerProxy.Client
 {
 
   // 

@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 using System.IO;
 using System.IO.Compression;
 using System.Collections;
-using Garsato.Net.TcServerProxy.Client.res.Msg;
+using Teamcenter.Net.TcServerProxy.Client.res.Msg;
 using System.Globalization;
 
-namespace Garsato.Net.TcServerProxy.Client
+namespace Teamcenter.Net.TcServerProxy.Client
 {
     /// <summary>
     /// Wraps one request to the server through the native proxy; each instance can run Execute
@@ -170,7 +170,7 @@ namespace Garsato.Net.TcServerProxy.Client
             // message with status 0 means there is no error to report.
             if ( bufAddr == System.IntPtr.Zero && pstatus != 0 )
             {
-                strBuf.Append(Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_notretrieved);
+                strBuf.Append(Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_notretrieved);
             }
             else if ( bufAddr == System.IntPtr.Zero )
             {
@@ -207,7 +207,7 @@ namespace Garsato.Net.TcServerProxy.Client
             lstError = GetLastError();
             if ( lstError == null || lstError.Length == 0 )
             {
-                lstError = Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_nomessage + majorCode;
+                lstError = Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_nomessage + majorCode;
             }
 
             // Always throws; callers rely on this and do not return after calling it.
@@ -270,7 +270,7 @@ namespace Garsato.Net.TcServerProxy.Client
             }
             catch ( ArgumentOutOfRangeException ex )
             {
-                GenerateLocalTSPException(1, Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_format_headers + ex.Message);
+                GenerateLocalTSPException(1, Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_format_headers + ex.Message);
             }
 
             return headerString;
@@ -316,7 +316,7 @@ namespace Garsato.Net.TcServerProxy.Client
                 }
                 catch ( Exception )
                 {
-                    throw new TSPProtocolException(-1, Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_stream);
+                    throw new TSPProtocolException(-1, Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_stream);
                 }
                 if ( numBytesRead > 0 )
                 {
@@ -363,7 +363,7 @@ namespace Garsato.Net.TcServerProxy.Client
 
             if ( executionCompleted )
             {
-                throw new InvalidOperationException(Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_illegal_state);
+                throw new InvalidOperationException(Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_illegal_state);
             }
 
             byte[] completeResponseBuffer = new byte[RESPONSE_BUF_MAX_SIZE];
@@ -383,7 +383,7 @@ namespace Garsato.Net.TcServerProxy.Client
                 && requestHeaders[TcServerRequestWrapper.HEADER_FULL_SERVER_URL] == null
                 && requestHeaders[TcServerRequestWrapper.HEADER_GEN_PKCS7_SIGS] == null )
                 {
-                    throw new TSPProtocolException(Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_no_env_and_url);
+                    throw new TSPProtocolException(Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_no_env_and_url);
                 }
 
                 // Passes a session id kept from an earlier response so the server can continue
@@ -422,7 +422,7 @@ namespace Garsato.Net.TcServerProxy.Client
                 }
                 else
                 {
-                    throw new TSPProtocolException(Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_stream);
+                    throw new TSPProtocolException(Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_stream);
                 }
 
                 if ( tspResult <= -1 )
@@ -465,7 +465,7 @@ namespace Garsato.Net.TcServerProxy.Client
                         }
                         catch ( ArgumentException argexp )
                         {
-                            throw new TSPProtocolException(Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_response +
+                            throw new TSPProtocolException(Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_response +
                                 argexp.Message);
                         }
 
@@ -608,7 +608,7 @@ namespace Garsato.Net.TcServerProxy.Client
             }
             catch ( Exception )
             {
-                GenerateLocalTSPException(-1, Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
+                GenerateLocalTSPException(-1, Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
             }
 
             prxRet = TcServerProxy_SendNoAck(shutdownArr);
@@ -652,7 +652,7 @@ namespace Garsato.Net.TcServerProxy.Client
             }
             catch ( Exception )
             {
-                GenerateLocalTSPException(-1, Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
+                GenerateLocalTSPException(-1, Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
             }
 
             prxret = TcServerProxy_SendNoAck(shutdownArr);
@@ -704,7 +704,7 @@ namespace Garsato.Net.TcServerProxy.Client
             }
             catch ( Exception )
             {
-                GenerateLocalTSPException(-1, Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
+                GenerateLocalTSPException(-1, Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
             }
 
             if ( prxret < 0 )
@@ -736,7 +736,7 @@ namespace Garsato.Net.TcServerProxy.Client
             byte[] credReqBuffer = new byte[RESPONSE_BUF_MAX_SIZE];
             if ( respStream.Read(credReqBuffer) < 0 )
             {
-                throw new TSPProtocolException(Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_credential);
+                throw new TSPProtocolException(Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_credential);
             }
 
             // The whole 16384-byte buffer is read, so trailing zero bytes after the message form
@@ -782,7 +782,7 @@ namespace Garsato.Net.TcServerProxy.Client
             catch ( CredentialsUnavailableException )
             {
                 // This always throws, so cred is never used while null from this path.
-                GenerateLocalTSPException(-1, Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_credential_unavailable);
+                GenerateLocalTSPException(-1, Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_credential_unavailable);
             }
 
             string credSubmitBlock = "user:" + cred.User + LINE_SEPARATOR +
@@ -801,7 +801,7 @@ namespace Garsato.Net.TcServerProxy.Client
             }
             catch ( Exception )
             {
-                GenerateLocalTSPException(-1, Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
+                GenerateLocalTSPException(-1, Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_utf8_conv);
             }
 
             prxret = TcServerProxy_SendNoAck(shutdownArr);
@@ -816,7 +816,7 @@ namespace Garsato.Net.TcServerProxy.Client
             }
             catch ( IOException )
             {
-                throw new TSPProtocolException(Garsato.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_credential);
+                throw new TSPProtocolException(Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg.tspexception_credential);
             }
             return prxret;
         }

@@ -3,13 +3,13 @@ using System.Net.Sockets;
 using System.Security;
 using System.Security.Permissions;
 
-namespace Garsato.Net.TcServerProxy.Client
+namespace Teamcenter.Net.TcServerProxy.Client
 {
     /// <summary>
     /// Demands every security permission flag from callers that create this type.
     /// </summary>
     [System.Security.Permissions.SecurityPermission(System.Security.Permissions.SecurityAction.Demand, Flags = System.Security.Permissions.SecurityPermissionFlag.AllFlags)]
-    internal class tspMsgLocalizer : Garsato.Net.TcServerProxy.Client.res.Msg.Msg
+    internal class tspMsgLocalizer : Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg
     {
         public tspMsgLocalizer()
             : base()

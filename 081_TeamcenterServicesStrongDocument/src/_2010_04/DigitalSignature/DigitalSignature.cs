@@ -1,5 +1,6 @@
 using System;
 using Teamcenter.Soa.Internal.Client.Parse;
+using Teamcenter.Services.Loose.Documentmanagement._2010_04.DigitalSignature;
 namespace Teamcenter.Services.Strong.Documentmanagement._2010_04.DigitalSignature {
 	/// <summary>
 	/// The DigitalSignature service provides the operations for setting the digital signature for an item.<br></br>

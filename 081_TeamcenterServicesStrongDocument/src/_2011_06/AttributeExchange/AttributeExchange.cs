@@ -1,6 +1,7 @@
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Soa.Internal.Client.Parse;
+using Teamcenter.Services.Loose.Documentmanagement._2011_06.AttributeExchange;
 namespace Teamcenter.Services.Strong.Documentmanagement._2011_06.AttributeExchange {
 	/// <summary>
 	/// This service interacts with the property mapping  and property set mapping files and pulls data as specified from Teamcenter; likewise,<br></br>

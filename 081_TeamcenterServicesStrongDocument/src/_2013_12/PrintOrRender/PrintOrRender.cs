@@ -1,6 +1,7 @@
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Soa.Internal.Client.Parse;
+using Teamcenter.Services.Loose.Documentmanagement._2013_12.PrintOrRender;
 namespace Teamcenter.Services.Strong.Documentmanagement._2013_12.PrintOrRender {
 	/// <summary>
 	/// This service encapsulates functionality which is mainly associated with printing and rendering jobs.<br></br>

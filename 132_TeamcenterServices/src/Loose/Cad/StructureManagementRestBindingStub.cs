@@ -49,6 +49,12 @@ namespace Teamcenter.Services.Loose.Cad
 		private static readonly System.Type STRUCTUREMANAGEMENT_201609_INTERFACE = typeof(cad201609smc.StructureManagement);
 		private static readonly string STRUCTUREMANAGEMENT_201806_PORT_NAME = "Cad-2018-06-StructureManagement";
 		private static readonly System.Type STRUCTUREMANAGEMENT_201806_INTERFACE = typeof(cad201806smc.StructureManagement);
+		private static readonly string STRUCTUREMANAGEMENT_201906_PORT_NAME = "Cad-2019-06-StructureManagement";
+		private static readonly System.Type STRUCTUREMANAGEMENT_201906_INTERFACE = typeof(Teamcenter.Services.Loose.Cad._2019_06.StructureManagement.StructureManagement);
+		private static readonly string STRUCTUREMANAGEMENT_202306_PORT_NAME = "Cad-2023-06-StructureManagement";
+		private static readonly System.Type STRUCTUREMANAGEMENT_202306_INTERFACE = typeof(Teamcenter.Services.Loose.Cad._2023_06.StructureManagement.StructureManagement);
+		private static readonly string STRUCTUREMANAGEMENT_202312_PORT_NAME = "Cad-2023-12-StructureManagement";
+		private static readonly System.Type STRUCTUREMANAGEMENT_202312_INTERFACE = typeof(Teamcenter.Services.Loose.Cad._2023_12.StructureManagement.StructureManagement);
 		/// <summary>
 		/// The stub keeps the connection's sender for every call, and all request ids for this stub
 		/// go through that one sender. The model manager is cast to PopulateModel. If the
@@ -868,6 +874,51 @@ namespace Teamcenter.Services.Loose.Cad
 				object[] paArr = new object[]{BomWindow,OptionSetName};
 				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201806_PORT_NAME, "WriteAssemblyConfigurationDetails", STRUCTUREMANAGEMENT_201806_INTERFACE, paArr);
 				return (cad201806smc.AssemblyConfigurationResponse)obj;
+			}
+			finally
+			{
+				restSender.PopRequestId();
+			}
+		}
+
+		public override cad200701smc.CreateBOMWindowsResponse CreateOrReConfigureBOMWindows(Teamcenter.Services.Loose.Cad._2019_06.StructureManagement.CreateWindowsInfo3[] Info)
+		{
+			try
+			{
+				restSender.PushRequestId();
+				object[] paArr = new object[]{Info};
+				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201906_PORT_NAME, "CreateOrReConfigureBOMWindows", STRUCTUREMANAGEMENT_201906_INTERFACE, paArr);
+				return (cad200701smc.CreateBOMWindowsResponse)obj;
+			}
+			finally
+			{
+				restSender.PopRequestId();
+			}
+		}
+
+		public override cad200806smc.ExpandPSOneLevelResponse2 ExpandPSOneLevel2(cad200806smc.ExpandPSOneLevelInfo Info, Teamcenter.Services.Loose.Cad._2023_06.StructureManagement.ExpandPSOneLevelPref Prefs)
+		{
+			try
+			{
+				restSender.PushRequestId();
+				object[] paArr = new object[]{Info,Prefs};
+				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_202306_PORT_NAME, "ExpandPSOneLevel2", STRUCTUREMANAGEMENT_202306_INTERFACE, paArr);
+				return (cad200806smc.ExpandPSOneLevelResponse2)obj;
+			}
+			finally
+			{
+				restSender.PopRequestId();
+			}
+		}
+
+		public override cad200806smc.CreateOrUpdateAbsoluteStructureResponse2 CreateOrUpdateAbsoluteStructure(Teamcenter.Services.Loose.Cad._2023_12.StructureManagement.CreateOrUpdateAbsoluteStructureInfo4[] AbsOccInfos, string BomViewTypeName, cad200806smc.CreateOrUpdateAbsoluteStructurePref3 Pref)
+		{
+			try
+			{
+				restSender.PushRequestId();
+				object[] paArr = new object[]{AbsOccInfos,BomViewTypeName,Pref};
+				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_202312_PORT_NAME, "CreateOrUpdateAbsoluteStructure", STRUCTUREMANAGEMENT_202312_INTERFACE, paArr);
+				return (cad200806smc.CreateOrUpdateAbsoluteStructureResponse2)obj;
 			}
 			finally
 			{

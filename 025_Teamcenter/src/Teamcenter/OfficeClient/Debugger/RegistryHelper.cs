@@ -28,9 +28,9 @@ namespace Teamcenter.OfficeClient.Debugger
 
 			data.AddRange(HTMLHelper.TableBegin(".NET Framework Versions Installed (based on registry settings)", 2));
 
-			using (RegistryKey ndpKey = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, String.Empty).OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
+			using (RegistryKey ndpKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default).OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
 			{
-				foreach (String versionKeyName in ndpKey.GetSubKeyNames())
+				foreach (String versionKeyName in ndpKey?.GetSubKeyNames() ?? new string[0])
 				{
 					if (versionKeyName.StartsWith("v"))
 					{

@@ -7,7 +7,7 @@ namespace Teamcenter.Schemas.Visualization._2011_02.Datamanagement {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://teamcenter.com/Schemas/Visualization/2011-02/DataManagement", IsNullable=false)]
-    public class SessionInfo {
+    public partial class SessionInfo {
         
         private string sessionDescriminatorField;
         

@@ -2,6 +2,7 @@ using System;
 
 using Teamcenter.Soa;
 using Teamcenter.Soa.Client;
+using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Util;
 using Teamcenter.Soa.Internal.Client;
 using Teamcenter.Soa.Internal.Client.Model;

@@ -1,5 +1,6 @@
 using System;
 using Teamcenter.Schemas.Soa;
+using Teamcenter.Soa;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 

@@ -4,9 +4,9 @@ using System.Collections;
 using System.Text;
 using System.Security.Cryptography;
 using System.IO;
-using com.garsato.fms.ticket.ticketinternal;
+using com.teamcenter.fms.ticket.ticketinternal;
 
-namespace com.garsato.fms.ticket
+namespace com.teamcenter.fms.ticket
 {
     #region FMS 11.6 APIs
 

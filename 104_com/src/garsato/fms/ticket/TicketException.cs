@@ -1,8 +1,8 @@
 using System;
 using System.Reflection;
-using com.garsato.fms.ticket.ticketinternal;
+using com.teamcenter.fms.ticket.ticketinternal;
 
-namespace com.garsato.fms.ticket
+namespace com.teamcenter.fms.ticket
 {
 	/// <summary>
 	/// TicketException encapsulates all the errors that can occur during the generation

@@ -4,7 +4,6 @@ namespace com.teamcenter.fms.ticket
     using System.Collections.Generic;
     using System.Text;
     using com.teamcenter.fms.ticket.ticketinternal;
-    using com.teamcenter.fms.ticket.ticketmessages;
 
     /// <summary>
     /// Ticket layout for application version T100: fixed-width identity fields, an optional default

@@ -1,4 +1,4 @@
-namespace Garsato.Net.TcServerProxy.Client.res.Msg {
+namespace Teamcenter.Net.TcServerProxy.Client.res.Msg {
     using System;
     
     
@@ -29,7 +29,7 @@ namespace Garsato.Net.TcServerProxy.Client.res.Msg {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Garsato.Net.TcServerProxy.Client.res.Msg.Msg", typeof(Msg).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Teamcenter.Net.TcServerProxy.Client.res.Msg.Msg", typeof(Msg).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

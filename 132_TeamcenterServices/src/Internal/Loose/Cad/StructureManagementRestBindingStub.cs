@@ -64,5 +64,22 @@ public class StructureManagementRestBindingStub : StructureManagementService
     } // End of try-finally
   } // End method GetProductStructureArrangements
 
+  private static readonly string STRUCTUREMANAGEMENT_202312_PORT_NAME = @"Internal-Cad-2023-12-StructureManagement";
+  private static readonly Type STRUCTUREMANAGEMENT_202312_INTERFACE = typeof(_2023_12.StructureManagement.StructureManagement);
+  public override _2023_12.StructureManagement.GetProductStructureArrangementsResp2 GetProductStructureArrangements2(_2023_12.StructureManagement.ProductStructureArrangementInput2[] PsArrInput)
+  {
+    try
+    {
+      restSender.PushRequestId();
+      object[] args = {PsArrInput};
+      object rtn = restSender.Invoke2(STRUCTUREMANAGEMENT_202312_PORT_NAME, "GetProductStructureArrangements2", STRUCTUREMANAGEMENT_202312_INTERFACE, args );
+      return (_2023_12.StructureManagement.GetProductStructureArrangementsResp2)rtn;
+    }
+    finally
+    {
+      restSender.PopRequestId();
+    } // End of try-finally
+  } // End method GetProductStructureArrangements2
+
 } // End class StructureManagementRestBindingStub
 } // End namespace

@@ -11,7 +11,7 @@ namespace Teamcenter.Services.Internal.Loose.Cad
 /// This file is the service client interface for communicating with the StructureManagement service API.
 /// </summary>
 ///
-public abstract class StructureManagementService : _2017_05.StructureManagement.StructureManagement
+public abstract class StructureManagementService : _2017_05.StructureManagement.StructureManagement, _2023_12.StructureManagement.StructureManagement
 {
   /// <summary>
   /// Obtain a service client implementation for the specified port
@@ -44,6 +44,8 @@ public abstract class StructureManagementService : _2017_05.StructureManagement.
    * @return per BVR Product Structure Array data.
    */
   public abstract _2017_05.StructureManagement.GetProductStructureArrangementsResp GetProductStructureArrangements(_2017_05.StructureManagement.ProductStructureArrangementInput[] PsArrInput);
+
+  public abstract _2023_12.StructureManagement.GetProductStructureArrangementsResp2 GetProductStructureArrangements2(_2023_12.StructureManagement.ProductStructureArrangementInput2[] PsArrInput);
 
 } // End class StructureManagementService
 } // End namespace

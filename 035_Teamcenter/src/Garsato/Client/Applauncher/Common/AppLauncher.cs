@@ -4,10 +4,10 @@ using System.Net.Sockets;
 using System.Text;
 using System.Collections.Generic;
 using log4net;
-using Garsato.Client.Applauncher.Util;
-using Garsato.Client.Applauncher.Gensrc;
+using Teamcenter.Client.Applauncher.Util;
+using Teamcenter.Client.Applauncher.Gensrc;
 
-namespace Garsato.Client.Applauncher.Common
+namespace Teamcenter.Client.Applauncher.Common
 {   
     /// <summary>
     /// AppLauncher
@@ -315,9 +315,8 @@ namespace Garsato.Client.Applauncher.Common
                 // address, which defaults to "localhost".
                 _callbackMgr.CreateCallbackListener(listenAddress);
                 listenerID = _callbackMgr.ListenerID;
-                // This sends the first port the listener tries, not the port it actually bound,
-                // which is available from ListenPort. The tool is told this value.
-                listenPort = _callbackMgr.FirstListenPort;
+                // The tool is told the port the listener actually bound.
+                listenPort = _callbackMgr.ListenPort;
                 listenAddress = _callbackMgr.ListenAddress;
                 // A new handler is registered on every launch that uses callbacks. Nothing here
                 // removes it, so handlers build up across launches.

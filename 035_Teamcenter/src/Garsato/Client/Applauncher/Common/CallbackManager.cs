@@ -6,10 +6,10 @@ using System.Threading;
 using System.Net.Sockets;
 
 using log4net;
-using Garsato.Client.Applauncher.Common;
-using Garsato.Client.Applauncher.Util;
+using Teamcenter.Client.Applauncher.Common;
+using Teamcenter.Client.Applauncher.Util;
 
-namespace Garsato.Client.Applauncher.Common
+namespace Teamcenter.Client.Applauncher.Common
 {
     /// <summary>
     /// CallbackManager
@@ -36,9 +36,10 @@ namespace Garsato.Client.Applauncher.Common
         /// <returns>Callback handler</returns>
         public CallbackHandler GetCallbackHandler(string callbackID)
         {
-            // The dictionary indexer throws KeyNotFoundException for an unknown ID. It does not
-            // return null.
-            return _callbackHandlers[callbackID];            
+            // An unknown ID gives null, which the connection handler answers with an error.
+            CallbackHandler callbackHandler = null;
+            _callbackHandlers.TryGetValue(callbackID, out callbackHandler);
+            return callbackHandler;
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-namespace Garsato.Client.Applauncher.Gensrc {
+namespace Teamcenter.Client.Applauncher.Gensrc {
     using System.Xml.Serialization;
     
     /// <remarks/>

@@ -271,13 +271,13 @@ namespace Teamcenter.Client.Applauncher.Util
             // keep looking while we have ports to try
             bool doingBind = true;
 
-            // Only the first port is tried unless the local port differs from the one requested,
-            // and even then the loop retries that same port.
+            // Ports are tried from InitialListenPort up; a port in use moves on to the next one.
             while (doingBind && InitialListenPort <= HIGH_LISTEN_PORT)
             {
                 try
                 {
                     listenSocket = new System.Net.Sockets.TcpListener(new IPEndPoint(Dns.GetHostEntry(hostname).AddressList[0], InitialListenPort));
+                    listenSocket.Start();
 
                     // check that we have a port number and that there are available ports left to try
                     int actualListenPort = listenSocket.GetLocalPort();
@@ -288,6 +288,10 @@ namespace Teamcenter.Client.Applauncher.Util
                         _logger.Debug("CallbackListener socket created on port# " + actualListenPort);
                         doingBind = false;
                     }
+                }
+                catch(SocketException)
+                {
+                    InitialListenPort++;
                 }
                 catch(System.IO.IOException ex)
                 {

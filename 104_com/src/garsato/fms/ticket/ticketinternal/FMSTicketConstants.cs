@@ -1,4 +1,4 @@
-namespace com.garsato.fms.ticket.ticketinternal
+namespace com.teamcenter.fms.ticket.ticketinternal
 {
 /// <summary>
 /// FMSTicketConstants holds all constant values used to generate FMS Tickets.
@@ -13,7 +13,7 @@ public class FMSTicketConstants
 	{
 	}
 
-		public static readonly string PACKAGE_NAME = "com.garsato.fms.ticket";
+		public static readonly string PACKAGE_NAME = "com.teamcenter.fms.ticket";
 
 		// Text IDs
 		public static readonly string TICKET_FIELD_IS_NULL_1 = "TICKET_FIELD_IS_NULL_1";

@@ -5,7 +5,7 @@ using System.Threading;
 using System.Text;
 using System;
 
-namespace com.garsato.fms.ticket.ticketinternal
+namespace com.teamcenter.fms.ticket.ticketinternal
 {
 	/// <summary>
 	/// LocaleMessage

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-namespace com.garsato.fms.ticket.ticketinternal
+namespace com.teamcenter.fms.ticket.ticketinternal
 {
 	/// <summary>
 	/// LocalizableMessage class provides an interface for embedding parameters

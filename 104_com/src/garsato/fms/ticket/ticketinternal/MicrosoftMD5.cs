@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 using System.IO;
 using System.Text;
 
-namespace com.garsato.fms.ticket.ticketinternal
+namespace com.teamcenter.fms.ticket.ticketinternal
 {
   /// @deprecated deprecated as of FMS 13.1 and will be removed in FMS 15.0, use MicrosoftSHA256
   [Obsolete("deprecated as of FMS 13.1 and will be removed in FMS 15.0, use MicrosoftSHA256")]

@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 using System.IO;
 using System.Text;
 
-namespace com.garsato.fms.ticket.ticketinternal
+namespace com.teamcenter.fms.ticket.ticketinternal
 {
   public sealed class MicrosoftSHA256
   {

@@ -1,5 +1,5 @@
-namespace Garsato.Schemas.Ai._2006_03.Ai {
-    using Garsato.Schemas.Soa._2006_03.Base;
+namespace Teamcenter.Schemas.Ai._2006_03.Ai {
+    using Teamcenter.Schemas.Soa._2006_03.Base;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]

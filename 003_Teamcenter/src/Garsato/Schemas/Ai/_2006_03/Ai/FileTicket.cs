@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Ai._2006_03.Ai {
+namespace Teamcenter.Schemas.Ai._2006_03.Ai {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]

@@ -1,4 +1,4 @@
- namespace Garsato.Schemas.Ai._2006_03.Ai
+ namespace Teamcenter.Schemas.Ai._2006_03.Ai
 {
 	using System;
 	using System.Diagnostics;
@@ -6,7 +6,7 @@
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Xml;
-	using Garsato.Schemas.Soa._2006_03.Base;
+	using Teamcenter.Schemas.Soa._2006_03.Base;
 	
 	
 	/// <remarks/>

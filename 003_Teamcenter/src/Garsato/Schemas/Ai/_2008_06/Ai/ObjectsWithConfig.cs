@@ -1,5 +1,5 @@
-namespace Garsato.Schemas.Ai._2008_06.Ai {
-    using Garsato.Schemas.Ai._2006_03.Ai;
+namespace Teamcenter.Schemas.Ai._2008_06.Ai {
+    using Teamcenter.Schemas.Ai._2006_03.Ai;
     using System.Collections;
     
     

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Documentmanagement._2011_06.Attributeexchange {
+namespace Teamcenter.Schemas.Documentmanagement._2011_06.Attributeexchange {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -462,12 +462,12 @@ namespace Garsato.Schemas.Documentmanagement._2011_06.Attributeexchange {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/DocumentManagement/2011-06/AttributeExchange", IsNullable=false)]
     public class ResolveAndGetResult {
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject datasetField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject datasetField;
 
         private ResolveAndGetData[] resolveAndGetDataListField;
         
         [System.Xml.Serialization.XmlElementAttribute("dataset")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Dataset {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Dataset {
             get {
                 return this.datasetField;
             }
@@ -476,11 +476,11 @@ namespace Garsato.Schemas.Documentmanagement._2011_06.Attributeexchange {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getDataset() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getDataset() {
             return this.Dataset;
         }
         
-        public void setDataset(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setDataset(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.Dataset = val;
         }
         
@@ -515,12 +515,12 @@ namespace Garsato.Schemas.Documentmanagement._2011_06.Attributeexchange {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/DocumentManagement/2011-06/AttributeExchange", IsNullable=false)]
     public class ResolveAndSetResult {
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject datasetField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject datasetField;
 
         private FailedObjInfo[] failedObjInfosField;
         
         [System.Xml.Serialization.XmlElementAttribute("dataset")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Dataset {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Dataset {
             get {
                 return this.datasetField;
             }
@@ -529,11 +529,11 @@ namespace Garsato.Schemas.Documentmanagement._2011_06.Attributeexchange {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getDataset() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getDataset() {
             return this.Dataset;
         }
         
-        public void setDataset(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setDataset(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.Dataset = val;
         }
         

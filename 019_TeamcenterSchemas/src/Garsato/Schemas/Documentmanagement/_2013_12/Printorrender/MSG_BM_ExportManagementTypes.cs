@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
+namespace Teamcenter.Schemas.Documentmanagement._2013_12.Printorrender {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -34,7 +34,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         
         private string printToScaleField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] printObjsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] printObjsField;
         
         private AttributeMap[] extraInfoField;
         
@@ -273,7 +273,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("printObjs")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] PrintObjs {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] PrintObjs {
             get {
                 return this.printObjsField;
             }
@@ -292,7 +292,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         }
         
         public void setPrintObjs(System.Collections.ArrayList val) {
-            this.PrintObjs = ((Garsato.Schemas.Soa._2006_03.Base.ModelObject[])(val.ToArray(typeof(Garsato.Schemas.Soa._2006_03.Base.ModelObject))));
+            this.PrintObjs = ((Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[])(val.ToArray(typeof(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject))));
         }
         
         [System.Xml.Serialization.XmlElementAttribute("extraInfo")]
@@ -365,7 +365,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         
         private bool preserveField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] renderObjsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] renderObjsField;
         
         private AttributeMap[] extraInfoField;
         
@@ -406,7 +406,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("renderObjs")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] RenderObjs {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] RenderObjs {
             get {
                 return this.renderObjsField;
             }
@@ -425,7 +425,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         }
         
         public void setRenderObjs(System.Collections.ArrayList val) {
-            this.RenderObjs = ((Garsato.Schemas.Soa._2006_03.Base.ModelObject[])(val.ToArray(typeof(Garsato.Schemas.Soa._2006_03.Base.ModelObject))));
+            this.RenderObjs = ((Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[])(val.ToArray(typeof(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject))));
         }
         
         [System.Xml.Serialization.XmlElementAttribute("extraInfo")]
@@ -496,7 +496,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         
         private string clientIdField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject requestObjectField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject requestObjectField;
         
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
         public string ClientId {
@@ -517,7 +517,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("requestObject")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject RequestObject {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject RequestObject {
             get {
                 return this.requestObjectField;
             }
@@ -526,11 +526,11 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getRequestObject() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getRequestObject() {
             return this.RequestObject;
         }
         
-        public void setRequestObject(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setRequestObject(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.RequestObject = val;
         }
     }
@@ -545,7 +545,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         
         private SubmitRequestOutput[] outputsField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
         
         [System.Xml.Serialization.XmlElementAttribute("outputs")]
         public SubmitRequestOutput[] Outputs {
@@ -571,7 +571,7 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.serviceDataField;
             }
@@ -580,11 +580,11 @@ namespace Garsato.Schemas.Documentmanagement._2013_12.Printorrender {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.ServiceData;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.ServiceData = val;
         }
     }

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Productionmanagement._2007_06.Engineeringdataquery
+namespace Teamcenter.Schemas.Productionmanagement._2007_06.Engineeringdataquery
 {
     using System.Xml.Serialization;
     
@@ -13,7 +13,7 @@ namespace Garsato.Schemas.Productionmanagement._2007_06.Engineeringdataquery
         
         private RoutineData[] RoutineDataField;
         
-        private global::Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private global::Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute("routineData")]
         public RoutineData[] RoutineData {
@@ -26,7 +26,7 @@ namespace Garsato.Schemas.Productionmanagement._2007_06.Engineeringdataquery
         }
         
         [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -53,12 +53,12 @@ namespace Garsato.Schemas.Productionmanagement._2007_06.Engineeringdataquery
             val.CopyTo(this.RoutineDataField);
         }
         
-        public global::Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        public global::Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
         {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(global::Garsato.Schemas.Soa._2006_03.Base.ServiceData val)
+        public void setServiceData(global::Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
         {
             this.ServiceDataField = val;
         }

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Productionmanagement._2007_06.Measurementdataload
+namespace Teamcenter.Schemas.Productionmanagement._2007_06.Measurementdataload
 {
     using System.Xml.Serialization;
     
@@ -11,10 +11,10 @@ namespace Garsato.Schemas.Productionmanagement._2007_06.Measurementdataload
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/ProductionManagement/2007-06/MeasurementDataLoad", IsNullable=false)]
     public class LimitInsertResponse {
         
-        private global::Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private global::Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -23,12 +23,12 @@ namespace Garsato.Schemas.Productionmanagement._2007_06.Measurementdataload
             }
         }
 
-        public global::Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        public global::Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
         {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(global::Garsato.Schemas.Soa._2006_03.Base.ServiceData val)
+        public void setServiceData(global::Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
         {
             this.ServiceDataField = val;
         }
@@ -774,10 +774,10 @@ namespace Garsato.Schemas.Productionmanagement._2007_06.Measurementdataload
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/ProductionManagement/2007-06/MeasurementDataLoad", IsNullable=false)]
     public class LogInsertResponse {
         
-        private global::Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private global::Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -786,12 +786,12 @@ namespace Garsato.Schemas.Productionmanagement._2007_06.Measurementdataload
             }
         }
 
-        public global::Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        public global::Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
         {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(global::Garsato.Schemas.Soa._2006_03.Base.ServiceData val)
+        public void setServiceData(global::Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
         {
             this.ServiceDataField = val;
         }

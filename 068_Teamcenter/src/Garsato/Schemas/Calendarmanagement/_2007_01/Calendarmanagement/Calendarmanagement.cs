@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
+namespace Teamcenter.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -44,10 +44,10 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
     [XmlRootAttribute(Namespace="http://garsato.com/Schemas/CalendarManagement/2007-01/CalendarManagement", IsNullable=false)]
     public class DeleteTCCalendarsInput {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] TccalendarsToDeleteField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] TccalendarsToDeleteField;
         
         [XmlElementAttribute("tccalendarsToDelete")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] TccalendarsToDelete {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] TccalendarsToDelete {
             get {
                 return this.TccalendarsToDeleteField;
             }
@@ -66,7 +66,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         }
         
         public void setTccalendarsToDelete(System.Collections.ArrayList  val) {
-            this.TccalendarsToDeleteField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.TccalendarsToDeleteField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.TccalendarsToDeleteField);
         }
     }
@@ -81,9 +81,9 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         
         private int TypeField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject ScheduleField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ScheduleField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject ResourceField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ResourceField;
         
         [XmlAttributeAttribute("type")]
         public int Type {
@@ -104,7 +104,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         }
         
         [XmlElementAttribute("schedule")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Schedule {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Schedule {
             get {
                 return this.ScheduleField;
             }
@@ -113,16 +113,16 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getSchedule() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getSchedule() {
             return this.ScheduleField;
         }
         
-        public void setSchedule(Garsato.Schemas.Soa._2006_03.Base.ModelObject  val) {
+        public void setSchedule(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject  val) {
             this.ScheduleField = val;
         }
         
         [XmlElementAttribute("resource")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Resource {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Resource {
             get {
                 return this.ResourceField;
             }
@@ -131,11 +131,11 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getResource() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getResource() {
             return this.ResourceField;
         }
         
-        public void setResource(Garsato.Schemas.Soa._2006_03.Base.ModelObject  val) {
+        public void setResource(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject  val) {
             this.ResourceField = val;
         }
     }
@@ -273,12 +273,12 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
     [XmlRootAttribute(Namespace="http://garsato.com/Schemas/CalendarManagement/2007-01/CalendarManagement", IsNullable=false)]
     public class TCCalendarContainer {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject TccalendarField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject TccalendarField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] EventsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] EventsField;
         
         [XmlElementAttribute("tccalendar")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Tccalendar {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Tccalendar {
             get {
                 return this.TccalendarField;
             }
@@ -287,16 +287,16 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getTccalendar() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getTccalendar() {
             return this.TccalendarField;
         }
         
-        public void setTccalendar(Garsato.Schemas.Soa._2006_03.Base.ModelObject  val) {
+        public void setTccalendar(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject  val) {
             this.TccalendarField = val;
         }
         
         [XmlElementAttribute("events")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] Events {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] Events {
             get {
                 return this.EventsField;
             }
@@ -315,7 +315,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         }
         
         public void setEvents(System.Collections.ArrayList  val) {
-            this.EventsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.EventsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.EventsField);
         }
     }
@@ -348,9 +348,9 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         
         private int MinsTueField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject ScheduleField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ScheduleField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject SourceField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject SourceField;
         
         [XmlAttributeAttribute("minsSat")]
         public int MinsSat {
@@ -533,7 +533,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         }
         
         [XmlElementAttribute("schedule")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Schedule {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Schedule {
             get {
                 return this.ScheduleField;
             }
@@ -542,16 +542,16 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getSchedule() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getSchedule() {
             return this.ScheduleField;
         }
         
-        public void setSchedule(Garsato.Schemas.Soa._2006_03.Base.ModelObject  val) {
+        public void setSchedule(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject  val) {
             this.ScheduleField = val;
         }
         
         [XmlElementAttribute("source")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Source {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Source {
             get {
                 return this.SourceField;
             }
@@ -560,11 +560,11 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getSource() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getSource() {
             return this.SourceField;
         }
         
-        public void setSource(Garsato.Schemas.Soa._2006_03.Base.ModelObject  val) {
+        public void setSource(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject  val) {
             this.SourceField = val;
         }
     }
@@ -628,7 +628,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         
         private string ActionField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject ScheduleTCCalendarField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ScheduleTCCalendarField;
         
         [XmlAttributeAttribute("action")]
         public string Action {
@@ -649,7 +649,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         }
         
         [XmlElementAttribute("scheduleTCCalendar")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject ScheduleTCCalendar {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ScheduleTCCalendar {
             get {
                 return this.ScheduleTCCalendarField;
             }
@@ -658,11 +658,11 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getScheduleTCCalendar() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getScheduleTCCalendar() {
             return this.ScheduleTCCalendarField;
         }
         
-        public void setScheduleTCCalendar(Garsato.Schemas.Soa._2006_03.Base.ModelObject  val) {
+        public void setScheduleTCCalendar(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject  val) {
             this.ScheduleTCCalendarField = val;
         }
     }
@@ -677,7 +677,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         
         private TCCalendarContainer[] TccalendarsField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
         
         [XmlElementAttribute("tccalendars")]
         public TCCalendarContainer[] Tccalendars {
@@ -704,7 +704,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         }
         
         [XmlElementAttribute("ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.ServiceDataField;
             }
@@ -713,11 +713,11 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.ServiceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData  val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData  val) {
             this.ServiceDataField = val;
         }
     }
@@ -730,20 +730,20 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
     [XmlRootAttribute(Namespace="http://garsato.com/Schemas/CalendarManagement/2007-01/CalendarManagement", IsNullable=false)]
     public class TCCalendarUpdate {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject TccalendarField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject TccalendarField;
         
         private TCCalendarData UpdatedAttributesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] EventsToDeleteField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] EventsToDeleteField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] EventsToUpdateField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] EventsToUpdateField;
         
         private TCCalendarEventData[] EventAttributesField;
         
         private TCCalendarEventData[] NewEventsField;
         
         [XmlElementAttribute("tccalendar")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Tccalendar {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Tccalendar {
             get {
                 return this.TccalendarField;
             }
@@ -752,11 +752,11 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getTccalendar() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getTccalendar() {
             return this.TccalendarField;
         }
         
-        public void setTccalendar(Garsato.Schemas.Soa._2006_03.Base.ModelObject  val) {
+        public void setTccalendar(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject  val) {
             this.TccalendarField = val;
         }
         
@@ -779,7 +779,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         }
         
         [XmlElementAttribute("eventsToDelete")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] EventsToDelete {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] EventsToDelete {
             get {
                 return this.EventsToDeleteField;
             }
@@ -798,12 +798,12 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         }
         
         public void setEventsToDelete(System.Collections.ArrayList  val) {
-            this.EventsToDeleteField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.EventsToDeleteField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.EventsToDeleteField);
         }
         
         [XmlElementAttribute("eventsToUpdate")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] EventsToUpdate {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] EventsToUpdate {
             get {
                 return this.EventsToUpdateField;
             }
@@ -822,7 +822,7 @@ namespace Garsato.Schemas.Calendarmanagement._2007_01.Calendarmanagement {
         }
         
         public void setEventsToUpdate(System.Collections.ArrayList  val) {
-            this.EventsToUpdateField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.EventsToUpdateField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.EventsToUpdateField);
         }
         

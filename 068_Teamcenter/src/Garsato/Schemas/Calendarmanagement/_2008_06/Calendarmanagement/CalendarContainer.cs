@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
+namespace Teamcenter.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -11,7 +11,7 @@ namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
         
         private CalendarData TccalendarAttributesField;
         
-        private Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[] NewEventsField;
+        private Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[] NewEventsField;
         
         [XmlElementAttribute("tccalendarAttributes")]
         public CalendarData TccalendarAttributes {
@@ -32,7 +32,7 @@ namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
         }
         
         [XmlElementAttribute("newEvents")]
-        public Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[] NewEvents {
+        public Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[] NewEvents {
             get {
                 return this.NewEventsField;
             }
@@ -51,7 +51,7 @@ namespace Garsato.Schemas.Calendarmanagement._2008_06.Calendarmanagement {
         }
         
         public void setNewEvents(System.Collections.ArrayList  val) {
-            this.NewEventsField = new Garsato.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[val.Count];
+            this.NewEventsField = new Teamcenter.Schemas.Calendarmanagement._2007_06.Calendarmanagement.CalendarEventData[val.Count];
             val.CopyTo(this.NewEventsField);
         }
     }

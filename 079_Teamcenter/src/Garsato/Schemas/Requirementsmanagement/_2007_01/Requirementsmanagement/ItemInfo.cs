@@ -4,7 +4,7 @@
     using System.Xml; 
     using System.Collections; 
     using System.ComponentModel; 
-   namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
+   namespace Teamcenter.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
 	  /// <remarks/>
 	  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	  [System.Xml.Serialization.XmlRootAttribute("ItemInfo", Namespace="http://garsato.com/Schemas/Requirementsmanagement/2007-01/RequirementsManagement", IsNullable=false)]
@@ -21,13 +21,13 @@
 
 		  private string ItemIdField;
 
-		  private Garsato.Schemas.Soa._2006_03.Base.ModelObject ItemField;
+		  private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ItemField;
 
 		  private AttributeInfo[] AttrListField;
 
 		  private ExtraObjectInfo[] ExtraObjectField;
 
-		  private Garsato.Schemas.Soa._2006_03.Base.ModelObject FolderField;
+		  private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject FolderField;
 
 		  /// <remarks/>
 		  [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="name")]
@@ -115,7 +115,7 @@
 
 		  /// <remarks/>
 		  [System.Xml.Serialization.XmlElementAttribute("item")]
-		public Garsato.Schemas.Soa._2006_03.Base.ModelObject Item {
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Item {
 			get {
 				return this.ItemField;
 			}
@@ -124,12 +124,12 @@
 			}
 		}
 
-		public  Garsato.Schemas.Soa._2006_03.Base.ModelObject getItem() 
+		public  Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getItem() 
 		{ 
 			return this.ItemField;
 		}
 
-		public  void setItem(Garsato.Schemas.Soa._2006_03.Base.ModelObject val ) 
+		public  void setItem(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val ) 
 		{
 			  this.ItemField =  val ;
 		}
@@ -180,7 +180,7 @@
 
 		  /// <remarks/>
 		  [System.Xml.Serialization.XmlElementAttribute("folder")]
-		public Garsato.Schemas.Soa._2006_03.Base.ModelObject Folder {
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Folder {
 			get {
 				return this.FolderField;
 			}
@@ -189,12 +189,12 @@
 			}
 		}
 
-		public  Garsato.Schemas.Soa._2006_03.Base.ModelObject getFolder() 
+		public  Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getFolder() 
 		{ 
 			return this.FolderField;
 		}
 
-		public  void setFolder(Garsato.Schemas.Soa._2006_03.Base.ModelObject val ) 
+		public  void setFolder(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val ) 
 		{
 			  this.FolderField =  val ;
 		}

@@ -4,7 +4,7 @@
     using System.Xml; 
     using System.Collections; 
     using System.ComponentModel; 
-   namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
+   namespace Teamcenter.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
 	  /// <remarks/>
 	  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	  [System.Xml.Serialization.XmlRootAttribute("ItemRevInfo", Namespace="http://garsato.com/Schemas/Requirementsmanagement/2007-01/RequirementsManagement", IsNullable=false)]
@@ -15,7 +15,7 @@
 	public class ItemRevInfo {
 		  private string RevIdField;
 
-		  private Garsato.Schemas.Soa._2006_03.Base.ModelObject ItemRevisionField;
+		  private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ItemRevisionField;
 
 		  private AttributeInfo[] AttrListField;
 
@@ -44,7 +44,7 @@
 
 		  /// <remarks/>
 		  [System.Xml.Serialization.XmlElementAttribute("itemRevision")]
-		public Garsato.Schemas.Soa._2006_03.Base.ModelObject ItemRevision {
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ItemRevision {
 			get {
 				return this.ItemRevisionField;
 			}
@@ -53,12 +53,12 @@
 			}
 		}
 
-		public  Garsato.Schemas.Soa._2006_03.Base.ModelObject getItemRevision() 
+		public  Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getItemRevision() 
 		{ 
 			return this.ItemRevisionField;
 		}
 
-		public  void setItemRevision(Garsato.Schemas.Soa._2006_03.Base.ModelObject val ) 
+		public  void setItemRevision(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val ) 
 		{
 			  this.ItemRevisionField =  val ;
 		}

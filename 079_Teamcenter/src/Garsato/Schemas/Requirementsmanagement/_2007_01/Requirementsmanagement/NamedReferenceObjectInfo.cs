@@ -4,7 +4,7 @@
     using System.Xml; 
     using System.Collections; 
     using System.ComponentModel; 
-   namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
+   namespace Teamcenter.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
 	  /// <remarks/>
 	  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	  [System.Xml.Serialization.XmlRootAttribute("NamedReferenceObjectInfo", Namespace="http://garsato.com/Schemas/Requirementsmanagement/2007-01/RequirementsManagement", IsNullable=false)]
@@ -21,7 +21,7 @@
 
 		  private string NamedReferenceNameField;
 
-		  private Garsato.Schemas.Soa._2006_03.Base.ModelObject ObjectField;
+		  private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ObjectField;
 
 		  private AttributeInfo[] AttrNameValuePairsField;
 
@@ -111,7 +111,7 @@
 
 		  /// <remarks/>
 		  [System.Xml.Serialization.XmlElementAttribute("object")]
-		public Garsato.Schemas.Soa._2006_03.Base.ModelObject Object {
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Object {
 			get {
 				return this.ObjectField;
 			}
@@ -120,12 +120,12 @@
 			}
 		}
 
-		public  Garsato.Schemas.Soa._2006_03.Base.ModelObject getObject() 
+		public  Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getObject() 
 		{ 
 			return this.ObjectField;
 		}
 
-		public  void setObject(Garsato.Schemas.Soa._2006_03.Base.ModelObject val ) 
+		public  void setObject(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val ) 
 		{
 			  this.ObjectField =  val ;
 		}

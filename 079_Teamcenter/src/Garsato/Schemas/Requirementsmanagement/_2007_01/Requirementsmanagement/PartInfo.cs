@@ -4,7 +4,7 @@
     using System.Xml; 
     using System.Collections; 
     using System.ComponentModel; 
-   namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
+   namespace Teamcenter.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
 	  /// <remarks/>
 	  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	  [System.Xml.Serialization.XmlRootAttribute("PartInfo", Namespace="http://garsato.com/Schemas/Requirementsmanagement/2007-01/RequirementsManagement", IsNullable=false)]

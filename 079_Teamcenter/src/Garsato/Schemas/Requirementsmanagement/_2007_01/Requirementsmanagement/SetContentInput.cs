@@ -3,7 +3,7 @@
     using System.Xml.Serialization; 
     using System.Xml; 
     using System.ComponentModel; 
-   namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
+   namespace Teamcenter.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
 	  /// <remarks/>
 	  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	  [System.Xml.Serialization.XmlRootAttribute("SetContentInput", Namespace="http://garsato.com/Schemas/Requirementsmanagement/2007-01/RequirementsManagement", IsNullable=false)]
@@ -14,7 +14,7 @@
 	public class SetContentInput {
 		  private string TransientFileWriteTicketField;
 
-		  private Garsato.Schemas.Soa._2006_03.Base.ModelObject ObjectToProcessField;
+		  private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ObjectToProcessField;
 
 		  /// <remarks/>
 		  [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="transientFileWriteTicket")]
@@ -39,7 +39,7 @@
 
 		  /// <remarks/>
 		  [System.Xml.Serialization.XmlElementAttribute("objectToProcess")]
-		public Garsato.Schemas.Soa._2006_03.Base.ModelObject ObjectToProcess {
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ObjectToProcess {
 			get {
 				return this.ObjectToProcessField;
 			}
@@ -48,12 +48,12 @@
 			}
 		}
 
-		public  Garsato.Schemas.Soa._2006_03.Base.ModelObject getObjectToProcess() 
+		public  Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getObjectToProcess() 
 		{ 
 			return this.ObjectToProcessField;
 		}
 
-		public  void setObjectToProcess(Garsato.Schemas.Soa._2006_03.Base.ModelObject val ) 
+		public  void setObjectToProcess(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val ) 
 		{
 			  this.ObjectToProcessField =  val ;
 		}

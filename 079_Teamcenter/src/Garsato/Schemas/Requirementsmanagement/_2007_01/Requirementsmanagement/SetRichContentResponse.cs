@@ -4,7 +4,7 @@
     using System.Xml; 
     using System.Collections; 
     using System.ComponentModel; 
-   namespace Garsato.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
+   namespace Teamcenter.Schemas.Requirementsmanagement._2007_01.Requirementsmanagement{
 	  /// <remarks/>
 	  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 	  [System.Xml.Serialization.XmlRootAttribute("SetRichContentResponse", Namespace="http://garsato.com/Schemas/Requirementsmanagement/2007-01/RequirementsManagement", IsNullable=false)]
@@ -13,13 +13,13 @@
 	  [System.Diagnostics.DebuggerStepThroughAttribute()]
 	  [System.ComponentModel.DesignerCategoryAttribute("code")]
 	public class SetRichContentResponse {
-		  private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ResultObjectsField;
+		  private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ResultObjectsField;
 
-		  private Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
+		  private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceDataField;
 
 		  /// <remarks/>
 		  [System.Xml.Serialization.XmlElementAttribute("resultObjects")]
-		public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ResultObjects {
+		public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ResultObjects {
 			get {
 				return this.ResultObjectsField;
 			}
@@ -35,13 +35,13 @@
 
 		public  void setResultObjects(System.Collections.ArrayList val ) 
 		{
-			  this.ResultObjectsField =  new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count]; 
+			  this.ResultObjectsField =  new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count]; 
 		   val.CopyTo(this.ResultObjectsField);
 		}
 
 		  /// <remarks/>
 		  [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-		public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+		public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
 			get {
 				return this.ServiceDataField;
 			}
@@ -50,12 +50,12 @@
 			}
 		}
 
-		public  Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() 
+		public  Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() 
 		{ 
 			return this.ServiceDataField;
 		}
 
-		public  void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val ) 
+		public  void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val ) 
 		{
 			  this.ServiceDataField =  val ;
 		}

@@ -6,7 +6,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace Garsato.Schemas.Svcrequest._2010_04.Servicerequest
+namespace Teamcenter.Schemas.Svcrequest._2010_04.Servicerequest
 {
     [XmlRoot("DateMap", Namespace="http://garsato.com/Schemas/SvcRequest/2010-04/ServiceRequest", IsNullable=false)]
     [XmlType(AnonymousType=true)]

@@ -1,4 +1,4 @@
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
 using System;
 using System.Collections;
 using System.CodeDom.Compiler;
@@ -8,7 +8,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace Garsato.Schemas.Svcrequest._2010_04.Servicerequest
+namespace Teamcenter.Schemas.Svcrequest._2010_04.Servicerequest
 {
     [XmlRoot("GetSvcOfferingOrCatalogOut", Namespace="http://garsato.com/Schemas/SvcRequest/2010-04/ServiceRequest", IsNullable=false)]
     [XmlType(AnonymousType=true)]

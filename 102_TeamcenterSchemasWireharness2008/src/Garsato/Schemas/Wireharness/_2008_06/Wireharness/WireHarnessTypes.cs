@@ -1,5 +1,5 @@
-namespace Garsato.Schemas.Wireharness._2008_06.Wireharness {
-    using Garsato.Schemas.Soa._2006_03.Base;
+namespace Teamcenter.Schemas.Wireharness._2008_06.Wireharness {
+    using Teamcenter.Schemas.Soa._2006_03.Base;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]

@@ -5,7 +5,7 @@ using System.Xml.Schema;
 using System.ComponentModel;
 using System.Collections;
 
-namespace Garsato.Schemas.Projectmanagement._2007_01.Schedulemanagement
+namespace Teamcenter.Schemas.Projectmanagement._2007_01.Schedulemanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 
-namespace Garsato.Schemas.Projectmanagement._2007_01.Schedulemanagement
+namespace Teamcenter.Schemas.Projectmanagement._2007_01.Schedulemanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]

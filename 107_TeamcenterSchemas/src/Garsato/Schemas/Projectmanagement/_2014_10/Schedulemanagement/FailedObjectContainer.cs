@@ -4,9 +4,9 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 using System.Collections;
-using Garsato.Schemas.Soa._2006_03.Base;
+using Teamcenter.Schemas.Soa._2006_03.Base;
 
-namespace Garsato.Schemas.Projectmanagement._2014_10.Schedulemanagement
+namespace Teamcenter.Schemas.Projectmanagement._2014_10.Schedulemanagement
 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]

@@ -2,7 +2,6 @@ using com.teamcenter._ss.util;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using CCIInfo = com.teamcenter._ss.client.login.CCIInfo;
 using TccsUtil = com.teamcenter._ss.client.login.TccsUtil;
 
 namespace com.teamcenter._ss.client.login

@@ -3,7 +3,6 @@ using OsUtil = com.teamcenter._ss.util.OsUtil;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using CCIInfo = com.teamcenter._ss.client.login.CCIInfo;
 using SSOSystemException = com.teamcenter.ss.SSOSystemException;
 using SSOException = com.teamcenter.ss.SSOException;
 using SSOLoginCancelledException = com.teamcenter.ss.client.SSOLoginCancelledException;

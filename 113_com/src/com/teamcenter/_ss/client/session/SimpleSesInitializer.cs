@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Collections.Specialized;
-using CCIInfo = com.teamcenter._ss.client.login.CCIInfo;
 using OsUtil = com.teamcenter._ss.util.OsUtil;
 using SessionSynchronizer = com.teamcenter._ss.client.session.SessionSynchronizer;
 using SSOException = com.teamcenter.ss.SSOException;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using TcLogging;
 namespace com.teamcenter._ss.util.xml
 {
 	public class RpcResponseDecoder:AbstractXMLDecoder

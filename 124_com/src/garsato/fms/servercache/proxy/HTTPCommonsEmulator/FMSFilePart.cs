@@ -3,7 +3,7 @@ using System.IO;
 using System.Text;
 using System.Security.Cryptography;
 
-namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
 {
     /// <summary>
     /// FMSFilePart class to have control over data, like digests.

@@ -3,7 +3,7 @@ using System.IO;
 using System.Security.Cryptography;
 
 
-namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
 {
     /// <summary>
     /// FMSTextFilePart class to have control over computation of number of bytes and performing text conversion.

@@ -7,7 +7,7 @@ using System.Net;
 // which the housekeeping in the client determines 
 // if a single try is to be re-done again.
 
-namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
 {
 	public class GetMethod  : HttpMethodBase
 	{

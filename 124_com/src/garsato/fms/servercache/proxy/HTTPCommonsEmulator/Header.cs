@@ -1,4 +1,4 @@
-namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
 {
     /// <summary>
     /// Simple name/value pair used for both request and response headers.

@@ -1,7 +1,7 @@
 using System.Net;
-using com.garsato.fms.ticket.ticketinternal;
+using com.teamcenter.fms.ticket.ticketinternal;
 
-namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
 {
 	/// <summary>
 	/// HttpClient emulates commons class of the same name.

@@ -1,8 +1,8 @@
 using System;
 using System.Text;
-using com.garsato.fms.ticket.ticketinternal;
+using com.teamcenter.fms.ticket.ticketinternal;
 
-namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
 {
 	/// <summary>
 	/// Useful constants for HTTP

@@ -5,9 +5,9 @@ using System.IO;
 using System.Net;
 using System.Reflection;
 
-using com.garsato.fms.ticket.ticketinternal;
+using com.teamcenter.fms.ticket.ticketinternal;
 
-namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
 {
 	/// <summary>
 	/// Summary description for HttpMethodBase.

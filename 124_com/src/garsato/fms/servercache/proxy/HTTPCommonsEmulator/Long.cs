@@ -1,4 +1,4 @@
-namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
 {
 	/// <summary>
 	/// Summary description for Long.

@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 
 
 
-namespace com.garsato.fms.servercache.proxy.HTTPCommonsEmulator
+namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
 {
 	/// <summary>
 	/// Summary description for MessageDigest.

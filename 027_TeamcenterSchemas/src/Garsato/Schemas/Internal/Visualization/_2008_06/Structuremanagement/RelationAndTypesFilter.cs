@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Visualization._2008_06.Structuremanagement
+namespace Teamcenter.Schemas.Internal.Visualization._2008_06.Structuremanagement
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]

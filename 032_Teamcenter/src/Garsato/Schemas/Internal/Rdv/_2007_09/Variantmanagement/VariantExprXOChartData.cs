@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2007_09.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2007_09.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -19,7 +19,7 @@ namespace Garsato.Schemas.Internal.Rdv._2007_09.Variantmanagement
         
         private int noOfColsField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] colHeaderExprsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] colHeaderExprsField;
         
         private string[] colHeaderExprStrsField;
 
@@ -139,7 +139,7 @@ namespace Garsato.Schemas.Internal.Rdv._2007_09.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("colHeaderExprs")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ColHeaderExprs
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ColHeaderExprs
         {
             get
             {
@@ -165,7 +165,7 @@ namespace Garsato.Schemas.Internal.Rdv._2007_09.Variantmanagement
         
         public void setColHeaderExprs(System.Collections.ArrayList val)
         {
-            this.colHeaderExprsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.colHeaderExprsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.colHeaderExprsField);
         }
 

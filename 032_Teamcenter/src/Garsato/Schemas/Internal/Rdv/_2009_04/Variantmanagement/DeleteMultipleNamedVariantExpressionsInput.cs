@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2009_04.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2009_04.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2009_04.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2009_04.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -9,12 +9,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_04.Variantmanagement
     public class DeleteNamedVariantExpressions
     {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject archRevField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject archRevField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] codeField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] codeField;
 
         [System.Xml.Serialization.XmlElementAttribute("archRev")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject ArchRev
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ArchRev
         {
             get
             {
@@ -26,18 +26,18 @@ namespace Garsato.Schemas.Internal.Rdv._2009_04.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getArchRev()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getArchRev()
         {
             return this.archRevField;
         }
         
-        public void setArchRev(Garsato.Schemas.Soa._2006_03.Base.ModelObject val)
+        public void setArchRev(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
         {
             this.archRevField = val;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("code")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] Code
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] Code
         {
             get
             {
@@ -63,7 +63,7 @@ namespace Garsato.Schemas.Internal.Rdv._2009_04.Variantmanagement
         
         public void setCode(System.Collections.ArrayList val)
         {
-            this.codeField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.codeField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.codeField);
         }
     }

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2009_04.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2009_04.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -9,12 +9,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_04.Variantmanagement
     public class GetMultipleNVEResponse
     {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] aNvesField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] aNvesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute("aNves")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ANves
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ANves
         {
             get
             {
@@ -40,12 +40,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_04.Variantmanagement
         
         public void setANves(System.Collections.ArrayList val)
         {
-            this.aNvesField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.aNvesField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.aNvesField);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get
             {
@@ -57,12 +57,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_04.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
         {
             return this.serviceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val)
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
         {
             this.serviceDataField = val;
         }

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2009_05.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -11,17 +11,17 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         private bool vooFlagField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject datasetTagField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject datasetTagField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject productRevTagField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject productRevTagField;
         
         private string[] bookMarkStringsToMatchField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject bomWindowField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject bomWindowField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] targetBOMLineField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] targetBOMLineField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject svrTagField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject svrTagField;
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="vooFlag")]
         public bool VooFlag
@@ -47,7 +47,7 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("datasetTag")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject DatasetTag
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject DatasetTag
         {
             get
             {
@@ -59,18 +59,18 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getDatasetTag()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getDatasetTag()
         {
             return this.datasetTagField;
         }
         
-        public void setDatasetTag(Garsato.Schemas.Soa._2006_03.Base.ModelObject val)
+        public void setDatasetTag(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
         {
             this.datasetTagField = val;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("productRevTag")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject ProductRevTag
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject ProductRevTag
         {
             get
             {
@@ -82,12 +82,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getProductRevTag()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getProductRevTag()
         {
             return this.productRevTagField;
         }
         
-        public void setProductRevTag(Garsato.Schemas.Soa._2006_03.Base.ModelObject val)
+        public void setProductRevTag(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
         {
             this.productRevTagField = val;
         }
@@ -124,7 +124,7 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bomWindow")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BomWindow
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BomWindow
         {
             get
             {
@@ -136,18 +136,18 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBomWindow()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBomWindow()
         {
             return this.bomWindowField;
         }
         
-        public void setBomWindow(Garsato.Schemas.Soa._2006_03.Base.ModelObject val)
+        public void setBomWindow(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
         {
             this.bomWindowField = val;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("targetBOMLine")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] TargetBOMLine
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] TargetBOMLine
         {
             get
             {
@@ -173,12 +173,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         public void setTargetBOMLine(System.Collections.ArrayList val)
         {
-            this.targetBOMLineField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.targetBOMLineField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.targetBOMLineField);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("svrTag")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject SvrTag
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject SvrTag
         {
             get
             {
@@ -190,12 +190,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getSvrTag()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getSvrTag()
         {
             return this.svrTagField;
         }
         
-        public void setSvrTag(Garsato.Schemas.Soa._2006_03.Base.ModelObject val)
+        public void setSvrTag(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
         {
             this.svrTagField = val;
         }

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2009_05.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -13,11 +13,11 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         private string[] bookMarkStringsToMatchField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject bomWindowField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject bomWindowField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject revRuleField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject revRuleField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] targetBOMLineField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] targetBOMLineField;
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="vooFlag")]
         public bool VooFlag
@@ -74,7 +74,7 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bomWindow")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BomWindow
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BomWindow
         {
             get
             {
@@ -86,18 +86,18 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBomWindow()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBomWindow()
         {
             return this.bomWindowField;
         }
         
-        public void setBomWindow(Garsato.Schemas.Soa._2006_03.Base.ModelObject val)
+        public void setBomWindow(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
         {
             this.bomWindowField = val;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("revRule")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject RevRule
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject RevRule
         {
             get
             {
@@ -109,18 +109,18 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getRevRule()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getRevRule()
         {
             return this.revRuleField;
         }
         
-        public void setRevRule(Garsato.Schemas.Soa._2006_03.Base.ModelObject val)
+        public void setRevRule(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val)
         {
             this.revRuleField = val;
         }
 
         [System.Xml.Serialization.XmlElementAttribute("targetBOMLine")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] TargetBOMLine
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] TargetBOMLine
         {
             get
             {
@@ -146,7 +146,7 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         public void setTargetBOMLine(System.Collections.ArrayList val)
         {
-            this.targetBOMLineField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.targetBOMLineField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.targetBOMLineField);
         }
     }

@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2009_05.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -9,12 +9,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
     public class NVEMetaExprTokensResponse
     {
         
-        private Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[] metaExprsField;
+        private Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[] metaExprsField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute("metaExprs")]
-        public Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[] MetaExprs
+        public Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[] MetaExprs
         {
             get
             {
@@ -40,12 +40,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         public void setMetaExprs(System.Collections.ArrayList val)
         {
-            this.metaExprsField = new Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[val.Count];
+            this.metaExprsField = new Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[val.Count];
             val.CopyTo(this.metaExprsField);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get
             {
@@ -57,12 +57,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
         {
             return this.serviceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val)
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
         {
             this.serviceDataField = val;
         }

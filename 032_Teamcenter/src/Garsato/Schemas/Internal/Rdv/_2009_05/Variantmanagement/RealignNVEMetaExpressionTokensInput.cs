@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2009_05.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -9,10 +9,10 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
     public class RealignNVEMetaExpressionTokensInput
     {
         
-        private Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[] metaExprsField;
+        private Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[] metaExprsField;
 
         [System.Xml.Serialization.XmlElementAttribute("metaExprs")]
-        public Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[] MetaExprs
+        public Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[] MetaExprs
         {
             get
             {
@@ -38,7 +38,7 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         public void setMetaExprs(System.Collections.ArrayList val)
         {
-            this.metaExprsField = new Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[val.Count];
+            this.metaExprsField = new Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.MetaExprTokens[val.Count];
             val.CopyTo(this.metaExprsField);
         }
     }

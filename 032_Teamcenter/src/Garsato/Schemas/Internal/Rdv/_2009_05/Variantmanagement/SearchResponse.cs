@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2009_05.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -11,7 +11,7 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         private string plmxmlFileLocationField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="plmxmlFileLocation")]
         public string PlmxmlFileLocation
@@ -37,7 +37,7 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get
             {
@@ -49,12 +49,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
         {
             return this.serviceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val)
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
         {
             this.serviceDataField = val;
         }

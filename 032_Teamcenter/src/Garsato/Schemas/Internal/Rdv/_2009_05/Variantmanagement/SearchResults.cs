@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2009_05.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -9,18 +9,18 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
     public class SearchResults
     {
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] backgroundBOMLinesField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] backgroundBOMLinesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] unconfiguredBOMLinesField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] unconfiguredBOMLinesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] unconfigurableBOMLinesField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] unconfigurableBOMLinesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] unconfiguredVOOBOMLinesField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] unconfiguredVOOBOMLinesField;
         
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute("backgroundBOMLines")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] BackgroundBOMLines
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] BackgroundBOMLines
         {
             get
             {
@@ -46,12 +46,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         public void setBackgroundBOMLines(System.Collections.ArrayList val)
         {
-            this.backgroundBOMLinesField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.backgroundBOMLinesField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.backgroundBOMLinesField);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("unconfiguredBOMLines")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] UnconfiguredBOMLines
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] UnconfiguredBOMLines
         {
             get
             {
@@ -77,12 +77,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         public void setUnconfiguredBOMLines(System.Collections.ArrayList val)
         {
-            this.unconfiguredBOMLinesField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.unconfiguredBOMLinesField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.unconfiguredBOMLinesField);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("unconfigurableBOMLines")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] UnconfigurableBOMLines
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] UnconfigurableBOMLines
         {
             get
             {
@@ -108,12 +108,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         public void setUnconfigurableBOMLines(System.Collections.ArrayList val)
         {
-            this.unconfigurableBOMLinesField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.unconfigurableBOMLinesField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.unconfigurableBOMLinesField);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("unconfiguredVOOBOMLines")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] UnconfiguredVOOBOMLines
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] UnconfiguredVOOBOMLines
         {
             get
             {
@@ -139,12 +139,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
         
         public void setUnconfiguredVOOBOMLines(System.Collections.ArrayList val)
         {
-            this.unconfiguredVOOBOMLinesField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.unconfiguredVOOBOMLinesField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.unconfiguredVOOBOMLinesField);
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get
             {
@@ -156,12 +156,12 @@ namespace Garsato.Schemas.Internal.Rdv._2009_05.Variantmanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
         {
             return this.serviceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val)
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val)
         {
             this.serviceDataField = val;
         }

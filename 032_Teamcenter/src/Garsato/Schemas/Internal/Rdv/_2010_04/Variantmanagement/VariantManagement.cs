@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
+namespace Teamcenter.Schemas.Internal.Rdv._2010_04.Variantmanagement
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute()]
@@ -262,12 +262,12 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class AddPartSolutionOutputInfo
     {
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject componentField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject componentField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject partSolutionAPNField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject partSolutionAPNField;
 
         [System.Xml.Serialization.XmlElementAttribute("component")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Component
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Component
         {
             get
             {
@@ -280,7 +280,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("partSolutionAPN")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject PartSolutionAPN
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject PartSolutionAPN
         {
             get
             {
@@ -292,13 +292,13 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
             }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getComponent() { return this.componentField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getComponent() { return this.componentField; }
 
-        public void setComponent(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.componentField = val;}
+        public void setComponent(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.componentField = val;}
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getPartSolutionAPN() { return this.partSolutionAPNField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getPartSolutionAPN() { return this.partSolutionAPNField; }
 
-        public void setPartSolutionAPN(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.partSolutionAPNField = val;}
+        public void setPartSolutionAPN(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.partSolutionAPNField = val;}
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -311,7 +311,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
     {
         private AddPartSolutionOutputInfo[] outputField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute("output")]
         public AddPartSolutionOutputInfo[] Output
@@ -327,7 +327,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.example/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get
             {
@@ -343,9 +343,9 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
 
         public void setOutput(System.Collections.ArrayList val) { this.outputField = new AddPartSolutionOutputInfo[val.Count]; val.CopyTo(this.outputField); }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() { return this.serviceDataField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() { return this.serviceDataField; }
 
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) { this.serviceDataField = val;}
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) { this.serviceDataField = val;}
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -356,12 +356,12 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class ReplacePartSolutionOutputInfo
     {
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject bomLineField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject bomLineField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject componentField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject componentField;
 
         [System.Xml.Serialization.XmlElementAttribute("bomLine")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BomLine
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BomLine
         {
             get
             {
@@ -374,7 +374,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("component")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Component
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Component
         {
             get
             {
@@ -386,13 +386,13 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
             }
         }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBomLine() { return this.bomLineField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBomLine() { return this.bomLineField; }
 
-        public void setBomLine(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.bomLineField = val;}
+        public void setBomLine(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.bomLineField = val;}
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getComponent() { return this.componentField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getComponent() { return this.componentField; }
 
-        public void setComponent(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.componentField = val;}
+        public void setComponent(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.componentField = val;}
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -405,7 +405,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
     {
         private ReplacePartSolutionOutputInfo[] outputField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute("output")]
         public ReplacePartSolutionOutputInfo[] Output
@@ -421,7 +421,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.example/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get
             {
@@ -437,9 +437,9 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
 
         public void setOutput(System.Collections.ArrayList val) { this.outputField = new ReplacePartSolutionOutputInfo[val.Count]; val.CopyTo(this.outputField); }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() { return this.serviceDataField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() { return this.serviceDataField; }
 
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) { this.serviceDataField = val;}
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) { this.serviceDataField = val;}
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -452,7 +452,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
     {
         private BackgroundOccurrencesMap[] outputField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
 
         [System.Xml.Serialization.XmlElementAttribute("output")]
         public BackgroundOccurrencesMap[] Output
@@ -468,7 +468,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.example/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData
         {
             get
             {
@@ -484,9 +484,9 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
 
         public void setOutput(System.Collections.ArrayList val) { this.outputField = new BackgroundOccurrencesMap[val.Count]; val.CopyTo(this.outputField); }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() { return this.serviceDataField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() { return this.serviceDataField; }
 
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) { this.serviceDataField = val;}
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) { this.serviceDataField = val;}
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -503,15 +503,15 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
 
         private OccNotesAttributes[] valuesField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject componentField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject componentField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject abeLineField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject abeLineField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] prodRevsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] prodRevsField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject abeApnField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject abeApnField;
 
-        private Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[] metaExprField;
+        private Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[] metaExprField;
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="quantity")]
         public int Quantity
@@ -553,7 +553,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("component")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Component
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Component
         {
             get
             {
@@ -566,7 +566,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("abeLine")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject AbeLine
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject AbeLine
         {
             get
             {
@@ -579,7 +579,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("prodRevs")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] ProdRevs
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] ProdRevs
         {
             get
             {
@@ -592,7 +592,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("abeApn")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject AbeApn
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject AbeApn
         {
             get
             {
@@ -605,7 +605,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("metaExpr")]
-        public Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[] MetaExpr
+        public Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[] MetaExpr
         {
             get
             {
@@ -629,25 +629,25 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
 
         public void setValues(System.Collections.ArrayList val) { this.valuesField = new OccNotesAttributes[val.Count]; val.CopyTo(this.valuesField); }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getComponent() { return this.componentField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getComponent() { return this.componentField; }
 
-        public void setComponent(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.componentField = val;}
+        public void setComponent(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.componentField = val;}
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getAbeLine() { return this.abeLineField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getAbeLine() { return this.abeLineField; }
 
-        public void setAbeLine(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.abeLineField = val;}
+        public void setAbeLine(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.abeLineField = val;}
 
         public System.Collections.ArrayList getProdRevs() { if (this.prodRevsField == null ) { return new System.Collections.ArrayList(); } else return new System.Collections.ArrayList(this.prodRevsField); }
 
-        public void setProdRevs(System.Collections.ArrayList val) { this.prodRevsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count]; val.CopyTo(this.prodRevsField); }
+        public void setProdRevs(System.Collections.ArrayList val) { this.prodRevsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count]; val.CopyTo(this.prodRevsField); }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getAbeApn() { return this.abeApnField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getAbeApn() { return this.abeApnField; }
 
-        public void setAbeApn(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.abeApnField = val;}
+        public void setAbeApn(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.abeApnField = val;}
 
         public System.Collections.ArrayList getMetaExpr() { if (this.metaExprField == null ) { return new System.Collections.ArrayList(); } else return new System.Collections.ArrayList(this.metaExprField); }
 
-        public void setMetaExpr(System.Collections.ArrayList val) { this.metaExprField = new Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[val.Count]; val.CopyTo(this.metaExprField); }
+        public void setMetaExpr(System.Collections.ArrayList val) { this.metaExprField = new Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[val.Count]; val.CopyTo(this.metaExprField); }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
@@ -668,13 +668,13 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
 
         private OccNotesAttributes[] valuesField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject componentField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject componentField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject bomLineField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject bomLineField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject abeAPNField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject abeAPNField;
 
-        private Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[] metaExprField;
+        private Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[] metaExprField;
 
         [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="splitAndClone")]
         public bool SplitAndClone
@@ -742,7 +742,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("component")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Component
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Component
         {
             get
             {
@@ -755,7 +755,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bomLine")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject BomLine
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject BomLine
         {
             get
             {
@@ -768,7 +768,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("abeAPN")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject AbeAPN
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject AbeAPN
         {
             get
             {
@@ -781,7 +781,7 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
         }
 
         [System.Xml.Serialization.XmlElementAttribute("metaExpr")]
-        public Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[] MetaExpr
+        public Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[] MetaExpr
         {
             get
             {
@@ -813,21 +813,21 @@ namespace Garsato.Schemas.Internal.Rdv._2010_04.Variantmanagement
 
         public void setValues(System.Collections.ArrayList val) { this.valuesField = new OccNotesAttributes[val.Count]; val.CopyTo(this.valuesField); }
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getComponent() { return this.componentField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getComponent() { return this.componentField; }
 
-        public void setComponent(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.componentField = val;}
+        public void setComponent(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.componentField = val;}
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getBomLine() { return this.bomLineField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getBomLine() { return this.bomLineField; }
 
-        public void setBomLine(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.bomLineField = val;}
+        public void setBomLine(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.bomLineField = val;}
 
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getAbeAPN() { return this.abeAPNField; }
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getAbeAPN() { return this.abeAPNField; }
 
-        public void setAbeAPN(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) { this.abeAPNField = val;}
+        public void setAbeAPN(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) { this.abeAPNField = val;}
 
         public System.Collections.ArrayList getMetaExpr() { if (this.metaExprField == null ) { return new System.Collections.ArrayList(); } else return new System.Collections.ArrayList(this.metaExprField); }
 
-        public void setMetaExpr(System.Collections.ArrayList val) { this.metaExprField = new Garsato.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[val.Count]; val.CopyTo(this.metaExprField); }
+        public void setMetaExpr(System.Collections.ArrayList val) { this.metaExprField = new Teamcenter.Schemas.Internal.Rdv._2009_01.Variantmanagement.NVEMetaToken[val.Count]; val.CopyTo(this.metaExprField); }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]

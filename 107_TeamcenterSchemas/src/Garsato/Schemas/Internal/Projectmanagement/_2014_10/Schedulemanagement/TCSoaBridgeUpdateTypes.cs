@@ -1,4 +1,4 @@
-namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement {
+namespace Teamcenter.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute]
@@ -11,7 +11,7 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         
         private int deferredOptionField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject scheduleField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject scheduleField;
         
         [System.Xml.Serialization.XmlAttributeAttribute("deferredOption", AttributeName="deferredOption", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int DeferredOption {
@@ -32,7 +32,7 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         [System.Xml.Serialization.XmlElementAttribute("schedule")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Schedule {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Schedule {
             get {
                 return this.scheduleField;
             }
@@ -41,11 +41,11 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getSchedule() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getSchedule() {
             return this.scheduleField;
         }
         
-        public void setSchedule(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setSchedule(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.scheduleField = val;
         }
     }
@@ -59,38 +59,38 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         "ment", IsNullable=false)]
     public class DeferredSaveResponse {
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject scheduleField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject scheduleField;
         
-        private Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer scheduleUpdatesField;
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer scheduleUpdatesField;
 
-        private Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] newTasksField;
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] newTasksField;
 
-        private Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] newDependenciesField;
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] newDependenciesField;
 
-        private Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] newAssignmentsField;
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] newAssignmentsField;
 
-        private Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] taskUpdatesField;
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] taskUpdatesField;
 
-        private Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] dependencyUpdatesField;
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] dependencyUpdatesField;
 
-        private Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] assignmentUpdatesField;
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] assignmentUpdatesField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] deletedTasksField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] deletedTasksField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] deletedDependenciesField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] deletedDependenciesField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] deletedAssignmentsField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] deletedAssignmentsField;
 
-        private Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] newProxyTasksField;
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] newProxyTasksField;
 
-        private Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] proxyTaskUpdatesField;
+        private Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] proxyTaskUpdatesField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] deletedProxyTasksField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] deletedProxyTasksField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
         
         [System.Xml.Serialization.XmlElementAttribute("schedule")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Schedule {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject Schedule {
             get {
                 return this.scheduleField;
             }
@@ -99,16 +99,16 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getSchedule() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getSchedule() {
             return this.scheduleField;
         }
         
-        public void setSchedule(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setSchedule(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.scheduleField = val;
         }
         
         [System.Xml.Serialization.XmlElementAttribute("scheduleUpdates")]
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer ScheduleUpdates {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer ScheduleUpdates {
             get {
                 return this.scheduleUpdatesField;
             }
@@ -117,16 +117,16 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
             }
         }
         
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer getScheduleUpdates() {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer getScheduleUpdates() {
             return this.scheduleUpdatesField;
         }
         
-        public void setScheduleUpdates(Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer val) {
+        public void setScheduleUpdates(Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer val) {
             this.scheduleUpdatesField = val;
         }
         
         [System.Xml.Serialization.XmlElementAttribute("newTasks")]
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] NewTasks {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] NewTasks {
             get {
                 return this.newTasksField;
             }
@@ -145,12 +145,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setNewTasks(System.Collections.ArrayList val) {
-            this.newTasksField = new Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
+            this.newTasksField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
             val.CopyTo(this.newTasksField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("newDependencies")]
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] NewDependencies {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] NewDependencies {
             get {
                 return this.newDependenciesField;
             }
@@ -169,12 +169,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setNewDependencies(System.Collections.ArrayList val) {
-            this.newDependenciesField = new Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
+            this.newDependenciesField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
             val.CopyTo(this.newDependenciesField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("newAssignments")]
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] NewAssignments {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] NewAssignments {
             get {
                 return this.newAssignmentsField;
             }
@@ -193,12 +193,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setNewAssignments(System.Collections.ArrayList val) {
-            this.newAssignmentsField = new Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
+            this.newAssignmentsField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
             val.CopyTo(this.newAssignmentsField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("taskUpdates")]
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] TaskUpdates {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] TaskUpdates {
             get {
                 return this.taskUpdatesField;
             }
@@ -217,12 +217,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setTaskUpdates(System.Collections.ArrayList val) {
-            this.taskUpdatesField = new Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
+            this.taskUpdatesField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
             val.CopyTo(this.taskUpdatesField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dependencyUpdates")]
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] DependencyUpdates {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] DependencyUpdates {
             get {
                 return this.dependencyUpdatesField;
             }
@@ -241,12 +241,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setDependencyUpdates(System.Collections.ArrayList val) {
-            this.dependencyUpdatesField = new Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
+            this.dependencyUpdatesField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
             val.CopyTo(this.dependencyUpdatesField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("assignmentUpdates")]
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] AssignmentUpdates {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] AssignmentUpdates {
             get {
                 return this.assignmentUpdatesField;
             }
@@ -265,12 +265,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setAssignmentUpdates(System.Collections.ArrayList val) {
-            this.assignmentUpdatesField = new Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
+            this.assignmentUpdatesField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
             val.CopyTo(this.assignmentUpdatesField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("deletedTasks")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] DeletedTasks {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] DeletedTasks {
             get {
                 return this.deletedTasksField;
             }
@@ -289,12 +289,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setDeletedTasks(System.Collections.ArrayList val) {
-            this.deletedTasksField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.deletedTasksField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.deletedTasksField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("deletedDependencies")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] DeletedDependencies {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] DeletedDependencies {
             get {
                 return this.deletedDependenciesField;
             }
@@ -313,12 +313,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setDeletedDependencies(System.Collections.ArrayList val) {
-            this.deletedDependenciesField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.deletedDependenciesField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.deletedDependenciesField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("deletedAssignments")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] DeletedAssignments {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] DeletedAssignments {
             get {
                 return this.deletedAssignmentsField;
             }
@@ -337,12 +337,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setDeletedAssignments(System.Collections.ArrayList val) {
-            this.deletedAssignmentsField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.deletedAssignmentsField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.deletedAssignmentsField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("newProxyTasks")]
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] NewProxyTasks {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] NewProxyTasks {
             get {
                 return this.newProxyTasksField;
             }
@@ -361,12 +361,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setNewProxyTasks(System.Collections.ArrayList val) {
-            this.newProxyTasksField = new Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
+            this.newProxyTasksField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
             val.CopyTo(this.newProxyTasksField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("proxyTaskUpdates")]
-        public Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] ProxyTaskUpdates {
+        public Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[] ProxyTaskUpdates {
             get {
                 return this.proxyTaskUpdatesField;
             }
@@ -385,12 +385,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setProxyTaskUpdates(System.Collections.ArrayList val) {
-            this.proxyTaskUpdatesField = new Garsato.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
+            this.proxyTaskUpdatesField = new Teamcenter.Schemas.Internal.Projectmanagement._2008_06.Schedulemanagement.GenericAttributesContainer[val.Count];
             val.CopyTo(this.proxyTaskUpdatesField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute("deletedProxyTasks")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] DeletedProxyTasks {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] DeletedProxyTasks {
             get {
                 return this.deletedProxyTasksField;
             }
@@ -409,12 +409,12 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         public void setDeletedProxyTasks(System.Collections.ArrayList val) {
-            this.deletedProxyTasksField = new Garsato.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
+            this.deletedProxyTasksField = new Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[val.Count];
             val.CopyTo(this.deletedProxyTasksField);
         }
         
         [System.Xml.Serialization.XmlElementAttribute(ElementName="ServiceData", Namespace="http://garsato.com/Schemas/Soa/2006-03/Base")]
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData ServiceData {
             get {
                 return this.serviceDataField;
             }
@@ -423,11 +423,11 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ServiceData getServiceData() {
             return this.serviceDataField;
         }
         
-        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val) {
+        public void setServiceData(Teamcenter.Schemas.Soa._2006_03.Base.ServiceData val) {
             this.serviceDataField = val;
         }
     }
@@ -443,11 +443,11 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         
         private int flagField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject sourceTaskField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject sourceTaskField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject prevSiblingField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject prevSiblingField;
 
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject newParentField;
+        private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject newParentField;
         
         [System.Xml.Serialization.XmlAttributeAttribute("flag", AttributeName="flag", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int Flag {
@@ -468,7 +468,7 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sourceTask")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject SourceTask {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject SourceTask {
             get {
                 return this.sourceTaskField;
             }
@@ -477,16 +477,16 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getSourceTask() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getSourceTask() {
             return this.sourceTaskField;
         }
         
-        public void setSourceTask(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setSourceTask(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.sourceTaskField = val;
         }
         
         [System.Xml.Serialization.XmlElementAttribute("prevSibling")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject PrevSibling {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject PrevSibling {
             get {
                 return this.prevSiblingField;
             }
@@ -495,16 +495,16 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getPrevSibling() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getPrevSibling() {
             return this.prevSiblingField;
         }
         
-        public void setPrevSibling(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setPrevSibling(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.prevSiblingField = val;
         }
         
         [System.Xml.Serialization.XmlElementAttribute("newParent")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject NewParent {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject NewParent {
             get {
                 return this.newParentField;
             }
@@ -513,11 +513,11 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
             }
         }
         
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject getNewParent() {
+        public Teamcenter.Schemas.Soa._2006_03.Base.ModelObject getNewParent() {
             return this.newParentField;
         }
         
-        public void setNewParent(Garsato.Schemas.Soa._2006_03.Base.ModelObject val) {
+        public void setNewParent(Teamcenter.Schemas.Soa._2006_03.Base.ModelObject val) {
             this.newParentField = val;
         }
     }
@@ -559,7 +559,7 @@ namespace Garsato.Schemas.Internal.Projectmanagement._2014_10.Schedulemanagement
     }
 }
 
-namespace Garsato.Schemas.Internal.Projectmanagement._2007_01.Schedulemanagement {
+namespace Teamcenter.Schemas.Internal.Projectmanagement._2007_01.Schedulemanagement {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
     [System.SerializableAttribute]

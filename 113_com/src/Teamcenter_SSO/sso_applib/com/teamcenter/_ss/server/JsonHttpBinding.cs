@@ -353,9 +353,7 @@ namespace Teamcenter_SSO.sso_applib.com.teamcenter._ss.server
             // This may set up a log correlation if one is not already available
             LogCorrelation logCorrelation = LogCorrelation.Get();
 
-            // The first and third lines both set HTTP_HEADER_REQUEST_ID. The third line wins, so
-            // the RequestID is sent and the SessionID is not.
-            connection.Headers.Set(LogCorrelation.HTTP_HEADER_REQUEST_ID, logCorrelation.SessionID);
+            connection.Headers.Set(LogCorrelation.HTTP_HEADER_SESSION_ID, logCorrelation.SessionID);
             connection.Headers.Set(LogCorrelation.HTTP_HEADER_USER_ACTION, logCorrelation.UserAction);
             connection.Headers.Set(LogCorrelation.HTTP_HEADER_REQUEST_ID, logCorrelation.RequestID);
         }

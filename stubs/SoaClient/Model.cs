@@ -1,0 +1,156 @@
+// Stand-in for the SOA client runtime (outside code): model objects, their properties and types, the
+// model manager and the service data of an answer.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Teamcenter.Soa.Exceptions;
+
+namespace Teamcenter.Soa.Client.Model
+{
+    /// <summary>The business object type of a model object.</summary>
+    public class SoaType
+    {
+        public SoaType(string name)
+        {
+            Name = name;
+        }
+
+        public string Name { get; private set; }
+    }
+
+    /// <summary>A business object known to the client by its uid, with the properties answers have loaded.</summary>
+    public class ModelObject
+    {
+        private readonly Dictionary<string, Property> properties = new Dictionary<string, Property>();
+
+        public ModelObject(SoaType type, string uid)
+        {
+            SoaType = type;
+            Uid = uid;
+        }
+
+        public string Uid { get; private set; }
+
+        public SoaType SoaType { get; private set; }
+
+        public Property GetProperty(string name)
+        {
+            Property property;
+            if (!properties.TryGetValue(name, out property))
+            {
+                throw new NotLoadedException("The property " + name + " of " + Uid + " is not loaded.");
+            }
+            return property;
+        }
+
+        internal void SetProperty(Property property)
+        {
+            properties[property.Name] = property;
+        }
+    }
+
+    /// <summary>One property of a model object as the server sent it: database values and display values.</summary>
+    public class Property
+    {
+        private readonly string[] values;
+        private readonly ModelManager manager;
+
+        internal Property(string name, string[] values, string[] uiValues, ModelManager manager)
+        {
+            Name = name;
+            this.values = values ?? new string[0];
+            UiValues = uiValues ?? new string[0];
+            this.manager = manager;
+        }
+
+        public string Name { get; private set; }
+
+        public string[] UiValues { get; private set; }
+
+        public string StringValue
+        {
+            get { return values.Length > 0 ? values[0] : ""; }
+        }
+
+        public int IntValue
+        {
+            get { return values.Length > 0 && values[0].Length > 0 ? int.Parse(values[0], CultureInfo.InvariantCulture) : 0; }
+        }
+
+        public bool BoolValue
+        {
+            get { return values.Length > 0 && (values[0] == "1" || string.Equals(values[0], "true", StringComparison.OrdinalIgnoreCase)); }
+        }
+
+        public ModelObject ModelObjectValue
+        {
+            get { return values.Length > 0 && values[0].Length > 0 ? manager.GetObject(values[0]) : null; }
+        }
+    }
+
+    /// <summary>The model objects a connection has received, by uid.</summary>
+    public abstract class ModelManager
+    {
+        public abstract ModelObject GetObject(string uid);
+    }
+
+    /// <summary>One partial error: the messages of an error stack, for an input (client id) or an object.</summary>
+    public class ErrorStack
+    {
+        public ErrorStack(string clientId, ModelObject associatedObject, ErrorValue[] errorValues)
+        {
+            ClientId = clientId;
+            AssociatedObject = associatedObject;
+            ErrorValues = errorValues ?? new ErrorValue[0];
+        }
+
+        public string ClientId { get; private set; }
+
+        public ModelObject AssociatedObject { get; private set; }
+
+        public ErrorValue[] ErrorValues { get; private set; }
+
+        public string[] Messages
+        {
+            get { return Array.ConvertAll(ErrorValues, v => v.Message); }
+        }
+
+        public int[] Codes
+        {
+            get { return Array.ConvertAll(ErrorValues, v => v.Code); }
+        }
+
+        public int[] Levels
+        {
+            get { return Array.ConvertAll(ErrorValues, v => v.Level); }
+        }
+    }
+
+    public class ErrorValue
+    {
+        public int Code { get; set; }
+        public int Level { get; set; }
+        public string Message { get; set; }
+    }
+
+    /// <summary>The objects an operation touched and its partial errors.</summary>
+    public class ServiceData
+    {
+        internal readonly List<ErrorStack> PartialErrorList = new List<ErrorStack>();
+        internal readonly List<ModelObject> PlainObjectList = new List<ModelObject>();
+        internal readonly List<ModelObject> CreatedObjectList = new List<ModelObject>();
+        internal readonly List<ModelObject> UpdatedObjectList = new List<ModelObject>();
+        internal readonly List<string> DeletedObjectList = new List<string>();
+
+        public int sizeOfPartialErrors() { return PartialErrorList.Count; }
+        public ErrorStack GetPartialError(int index) { return PartialErrorList[index]; }
+        public int sizeOfPlainObjects() { return PlainObjectList.Count; }
+        public ModelObject GetPlainObject(int index) { return PlainObjectList[index]; }
+        public int sizeOfCreatedObjects() { return CreatedObjectList.Count; }
+        public ModelObject GetCreatedObject(int index) { return CreatedObjectList[index]; }
+        public int sizeOfUpdatedObjects() { return UpdatedObjectList.Count; }
+        public ModelObject GetUpdatedObject(int index) { return UpdatedObjectList[index]; }
+        public int sizeOfDeletedObjects() { return DeletedObjectList.Count; }
+        public string GetDeletedObject(int index) { return DeletedObjectList[index]; }
+    }
+}
