@@ -76,12 +76,13 @@ namespace PlmServer
             JObject answer;
             try
             {
-                JObject input = JObject.Parse(body)["Input"] as JObject;
+                JObject request = JObject.Parse(body);
+                JObject input = request["Input"] as JObject;
                 if (input == null)
                 {
                     throw new JsonException("The request has no Input.");
                 }
-                answer = Operation(context, operation, input);
+                answer = Operation(context, operation, input, (string)request["Returns"]);
             }
             catch (JsonException e)
             {
@@ -95,7 +96,7 @@ namespace PlmServer
             context.Response.Close();
         }
 
-        private JObject Operation(HttpListenerContext context, string operation, JObject input)
+        private JObject Operation(HttpListenerContext context, string operation, JObject input, string returns)
         {
             Cookie cookie = context.Request.Cookies[SessionCookie];
             JObject session = null;
@@ -124,7 +125,28 @@ namespace PlmServer
             {
                 return session == null ? Fault("There is no session: log in first.") : SessionInfo(session);
             }
-            return new JObject(new JProperty("Result", new JObject()));
+            return new JObject(new JProperty("Result", Empty(returns)));
+        }
+
+        /// <summary>The empty answer of the type the request names: false, 0, "", [] or an object with nothing in it.</summary>
+        private static JToken Empty(string returns)
+        {
+            switch (returns)
+            {
+                case "System.Void":
+                    return JValue.CreateNull();
+                case "System.Boolean":
+                    return new JValue(false);
+                case "System.String":
+                    return new JValue("");
+                case "System.Int32":
+                case "System.Int64":
+                case "System.Double":
+                case "System.Single":
+                    return new JValue(0);
+                default:
+                    return returns != null && returns.EndsWith("[]", StringComparison.Ordinal) ? (JToken)new JArray() : new JObject();
+            }
         }
 
         /// <summary>The user, group and role of the session, as the login named them.</summary>

@@ -17,7 +17,7 @@ namespace Teamcenter.Soa.Client
         /// <param name="hostPath">Server address, e.g. http://127.0.0.1:7001/tc; requests go to hostPath/port/operation.</param>
         /// <param name="cookies">Cookies sent with every request; the server's session cookie joins them.</param>
         /// <param name="binding">The message binding; the service clients serve SoaConstants.REST.</param>
-        /// <param name="protocol">The transport; HTTP.</param>
+        /// <param name="protocol">The transport; HTTP is the one there is.</param>
         /// <param name="compress">Whether compressed answers are asked for.</param>
         public Connection(string hostPath, CookieCollection cookies, CredentialManager credentialManager, string binding, string protocol, bool compress)
         {
@@ -29,7 +29,6 @@ namespace Teamcenter.Soa.Client
             }
             CredentialManager = credentialManager;
             Binding = binding;
-            Protocol = protocol;
             Compress = compress;
             ModelManager = new PopulateModel();
             Sender = new Sender(this);
@@ -38,8 +37,6 @@ namespace Teamcenter.Soa.Client
         public string HostPath { get; private set; }
 
         public string Binding { get; private set; }
-
-        public string Protocol { get; private set; }
 
         public bool Compress { get; private set; }
 

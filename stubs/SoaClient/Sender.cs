@@ -59,6 +59,7 @@ namespace Teamcenter.Soa.Internal.Client
             JObject request = new JObject(
                 new JProperty("Namespace", ns != null ? ns.Namespace : null),
                 new JProperty("RequestId", requestIds.Value.Count > 0 ? requestIds.Value.Peek() : null),
+                new JProperty("Returns", method.ReturnType.FullName),
                 new JProperty("Input", input));
 
             JObject answer = Post(connection.HostPath.TrimEnd('/') + "/" + port + "/" + operation, request.ToString(Formatting.None));

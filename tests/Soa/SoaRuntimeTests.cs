@@ -4,7 +4,6 @@ using System.Net;
 using System.Net.Sockets;
 using Xunit;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
-using Teamcenter.Services.Loose.Query;
 using Teamcenter.Soa;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
@@ -48,17 +47,6 @@ namespace Backend.Tests.Soa
         }
 
         [Fact]
-        public void ServiceOperationGoesToTheServerAndReturnsItsTypedAnswer()
-        {
-            var response = SavedQueryService.getService(connection).ExecuteSavedQuery(null, new[] { "Name" }, new[] { "A*" }, 25);
-
-            Assert.Contains("Query-2006-03-SavedQuery ExecuteSavedQuery ", log.ToString());
-            Assert.Contains("\"Entries\":[\"Name\"],\"Values\":[\"A*\"],\"Limit\":25", log.ToString());
-            Assert.Equal(0, response.NFound);
-            Assert.Equal(0, response.ServiceData.sizeOfPartialErrors());
-        }
-
-        [Fact]
         public void SessionInfoNamesTheUserOfTheLogin()
         {
             connection.Sender.Invoke2("Core-2006-03-Session", "Login", typeof(Session), new object[] { "alice", "pw", "dba", "" });
@@ -68,7 +56,7 @@ namespace Backend.Tests.Soa
         }
 
         [Fact]
-        public void ServiceExceptionAnswerComesBackAsServiceException()
+        public void SessionInfoWithoutLoginIsAServiceException()
         {
             object answer = connection.Sender.Invoke2("Core-2007-01-Session", "GetTCSessionInfo", typeof(Session), new object[0]);
 

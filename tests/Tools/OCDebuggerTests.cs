@@ -7,6 +7,13 @@ namespace Backend.Tests.Tools
 {
     public class OCDebuggerTests
     {
+        // Windows always holds the .NET Framework setup key that the report reads; Mono's registry store doesn't.
+        static OCDebuggerTests()
+        {
+            using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full"))
+                key.SetValue("Release", 528040);
+        }
+
         private static string RunWithAnswer(string answer)
         {
             TextReader stdin = Console.In;

@@ -30,7 +30,7 @@ namespace Teamcenter.OfficeClient.Debugger
 
 			using (RegistryKey ndpKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Default).OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\"))
 			{
-				foreach (String versionKeyName in ndpKey?.GetSubKeyNames() ?? new string[0])
+				foreach (String versionKeyName in ndpKey.GetSubKeyNames())
 				{
 					if (versionKeyName.StartsWith("v"))
 					{
