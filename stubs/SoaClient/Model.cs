@@ -1,7 +1,9 @@
 // Stand-in for the SOA client runtime (outside code): model objects, their properties and types, the
 // model manager and the service data of an answer.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Globalization;
 using Teamcenter.Soa.Exceptions;
 
@@ -16,6 +18,23 @@ namespace Teamcenter.Soa.Client.Model
         }
 
         public string Name { get; private set; }
+
+        /// <summary>The type this one derives from, or null where the server has not said.</summary>
+        public SoaType Parent { get; set; }
+
+        public string ClassName
+        {
+            get { return Name; }
+        }
+
+        /// <summary>The descriptions of the type's properties, by name.</summary>
+        public Hashtable PropDescs { get; } = new Hashtable();
+
+        /// <summary>The description of the property of that name, or null.</summary>
+        public PropertyDescription GetPropDesc(string name)
+        {
+            return PropDescs[name] as PropertyDescription;
+        }
     }
 
     /// <summary>A business object known to the client by its uid, with the properties answers have loaded.</summary>
@@ -43,9 +62,20 @@ namespace Teamcenter.Soa.Client.Model
             return property;
         }
 
+        /// <summary>The names of the properties answers have loaded.</summary>
+        public string[] PropertyNames
+        {
+            get { return properties.Keys.ToArray(); }
+        }
+
         internal void SetProperty(Property property)
         {
             properties[property.Name] = property;
+            if (SoaType.GetPropDesc(property.Name) == null)
+            {
+                SoaType.PropDescs[property.Name] = new PropertyDescription(property.Name) { Array = property.IsArray };
+            }
+            property.PropertyDescription = SoaType.GetPropDesc(property.Name);
         }
     }
 
@@ -55,9 +85,10 @@ namespace Teamcenter.Soa.Client.Model
         private readonly string[] values;
         private readonly ModelManager manager;
 
-        internal Property(string name, string[] values, string[] uiValues, ModelManager manager)
+        internal Property(string name, string[] values, string[] uiValues, ModelManager manager, bool isArray)
         {
             Name = name;
+            IsArray = isArray;
             this.values = values ?? new string[0];
             UiValues = uiValues ?? new string[0];
             this.manager = manager;
@@ -86,12 +117,59 @@ namespace Teamcenter.Soa.Client.Model
         {
             get { return values.Length > 0 && values[0].Length > 0 ? manager.GetObject(values[0]) : null; }
         }
+
+        internal bool IsArray { get; private set; }
+
+        /// <summary>The description of this property in its object's type.</summary>
+        public PropertyDescription PropertyDescription { get; internal set; }
+
+        /// <summary>The display values, comma separated.</summary>
+        public string DisplayableValue
+        {
+            get { return string.Join(",", UiValues); }
+        }
+
+        public string[] DisplayableValues
+        {
+            get { return UiValues; }
+        }
+
+        public string[] StringArrayValue { get { return values; } }
+        public bool[] BoolArrayValue { get { return values.Select(v => v == "1" || string.Equals(v, "true", StringComparison.OrdinalIgnoreCase)).ToArray(); } }
+        public char CharValue { get { return values.Length > 0 && values[0].Length > 0 ? values[0][0] : '\0'; } }
+        public char[] CharArrayValue { get { return values.Select(v => v.Length > 0 ? v[0] : '\0').ToArray(); } }
+        public DateTime DateValue { get { return values.Length > 0 ? Date(values[0]) : DateTime.MinValue; } }
+        public DateTime[] DateArrayValue { get { return values.Select(Date).ToArray(); } }
+        public double DoubleValue { get { return values.Length > 0 ? Number(values[0]) : 0; } }
+        public double[] DoubleArrayValue { get { return values.Select(Number).ToArray(); } }
+        public double FloatValueAsDouble { get { return DoubleValue; } }
+        public double[] FloatArrayValueAsDoubles { get { return DoubleArrayValue; } }
+        public int[] IntArrayValue { get { return values.Select(v => (int)Number(v)).ToArray(); } }
+        public short ShortValue { get { return (short)IntValue; } }
+        public short[] ShortArrayValue { get { return values.Select(v => (short)Number(v)).ToArray(); } }
+        public ModelObject[] ModelObjectArrayValue { get { return values.Select(v => v.Length > 0 ? manager.GetObject(v) : null).ToArray(); } }
+
+        private static double Number(string value)
+        {
+            return value.Length > 0 ? double.Parse(value, CultureInfo.InvariantCulture) : 0;
+        }
+
+        private static DateTime Date(string value)
+        {
+            return value.Length > 0 ? DateTime.Parse(value, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind) : DateTime.MinValue;
+        }
     }
 
     /// <summary>The model objects a connection has received, by uid.</summary>
     public abstract class ModelManager
     {
         public abstract ModelObject GetObject(string uid);
+
+        /// <summary>The objects of the store (a List of ModelObject).</summary>
+        public abstract IList GetAllObjectsFromStore();
+
+        /// <summary>Told of the objects later answers change or delete.</summary>
+        public abstract void AddModelEventListener(ModelEventListener listener);
     }
 
     /// <summary>One partial error: the messages of an error stack, for an input (client id) or an object.</summary>

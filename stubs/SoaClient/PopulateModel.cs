@@ -1,15 +1,19 @@
 // Stand-in for the SOA client runtime (outside code): the model manager that turns the model objects of
 // an answer into client objects (strong classes where one of the type's name is loaded) and keeps them by uid.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Newtonsoft.Json.Linq;
 using Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Soa.Internal.Client.Model
 {
-    public class PopulateModel : ModelManager
+    public class PopulateModel : ModelManagerImpl
     {
+        private readonly Dictionary<string, SoaType> types = new Dictionary<string, SoaType>();
+        private readonly List<ModelEventListener> listeners = new List<ModelEventListener>();
         private const string StrongNamespace = "Teamcenter.Soa.Client.Model.Strong.";
         private static readonly Dictionary<string, ConstructorInfo> strongClasses = new Dictionary<string, ConstructorInfo>();
         private readonly Dictionary<string, ModelObject> objects = new Dictionary<string, ModelObject>();
@@ -23,14 +27,77 @@ namespace Teamcenter.Soa.Internal.Client.Model
             }
         }
 
+        public override IList GetAllObjectsFromStore()
+        {
+            lock (objects)
+            {
+                return objects.Values.ToList();
+            }
+        }
+
+        public override void AddModelEventListener(ModelEventListener listener)
+        {
+            lock (listeners)
+            {
+                listeners.Add(listener);
+            }
+        }
+
+        public override SoaType GetSoaType(string typeName)
+        {
+            lock (objects)
+            {
+                SoaType type;
+                return typeName != null && types.TryGetValue(typeName, out type) ? type : null;
+            }
+        }
+
+        public override IList<SoaType> GetSoaTypes(IList<string> typeNames)
+        {
+            return typeNames.Select(GetSoaType).Where(t => t != null).ToList();
+        }
+
+        public override void RemoveObjectsFromStore(string[] uids)
+        {
+            lock (objects)
+            {
+                foreach (string uid in uids)
+                {
+                    objects.Remove(uid);
+                }
+            }
+        }
+
+        /// <summary>Tells the listeners of the objects an answer changed and the uids it deleted.</summary>
+        internal void Notify(ModelObject[] changed, string[] deleted)
+        {
+            ModelEventListener[] current;
+            lock (listeners)
+            {
+                current = listeners.ToArray();
+            }
+            foreach (ModelEventListener listener in current)
+            {
+                if (changed.Length > 0)
+                {
+                    listener.LocalObjectChange(changed);
+                }
+                if (deleted.Length > 0)
+                {
+                    listener.LocalObjectDelete(deleted);
+                }
+            }
+        }
+
         /// <summary>
         /// Adds or updates the objects of an answer: [{"Uid", "Type", "Properties": {name: {"Values", "UiValues"}}}].
         /// </summary>
-        internal void Populate(JArray modelObjects)
+        internal ModelObject[] Populate(JArray modelObjects)
         {
+            List<ModelObject> touched = new List<ModelObject>();
             if (modelObjects == null)
             {
-                return;
+                return touched.ToArray();
             }
             lock (objects)
             {
@@ -40,9 +107,17 @@ namespace Teamcenter.Soa.Internal.Client.Model
                     ModelObject obj;
                     if (!objects.TryGetValue(uid, out obj))
                     {
-                        obj = Create(new SoaType((string)entry["Type"] ?? ""), uid);
+                        string typeName = (string)entry["Type"] ?? "";
+                        SoaType type;
+                        if (!types.TryGetValue(typeName, out type))
+                        {
+                            type = new SoaTypeImpl(typeName, null);
+                            types[typeName] = type;
+                        }
+                        obj = Create(type, uid);
                         objects[uid] = obj;
                     }
+                    touched.Add(obj);
                     JObject properties = entry["Properties"] as JObject;
                     if (properties == null)
                     {
@@ -50,10 +125,11 @@ namespace Teamcenter.Soa.Internal.Client.Model
                     }
                     foreach (JProperty property in properties.Properties())
                     {
-                        obj.SetProperty(new Property(property.Name, Strings(property.Value["Values"]), Strings(property.Value["UiValues"]), this));
+                        obj.SetProperty(new Property(property.Name, Strings(property.Value["Values"]), Strings(property.Value["UiValues"]), this, (bool?)property.Value["Array"] ?? false));
                     }
                 }
             }
+            return touched.ToArray();
         }
 
         private static string[] Strings(JToken token)

@@ -14,6 +14,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Teamcenter.Soa.Client;
+using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Internal.Client.Model;
 using Teamcenter.Soa.Internal.Client.Parse;
 using Teamcenter.Soa.Internal.Client.Serialization;
@@ -62,7 +63,7 @@ namespace Teamcenter.Soa.Internal.Client
                 new JProperty("Returns", method.ReturnType.FullName),
                 new JProperty("Input", input));
 
-            JObject answer = Post(connection.HostPath.TrimEnd('/') + "/" + port + "/" + operation, request.ToString(Formatting.None));
+            JObject answer = JObject.Parse(Send(port, operation, request.ToString(Formatting.None)));
             JObject fault = answer["ServiceException"] as JObject;
             if (fault != null)
             {
@@ -71,13 +72,41 @@ namespace Teamcenter.Soa.Internal.Client
                     fault["Codes"] != null ? fault["Codes"].ToObject<int[]>() : null, fault["Levels"] != null ? fault["Levels"].ToObject<int[]>() : null);
             }
             PopulateModel model = (PopulateModel)connection.ModelManager;
-            model.Populate(answer["ModelObjects"] as JArray);
+            ModelObject[] changed = model.Populate(answer["ModelObjects"] as JArray);
+            string[] deleted = answer.SelectTokens("..Deleted").SelectMany(t => t.Values<string>()).ToArray();
+            model.RemoveObjectsFromStore(deleted);
+            model.Notify(changed, deleted);
             if (method.ReturnType == typeof(void))
             {
                 return null;
             }
             ParameterTypesAttribute types = (ParameterTypesAttribute)Attribute.GetCustomAttribute(method.ReturnParameter, typeof(ParameterTypesAttribute));
             return JsonMessage.Read(answer["Result"], method.ReturnType, types, model);
+        }
+
+        /// <summary>
+        /// Carries a message text as it is to the service port and operation and returns the answer text
+        /// (the JSON tunnel); the type arguments, when given, are not needed to read a text.
+        /// </summary>
+        public object Invoke(string service, string operation, string message, Type returnType, Type[] parameterTypes)
+        {
+            return Send(service, operation, message);
+        }
+
+        private string Send(string port, string operation, string body)
+        {
+            string id = requestIds.Value.Count > 0 ? requestIds.Value.Peek() : null;
+            RequestListener[] listeners = Connection.RequestListeners;
+            foreach (RequestListener listener in listeners)
+            {
+                listener.ServiceRequest(new ServiceInfo(id, port, operation, body));
+            }
+            string answer = Post(connection.HostPath.TrimEnd('/') + "/" + port + "/" + operation, body);
+            foreach (RequestListener listener in listeners)
+            {
+                listener.ServiceResponse(new ServiceInfo(id, port, operation, answer));
+            }
+            return answer;
         }
 
         /// <summary>The operation of the interface (or of an interface it extends) that takes these arguments.</summary>
@@ -97,7 +126,7 @@ namespace Teamcenter.Soa.Internal.Client
             throw new ArgumentException("The interface " + serviceInterface.FullName + " has no operation " + operation + " for these arguments.", "operation");
         }
 
-        private JObject Post(string url, string body)
+        private string Post(string url, string body)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = "POST";
@@ -115,7 +144,7 @@ namespace Teamcenter.Soa.Internal.Client
             using (WebResponse response = request.GetResponse())
             using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
             {
-                return JObject.Parse(reader.ReadToEnd());
+                return reader.ReadToEnd();
             }
         }
     }

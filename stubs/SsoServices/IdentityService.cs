@@ -30,7 +30,7 @@ namespace SsoServices
                     string user = issued.UserOf((string)request["userId"], (string)request["sessionKey"], (string)request["appId"]);
                     if (user == null)
                     {
-                        return Failed("Invalid application token");
+                        return Failed("Invalid token");
                     }
                     lock (handles)
                     {

@@ -70,6 +70,7 @@ namespace SsoServices
                 }
                 byte[] bytes = Encoding.UTF8.GetBytes(answer.ToString());
                 context.Response.ContentType = "application/json";
+                context.Response.KeepAlive = false;
                 context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();

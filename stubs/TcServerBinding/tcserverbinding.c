@@ -233,8 +233,10 @@ int TcServerProxy_Receive(char *data)
         instruction = 0;
         return i;
     }
-    if (!answer_ready || answer_pos >= answer.len)
+    if (!answer_ready || answer_pos >= answer.len) {
+        reset();   /* the answer is all read: the transaction is over */
         return -1;
+    }
     n = answer.len - answer_pos < CHUNK ? answer.len - answer_pos : CHUNK;
     memcpy(data, answer.data + answer_pos, n);
     answer_pos += n;

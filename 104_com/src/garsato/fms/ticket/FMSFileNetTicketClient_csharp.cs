@@ -512,7 +512,7 @@ namespace com.teamcenter.fms.ticket
 
             // The ';' field separator is written even when there are no options, so the parser
             // always finds the end of the options field before the path.
-            AddFixedField(OPTIONS_FIELD_NAME, OPTIONS_FIELD_SEP_STRING, 1);
+            AddTicketSeparatorField(OPTIONS_FIELD_NAME, OPTIONS_FIELD_SEP_STRING, 1);
             // The relative path has length 0, so it runs to the end of the ticket; it must stay
             // the last field.
             AddFixedField(RELATIVE_PATH_FIELD_NAME, this.RelativePath, 0);
@@ -1040,9 +1040,10 @@ namespace com.teamcenter.fms.ticket
             // For SHA-256 the plain hash, not the encrypted one, goes in the first 64 characters,
             // and the encrypted hash goes in the signature option.
             String hash = TicketUtil.GenerateSHA256Hash(sbTicket);
-            // The insert at 0 shifts every later position by the hash length; the signature insert
-            // below depends on endOfTicketOptions allowing for this.
+            // The insert at 0 shifts every later position by the hash length, so the end of the
+            // options, where the signature goes below, moves with it.
             sbTicket.Insert(0, hash);
+            endOfTicketOptions += hash.Length;
 
             lock (encryption)
             {

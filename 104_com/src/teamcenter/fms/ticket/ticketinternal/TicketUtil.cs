@@ -17,7 +17,7 @@ namespace com.teamcenter.fms.ticket.ticketinternal
         private static readonly string DATE_FORMAT = "yyyy/MM/dd HH:mm:ss";
 
         /// <summary>
-        /// A variable field starts with its length in this many digits.
+        /// A variable field starts with its length in a field this many characters wide.
         /// </summary>
         private static readonly int LENGTH_INDICATOR_SIZE = 4;
 
@@ -99,7 +99,7 @@ namespace com.teamcenter.fms.ticket.ticketinternal
         }
 
         /// <summary>
-        /// Writes the value's length in LENGTH_INDICATOR_SIZE digits, then the value.
+        /// Writes the value's length in a field of LENGTH_INDICATOR_SIZE characters, then the value.
         /// </summary>
         public static void AddVariableField(StringBuilder sbTicket, string fieldname, string value)
         {

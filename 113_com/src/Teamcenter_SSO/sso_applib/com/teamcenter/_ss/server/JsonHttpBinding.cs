@@ -251,6 +251,7 @@ namespace Teamcenter_SSO.sso_applib.com.teamcenter._ss.server
                 StreamReader readStream = new StreamReader(new BufferedStream(receiveStream));
 
                 inputLine = readStream.ReadToEnd();
+                webResponse.Close();
             }
             catch (IOException e)
             {

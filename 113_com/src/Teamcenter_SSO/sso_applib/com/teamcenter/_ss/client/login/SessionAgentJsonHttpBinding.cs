@@ -177,6 +177,7 @@ namespace Teamcenter_SSO.sso_applib.com.teamcenter._ss.client.login
                 StreamReader readStream = new StreamReader(new BufferedStream(receiveStream));
 
                 inputLine = readStream.ReadToEnd();
+                webResponse.Close();
             }
             catch (IOException e)
             {
