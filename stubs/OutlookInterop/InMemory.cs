@@ -1,0 +1,222 @@
+// Stand-in for the Outlook application behind the interop interfaces: a MAPI store whose default Tasks
+// folder holds task items with their user properties, kept in memory. CreateItem makes an unsaved task;
+// Save files it in the Tasks folder, Delete takes it out. There are no windows (no explorer or
+// inspector is open) and no mail store.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    public class ApplicationClass : Application
+    {
+        internal readonly MAPIFolderClass Tasks = new MAPIFolderClass();
+        private readonly NameSpaceClass session;
+
+        public ApplicationClass()
+        {
+            session = new NameSpaceClass(this);
+        }
+
+        public Inspectors Inspectors { get { return new InspectorsClass(); } }
+        public NameSpace Session { get { return session; } }
+
+        public Explorer ActiveExplorer()
+        {
+            return null;
+        }
+
+        public Inspector ActiveInspector()
+        {
+            return null;
+        }
+
+        public dynamic CreateItem(OlItemType ItemType)
+        {
+            if (ItemType != OlItemType.olTaskItem)
+            {
+                throw new NotSupportedException("Only task items are kept by this Outlook stand-in.");
+            }
+            return new TaskItemClass(Tasks);
+        }
+
+        /// <summary>"MAPI" is the only namespace Outlook has.</summary>
+        public NameSpace GetNamespace(string Type)
+        {
+            if (!string.Equals(Type, "MAPI", StringComparison.OrdinalIgnoreCase))
+            {
+                throw new COMException("Invalid namespace", unchecked((int)0x80070057));
+            }
+            return session;
+        }
+    }
+
+    public class NameSpaceClass : NameSpace
+    {
+        private readonly ApplicationClass app;
+
+        internal NameSpaceClass(ApplicationClass app)
+        {
+            this.app = app;
+        }
+
+        public MAPIFolder GetDefaultFolder(OlDefaultFolders FolderType)
+        {
+            if (FolderType != OlDefaultFolders.olFolderTasks)
+            {
+                throw new NotSupportedException("Only the Tasks folder is kept by this Outlook stand-in.");
+            }
+            return app.Tasks;
+        }
+
+        public dynamic OpenSharedItem(string Path)
+        {
+            throw new NotSupportedException("Opening a .msg file needs the Outlook application.");
+        }
+    }
+
+    public class MAPIFolderClass : MAPIFolder, Items
+    {
+        internal readonly List<object> Contents = new List<object>();
+
+        public Items Items { get { return this; } }
+        public int Count { get { return Contents.Count; } }
+
+        /// <summary>1-based, as in Outlook.</summary>
+        public dynamic this[object Index]
+        {
+            get
+            {
+                int i = Convert.ToInt32(Index);
+                if (i < 1 || i > Contents.Count)
+                {
+                    throw new COMException("Array index out of bounds.", unchecked((int)0x8002000B));
+                }
+                return Contents[i - 1];
+            }
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return Contents.ToList().GetEnumerator();
+        }
+    }
+
+    public class InspectorsClass : Inspectors
+    {
+        public int Count { get { return 0; } }
+
+        public Inspector this[object Index]
+        {
+            get { throw new COMException("Array index out of bounds.", unchecked((int)0x8002000B)); }
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return Enumerable.Empty<Inspector>().GetEnumerator();
+        }
+    }
+
+    public class TaskItemClass : TaskItem
+    {
+        private readonly MAPIFolderClass folder;
+        private readonly UserPropertiesClass properties = new UserPropertiesClass();
+
+        internal TaskItemClass(MAPIFolderClass folder)
+        {
+            this.folder = folder;
+            Categories = string.Empty;
+            Body = string.Empty;
+            DueDate = new DateTime(4501, 1, 1);
+        }
+
+        public string Subject { get; set; }
+        public string Body { get; set; }
+        public string Categories { get; set; }
+
+        /// <summary>Outlook's "none" date (1 Jan 4501) until one is set.</summary>
+        public DateTime DueDate { get; set; }
+        public OlTaskStatus Status { get; set; }
+        public UserProperties UserProperties { get { return properties; } }
+
+        public Inspector GetInspector
+        {
+            get { throw new NotSupportedException("An inspector window needs the Outlook application."); }
+        }
+
+        public void Save()
+        {
+            if (!folder.Contents.Contains(this))
+            {
+                folder.Contents.Add(this);
+            }
+        }
+
+        public void Delete()
+        {
+            folder.Contents.Remove(this);
+        }
+    }
+
+    public class UserPropertiesClass : UserProperties
+    {
+        private readonly List<UserPropertyClass> items = new List<UserPropertyClass>();
+
+        public int Count { get { return items.Count; } }
+
+        /// <summary>By 1-based position, or by name (null when the item has no such property).</summary>
+        public UserProperty this[object Index]
+        {
+            get
+            {
+                if (Index is string)
+                {
+                    return items.FirstOrDefault(p => string.Equals(p.Name, (string)Index, StringComparison.OrdinalIgnoreCase));
+                }
+                int i = Convert.ToInt32(Index);
+                if (i < 1 || i > items.Count)
+                {
+                    throw new COMException("Array index out of bounds.", unchecked((int)0x8002000B));
+                }
+                return items[i - 1];
+            }
+        }
+
+        /// <summary>Adding a name the item already has gives back that property.</summary>
+        public UserProperty Add(string Name, OlUserPropertyType Type, object AddToFolderFields = null, object DisplayFormat = null)
+        {
+            UserProperty existing = this[Name];
+            if (existing != null)
+            {
+                return existing;
+            }
+            var prop = new UserPropertyClass(Name);
+            items.Add(prop);
+            return prop;
+        }
+
+        public void Remove(int Index)
+        {
+            items.RemoveAt(Index - 1);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return items.ToList().GetEnumerator();
+        }
+    }
+
+    public class UserPropertyClass : UserProperty
+    {
+        internal UserPropertyClass(string name)
+        {
+            Name = name;
+            Value = string.Empty;
+        }
+
+        public string Name { get; private set; }
+        public dynamic Value { get; set; }
+    }
+}
