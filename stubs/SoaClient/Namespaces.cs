@@ -15,3 +15,7 @@ namespace Teamcenter.Soa.Internal.Client.Parse.Array { internal static class Nam
 namespace Teamcenter.Soa.Internal.Client.Parse.Element { internal static class NamespaceMarker { } }
 namespace Teamcenter.Soa.Internal.Client.Parse.Hashtable { internal static class NamespaceMarker { } }
 namespace Teamcenter.Soa.Internal.Client.Parse.Structure { internal static class NamespaceMarker { } }
+namespace Teamcenter.Schemas.Soa._2006_03.Base { internal static class NamespaceMarker { } }
+namespace Teamcenter.Schemas.Internal.Soa._2008_06.Base { internal static class NamespaceMarker { } }
+namespace Teamcenter.Schemas.Soa._2006_03.DataManagement { internal static class NamespaceMarker { } }
+namespace Teamcenter.Schemas.Soa._2007_06.DataManagement { internal static class NamespaceMarker { } }

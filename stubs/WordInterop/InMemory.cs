@@ -231,6 +231,7 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
+        public string WordOpenXML { get { throw ApplicationClass.WordOnly("Open XML of a range"); } }
         public Tables Tables { get { throw ApplicationClass.WordOnly("Tables"); } }
         public ContentControls ContentControls { get { throw ApplicationClass.WordOnly("Content controls"); } }
         public ContentControl ParentContentControl { get { throw ApplicationClass.WordOnly("Content controls"); } }

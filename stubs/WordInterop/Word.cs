@@ -225,6 +225,8 @@ namespace Microsoft.Office.Interop.Word
     [ComImport, Guid("0002095E-0000-0000-C000-000000000046")]
     public interface Range
     {
+        /// <summary>The range as a flat OPC package.</summary>
+        string WordOpenXML { get; }
         int Start { get; set; }
         int End { get; set; }
         string Text { get; set; }

@@ -414,6 +414,10 @@ namespace Teamcenter.Services.Loose.Administration
 
         private static readonly System.Type IRM_201210_INTERFACE = typeof(Teamcenter.Services.Loose.Administration._2012_10.IRM.IRM);
 
+        private static readonly string IRM_201811_PORT_NAME = "Administration-2018-11-IRM";
+
+        private static readonly System.Type IRM_201811_INTERFACE = typeof(Teamcenter.Services.Loose.Administration._2018_11.IRM.IRM);
+
         /// <summary>
         /// The <see cref="Sender"/>.
         /// </summary>
@@ -698,6 +702,38 @@ namespace Teamcenter.Services.Loose.Administration
                 this.restSender.PopRequestId();
             }
         }
+
+        public override Teamcenter.Services.Loose.Administration._2018_11.IRM.GetSessionInfoFromTicketResponse GetSessionInfoFromTicket(string SessionInfoTicket)
+        {
+            try
+            {
+                this.restSender.PushRequestId();
+                System.Object[] inputs = new System.Object[] { SessionInfoTicket };
+                System.Object output = this.restSender.Invoke2(IRM_201811_PORT_NAME, "GetSessionInfoFromTicket", IRM_201811_INTERFACE, inputs);
+
+                return (Teamcenter.Services.Loose.Administration._2018_11.IRM.GetSessionInfoFromTicketResponse)output;
+            }
+            finally
+            {
+                this.restSender.PopRequestId();
+            }
+        }
+
+        public override Teamcenter.Services.Loose.Administration._2018_11.IRM.GetSessionInfoTicketResponse GetSessionInfoTicket()
+        {
+            try
+            {
+                this.restSender.PushRequestId();
+                System.Object[] inputs = new System.Object[] {  };
+                System.Object output = this.restSender.Invoke2(IRM_201811_PORT_NAME, "GetSessionInfoTicket", IRM_201811_INTERFACE, inputs);
+
+                return (Teamcenter.Services.Loose.Administration._2018_11.IRM.GetSessionInfoTicketResponse)output;
+            }
+            finally
+            {
+                this.restSender.PopRequestId();
+            }
+        }
     }
 }
 
@@ -715,7 +751,7 @@ namespace Teamcenter.Services.Loose.Administration
     /// <seealso cref="Teamcenter.Soa.Client.Connection">
     ///  Connection
     /// </seealso>
-    public abstract class IRMService : Teamcenter.Services.Loose.Administration._2006_03.IRM.IRM, Teamcenter.Services.Loose.Administration._2008_03.IRM.IRM, Teamcenter.Services.Loose.Administration._2010_04.IRM.IRM, Teamcenter.Services.Loose.Administration._2012_10.IRM.IRM
+    public abstract class IRMService : Teamcenter.Services.Loose.Administration._2006_03.IRM.IRM, Teamcenter.Services.Loose.Administration._2008_03.IRM.IRM, Teamcenter.Services.Loose.Administration._2010_04.IRM.IRM, Teamcenter.Services.Loose.Administration._2012_10.IRM.IRM, Teamcenter.Services.Loose.Administration._2018_11.IRM.IRM
     {
         /// <summary>
         /// Retrieve a service instance from the Connection.
@@ -766,5 +802,9 @@ namespace Teamcenter.Services.Loose.Administration
         public abstract Teamcenter.Services.Loose.Administration._2012_10.IRM.AMImpactedObjectsResponse GetAMImpactedObjects(bool FilterByIndexedStatus);
 
         public abstract Teamcenter.Services.Loose.Administration._2012_10.IRM.GetSessionValuesResponse GetSessionValues();
+
+        public abstract Teamcenter.Services.Loose.Administration._2018_11.IRM.GetSessionInfoFromTicketResponse GetSessionInfoFromTicket(string SessionInfoTicket);
+
+        public abstract Teamcenter.Services.Loose.Administration._2018_11.IRM.GetSessionInfoTicketResponse GetSessionInfoTicket();
     }
 }

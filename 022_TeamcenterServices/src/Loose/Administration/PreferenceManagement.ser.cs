@@ -37,6 +37,8 @@ namespace Teamcenter.Services.Loose.Administration
 		private static readonly System.Type PREFERENCEMANAGEMENT_201105_INTERFACE = typeof(Teamcenter.Services.Loose.Administration._2011_05.PreferenceManagement.PreferenceManagement);
 		private static readonly string PREFERENCEMANAGEMENT_201209_PORT_NAME = "Administration-2012-09-PreferenceManagement";
 		private static readonly System.Type PREFERENCEMANAGEMENT_201209_INTERFACE = typeof(Teamcenter.Services.Loose.Administration._2012_09.PreferenceManagement.PreferenceManagement);
+		private static readonly string PREFERENCEMANAGEMENT_202012_PORT_NAME = "Administration-2020-12-PreferenceManagement";
+		private static readonly System.Type PREFERENCEMANAGEMENT_202012_INTERFACE = typeof(Teamcenter.Services.Loose.Administration._2020_12.PreferenceManagement.PreferenceManagement);
 		
 
 		// Constructor
@@ -325,6 +327,23 @@ namespace Teamcenter.Services.Loose.Administration
 			}
 		}
 		
+		
+		public override Teamcenter.Services.Loose.Administration._2012_09.PreferenceManagement.GetPreferencesResponse RefreshPreferences2(string[] PreferenceNames, bool IncludePreferenceDescriptions)
+		{
+			
+			try
+			{
+				this.restSender.PushRequestId();
+				object[] restArgs = new object[] {PreferenceNames, IncludePreferenceDescriptions};
+				object restInvokeResult = this.restSender.Invoke2(PREFERENCEMANAGEMENT_202012_PORT_NAME, "RefreshPreferences2", PREFERENCEMANAGEMENT_202012_INTERFACE, restArgs);
+				return (Teamcenter.Services.Loose.Administration._2012_09.PreferenceManagement.GetPreferencesResponse) restInvokeResult;
+			}
+			finally
+			{
+				this.restSender.PopRequestId();
+			}
+		}
+		
 		#endregion
 	}
 
@@ -335,7 +354,7 @@ namespace Teamcenter.Services.Loose.Administration
 	/// One class implements all four versioned interfaces, so a single service object exposes every
 	/// release's operations; only the REST stub overrides them.
 	/// </summary>
-	public abstract class PreferenceManagementService : Teamcenter.Services.Loose.Administration._2007_06.PreferenceManagement.PreferenceManagement, Teamcenter.Services.Loose.Administration._2008_06.PreferenceManagement.PreferenceManagement, Teamcenter.Services.Loose.Administration._2011_05.PreferenceManagement.PreferenceManagement, Teamcenter.Services.Loose.Administration._2012_09.PreferenceManagement.PreferenceManagement
+	public abstract class PreferenceManagementService : Teamcenter.Services.Loose.Administration._2007_06.PreferenceManagement.PreferenceManagement, Teamcenter.Services.Loose.Administration._2008_06.PreferenceManagement.PreferenceManagement, Teamcenter.Services.Loose.Administration._2011_05.PreferenceManagement.PreferenceManagement, Teamcenter.Services.Loose.Administration._2012_09.PreferenceManagement.PreferenceManagement, Teamcenter.Services.Loose.Administration._2020_12.PreferenceManagement.PreferenceManagement
 	{
 		// Static Factory method - recommended way of obtaining a service
 		public static PreferenceManagementService getService(Teamcenter.Soa.Client.Connection connection)
@@ -410,6 +429,10 @@ namespace Teamcenter.Services.Loose.Administration
 		
 		
 		public virtual ServiceData SetPreferencesDefinition(Teamcenter.Services.Loose.Administration._2012_09.PreferenceManagement.SetPreferencesDefinitionIn[] PreferenceInput)
+		{ throw new NotImplementedException(); }
+		
+		
+		public virtual Teamcenter.Services.Loose.Administration._2012_09.PreferenceManagement.GetPreferencesResponse RefreshPreferences2(string[] PreferenceNames, bool IncludePreferenceDescriptions)
 		{ throw new NotImplementedException(); }
 		
 		#endregion

@@ -18,6 +18,8 @@ namespace Teamcenter.Services.Internal.Loose.Administration
 	{
 		private static readonly string PREFERENCEMANAGEMENT_200706_PORT_NAME = "Internal-Administration-2007-06-PreferenceManagement";
 		private static readonly Type PREFERENCEMANAGEMENT_200706_INTERFACE = typeof(PreferenceManagement);
+		private static readonly string PREFERENCEMANAGEMENT_201806_PORT_NAME = "Internal-Administration-2018-06-PreferenceManagement";
+		private static readonly Type PREFERENCEMANAGEMENT_201806_INTERFACE = typeof(Teamcenter.Services.Internal.Loose.Administration._2018_06.PreferenceManagement.PreferenceManagement);
 
 		#region Local members
 
@@ -162,6 +164,23 @@ namespace Teamcenter.Services.Internal.Loose.Administration
 				inputObjs[0] = ImportPrefs;
 
 				object local = restSender.Invoke2(PREFERENCEMANAGEMENT_200706_PORT_NAME, "ImportPreferences", PREFERENCEMANAGEMENT_200706_INTERFACE, inputObjs);
+
+				return (ServiceData)local;
+			}
+			finally
+			{
+				restSender.PopRequestId();
+			}
+		}
+
+		public override ServiceData DeletePreferenceCategories(string[] CategoryNames)
+		{
+			try
+			{
+				restSender.PushRequestId();
+				object[] inputObjs = new object[] { CategoryNames };
+
+				object local = restSender.Invoke2(PREFERENCEMANAGEMENT_201806_PORT_NAME, "DeletePreferenceCategories", PREFERENCEMANAGEMENT_201806_INTERFACE, inputObjs);
 
 				return (ServiceData)local;
 			}

@@ -9,7 +9,7 @@ namespace Teamcenter.Services.Internal.Loose.Administration
 	/// <summary>
 	/// Factory for PreferenceManagement. Only the REST binding is supported.
 	/// </summary>
-	public abstract class PreferenceManagementService : PreferenceManagement
+	public abstract class PreferenceManagementService : PreferenceManagement, Teamcenter.Services.Internal.Loose.Administration._2018_06.PreferenceManagement.PreferenceManagement
 	{
 		/// <summary>
 		/// Returns the service stub for the SOA service interface in the connection.
@@ -43,5 +43,7 @@ namespace Teamcenter.Services.Internal.Loose.Administration
 
 		[Obsolete("As of Teamcenter 10, use the importPreferencesAtLocations operation.", false)]
 		public abstract ServiceData ImportPreferences(PreferencesImportInput ImportPrefs);
+
+		public abstract ServiceData DeletePreferenceCategories(string[] CategoryNames);
 	}
 }

@@ -7,6 +7,7 @@ using Teamcenter.Services.Internal.Loose.Administration._2013_05.UserManagement;
 using AD2013 = Teamcenter.Services.Internal.Loose.Administration._2013_05.UserManagement;
 using AD2014 = Teamcenter.Services.Internal.Loose.Administration._2014_10.UserManagement;
 using AD2015 = Teamcenter.Services.Internal.Loose.Administration._2015_10.UserManagement;
+using AD2019 = Teamcenter.Services.Internal.Loose.Administration._2019_06.UserManagement;
 
 namespace Teamcenter.Services.Internal.Loose.Administration
 {
@@ -33,6 +34,8 @@ namespace Teamcenter.Services.Internal.Loose.Administration
         private static readonly System.Type USERMANAGEMENT_201510_INTERFACE = typeof(AD2015.UserManagement);
         private static readonly string USERMANAGEMENT_201410_PORT_NAME = "Internal-Administration-2014-10-UserManagement";
         private static readonly string USERMANAGEMENT_201510_PORT_NAME = "Internal-Administration-2015-10-UserManagement";
+        private static readonly System.Type USERMANAGEMENT_201906_INTERFACE = typeof(AD2019.UserManagement);
+        private static readonly string USERMANAGEMENT_201906_PORT_NAME = "Internal-Administration-2019-06-UserManagement";
 
         public UserManagementRestBindingStub( Connection connection )
         {
@@ -103,5 +106,20 @@ namespace Teamcenter.Services.Internal.Loose.Administration
              restSender.PopRequestId();
          }
     }
+
+        public override AD2019.GetGroupRoleViewModelResponse GetGroupRoleViewModelRows( AD2019.GetGroupRoleViewModelInput Input )
+        {
+            try
+            {
+                restSender.PushRequestId();
+                object[] args = new object[] {Input};
+                object result = restSender.Invoke2( USERMANAGEMENT_201906_PORT_NAME, "GetGroupRoleViewModelRows", USERMANAGEMENT_201906_INTERFACE, args);
+                return (AD2019.GetGroupRoleViewModelResponse) result;
+            }
+            finally
+            {
+                restSender.PopRequestId();
+            }
+        }
     }
 }

@@ -3,6 +3,7 @@ using Teamcenter.Soa.Client;
 using AD2013 = Teamcenter.Services.Internal.Loose.Administration._2013_05.UserManagement;
 using AD2014 = Teamcenter.Services.Internal.Loose.Administration._2014_10.UserManagement;
 using AD2015 = Teamcenter.Services.Internal.Loose.Administration._2015_10.UserManagement;
+using AD2019 = Teamcenter.Services.Internal.Loose.Administration._2019_06.UserManagement;
 using System;
 
 namespace Teamcenter.Services.Internal.Loose.Administration
@@ -11,7 +12,7 @@ namespace Teamcenter.Services.Internal.Loose.Administration
     /// This service handles user management related operations
     /// (for example activating users).
     ///</summary>
-    public abstract class UserManagementService : AD2013.UserManagement, AD2014.UserManagement, AD2015.UserManagement
+    public abstract class UserManagementService : AD2013.UserManagement, AD2014.UserManagement, AD2015.UserManagement, AD2019.UserManagement
     {
         /// <summary>
         /// Only the REST binding is supported. The comparison ignores case, so "rest" and "REST"
@@ -42,5 +43,7 @@ namespace Teamcenter.Services.Internal.Loose.Administration
      /// returned.
      /// </summary>
      public abstract bool ResetUserPassword( string Userid, string Oldpassword, string Newpassword );
+
+        public abstract AD2019.GetGroupRoleViewModelResponse GetGroupRoleViewModelRows( AD2019.GetGroupRoleViewModelInput Input );
     }
 }
