@@ -12,6 +12,9 @@ namespace Teamcenter.Client.Fx.Session
         /// Abort is 0, the value of an unset reply.
         /// </summary>
         Abort,
-        Retry
+        Retry,
+        Fail,
+        OK,
+        NO_ALERT
     }
 }

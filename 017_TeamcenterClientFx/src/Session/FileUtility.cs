@@ -394,7 +394,7 @@ namespace Teamcenter.Client.Fx.Session
             }
         }
 
-        public void PutFileViaTicket(ref PutFileInfo localFile, string writeTicket, FMS_Progress_Callback cb, object callbackContext)
+        public void PutFileViaTicket(ref PutFileInfo localFile, string writeTicket, FMS_Progress_Callback cb = null, object callbackContext = null)
         {
             if (localFile == null)
             {
@@ -501,7 +501,7 @@ namespace Teamcenter.Client.Fx.Session
             return result;
         }
 
-        public FileInfo GetTransientFile(string fmsTicket, string destinationPath, FMS_Progress_Callback cb, object callbackContext)
+        public FileInfo GetTransientFile(string fmsTicket, string destinationPath, FMS_Progress_Callback cb = null, object callbackContext = null)
         {
             if (string.IsNullOrEmpty(fmsTicket))
             {

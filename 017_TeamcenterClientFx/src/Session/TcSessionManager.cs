@@ -6,7 +6,6 @@ using Teamcenter.Soa.Client;
 
 using System.ComponentModel;
 
-using Teamcenter.SoaManual.TcExceptions;
 using System.Windows;
 using System.Windows.Threading;
 using Teamcenter.Client.Fx.Utils;

@@ -1,0 +1,20 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Ai._2016_04.Ai
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Ai/2016-04/Ai")]
+    public interface Ai
+    {
+        InvokeResponse Invoke2(string MethodName, string XmlIn);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Ai/2016-04/Ai")]
+    public class InvokeResponse
+    {
+    }
+}

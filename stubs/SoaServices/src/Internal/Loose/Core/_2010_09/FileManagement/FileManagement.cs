@@ -1,0 +1,20 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Core._2010_09.FileManagement
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Core/2010-09/FileManagement")]
+    public interface FileManagement
+    {
+        ServiceData CommitReplacedFiles(CommitReplacedFileInfo[] CommitInfos, bool[] Flags);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Core/2010-09/FileManagement")]
+    public class CommitReplacedFileInfo
+    {
+    }
+}

@@ -1,0 +1,15 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Core._2013_05.Thumbnail
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Core/2013-05/Thumbnail")]
+    public class ThumbnailFileTicketsResponse2
+    {
+        public Hashtable ThumbnailFileTicketsMap = new Hashtable();
+    }
+}

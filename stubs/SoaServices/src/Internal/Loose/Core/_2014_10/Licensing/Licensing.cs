@@ -1,0 +1,20 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Core._2014_10.Licensing
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Core/2014-10/Licensing")]
+    public interface Licensing
+    {
+        ServiceData UpdateLicenseServer(LicenseServerInput[] InputObjects);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Core/2014-10/Licensing")]
+    public class LicenseServerInput
+    {
+    }
+}

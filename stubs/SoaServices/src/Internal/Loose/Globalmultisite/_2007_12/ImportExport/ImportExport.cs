@@ -1,0 +1,15 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Globalmultisite._2007_12.ImportExport
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Globalmultisite/2007-12/ImportExport")]
+    public interface ImportExport
+    {
+        _2017_05.ImportExport.TransformDataResponse TransformData(string[] InputFileTickets, string[] RuleFileNamesOrTickets, Teamcenter.Services.Loose.Globalmultisite._2007_12.ImportExport.NamesAndValues[] SessionOptions);
+    }
+}

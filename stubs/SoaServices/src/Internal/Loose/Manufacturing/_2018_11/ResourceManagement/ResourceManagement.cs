@@ -1,0 +1,20 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Manufacturing._2018_11.ResourceManagement
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2018-11/ResourceManagement")]
+    public interface ResourceManagement
+    {
+        AutoPositionComponentByCSYSResponse AutoPositionComponentByCSYS(string[] StrSourceBOMLines, string StrTargetBOMLine, string StrSourceCSYS, string StrTargetCSYS);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2018-11/ResourceManagement")]
+    public class AutoPositionComponentByCSYSResponse
+    {
+    }
+}

@@ -1,0 +1,25 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Manufacturing._2019_06.StructureSearch
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2019-06/StructureSearch")]
+    public interface StructureSearch
+    {
+        PartsInProximityResponse SearchPartsInProximityOfMFGFeatures(ProximityCriteriaInput[] CriteriaInput);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2019-06/StructureSearch")]
+    public class PartsInProximityResponse
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2019-06/StructureSearch")]
+    public class ProximityCriteriaInput
+    {
+    }
+}

@@ -1,0 +1,20 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Manufacturing._2021_06.ResourceManagement
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2021-06/ResourceManagement")]
+    public interface ResourceManagement
+    {
+        GuidedComponentSearchForOccResponse GuidedComponentSearchForOccurrence(string OccUID);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2021-06/ResourceManagement")]
+    public class GuidedComponentSearchForOccResponse
+    {
+    }
+}

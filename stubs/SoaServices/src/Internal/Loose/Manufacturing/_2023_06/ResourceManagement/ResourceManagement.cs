@@ -1,0 +1,25 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Manufacturing._2023_06.ResourceManagement
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2023-06/ResourceManagement")]
+    public interface ResourceManagement
+    {
+        ImportVendorData2Response ImportVendorData2(ImportVendorData2In ImportVendorData2In);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2023-06/ResourceManagement")]
+    public class ImportVendorData2In
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Manufacturing/2023-06/ResourceManagement")]
+    public class ImportVendorData2Response
+    {
+    }
+}

@@ -1,0 +1,31 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Projectmanagement._2011_06.ScheduleManagement
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/ProjectManagement/2011-06/ScheduleManagement")]
+    public interface ScheduleManagement
+    {
+        _2007_06.ScheduleManagement.LoadProgramViewResponse LoadProgramView(LoadProgramViewContainer LoadProgramViewContainer);
+        ScheduleModifyResponses ModifySchedules(ScheduleModifyContainer[] ScheduleModifyContainers);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/ProjectManagement/2011-06/ScheduleManagement")]
+    public class LoadProgramViewContainer
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/ProjectManagement/2011-06/ScheduleManagement")]
+    public class ScheduleModifyContainer
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/ProjectManagement/2011-06/ScheduleManagement")]
+    public class ScheduleModifyResponses
+    {
+    }
+}

@@ -1,0 +1,24 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa;
+using Teamcenter.Soa.Client;
+using Teamcenter.Soa.Client.Model;
+
+namespace Teamcenter.Services.Internal.Loose.Structuremanagement
+{
+    public abstract class StructureLiteConversionService : _2017_05.StructureLiteConversion.StructureLiteConversion
+    {
+        public static StructureLiteConversionService getService(Connection connection)
+        {
+            if (connection.Binding.ToUpper().Equals(SoaConstants.REST.ToUpper()))
+            {
+                return new StructureLiteConversionRestBindingStub(connection);
+            }
+            throw new ArgumentOutOfRangeException("connection", "The " + connection.Binding + " binding is not supported.");
+        }
+
+        public abstract _2017_05.StructureLiteConversion.ConversionResponse LiteBOMLinesToBOMLines(ModelObject[] LinesToConvert);
+    }
+}

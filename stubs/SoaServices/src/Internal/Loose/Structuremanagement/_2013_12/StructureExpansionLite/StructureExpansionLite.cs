@@ -1,0 +1,14 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Internal.Loose.Structuremanagement._2013_12.StructureExpansionLite
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/StructureManagement/2013-12/StructureExpansionLite")]
+    public class ExpansionResponse2
+    {
+    }
+}

@@ -1,0 +1,49 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client;
+using Teamcenter.Soa.Internal.Client.Model;
+using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+
+namespace Teamcenter.Services.Internal.Loose.Translation
+{
+    public class TranslationManagementRestBindingStub : TranslationManagementService
+    {
+        private static readonly string TRANSLATIONMANAGEMENT_200706_PORT_NAME = "Internal-Translation-2007-06-TranslationManagement";
+        private static readonly Type TRANSLATIONMANAGEMENT_200706_INTERFACE = typeof(_2007_06.TranslationManagement.TranslationManagement);
+
+        private Sender restSender;
+        private PopulateModel modelManager;
+        private Connection localConnection;
+
+        public TranslationManagementRestBindingStub(Connection connection)
+        {
+            localConnection = connection;
+            restSender = connection.Sender;
+            modelManager = (PopulateModel)connection.ModelManager;
+        }
+
+        public override _2007_06.TranslationManagement.CreateDatasetOfVersionResponse CreateDatasetOfVersion(_2007_06.TranslationManagement.CreateDatasetOfVersionArgs[] Inputs)
+        {
+            return (_2007_06.TranslationManagement.CreateDatasetOfVersionResponse)RestCall.Send(restSender, TRANSLATIONMANAGEMENT_200706_PORT_NAME, "CreateDatasetOfVersion", TRANSLATIONMANAGEMENT_200706_INTERFACE, new object[] { Inputs });
+        }
+
+        public override _2007_06.TranslationManagement.InsertDatasetVersionResponse InsertDatasetVersion(_2007_06.TranslationManagement.InsertDatasetVersionArgs[] Inputs)
+        {
+            return (_2007_06.TranslationManagement.InsertDatasetVersionResponse)RestCall.Send(restSender, TRANSLATIONMANAGEMENT_200706_PORT_NAME, "InsertDatasetVersion", TRANSLATIONMANAGEMENT_200706_INTERFACE, new object[] { Inputs });
+        }
+
+        public override _2007_06.TranslationManagement.QueryTranslationRequestsResponse QueryTranslationRequests(_2007_06.TranslationManagement.QueryTranslationRequestsArgs[] Inputs)
+        {
+            return (_2007_06.TranslationManagement.QueryTranslationRequestsResponse)RestCall.Send(restSender, TRANSLATIONMANAGEMENT_200706_PORT_NAME, "QueryTranslationRequests", TRANSLATIONMANAGEMENT_200706_INTERFACE, new object[] { Inputs });
+        }
+
+        public override _2007_06.TranslationManagement.UpdateTranslationRequestResponse UpdateTranslationRequest(_2007_06.TranslationManagement.UpdateTranslationRequestArgs[] Inputs)
+        {
+            return (_2007_06.TranslationManagement.UpdateTranslationRequestResponse)RestCall.Send(restSender, TRANSLATIONMANAGEMENT_200706_PORT_NAME, "UpdateTranslationRequest", TRANSLATIONMANAGEMENT_200706_INTERFACE, new object[] { Inputs });
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Classification._2015_03.Classification
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Classification/2015-03/Classification")]
+    public interface Classification
+    {
+        GetDependencyKeyLOVsResponse GetKeyLOVsForDependentAttributes(DependencyAttributeStruct[] DependencyAttributeStruct);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Classification/2015-03/Classification")]
+    public class DependencyAttributeStruct
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Classification/2015-03/Classification")]
+    public class GetDependencyKeyLOVsResponse
+    {
+    }
+}

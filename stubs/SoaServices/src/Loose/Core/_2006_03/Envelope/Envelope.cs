@@ -1,0 +1,15 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Core._2006_03.Envelope
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2006-03/Envelope")]
+    public interface Envelope
+    {
+        ServiceData SendAndDeleteEnvelopes(ModelObject[] Envelopes);
+    }
+}

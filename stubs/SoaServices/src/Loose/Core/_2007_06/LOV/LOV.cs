@@ -1,0 +1,25 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Core._2007_06.LOV
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2007-06/LOV")]
+    public interface LOV
+    {
+        AttachedLOVsResponse GetAttachedLOVs(LOVInfo[] Inputs);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2007-06/LOV")]
+    public class AttachedLOVsResponse
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2007-06/LOV")]
+    public class LOVInfo
+    {
+    }
+}

@@ -1,0 +1,20 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Core._2011_06.Reservation
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2011-06/Reservation")]
+    public interface Reservation
+    {
+        OkToCheckoutResponse OkToCheckout(ModelObject[] Objects);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2011-06/Reservation")]
+    public class OkToCheckoutResponse
+    {
+    }
+}

@@ -1,0 +1,32 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Core._2014_06.DigitalSignature
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2014-06/DigitalSignature")]
+    public interface DigitalSignature
+    {
+        ServiceData ApplySignatures(ApplySignaturesInputData[] Input);
+        GetSignatureMessagesResponse GetSignatureMessages(ModelObject[] TargetObject);
+        ServiceData VoidSignatures(VoidSignaturesInputData[] Input, string ElectronicSignature);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2014-06/DigitalSignature")]
+    public class ApplySignaturesInputData
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2014-06/DigitalSignature")]
+    public class GetSignatureMessagesResponse
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2014-06/DigitalSignature")]
+    public class VoidSignaturesInputData
+    {
+    }
+}

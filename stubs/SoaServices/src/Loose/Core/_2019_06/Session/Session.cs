@@ -1,0 +1,20 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Core._2019_06.Session
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2019-06/Session")]
+    public interface Session
+    {
+        ServiceData LicenseAdmin(LicAdminInput[] LicAdminInput);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2019-06/Session")]
+    public class LicAdminInput
+    {
+    }
+}

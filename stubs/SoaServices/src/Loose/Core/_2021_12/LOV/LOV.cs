@@ -1,0 +1,25 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Core._2021_12.LOV
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2021-12/LOV")]
+    public interface LOV
+    {
+        ValidatePropertyValuesForLOVInBulkResponse ValidatePropertyValuesForLOVInBulk(ValidatePropertyValuesForLOVInBulkInputData[] Inputs);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2021-12/LOV")]
+    public class ValidatePropertyValuesForLOVInBulkInputData
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2021-12/LOV")]
+    public class ValidatePropertyValuesForLOVInBulkResponse
+    {
+    }
+}

@@ -1,0 +1,19 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Globalmultisite._2010_04.ImportExport
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Globalmultisite/2010-04/ImportExport")]
+    public class ExportObjectsToPLMXMLResponse
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Globalmultisite/2010-04/ImportExport")]
+    public class ImportObjectsFromPLMXMLResponse
+    {
+    }
+}

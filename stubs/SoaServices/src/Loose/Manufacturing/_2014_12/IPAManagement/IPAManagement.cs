@@ -1,0 +1,31 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Manufacturing._2014_12.IPAManagement
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Manufacturing/2014-12/IPAManagement")]
+    public interface IPAManagement
+    {
+        FindAndRepopulateDynamicIPAsResponse FindAndRepopulateDynamicIPAs(ModelObject[] InputBOPLines);
+        RepopulateDynamicIPAsResponse RepopulateDynamicIPAs(RepopulateDynamicIPAsData Input);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Manufacturing/2014-12/IPAManagement")]
+    public class FindAndRepopulateDynamicIPAsResponse
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Manufacturing/2014-12/IPAManagement")]
+    public class RepopulateDynamicIPAsData
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Manufacturing/2014-12/IPAManagement")]
+    public class RepopulateDynamicIPAsResponse
+    {
+    }
+}

@@ -1,0 +1,25 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Manufacturing._2015_10.ImportExport
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Manufacturing/2015-10/ImportExport")]
+    public interface ImportExport
+    {
+        ImportManufaturingFeaturesResponse ImportManufacturingFeatures(ImportManufaturingFeaturesInput Input);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Manufacturing/2015-10/ImportExport")]
+    public class ImportManufaturingFeaturesInput
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Manufacturing/2015-10/ImportExport")]
+    public class ImportManufaturingFeaturesResponse
+    {
+    }
+}

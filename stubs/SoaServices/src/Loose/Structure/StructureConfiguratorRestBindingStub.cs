@@ -1,0 +1,27 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client;
+using Teamcenter.Soa.Internal.Client.Model;
+using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+
+namespace Teamcenter.Services.Loose.Structure
+{
+    public class StructureConfiguratorRestBindingStub : StructureConfiguratorService
+    {
+
+        private Sender restSender;
+        private PopulateModel modelManager;
+        private Connection localConnection;
+
+        public StructureConfiguratorRestBindingStub(Connection connection)
+        {
+            localConnection = connection;
+            restSender = connection.Sender;
+            modelManager = (PopulateModel)connection.ModelManager;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Loose.Structuremanagement._2008_05.StructureVerification
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/StructureManagement/2008-05/StructureVerification")]
+    public interface StructureVerification
+    {
+        AlignmentCheckResponse CheckAlignment(BOMLinePair[] Input);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/StructureManagement/2008-05/StructureVerification")]
+    public class AlignmentCheckResponse
+    {
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/StructureManagement/2008-05/StructureVerification")]
+    public class BOMLinePair
+    {
+    }
+}

@@ -1,0 +1,23 @@
+// Stands in for the absent SOA service client library: generated from the tree's callers (the types,
+// operations and fields they use).
+using System;
+using System.Collections;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Soa.Internal.Client.Parse;
+
+namespace Teamcenter.Services.Strong.Core._2006_03.Session
+{
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2006-03/Session")]
+    public interface Session
+    {
+        PreferencesResponse GetPreferences(string Input, string[] Prefs);
+        ServiceData RefreshPOMCachePerRequest(bool Input);
+        ServiceData SetObjectPropertyPolicy(string Input);
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2006-03/Session")]
+    public class PreferencesResponse
+    {
+        public object Preferences;
+    }
+}

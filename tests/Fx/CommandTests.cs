@@ -1,0 +1,131 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Threading;
+using Xunit;
+using Teamcenter.Client.Fx.Commands;
+using Teamcenter.Client.Fx.HAL;
+using Teamcenter.Client.Fx.HAL.StandAlone;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+using Teamcenter.Services.Loose.Core;
+using Teamcenter.Services.Loose.Core._2007_01.Session;
+
+namespace Backend.Tests.Fx
+{
+    /// <summary>A TcCommand of the program runs a service operation sync and async through the session.</summary>
+    [Collection("Fx")]
+    public class CommandTests : IDisposable
+    {
+        private readonly FxFixture fx;
+        private readonly PlmServer.Server server;
+        private readonly TcSession session;
+
+        private class SessionInfoCommand : TcCommand<GetTCSessionInfoResponse>
+        {
+            private readonly TcSession session;
+
+            public SessionInfoCommand(TcSession session) : base(session)
+            {
+                this.session = session;
+            }
+
+            public override TcSession Session
+            {
+                get { return session; }
+            }
+
+            protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
+            {
+                SessionService service = (SessionService)Session.ServiceRegistry.GetSoaService(typeof(SessionService));
+                e.Result = service.GetTCSessionInfo();
+            }
+        }
+
+        public CommandTests(FxFixture fx)
+        {
+            this.fx = fx;
+            int port = FxFixture.FreePort();
+            server = new PlmServer.Server(port, new StringWriter());
+            server.Start();
+            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
+                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
+            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
+            session = fx.OnUi(() => TcSessionManager.TheInstance.GetSession());
+        }
+
+        public void Dispose()
+        {
+            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
+            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
+            server.Stop();
+        }
+
+        /// <summary>Starts the command on the UI thread and waits for its completion.</summary>
+        private TcCommand<GetTCSessionInfoResponse>.TcCommandCompletedEventArgs RunAsync(SessionInfoCommand command, out bool completedOnUi)
+        {
+            TcCommand<GetTCSessionInfoResponse>.TcCommandCompletedEventArgs completion = null;
+            bool onUi = false;
+            ManualResetEvent done = new ManualResetEvent(false);
+            fx.OnUi(() =>
+            {
+                command.CommandCompleted += (sender, e) => { completion = e; onUi = fx.Ui.CheckAccess(); done.Set(); };
+                return command.ExecuteAsync();
+            });
+            Assert.True(done.WaitOne(10000), "no completion");
+            completedOnUi = onUi;
+            return completion;
+        }
+
+        [Fact]
+        public void CommandRunsSync()
+        {
+            var result = fx.OnUi(() => new SessionInfoCommand(session).ExecuteSync());
+
+            Assert.Null(result.Error);
+            Assert.Equal("alice", result.Result.User.GetProperty("user_name").StringValue);
+        }
+
+        [Fact]
+        public void CommandRunsAsyncAndCompletesOnTheUiThread()
+        {
+            bool onUi;
+            var result = RunAsync(new SessionInfoCommand(session), out onUi);
+
+            Assert.True(onUi);
+            Assert.Null(result.Error);
+            Assert.Equal("alice", result.Result.User.GetProperty("user_name").StringValue);
+        }
+
+        [Fact]
+        public void QueuedCommandsRunOneAfterAnotherAndTheSchedulerIsIdleAfter()
+        {
+            bool onUi;
+            SessionInfoCommand first = new SessionInfoCommand(session);
+            SessionInfoCommand second = new SessionInfoCommand(session);
+            ManualResetEvent firstDone = new ManualResetEvent(false);
+            first.CommandCompleted += (sender, e) => firstDone.Set();
+            fx.OnUi(() => first.ExecuteAsync());
+
+            var result = RunAsync(second, out onUi);
+
+            Assert.True(firstDone.WaitOne(0));
+            Assert.Equal("alice", result.Result.User.GetProperty("user_name").StringValue);
+            Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
+        }
+
+        [Fact]
+        public void ServerErrorIsTheCommandsErrorSyncAndAsync()
+        {
+            fx.OnUi(() => SessionService.getService(session.SoaConnection).Logout());
+
+            var sync = fx.OnUi(() => new SessionInfoCommand(session).ExecuteSync());
+            bool onUi;
+            var async = RunAsync(new SessionInfoCommand(session), out onUi);
+
+            Assert.IsType<ServiceException>(sync.Error);
+            Assert.Contains("no session", sync.Error.Message);
+            Assert.IsType<ServiceException>(async.Error);
+        }
+    }
+}

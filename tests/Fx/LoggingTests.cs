@@ -1,0 +1,32 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+using Teamcenter.Client.Logging;
+
+namespace Backend.Tests.Fx
+{
+    /// <summary>LogManager's loggers write where the serilog keys of the program's configuration say.</summary>
+    [Collection("Fx")]
+    public class LoggingTests
+    {
+        public LoggingTests(FxFixture fx)
+        {
+        }
+
+        [Fact]
+        public void LoggerWritesToTheConfiguredLogFile()
+        {
+            ILog log = LogManager.GetLogger(typeof(LoggingTests));
+            string marker = Guid.NewGuid().ToString("N");
+
+            log.InfoFormat("written {Marker}", marker);
+
+            string file = Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("APPDATA"), "logs"), "TcFx_*.log").Single();
+            using (StreamReader reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                Assert.Contains("[INF] written " + marker, reader.ReadToEnd());
+            }
+        }
+    }
+}
