@@ -47,6 +47,8 @@ namespace Teamcenter.Soa.Client
 
         public ModelManager ModelManager { get; private set; }
 
+        public ClientMetaModel ClientMetaModel { get; } = new ClientMetaModel();
+
         internal CookieContainer Cookies { get; private set; }
 
         /// <summary>The binding of the sender that carries a message text as it is (GetAlternateSender).</summary>

@@ -42,6 +42,12 @@ namespace Teamcenter.Soa.Exceptions
 
         public ErrorValue Error { get; private set; }
     }
+
+    /// <summary>The server could not be reached.</summary>
+    public class ConnectionException : SoaException
+    {
+        public ConnectionException(string message, Exception innerException) : base(message, innerException) { }
+    }
 }
 
 namespace Teamcenter.Soa.Internal.Client

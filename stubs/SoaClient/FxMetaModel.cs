@@ -27,7 +27,7 @@ namespace Teamcenter.Soa.Client.Model
         public bool Displayable { get; set; }
         public bool Modifiable { get; set; }
         public bool Enabled { get; set; }
-        public int FieldType { get; set; }
+        public PropertyFieldType FieldType { get; set; }
         public string CompoundObjectType { get; set; }
         public string InitialValue { get; set; }
         public int MaxArraySize { get; set; }
@@ -51,6 +51,15 @@ namespace Teamcenter.Soa.Client.Model
         {
             constants[name] = value;
         }
+    }
+
+    /// <summary>Whether a property holds plain values or create-input objects (017 reads the number: 1 simple, 2 compound).</summary>
+    public enum PropertyFieldType
+    {
+        Unknown = 0,
+        Simple = 1,
+        Compound = 2,
+        CompoundArray = 3
     }
 
     /// <summary>Names of property constants.</summary>

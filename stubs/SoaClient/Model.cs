@@ -27,6 +27,12 @@ namespace Teamcenter.Soa.Client.Model
             get { return Name; }
         }
 
+        /// <summary>The name the user sees for the type; the answers carry none, so it is the type name.</summary>
+        public string UIFValue
+        {
+            get { return Name; }
+        }
+
         /// <summary>The descriptions of the type's properties, by name.</summary>
         public Hashtable PropDescs { get; } = new Hashtable();
 
@@ -34,6 +40,38 @@ namespace Teamcenter.Soa.Client.Model
         public PropertyDescription GetPropDesc(string name)
         {
             return PropDescs[name] as PropertyDescription;
+        }
+
+        /// <summary>Whether this type, or one it derives from, has that name.</summary>
+        public bool IsInstanceOf(string typeName)
+        {
+            for (SoaType type = this; type != null; type = type.Parent)
+            {
+                if (type.Name == typeName)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>The type constants (e.g. CreateInput) the server described the type with.</summary>
+        public Hashtable Constants { get; } = new Hashtable();
+
+        /// <summary>The value of the type constant, or null.</summary>
+        public string GetConstant(string name)
+        {
+            return Constants[name] as string;
+        }
+    }
+
+    /// <summary>The client's view of the business object types a connection's server has described.</summary>
+    public class ClientMetaModel
+    {
+        /// <summary>The type of that name as the connection knows it, or null.</summary>
+        public SoaType GetType(string typeName, Teamcenter.Soa.Client.Connection connection)
+        {
+            return ((Teamcenter.Soa.Internal.Client.Model.ModelManagerImpl)connection.ModelManager).GetSoaType(typeName);
         }
     }
 
@@ -60,6 +98,18 @@ namespace Teamcenter.Soa.Client.Model
                 throw new NotLoadedException("The property " + name + " of " + Uid + " is not loaded.");
             }
             return property;
+        }
+
+        /// <summary>The display value of a loaded property (its display values, comma separated).</summary>
+        public string GetPropertyDisplayableValue(string name)
+        {
+            return GetProperty(name).DisplayableValue;
+        }
+
+        /// <summary>The display values of a loaded property.</summary>
+        public string[] GetPropertyDisplayableValues(string name)
+        {
+            return GetProperty(name).DisplayableValues;
         }
 
         /// <summary>The names of the properties answers have loaded.</summary>
@@ -110,7 +160,7 @@ namespace Teamcenter.Soa.Client.Model
 
         public bool BoolValue
         {
-            get { return values.Length > 0 && (values[0] == "1" || string.Equals(values[0], "true", StringComparison.OrdinalIgnoreCase)); }
+            get { return values.Length > 0 && ParseBoolean(values[0]); }
         }
 
         public ModelObject ModelObjectValue
@@ -135,7 +185,7 @@ namespace Teamcenter.Soa.Client.Model
         }
 
         public string[] StringArrayValue { get { return values; } }
-        public bool[] BoolArrayValue { get { return values.Select(v => v == "1" || string.Equals(v, "true", StringComparison.OrdinalIgnoreCase)).ToArray(); } }
+        public bool[] BoolArrayValue { get { return values.Select(ParseBoolean).ToArray(); } }
         public char CharValue { get { return values.Length > 0 && values[0].Length > 0 ? values[0][0] : '\0'; } }
         public char[] CharArrayValue { get { return values.Select(v => v.Length > 0 ? v[0] : '\0').ToArray(); } }
         public DateTime DateValue { get { return values.Length > 0 ? Date(values[0]) : DateTime.MinValue; } }
@@ -152,6 +202,58 @@ namespace Teamcenter.Soa.Client.Model
         private static double Number(string value)
         {
             return value.Length > 0 ? double.Parse(value, CultureInfo.InvariantCulture) : 0;
+        }
+
+        /// <summary>A date in the wire form (ISO 8601).</summary>
+        public static DateTime ParseDate(string value)
+        {
+            return Date(value);
+        }
+
+        /// <summary>A boolean in the wire form of property values: "1" or "0".</summary>
+        public static string ToBooleanString(bool value)
+        {
+            return value ? "1" : "0";
+        }
+
+        public static bool ParseBoolean(string value)
+        {
+            return value == "1" || string.Equals(value, "true", StringComparison.OrdinalIgnoreCase);
+        }
+
+        public static char ParseChar(string value)
+        {
+            return string.IsNullOrEmpty(value) ? '\0' : value[0];
+        }
+
+        public static double ParseDouble(string value)
+        {
+            return Number(value);
+        }
+
+        public static int ParseInt(string value)
+        {
+            return (int)Number(value);
+        }
+
+        public static string ToDateString(DateTime value)
+        {
+            return value.ToString("o", CultureInfo.InvariantCulture);
+        }
+
+        public static string ToDoubleString(double value)
+        {
+            return value.ToString("R", CultureInfo.InvariantCulture);
+        }
+
+        public static string ToFloatString(float value)
+        {
+            return value.ToString("R", CultureInfo.InvariantCulture);
+        }
+
+        public static string ToIntString(int value)
+        {
+            return value.ToString(CultureInfo.InvariantCulture);
         }
 
         private static DateTime Date(string value)

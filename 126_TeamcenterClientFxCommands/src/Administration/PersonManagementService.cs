@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Internal.Loose.Administration;
-using Teamcenter.ClientX;
 
 namespace Teamcenter.Client.Fx.Commands.Administration
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Loose.Administration;
-using Teamcenter.ClientX;
 
 namespace Teamcenter.Client.Fx.Commands.Administration
 {

@@ -1,7 +1,6 @@
 using System;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Internal.Loose.Administration;
-using Teamcenter.ClientX;
 
 namespace Teamcenter.Client.Fx.Commands.Administration
 {

@@ -1,17 +1,9 @@
 using System;
-using Teamcenter.Exception;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Services.Loose.Allocations._2007_01 ;
 using Teamcenter.Services.Loose.Allocations._2007_01.Allocation;
-using Teamcenter.Services.Internal.Loose.Allocations._2007_01 ;
-using Teamcenter.Services.Internal.Loose.Allocations._2007_01.Allocation;
-using Teamcenter.Services.Internal.Strong.Allocations._2007_01 ;
-using Teamcenter.Soa.Client.Model.Strong.Allocations._2007_01 ;
-using Teamcenter.Services.Internal.Strong.Cad._2007_06 ;
-using Teamcenter.Soa.Client.Model.Strong.Cad._2007_06 ;
-using Teamcenter.Client.Fx.Commands.Internal.Implementation;
 using Teamcenter.Services.Loose.Allocations._2011_06 ;
 using Teamcenter.Services.Loose.Allocations._2011_06.Allocation;
 using System.Collections.Generic;

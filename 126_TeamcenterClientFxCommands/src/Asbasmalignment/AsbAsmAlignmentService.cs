@@ -1,13 +1,8 @@
-using Teamcenter.Exception;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Services.Loose.Asbasmalignment._2009_06 ;
 using Teamcenter.Services.Loose.Asbasmalignment._2009_06.AsbAsmAlignment;
-using Teamcenter.Services.Internal.Loose.Asbasmalignment._2009_06 ;
-using Teamcenter.Services.Internal.Loose.Asbasmalignment._2009_06.AsbAsmAlignment;
-using Teamcenter.Services.Internal.Strong.Asbasmalignment._2009_06 ;
-using Teamcenter.Soa.Client.Model.Strong.Asbasmalignment._2009_06 ;
 using System.Collections.Generic;
 using Teamcenter.Client.Fx.Commands.Implementation.Asbasmalignment.AsbAsmAlignmentService._2009_06;
 

@@ -1,4 +1,3 @@
-using Teamcenter.Exception;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
@@ -6,10 +5,6 @@ using Teamcenter.Services.Loose.Asbuilt._2008_06 ;
 using Teamcenter.Services.Loose.Asbuilt._2008_06.AsBuilt;
 using Teamcenter.Services.Internal.Loose.Asbuilt._2008_06 ;
 using Teamcenter.Services.Internal.Loose.Asbuilt._2008_06.AsBuilt;
-using Teamcenter.Services.Internal.Strong.Asbuilt._2008_06 ;
-using Teamcenter.Soa.Client.Model.Strong.Asbuilt._2008_06 ;
-using Teamcenter.Services.Internal.Strong.Asmaintained._2009_06 ;
-using Teamcenter.Soa.Client.Model.Strong.Asmaintained._2009_06 ;
 using Teamcenter.Services.Loose.Asbuilt._2010_04 ;
 using Teamcenter.Services.Loose.Asbuilt._2010_04.AsBuilt;
 using Teamcenter.Services.Loose.Asbuilt._2014_06 ;

@@ -1,4 +1,3 @@
-using Teamcenter.Exception;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
@@ -6,8 +5,6 @@ using Teamcenter.Services.Loose.Asmaintained._2009_06 ;
 using Teamcenter.Services.Internal.Loose.Asmaintained._2009_06 ;
 using Teamcenter.Services.Loose.Asmaintained._2009_06.AsMaintained;
 using Teamcenter.Services.Internal.Loose.Asmaintained._2009_06.AsMaintained;
-using Teamcenter.Services.Internal.Strong.Asmaintained._2009_06 ;
-using Teamcenter.Soa.Client.Model.Strong.Asmaintained._2009_06 ;
 using Teamcenter.Services.Loose.Asmaintained._2014_06 ;
 using Teamcenter.Services.Loose.Asmaintained._2014_06.AsMaintained;
 using Teamcenter.Services.Loose.Asmaintained._2015_03 ;

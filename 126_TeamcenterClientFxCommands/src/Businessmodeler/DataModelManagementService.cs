@@ -2,35 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using Teamcenter.Services.Internal.Strong.Businessmodeler._2010_04;
-using Teamcenter.Services.Internal.Strong.Businessmodeler._2010_09;
 using Teamcenter.Services.Loose.Businessmodeler._2010_04;
 using Teamcenter.Services.Internal.Loose.Businessmodeler._2010_04;
 using Teamcenter.Services.Internal.Loose.Businessmodeler._2013_05;
 using Teamcenter.Services.Internal.Loose.Businessmodeler._2010_09;
-using Teamcenter.Services.Internal.Strong.Businessmodeler._2011_06;
-using Teamcenter.Services.Internal.Strong.Businessmodeler._2013_05;
-using Teamcenter.Services.Strong.Businessmodeler._2007_01;
-using Teamcenter.Services.Loose.Businessmodeler._2007_01;
-using Teamcenter.Services.Strong.Businessmodeler;
 using Teamcenter.Services.Loose.Businessmodeler;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Loose.Core._2008_03.Session;
 using Teamcenter.Services.Strong.Core;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Client;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Commands.Implementation.Businessmodeler.DataModelManagementService._2007_01;
 using Teamcenter.Client.Fx.Commands.Implementation.Businessmodeler.DataModelManagementService._2010_04;
 using Teamcenter.Client.Fx.Commands.Implementation.Businessmodeler.DataModelManagementService._2010_09;
-using Teamcenter.Client.Fx.Core.Manager;
-using Teamcenter.Client.Fx.Core.Util;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Soa.Common;
 using Teamcenter.Client.Fx.Commands.Implementation.Businessmodeler.DataModelManagementService.Int32;
 using Teamcenter.Client.Fx.Commands.Implementation.Businessmodeler.DataModelManagementService._2011_06;
-using TCSOAIL36908Deps = Teamcenter.Services.Strong.Businessmodeler._2007_01.DataModelManagement;
-using TCSOAIL36909Deps = Teamcenter.Services.Loose.Businessmodeler._2007_01.DataModelManagement;
 namespace Teamcenter.Client.Fx.Commands.Businessmodeler {
     ///<summary>
     /// This class programmatically controls the SOA operations in the DataModelManagementService service. This class has methods that map to service operations. It provides some utility methods for manipulating the input 

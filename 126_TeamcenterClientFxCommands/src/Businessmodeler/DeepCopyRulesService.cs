@@ -1,22 +1,15 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using Teamcenter.Services.Internal.Strong.Businessmodeler._2008_06;
 using Teamcenter.Services.Loose.Businessmodeler._2008_06;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Loose.Core._2008_03.Session;
 using Teamcenter.Services.Strong.Core;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Client;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Commands.Implementation.Businessmodeler.DeepCopyRulesService._2008_06;
-using TCSOAIL36903Deps = Teamcenter.Services.Strong.Businessmodeler;
 using TCSOAIL36904Deps = Teamcenter.Services.Loose.Businessmodeler;
-using Teamcenter.Client.Fx.Core.Manager;
-using Teamcenter.Client.Fx.Core.Util;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Soa.Common;
-using TCSOAIL36906Deps = Teamcenter.Services.Strong.Businessmodeler._2008_06.DeepCopyRules;
 using TCSOAIL36907Deps = Teamcenter.Services.Loose.Businessmodeler._2008_06.DeepCopyRules;
 namespace Teamcenter.Client.Fx.Commands.Businessmodeler {
     ///<summary>

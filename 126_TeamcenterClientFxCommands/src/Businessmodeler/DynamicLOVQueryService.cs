@@ -1,21 +1,14 @@
 using System.Linq;
 using System.Windows;
-using Teamcenter.Services.Internal.Strong.Businessmodeler._2013_05;
 using Teamcenter.Services.Internal.Loose.Businessmodeler._2013_05;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Loose.Core._2008_03.Session;
 using Teamcenter.Services.Strong.Core;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Client;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Commands.Implementation.Businessmodeler.DynamicLOVQueryService._2013_05;
-using TCSOAIL36914Deps = Teamcenter.Services.Strong.Businessmodeler;
 using TCSOAIL36915Deps = Teamcenter.Services.Internal.Loose.Businessmodeler;
-using Teamcenter.Client.Fx.Core.Manager;
-using Teamcenter.Client.Fx.Core.Util;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Soa.Common;
-using TCSOAIL36918Deps = Teamcenter.Services.Strong.Businessmodeler._2013_05.DynamicLOVQuery;
 using TCSOAIL36919Deps = Teamcenter.Services.Internal.Loose.Businessmodeler._2013_05.DynamicLOVQuery;
 namespace Teamcenter.Client.Fx.Commands.Businessmodeler {
     ///<summary>

@@ -2,22 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using Teamcenter.Services.Internal.Strong.Businessmodeler._2007_06;
 using Teamcenter.Services.Loose.Businessmodeler._2007_06;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Loose.Core._2008_03.Session;
 using Teamcenter.Services.Strong.Core;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Client;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Commands.Implementation.Businessmodeler.RulesBasedFrameworkService._2007_06;
-using TCSOAIL36949Deps = Teamcenter.Services.Strong.Businessmodeler;
 using TCSOAIL36950Deps = Teamcenter.Services.Loose.Businessmodeler;
-using TCSOAIL36952Deps = Teamcenter.Services.Strong.Businessmodeler._2007_06.RulesBasedFramework;
 using TCSOAIL36953Deps = Teamcenter.Services.Loose.Businessmodeler._2007_06.RulesBasedFramework;
-using Teamcenter.Client.Fx.Core.Manager;
-using Teamcenter.Client.Fx.Core.Util;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Soa.Common;
 namespace Teamcenter.Client.Fx.Commands.Businessmodeler {
     ///<summary>

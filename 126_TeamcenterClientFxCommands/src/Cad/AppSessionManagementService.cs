@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using Cad = Teamcenter.Client.Fx.Commands.Implementation.Cad;
 using Loose = Teamcenter.Services.Loose;
 using Model = Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.Fx.Commands.Cad
 {
+    using Cad = Teamcenter.Client.Fx.Commands.Implementation.Cad;
     /// <summary>
     /// Operations pertaining to AppSessionManagementService.
     /// </summary>

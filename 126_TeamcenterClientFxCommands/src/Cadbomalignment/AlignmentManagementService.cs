@@ -1,9 +1,9 @@
 using System.Collections.Generic;
-using Cadbomalignment = Teamcenter.Client.Fx.Commands.Implementation.Cadbomalignment;
-using Internal = Teamcenter.Services.Internal;
 
 namespace Teamcenter.Client.Fx.Commands.Cadbomalignment
 {
+    using Cadbomalignment = Teamcenter.Client.Fx.Commands.Implementation.Cadbomalignment;
+    using Internal = Teamcenter.Services.Internal;
     /// <summary>
     /// Use this service to manage alignments.
     /// </summary>

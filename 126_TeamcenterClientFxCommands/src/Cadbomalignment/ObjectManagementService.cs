@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cadbomalignment = Teamcenter.Client.Fx.Commands.Implementation.Cadbomalignment;
-using Internal = Teamcenter.Services.Internal;
 using Model = Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.Fx.Commands.Cadbomalignment
 {
+    using Cadbomalignment = Teamcenter.Client.Fx.Commands.Implementation.Cadbomalignment;
+    using Internal = Teamcenter.Services.Internal;
     /// <summary>
     /// This service interface provides operations to perform Object Management as needed for Product-
     /// Manufacturing Mapping and Search Capability.

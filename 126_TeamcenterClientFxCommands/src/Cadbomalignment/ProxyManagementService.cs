@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using Cadbomalignment = Teamcenter.Client.Fx.Commands.Implementation.Cadbomalignment;
-using Internal = Teamcenter.Services.Internal;
 using Model = Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.Fx.Commands.Cadbomalignment
 {
+    using Cadbomalignment = Teamcenter.Client.Fx.Commands.Implementation.Cadbomalignment;
+    using Internal = Teamcenter.Services.Internal;
     /// <summary>
     /// Use this service to manage proxy objects.
     /// </summary>

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Cadbomalignment = Teamcenter.Client.Fx.Commands.Implementation.Cadbomalignment;
-using Internal = Teamcenter.Services.Internal;
 using Model = Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.Fx.Commands.Cadbomalignment
 {
+    using Cadbomalignment = Teamcenter.Client.Fx.Commands.Implementation.Cadbomalignment;
+    using Internal = Teamcenter.Services.Internal;
     /// <summary>
     /// This service interface provides operations required for Product Manufacturing Mapping.
     /// </summary>

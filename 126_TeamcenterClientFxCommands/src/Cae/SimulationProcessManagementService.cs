@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Cae = Teamcenter.Client.Fx.Commands.Implementation.Cae;
 using Loose = Teamcenter.Services.Loose;
 using Model = Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.Fx.Commands.Cae
 {
+    using Cae = Teamcenter.Client.Fx.Commands.Implementation.Cae;
     /// <summary>
     /// This service provides operations to manage simulation processes.
     /// </summary>

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Calendarmanagement = Teamcenter.Client.Fx.Commands.Implementation.Calendarmanagement;
 using Loose = Teamcenter.Services.Loose;
 using Model = Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.Fx.Commands.Calendarmanagement
 {
+    using Calendarmanagement = Teamcenter.Client.Fx.Commands.Implementation.Calendarmanagement;
     /// <summary>
     /// This service is used to manage calendars in Teamcenter.
     /// </summary>

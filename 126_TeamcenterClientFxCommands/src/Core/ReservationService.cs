@@ -1,5 +1,3 @@
-using Teamcenter.Services.Loose.Core._2008_06.Reservation;
-using Teamcenter.Services.Loose.Core._2007_01.Reservation;
 using Teamcenter.Services.Loose.Core._2011_06.Reservation;
 
 namespace Teamcenter.Client.Fx.Commands.Core {

@@ -1,8 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Globalmultisite
 {
     using Implementation = Teamcenter.Client.Fx.Commands.Implementation.Globalmultisite.BriefcaseService;
-    using Soadef = Teamcenter.Services.Strong.Globalmultisite;
-    using IntInt = Teamcenter.Services.Internal.Strong.Globalmultisite;
     using Soa = Teamcenter.Soa.Client.Model.Strong;
     using LooseDef = Teamcenter.Services.Loose.Globalmultisite;
     using IntLDef = Teamcenter.Services.Internal.Loose.Globalmultisite;

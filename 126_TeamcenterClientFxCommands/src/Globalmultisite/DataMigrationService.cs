@@ -1,7 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Globalmultisite
 {
     using Implementation = Teamcenter.Client.Fx.Commands.Implementation.Globalmultisite.DataMigrationService;
-    using Soadef = Teamcenter.Services.Strong.Globalmultisite;
     using Soa = Teamcenter.Soa.Client.Model.Strong;
     using LooseDef = Teamcenter.Services.Loose.Globalmultisite;
 

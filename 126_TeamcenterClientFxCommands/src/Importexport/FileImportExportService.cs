@@ -1,7 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Importexport
 {
     using Implementation = Teamcenter.Client.Fx.Commands.Implementation.Importexport.FileImportExportService;
-    using Soadef = Teamcenter.Services.Strong.Importexport;
     using Soa = Teamcenter.Soa.Client.Model.Strong;
     using LooseDef = Teamcenter.Services.Loose.Importexport;
     using IntLDef = Teamcenter.Services.Internal.Loose.Importexport;

@@ -1,10 +1,7 @@
 namespace Teamcenter.Client.Fx.Commands.Integration
 {
     using Implementation = Teamcenter.Client.Fx.Commands.Implementation.Integration.IntegrationManagementService;
-    using Soadef = Teamcenter.Services.Strong.Integration;
-    using IntInt = Teamcenter.Services.Internal.Strong.Integration;
     using Soa = Teamcenter.Soa.Client.Model.Strong;
-    using LooseDef = Teamcenter.Services.Loose.Integration;
     using IntLDef = Teamcenter.Services.Internal.Loose.Integration;
     using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Issuemanagement
 {
     using Implementation = Teamcenter.Client.Fx.Commands.Implementation.Issuemanagement.IssueManagementService;
-    using Soadef = Teamcenter.Services.Strong.Issuemanagement;
     using Soa = Teamcenter.Soa.Client.Model.Strong;
     using LooseDef = Teamcenter.Services.Loose.Issuemanagement;
     using System.Collections.Generic;

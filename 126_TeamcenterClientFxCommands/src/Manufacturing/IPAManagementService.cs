@@ -2,22 +2,16 @@ using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Tc = Teamcenter.Client.Fx.Commands.Implementation.Manufacturing.IPAManagementService;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Client.Fx.Internal;
 using System.Collections.Generic;
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Services.Strong.Query;
 using Teamcenter.Soa.Exceptions;
-using Ln=Teamcenter.Services.Strong.Manufacturing._2013_05.IPAManagement;
 using Ln1=Teamcenter.Services.Internal.Loose.Manufacturing._2014_06.IPAManagement;
 using Ln2=Teamcenter.Services.Internal.Loose.Manufacturing._2016_09.IPAManagement;
 using Ln3=Teamcenter.Services.Loose.Manufacturing._2013_05.IPAManagement;
 using Lo=Teamcenter.Services.Loose.Manufacturing._2012_02.IPAManagement;
-using Ln4=Teamcenter.Services.Strong.Manufacturing._2013_05.IPAManagement;
-using Ln5=Teamcenter.Services.Strong.Manufacturing._2014_12.IPAManagement;
 using Ln6=Teamcenter.Services.Loose.Manufacturing._2014_12.IPAManagement;
 using Lo1=Teamcenter.Services.Loose.Manufacturing._2008_12.IPAManagement;
-using Lo2=Teamcenter.Services.Strong.Manufacturing._2014_06.IPAManagement;
 namespace Teamcenter.Client.Fx.Commands.Manufacturing
 {
     /// <summary>

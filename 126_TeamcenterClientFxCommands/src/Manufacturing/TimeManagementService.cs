@@ -1,7 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Manufacturing
 {
     using Implementation = Teamcenter.Client.Fx.Commands.Implementation.Manufacturing.TimeManagementService;
-    using Soadef = Teamcenter.Services.Strong.Manufacturing;
     using Soa = Teamcenter.Soa.Client.Model.Strong;
     using LooseDef = Teamcenter.Services.Loose.Manufacturing;
     using System.Collections.Generic;

@@ -1,7 +1,5 @@
 using System;
 using Teamcenter.Services.Internal.Loose.Multisite._2007_06.RemoteOperation;
-using Teamcenter.Client.Fx.Appmodel.Commands;
-using Teamcenter.Client.Fx.Payloads.OperationDescriptions;
 using Teamcenter.Client.Fx.Commands.Implementation.Multisite.RemoteOperationService._2007_06;
 using Teamcenter.Client.Fx.Commands.Implementation.Multisite.RemoteOperationService._2012_02;
 using Teamcenter.Services.Internal.Loose.Multisite._2012_02.RemoteOperation;

@@ -4,8 +4,6 @@ using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Exceptions;
 using System.Collections;
-using Teamcenter.Client.Fx.Appmodel.Commands;
-using Teamcenter.Client.Fx.Payloads.OperationDescriptions;
 using Teamcenter.Client.Fx.Commands.Implementation.Multisite.SearchService._2019_06;
 using Teamcenter.Client.Fx.Commands.Implementation.Multisite.SearchService._2018_06;
 

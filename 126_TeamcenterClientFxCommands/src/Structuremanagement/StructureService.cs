@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Command;
 
 namespace Teamcenter.Client.Fx.Commands.Structuremanagement
 {

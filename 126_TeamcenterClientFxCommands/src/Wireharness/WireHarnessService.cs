@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Teamcenter.Client.Fx.Commands.Implementation.Wireharness.WireHarnessService._2008_06;
 using Teamcenter.Services.Loose.Wireharness._2008_06;
+using WireHarness = Teamcenter.Services.Loose.Wireharness._2008_06.WireHarness;
 using Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.Fx.Commands.Wireharness

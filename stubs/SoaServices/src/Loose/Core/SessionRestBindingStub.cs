@@ -99,9 +99,9 @@ namespace Teamcenter.Services.Loose.Core
             return (ServiceData)RestCall.Send(restSender, SESSION_200603_PORT_NAME, "SetAndEvaluateIdDisplayRule", SESSION_200603_INTERFACE, new object[] { IdentifiableObjects, DisplayRule, SetRuleAsCurrentInDB });
         }
 
-        public override bool SetObjectPropertyPolicy(string Input)
+        public override bool SetObjectPropertyPolicy(string PolicyName)
         {
-            return (bool)RestCall.Send(restSender, SESSION_200603_PORT_NAME, "SetObjectPropertyPolicy", SESSION_200603_INTERFACE, new object[] { Input });
+            return (bool)RestCall.Send(restSender, SESSION_200603_PORT_NAME, "SetObjectPropertyPolicy", SESSION_200603_INTERFACE, new object[] { PolicyName });
         }
 
         public override string SetObjectPropertyPolicy(Teamcenter.Soa.Common.ObjectPropertyPolicy Policy)
@@ -209,14 +209,14 @@ namespace Teamcenter.Services.Loose.Core
             return (_2011_06.Session.ClientCacheInfo)RestCall.Send(restSender, SESSION_201106_PORT_NAME, "GetClientCacheData", SESSION_201106_INTERFACE, new object[] { Features });
         }
 
-        public override ServiceData GetTypeDescriptions(string[] TypeNames)
+        public override Teamcenter.Schemas.Soa._2011_06.Metamodel.TypeSchema GetTypeDescriptions(string[] TypeNames)
         {
-            return (ServiceData)RestCall.Send(restSender, SESSION_201106_PORT_NAME, "GetTypeDescriptions", SESSION_201106_INTERFACE, new object[] { TypeNames });
+            return (Teamcenter.Schemas.Soa._2011_06.Metamodel.TypeSchema)RestCall.Send(restSender, SESSION_201106_PORT_NAME, "GetTypeDescriptions", SESSION_201106_INTERFACE, new object[] { TypeNames });
         }
 
-        public override ServiceData GetTypeDescriptions2(string[] TypeNames, Hashtable Options)
+        public override Teamcenter.Schemas.Soa._2011_06.Metamodel.TypeSchema GetTypeDescriptions2(string[] TypeNames, Hashtable Options)
         {
-            return (ServiceData)RestCall.Send(restSender, SESSION_201106_PORT_NAME, "GetTypeDescriptions2", SESSION_201106_INTERFACE, new object[] { TypeNames, Options });
+            return (Teamcenter.Schemas.Soa._2011_06.Metamodel.TypeSchema)RestCall.Send(restSender, SESSION_201106_PORT_NAME, "GetTypeDescriptions2", SESSION_201106_INTERFACE, new object[] { TypeNames, Options });
         }
 
         public override _2011_06.Session.LoginResponse Login(_2011_06.Session.Credentials Credentials)

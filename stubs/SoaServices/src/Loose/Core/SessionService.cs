@@ -41,7 +41,7 @@ namespace Teamcenter.Services.Loose.Core
 
         public abstract ServiceData SetAndEvaluateIdDisplayRule(ModelObject[] IdentifiableObjects, ModelObject DisplayRule, bool SetRuleAsCurrentInDB);
 
-        public abstract bool SetObjectPropertyPolicy(string Input);
+        public abstract bool SetObjectPropertyPolicy(string PolicyName);
 
         public abstract string SetObjectPropertyPolicy(Teamcenter.Soa.Common.ObjectPropertyPolicy Policy);
 
@@ -85,9 +85,9 @@ namespace Teamcenter.Services.Loose.Core
 
         public abstract _2011_06.Session.ClientCacheInfo GetClientCacheData(string[] Features);
 
-        public abstract ServiceData GetTypeDescriptions(string[] TypeNames);
+        public abstract Teamcenter.Schemas.Soa._2011_06.Metamodel.TypeSchema GetTypeDescriptions(string[] TypeNames);
 
-        public abstract ServiceData GetTypeDescriptions2(string[] TypeNames, Hashtable Options);
+        public abstract Teamcenter.Schemas.Soa._2011_06.Metamodel.TypeSchema GetTypeDescriptions2(string[] TypeNames, Hashtable Options);
 
         public abstract _2011_06.Session.LoginResponse Login(_2011_06.Session.Credentials Credentials);
 

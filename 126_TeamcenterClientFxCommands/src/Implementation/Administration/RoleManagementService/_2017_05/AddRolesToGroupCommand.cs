@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Teamcenter.Services.Loose.Administration;
 using Teamcenter.Services.Loose.Administration._2017_05.RoleManagement;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Exceptions;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Teamcenter.Services.Internal.Loose.Administration;
 using Teamcenter.Services.Internal.Loose.Administration._2018_11.SiteManagement;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Exceptions;

@@ -5,7 +5,6 @@ using Teamcenter.Services.Internal.Loose.Administration;
 using Teamcenter.Services.Internal.Loose.Administration._2014_10.UserManagement;
 using LicenseStatusResponse = Teamcenter.Services.Internal.Loose.Administration._2013_05.UserManagement.LicenseStatusResponse;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Exceptions;

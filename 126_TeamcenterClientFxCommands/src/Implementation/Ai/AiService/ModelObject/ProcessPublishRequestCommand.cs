@@ -1,7 +1,6 @@
 using Teamcenter.Soa.Client.Model;
 using System.ComponentModel;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.ClientX;
 using Teamcenter.Services.Loose.Ai;
 				
 

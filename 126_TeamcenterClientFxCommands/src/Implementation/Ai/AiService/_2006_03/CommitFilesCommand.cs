@@ -11,6 +11,7 @@ using CommitFileData = Teamcenter.Services.Loose.Ai._2006_03.Ai.CommitFileData;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Ai.AiService._2006_03
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// Command class for the commitFiles operation.
     /// When creating a new command to execute this operation try to follow the pattern of:

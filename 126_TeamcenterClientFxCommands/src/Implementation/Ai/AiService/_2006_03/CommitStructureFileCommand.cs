@@ -10,6 +10,7 @@ using FileTicket = Teamcenter.Services.Loose.Ai._2006_03.Ai.FileTicket;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Ai.AiService._2006_03
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// Command class for the commitStructureFile operation.
     /// When creating a new command to execute this operation try to follow the pattern of:

@@ -10,6 +10,7 @@ using RequestDetail = Teamcenter.Services.Loose.Ai._2006_03.Ai.RequestDetail;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Ai.AiService._2006_03
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// Command class for the createPublishRequest operation.
     /// When creating a new command to execute this operation try to follow the pattern of:

@@ -9,6 +9,7 @@ using GetNextApprovedRequestResponse = Teamcenter.Services.Loose.Ai._2006_03.Ai.
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Ai.AiService._2006_03
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// Command class for the getNextApprovedRequest operation.
     /// When creating a new command to execute this operation try to follow the pattern of:

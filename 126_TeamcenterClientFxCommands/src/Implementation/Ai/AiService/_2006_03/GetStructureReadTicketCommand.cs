@@ -8,6 +8,7 @@ using Teamcenter.Client.Fx.Commands;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Ai.AiService._2006_03
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// This operation gets file tickets for structure excel files. It is exposed as a command object.
     /// <br>

@@ -7,6 +7,7 @@ using Teamcenter.Client.Fx.Commands;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Ai.AiService._2006_03
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// This operation sets the exchange state and status of a data exchange. It is exposed as a command object.
     /// <br>

@@ -9,6 +9,7 @@ using Teamcenter.Client.Fx.Commands;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Ai.AiService._2006_03
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// This operation set the data reserve, master, and subscription forms used on data export for the input collection of projects. It is exposed as a command object.
     /// <br>

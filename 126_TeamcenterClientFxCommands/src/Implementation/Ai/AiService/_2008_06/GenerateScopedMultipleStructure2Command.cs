@@ -11,6 +11,7 @@ using ObjectsWithConfig = Teamcenter.Services.Loose.Ai._2008_06.Ai.ObjectsWithCo
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Ai.AiService._2008_06
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// Command class for the generateScopedMultipleStructure2 operation.
     /// When creating a new command to execute this operation try to follow the pattern of:

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Teamcenter.Soa.Client.Model;
 using System.ComponentModel;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.ClientX;
 using Teamcenter.Services.Internal.Loose.Ai;
 using Teamcenter.Services.Internal.Loose.Ai._2016_03.Ai;
 			

@@ -3,14 +3,12 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Exceptions;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Loose.Core._2006_03.DataManagement;
 using Teamcenter.Services.Loose.Allocations;
-using Teamcenter.Services.Loose.Allocations._2007_06.AllocationService;
 
 
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Teamcenter.Soa.Client.Model;
 using System.ComponentModel;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.ClientX;
 using Teamcenter.Services.Loose.Allocations;
 using Teamcenter.Services.Loose.Allocations._2007_01.Allocation;
 			

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Exceptions;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Teamcenter.Services.Loose.Authorizeddataaccess;
-using Teamcenter.Services.Internal.Loose.Authorizeddataaccess;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Common;

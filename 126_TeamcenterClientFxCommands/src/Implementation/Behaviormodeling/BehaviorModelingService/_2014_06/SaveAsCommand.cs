@@ -1,4 +1,3 @@
-using Teamcenter.Client.Fx.Clientx;
 using System.Xaml.Schema;
 using System.Xaml;
 using Teamcenter.Client.Fx.Commands;

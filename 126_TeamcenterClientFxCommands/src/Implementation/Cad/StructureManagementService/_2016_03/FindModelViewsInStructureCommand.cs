@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Teamcenter.Client.Fx.Core;
 using Teamcenter.Services.Loose.Cad._2016_03.StructureManagement;
 using Teamcenter.Services.Loose.Cad;
 

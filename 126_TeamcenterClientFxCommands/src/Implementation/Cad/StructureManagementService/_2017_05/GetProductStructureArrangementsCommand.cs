@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Teamcenter.Client.Fx.Core;
 using Teamcenter.Services.Internal.Loose.Cad._2017_05.StructureManagement;
 using Teamcenter.Services.Internal.Loose.Cad;
 

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Teamcenter.Client.Fx.Core;
 using Teamcenter.Services.Loose.Cad._2018_06.StructureManagement;
 using Teamcenter.Services.Loose.Cad;
 

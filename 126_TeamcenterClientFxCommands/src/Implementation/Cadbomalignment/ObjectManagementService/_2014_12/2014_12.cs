@@ -4,11 +4,8 @@ using System.ComponentModel;
 
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Exceptions;
-using Teamcenter.Client.Fx.Util;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.ClientX;
 using Teamcenter.Services.Internal.Loose.Cadbomalignment;
-using Teamcenter.UI.XmlHandling;
 using Teamcenter.Soa.Client.Model.Strong;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Cadbomalignment.ObjectManagementService._2014_12

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Teamcenter.Client.Fx.Core;
 using Teamcenter.Services.Internal.Loose.Cadbomalignment._2014_12.ObjectManagement;
 using Teamcenter.Services.Internal.Loose.Cadbomalignment;
 

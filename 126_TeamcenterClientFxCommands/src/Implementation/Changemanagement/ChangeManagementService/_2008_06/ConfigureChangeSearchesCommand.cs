@@ -1,14 +1,10 @@
-using Teamcenter.Client.Fx.Shell;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
-using Teamcenter.Services.Loose.Core._2009_10.Session;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Strong.Core;
-using Teamcenter.Services.Strong.Session;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Teamcenter.Services.Loose.Core._2012_09.LOV;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Changemanagement.ChangeManagementService._2008_06
 {

@@ -3,7 +3,6 @@ using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Exceptions;
 using Teamcenter.Soa.Internal.Client;
-using Teamcenter.Client.Fx.Services.Implementation;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Changemanagement.ChangeManagementService._2009_06
 {

@@ -6,7 +6,6 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Classification.Classifica
     using Teamcenter.Soa.Client.Model;
     using Teamcenter.Soa.Client.Model.Strong;
     using Teamcenter.Soa.Common;
-    using Teamcenter.Services.Internal.Loose.Classification._2018_11.Classification;
     using Teamcenter.Services.Loose.Classification._2007_01;
     using Teamcenter.Services.Loose.Classification._2007_01.Classification;
     using Teamcenter.Services.Loose.Core;

@@ -7,7 +7,6 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Classification.Classifica
     using Teamcenter.Soa.Client.Model.Strong;
     using Teamcenter.Soa.Common;
     using Teamcenter.Services.Loose.Classification._2011_06.Classification;
-    using Teamcenter.Services.Loose.Classification._2008_06;
     using Teamcenter.Services.Loose.Classification._2007_01;
     using Teamcenter.Services.Loose.Core;
     using Teamcenter.Services.Loose.Core._2007_09;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Teamcenter.Services.Loose.Classification._2015_03.Classification;
-using TcCommon;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Classification.ClassificationService._2015_03
 {

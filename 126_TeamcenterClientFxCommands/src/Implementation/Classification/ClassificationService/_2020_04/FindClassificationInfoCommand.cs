@@ -7,16 +7,11 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Classification.Classifica
     using Teamcenter.Soa.Client.Model.Strong;
     using Teamcenter.Soa.Common;
     using Teamcenter.Services.Internal.Loose.Classification._2020_04.Classification;
-    using Teamcenter.Services.Internal.Loose.Classification._2019_12;
-    using Teamcenter.Services.Internal.Loose.Classification._2018_11;
-    using Teamcenter.Services.Loose.Classification._2017_05;
     using Teamcenter.Services.Internal.Loose.Classification._2017_05;
     using Teamcenter.Services.Loose.Classification._2016_09;
     using Teamcenter.Services.Loose.Classification._2015_10;
-    using Teamcenter.Services.Loose.Classification._2012_09;
     using Teamcenter.Services.Loose.Classification._2011_12;
     using Teamcenter.Services.Loose.Classification._2011_06;
-    using Teamcenter.Services.Loose.Classification._2008_06;
     using Teamcenter.Services.Loose.Classification._2007_01;
     using Teamcenter.Services.Loose.Core;
     using Teamcenter.Services.Loose.Core._2007_09;

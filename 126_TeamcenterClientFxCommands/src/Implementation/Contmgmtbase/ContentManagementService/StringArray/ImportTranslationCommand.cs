@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using TcCommon;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Contmgmtbase.ContentManagementService.StringArray
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Teamcenter.Services.Loose.Contmgmtbase._2011_06.ContentManagement;
-using TcCommon;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Contmgmtbase.ContentManagementService._2011_06
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Teamcenter.Services.Internal.Loose.Contmgmtbase._2021_06.ContentManagement;
 using Teamcenter.Soa.Client.Model;
-using TcCommon;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Contmgmtbase.ContentManagementService._2021_06
 {

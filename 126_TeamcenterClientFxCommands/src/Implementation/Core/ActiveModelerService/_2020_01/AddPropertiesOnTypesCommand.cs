@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Teamcenter.Services.Internal.Loose.Core._2020_01.ActiveModeler;
-using TcCommon;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Core.ActiveModelerService._2020_01
 {

@@ -1,15 +1,10 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Teamcenter.Client.Fx.Command;
-using Teamcenter.ClientX;
-using Teamcenter.Schemas.Soa._2006_03.Session;
-using Teamcenter.Soa.Authentication;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Exceptions;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Soa.Util;
-using Teamcenter.Services.Loose.Core.DataManagementService;
 using Teamcenter.Services.Loose.Core;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService.StringArray

@@ -1,5 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService._2006_03
 {
+    using DataManagementService = Teamcenter.Services.Loose.Core.DataManagementService;
 using System.Collections.Generic;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Client.Fx.Commands;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.ComponentModel;
 
 using Teamcenter.Soa.Client.Model.Strong;
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Exceptions;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Teamcenter.Services.Loose.Core._2014_10.DataManagement;
-using TcCommon;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService._2014_10
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Teamcenter.Services.Loose.Core._2012_09.DataManagement;
 using Teamcenter.Services.Loose.Core._2014_10.DataManagement;
-using TcCommon;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService._2014_10
 {

@@ -9,6 +9,7 @@ using Teamcenter.Soa.Common;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Core.SessionService._2021_12
 {
+    using ObjectPropertyPolicy = Teamcenter.Soa.Common.ObjectPropertyPolicy;
     /// <summary>
     /// This operation adds the object property policies to the SOA Framework processing. The Framework will load the policies defined.
     /// </summary>

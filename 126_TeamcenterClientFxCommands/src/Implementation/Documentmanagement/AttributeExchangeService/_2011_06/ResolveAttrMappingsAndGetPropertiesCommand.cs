@@ -4,15 +4,8 @@ using System.Collections.Generic;
 using Teamcenter.Services.Loose.Documentmanagement;
 using Teamcenter.Soa.Client.Model;
 using TcModelObject = Teamcenter.Soa.Client.Model.ModelObject;
-using ImanFile = Teamcenter.Soa.Client.Model.Strong.ImanFile;
-using Dataset = Teamcenter.Soa.Client.Model.Strong.Dataset;
-using Folder = Teamcenter.Soa.Client.Model.Strong.Folder;
-using Form = Teamcenter.Soa.Client.Model.Strong.Form;
 using Item = Teamcenter.Soa.Client.Model.Strong.Item;
-using CadPart = Teamcenter.Soa.Client.Model.Strong.CadPart;
-using Drawing = Teamcenter.Soa.Client.Model.Strong.Drawing;
 using ItemRevision = Teamcenter.Soa.Client.Model.Strong.ItemRevision;
-using Material = Teamcenter.Soa.Client.Model.Strong.Material;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Common;
 

@@ -3,18 +3,8 @@ using System.ComponentModel;
 using Teamcenter.Services.Internal.Loose.Documentmanagement;
 using Teamcenter.Soa.Client.Model;
 using TcModelObject = Teamcenter.Soa.Client.Model.ModelObject;
-using ImanFile = Teamcenter.Soa.Client.Model.Strong.ImanFile;
-using Dataset = Teamcenter.Soa.Client.Model.Strong.Dataset;
-using Folder = Teamcenter.Soa.Client.Model.Strong.Folder;
-using Form = Teamcenter.Soa.Client.Model.Strong.Form;
 using Item = Teamcenter.Soa.Client.Model.Strong.Item;
-using CadPart = Teamcenter.Soa.Client.Model.Strong.CadPart;
-using Drawing = Teamcenter.Soa.Client.Model.Strong.Drawing;
 using ItemRevision = Teamcenter.Soa.Client.Model.Strong.ItemRevision;
-using Material = Teamcenter.Soa.Client.Model.Strong.Material;
-using DocmEvaTable = Teamcenter.Soa.Client.Model.Strong.DocmEvaTable;
-using DocmRevStdMapTable = Teamcenter.Soa.Client.Model.Strong.DocmRevStdMapTable;
-using DocumentRevision = Teamcenter.Soa.Client.Model.Strong.DocumentRevision;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Common;
 

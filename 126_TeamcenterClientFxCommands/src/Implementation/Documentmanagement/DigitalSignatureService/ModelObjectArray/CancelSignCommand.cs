@@ -4,26 +4,8 @@ using System.Collections.Generic;
 using Teamcenter.Services.Internal.Loose.Documentmanagement;
 using Teamcenter.Soa.Client.Model;
 using TcModelObject = Teamcenter.Soa.Client.Model.ModelObject;
-using ImanFile = Teamcenter.Soa.Client.Model.Strong.ImanFile;
-using Dataset = Teamcenter.Soa.Client.Model.Strong.Dataset;
-using Folder = Teamcenter.Soa.Client.Model.Strong.Folder;
-using Form = Teamcenter.Soa.Client.Model.Strong.Form;
 using Item = Teamcenter.Soa.Client.Model.Strong.Item;
-using CadPart = Teamcenter.Soa.Client.Model.Strong.CadPart;
-using Drawing = Teamcenter.Soa.Client.Model.Strong.Drawing;
 using ItemRevision = Teamcenter.Soa.Client.Model.Strong.ItemRevision;
-using Material = Teamcenter.Soa.Client.Model.Strong.Material;
-using PSBOMView = Teamcenter.Soa.Client.Model.Strong.PSBOMView;
-using PSBOMViewRevision = Teamcenter.Soa.Client.Model.Strong.PSBOMViewRevision;
-using PSOccurrence = Teamcenter.Soa.Client.Model.Strong.PSOccurrence;
-using Thumbnail = Teamcenter.Soa.Client.Model.Strong.Thumbnail;
-using AllocationsContainerBase = Teamcenter.Soa.Client.Model.Strong.AllocationsContainerBase;
-using Process = Teamcenter.Soa.Client.Model.Strong.Process;
-using TC_Project = Teamcenter.Soa.Client.Model.Strong.TC_Project;
-using WorkspaceObject = Teamcenter.Soa.Client.Model.Strong.WorkspaceObject;
-using SIM_workspaceObject = Teamcenter.Soa.Client.Model.Strong.SIM_workspaceObject;
-using SIM_simulationItem = Teamcenter.Soa.Client.Model.Strong.SIM_simulationItem;
-using SIM_simulationItemRevision = Teamcenter.Soa.Client.Model.Strong.SIM_simulationItemRevision;
 
 using Teamcenter.Soa.Common;
 

@@ -1,5 +1,4 @@
-using bramelor.se.teamcenter.fx.commands;
-using static bramelor.se.teamcenter.fx.commands.TcCommand;
+using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Services.Internal.Loose.Globalmultisite;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Globalmultisite.DataMigrationService.Generic

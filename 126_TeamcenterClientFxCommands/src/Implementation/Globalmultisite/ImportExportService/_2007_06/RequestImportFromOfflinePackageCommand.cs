@@ -1,6 +1,5 @@
-using bramelor.se.teamcenter.fx.commands;
+using Teamcenter.Client.Fx.Commands;
 using System.Collections.Generic;
-using static bramelor.se.teamcenter.fx.commands.TcCommand;
 using Teamcenter.Services.Loose.Globalmultisite;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Globalmultisite.ImportExportService._2007_06

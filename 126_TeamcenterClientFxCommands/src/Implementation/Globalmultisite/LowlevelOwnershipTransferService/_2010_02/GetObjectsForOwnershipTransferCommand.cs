@@ -1,7 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Implementation.Globalmultisite.LowlevelOwnershipTransferService._2010_02
 {
     using System.ComponentModel;
-    using Teamcenter.Client.Fx.Commands.Results;
     using Teamcenter.Soa.Client.Model;
     using S4G = Teamcenter.Services.Internal.Loose.Globalmultisite;
     using SVG = Teamcenter.Services.Internal.Loose.Globalmultisite._2010_02.LowlevelOwnershipTransfer;

@@ -1,7 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Implementation.Globalmultisite.OwnershipRecoveryService._2020_01
 {
     using System.ComponentModel;
-    using Teamcenter.Client.Fx.Commands.Results;
     using Teamcenter.Soa.Client.Model;
 
     using Properties = Teamcenter.Client.Fx.Properties;

@@ -2,7 +2,6 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Globalmultisite.SiteReser
 {
     using System.Collections.Generic;
     using System.ComponentModel;
-    using Teamcenter.Client.Fx.Commands.Results;
     using Teamcenter.Soa.Client.Model;
     using S4G = Teamcenter.Services.Loose.Globalmultisite;
 

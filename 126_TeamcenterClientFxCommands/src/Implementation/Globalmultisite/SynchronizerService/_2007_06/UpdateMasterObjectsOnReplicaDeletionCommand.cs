@@ -2,7 +2,6 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Globalmultisite.Synchroni
 {
     using System.Collections.Generic;
     using System.ComponentModel;
-    using Teamcenter.Client.Fx.Commands.Results;
     using Teamcenter.Soa.Client.Model;
     using SVG = Teamcenter.Services.Internal.Loose.Globalmultisite._2007_06.Synchronizer;
     using S4G = Teamcenter.Services.Internal.Loose.Globalmultisite;

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using Teamcenter.ClientX;
-using Teamcenter.Client.Fx.Commands.Retry;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Teamcenter.ClientX;
-using Teamcenter.Client.Fx.Commands.Retry;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Services.Loose.Manufacturing._2012_02.DataManagement;
 using Teamcenter.Soa.Client;

@@ -3,23 +3,10 @@ using System.ComponentModel;
 using System.Security.Permissions;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Clientx;
-using Teamcenter.Client.Fx.Model;
 using Teamcenter.Client.Fx.Commands;
 using Services=Teamcenter.Soa.Client;
-using SrvDM=Teamcenter.Services.Manufacturing;
 using SrvDMLoose=Teamcenter.Services.Loose.Manufacturing;
-using SrvDMStrong=Teamcenter.Services.Strong.Manufacturing;
-using SrvDMInt=Teamcenter.Services.Internal.Manufacturing;
 using SrvDMLooseInt=Teamcenter.Services.Internal.Loose.Manufacturing;
-using SrvDMStrongInt=Teamcenter.Services.Internal.Strong.Manufacturing;
-using SrvDMRest=Teamcenter.Services.Internal.Rest.Manufacturing;
-using SrvDMRestLoose=Teamcenter.Services.Internal.RestClient.Loose.Manufacturing;
-using SolutionValidateAndApprovalManagement=Teamcenter.Services.Manufacturing.SolutionValidateAndApprovalManagementService._2015_07;
-using SrvDMLooseMEWizard=Teamcenter.Services.Loose.MEWizard.MEWizard;
-using PlantBOPValidateAndApprovalManagement=Teamcenter.Services.Manufacturing.PlantBOPValidateAndApprovalManagementService._2015_07;
-using Plant=Teamcenter.Services.Manufacturing.PlantManagementService._2016_03;
-using SrvDMLoose20191=Teamcenter.Services.Loose.Manufacturing._2019_01;
 using Teamcenter.Services.Loose.Manufacturing._2019_06.DataManagement;
 namespace Teamcenter.Client.Fx.Commands.Implementation.Manufacturing.DataManagementService._2019_06
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Teamcenter.Client.Fx.Internals.CommandLibrary;
 using tcsoa = Teamcenter.Services.Internal.Loose.Manufacturing;
 using Teamcenter.Soa.Client.Model;
 namespace Teamcenter.Client.Fx.Commands.Implementation.Manufacturing.ResourceManagementService.ModelObjectInt32

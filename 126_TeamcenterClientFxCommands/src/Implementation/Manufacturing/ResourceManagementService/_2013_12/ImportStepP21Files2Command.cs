@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Teamcenter.Client.Fx.Internals.CommandLibrary;
 using tcsoa = Teamcenter.Services.Internal.Loose.Manufacturing;
 using tcTypes = Teamcenter.Services.Loose.Manufacturing._2013_12.ResourceManagement;
 namespace Teamcenter.Client.Fx.Commands.Implementation.Manufacturing.ResourceManagementService._2013_12

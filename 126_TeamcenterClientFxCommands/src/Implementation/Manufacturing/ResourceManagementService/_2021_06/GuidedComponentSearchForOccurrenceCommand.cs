@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Teamcenter.Client.Fx.Internals.CommandLibrary;
 using tcsoa = Teamcenter.Services.Internal.Loose.Manufacturing;
 using tcTypes = Teamcenter.Services.Internal.Loose.Manufacturing._2021_06.ResourceManagement;
 namespace Teamcenter.Client.Fx.Commands.Implementation.Manufacturing.ResourceManagementService._2021_06

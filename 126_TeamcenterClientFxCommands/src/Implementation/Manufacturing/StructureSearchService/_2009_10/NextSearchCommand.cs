@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows;
 using Teamcenter.Services.Loose.Manufacturing;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Soa.Client.Model.Strongly;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Manufacturing.StructureSearchService._2009_10
 {

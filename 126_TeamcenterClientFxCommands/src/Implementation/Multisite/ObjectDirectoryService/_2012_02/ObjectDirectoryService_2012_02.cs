@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Teamcenter.Services.Internal.Loose.Multisite._2012_02.ObjectDirectory;
 using Teamcenter.Services.Internal.Loose.Multisite._2011_06.ObjectDirectory;
+using ClientInfoProperties = Teamcenter.Services.Internal.Loose.Multisite._2012_02.ObjectDirectory.ClientInfoProperties;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Multisite.ObjectDirectoryService._2012_02
 {

@@ -1,11 +1,7 @@
 namespace Teamcenter.Client.Fx.Commands.Implementation.Multisite.RemoteOperationService._2007_06
 {
 	using System.ComponentModel;
-	using Teamcenter.Client.Fx.Diagnostics;
-	using Teamcenter.Client.Fx.Extensions;
 	using Teamcenter.Client.Fx.Commands;
-	using Teamcenter.Client.Fx.Models;
-	using Teamcenter.Client.Fx.Services;
 	using Teamcenter.Soa.Client.Model;
 	using Teamcenter.Soa.Client.Model.Strong;
 	using Teamcenter.Services.Internal.Loose.Multisite._2007_06.RemoteOperation;

@@ -452,4 +452,109 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Multisite.RemoteOperation
             ReportProgress(100, "Idsm11XferInfoFileSvc Finished");
         }
     }
+    public class Idsm11CheckSyncStatusSvcCommand : TcCommand<IDSM11CheckSyncStatusRes>
+    {
+        private IDSM11CheckSyncStatusIn _Inputs;
+        public IDSM11CheckSyncStatusIn Inputs
+        {
+            get { return _Inputs; }
+            set { _Inputs = value; }
+        }
+        protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
+        {
+            ReportProgress(0, "Idsm11CheckSyncStatusSvc...");
+            var svc = (Services.Internal.Loose.Multisite.RemoteOperationService)
+                      this.Session.ServiceRegistry.GetSoaService(typeof(Services.Internal.Loose.Multisite.RemoteOperationService));
+
+            if (CancelRequested(e))
+                return;
+
+            e.Result = svc.Idsm11CheckSyncStatusSvc(Inputs);
+            ReportProgress(100, "Idsm11CheckSyncStatusSvc Finished");
+        }
+    }
+    public class Idsm11DescribeItemSvcCommand : TcCommand<IDSM11DescribeItemRes>
+    {
+        private IDSM11DescribeItemIn _Inputs;
+        public IDSM11DescribeItemIn Inputs
+        {
+            get { return _Inputs; }
+            set { _Inputs = value; }
+        }
+        protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
+        {
+            ReportProgress(0, "Idsm11DescribeItemSvc...");
+            var svc = (Services.Internal.Loose.Multisite.RemoteOperationService)
+                      this.Session.ServiceRegistry.GetSoaService(typeof(Services.Internal.Loose.Multisite.RemoteOperationService));
+
+            if (CancelRequested(e))
+                return;
+
+            e.Result = svc.Idsm11DescribeItemSvc(Inputs);
+            ReportProgress(100, "Idsm11DescribeItemSvc Finished");
+        }
+    }
+    public class Idsm11DescribeObjectSvcCommand : TcCommand<IDSM11DescribeObjectRes>
+    {
+        private IDSM11DescribeObjectIn _Inputs;
+        public IDSM11DescribeObjectIn Inputs
+        {
+            get { return _Inputs; }
+            set { _Inputs = value; }
+        }
+        protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
+        {
+            ReportProgress(0, "Idsm11DescribeObjectSvc...");
+            var svc = (Services.Internal.Loose.Multisite.RemoteOperationService)
+                      this.Session.ServiceRegistry.GetSoaService(typeof(Services.Internal.Loose.Multisite.RemoteOperationService));
+
+            if (CancelRequested(e))
+                return;
+
+            e.Result = svc.Idsm11DescribeObjectSvc(Inputs);
+            ReportProgress(100, "Idsm11DescribeObjectSvc Finished");
+        }
+    }
+    public class Idsm11DistributedAppSvcCommand : TcCommand<IDSM11DistributedAppRes>
+    {
+        private IDSM11DistributedAppIn _Inputs;
+        public IDSM11DistributedAppIn Inputs
+        {
+            get { return _Inputs; }
+            set { _Inputs = value; }
+        }
+        protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
+        {
+            ReportProgress(0, "Idsm11DistributedAppSvc...");
+            var svc = (Services.Internal.Loose.Multisite.RemoteOperationService)
+                      this.Session.ServiceRegistry.GetSoaService(typeof(Services.Internal.Loose.Multisite.RemoteOperationService));
+
+            if (CancelRequested(e))
+                return;
+
+            e.Result = svc.Idsm11DistributedAppSvc(Inputs);
+            ReportProgress(100, "Idsm11DistributedAppSvc Finished");
+        }
+    }
+    public class Idsm11EndAskInfoSvcCommand : TcCommand<IDSM11FailureRes>
+    {
+        private IDSM11EndAskInfoIn _Inputs;
+        public IDSM11EndAskInfoIn Inputs
+        {
+            get { return _Inputs; }
+            set { _Inputs = value; }
+        }
+        protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
+        {
+            ReportProgress(0, "Idsm11EndAskInfoSvc...");
+            var svc = (Services.Internal.Loose.Multisite.RemoteOperationService)
+                      this.Session.ServiceRegistry.GetSoaService(typeof(Services.Internal.Loose.Multisite.RemoteOperationService));
+
+            if (CancelRequested(e))
+                return;
+
+            e.Result = svc.Idsm11EndAskInfoSvc(Inputs);
+            ReportProgress(100, "Idsm11EndAskInfoSvc Finished");
+        }
+    }
 }

@@ -4,11 +4,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Multisite.SearchService._
 	using System.ComponentModel;
 	using System.Collections;
 	using System.Collections.Generic;
-	using Teamcenter.Client.Fx.Diagnostics;
-	using Teamcenter.Client.Fx.Extensions;
 	using Teamcenter.Client.Fx.Commands;
-	using Teamcenter.Client.Fx.Models;
-	using Teamcenter.Client.Fx.Services;
 	using Teamcenter.Soa.Client.Model;
 	using Teamcenter.Soa.Client.Model.Strong;
 	using Teamcenter.Services.Loose.Multisite._2019_06.Search;

@@ -3,11 +3,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Multisite.TcEntObjectDire
 	using System.Linq;
 	using System.ComponentModel;
 	using System.Collections.Generic;
-	using Teamcenter.Client.Fx.Diagnostics;
-	using Teamcenter.Client.Fx.Extensions;
 	using Teamcenter.Client.Fx.Commands;
-	using Teamcenter.Client.Fx.Models;
-	using Teamcenter.Client.Fx.Services;
 	using Teamcenter.Soa.Client.Model;
 	using Teamcenter.Soa.Client.Model.Strong;
 	using Teamcenter.Services.Internal.Loose.Multisite._2007_06.TcEntObjectDirectory;

@@ -6,11 +6,8 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Productionmanagement.Engi
     using Teamcenter.Soa.Client.Model;
     using Teamcenter.Soa.Client.Model.Strong;
     using Teamcenter.Soa.Common;
-    using Teamcenter.ClientX;
     using Teamcenter.Services.Internal.Loose.Productionmanagement;
     using Teamcenter.Services.Internal.Loose.Productionmanagement._2020_01.EngineeringDataLoad;
-    using Session = Teamcenter.ClientX.Session;
-    using Utilization = Teamcenter.ClientX.Utilization;
 
 	/// <summary>
 	/// Class to wrap SOA service operation UpdateEngineeringExcel

@@ -9,7 +9,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Productionmanagement.Meas
     /// <summary>
     /// This operation returns cluster group information for the specified list of routine revision objects
     /// </summary>
-    public class QueryClusterGroupInfoCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.ClusterGroupInfoResponse>
+    public class QueryClusterGroupInfoCommand : TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.ClusterGroupInfoResponse>
     {
         /// <summary>
         /// The list of routine revisions

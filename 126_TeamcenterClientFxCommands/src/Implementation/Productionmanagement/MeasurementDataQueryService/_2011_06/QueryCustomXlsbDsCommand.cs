@@ -8,7 +8,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Productionmanagement.Meas
     /// <summary>
     /// This operation returns the Custom Xlsb Dataset. This operation was first introduced in Teamcenter 8.3.4.0
     /// </summary>
-    public class QueryCustomXlsbDsCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.CustomXlsbDsResponse>
+    public class QueryCustomXlsbDsCommand : TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.CustomXlsbDsResponse>
     {
         /// <summary>
         /// The xlsx file.

@@ -7,7 +7,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Productionmanagement.Meas
     /// <summary>
     /// Queries the specified database type's link names and DB details.
     /// </summary>
-    public class QueryLinkNamesInfoCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.LinkNamesInfoResponse>
+    public class QueryLinkNamesInfoCommand : TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.LinkNamesInfoResponse>
     {
         /// <summary>
         /// The database type name.

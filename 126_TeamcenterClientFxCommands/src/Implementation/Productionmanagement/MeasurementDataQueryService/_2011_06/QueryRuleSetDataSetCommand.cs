@@ -7,7 +7,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Productionmanagement.Meas
     /// <summary>
     /// This operation returns the master dpv copy based on the values inserted in the preference , MECollector_Settings_Directory.
     /// </summary>
-    public class QueryRuleSetDataSetCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.DpvRuleSetDsResponse>
+    public class QueryRuleSetDataSetCommand : TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.DpvRuleSetDsResponse>
     {
         /// <summary>
         /// Concrete implementation of Teamcenter.Client.Fx.Commands.TcCommand._Execute.

@@ -7,7 +7,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Productionmanagement.Meas
     /// <summary>
     /// This operation returns URL information configured in the preference MECollector_SSRS_Config, to generate a report using the Business Objects Server Side Reporting Service for Teamcenter
     /// </summary>
-    public class QuerySsrsUrlInfoCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.SsrsUrlInfoResponse>
+    public class QuerySsrsUrlInfoCommand : TcCommand<Teamcenter.Services.Loose.Productionmanagement._2011_06.MeasurementDataQuery.SsrsUrlInfoResponse>
     {
         /// <summary>
         /// Concrete implementation of Teamcenter.Client.Fx.Commands.TcCommand._Execute.

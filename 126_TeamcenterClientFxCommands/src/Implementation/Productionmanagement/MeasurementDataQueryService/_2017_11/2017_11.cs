@@ -2,17 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using Teamcenter;
-using Teamcenter.Client.Fx.Services;
-using Teamcenter.Client.Fx.Extensions;
 using Teamcenter.Client.Fx;
-using Teamcenter.Services.Strong.Core.Services;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Exceptions;
-using Teamcenter.Native.SOA;
-using TcConstants = Teamcenter.Client.Fx.TcConstants;
-using TcVar = Teamcenter.Client.Fx.Operations.TcVariable;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Productionmanagement.MeasurementDataQueryService._2017_11
 {

@@ -7,7 +7,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Productionmanagement.Meas
     /// <summary>
     /// This operation returns the DPV based on the values inserted in the preference , MECollector_Settings_Directory. This operation only collects the direct and the report database types.
     /// </summary>
-    public class QueryDatabaseKeysListCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Internal.Loose.Productionmanagement._2018_11.MeasurementDataQuery.DatabaseKeysListResponse>
+    public class QueryDatabaseKeysListCommand : TcCommand<Teamcenter.Services.Internal.Loose.Productionmanagement._2018_11.MeasurementDataQuery.DatabaseKeysListResponse>
     {
         /// <summary>
         /// Concrete implementation of Teamcenter.Client.Fx.Commands.TcCommand._Execute.

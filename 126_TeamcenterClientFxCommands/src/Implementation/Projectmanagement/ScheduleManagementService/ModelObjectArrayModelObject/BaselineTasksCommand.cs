@@ -13,7 +13,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// baselining a schedule and schedule task under that schedule. This behavior is identified by the table ScheduleTask. 
     /// If users wants to baseline the Schedule itself, the ScheduleBaseline object is passed to this operation instead of Task objects.
     /// </summary>
-    public class BaselineTasksCommand : Common.Infrastructure.TcCommand<Soa.Client.Model.ServiceData>
+    public class BaselineTasksCommand : TcCommand<Soa.Client.Model.ServiceData>
     {
         /// <summary>
         /// The Tasks array is a list of tasks to baseline. The tasks are baselined in the order in which they appear in the array.

@@ -6,6 +6,7 @@ using Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.ScheduleManagementService.ModelObjectString
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// Performs the what-if analysis. The number of what-if scenario schedules created is determined
     /// by the chosen what-if option.

@@ -8,7 +8,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// <summary>
     /// The operation is used to add one or more tasks to a parent task through a Membership relation.
     /// </summary>
-    public class AddMembershipsCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.AddMembershipResponse>
+    public class AddMembershipsCommand : TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.AddMembershipResponse>
     {
         /// <summary>
         /// The input data

@@ -8,7 +8,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// <summary>
     /// The operation takes an array of the source schedules as input and clones the original schedules, tasks, and assignments (when the IncludeAssignments option is selected).
     /// </summary>
-    public class CopySchedulesCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.ScheduleCopyResponses>
+    public class CopySchedulesCommand : TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.ScheduleCopyResponses>
     {
         /// <summary>
         /// The collection of the options for a schedule copy operation.

@@ -8,7 +8,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// <summary>
     /// This operation creates bill rates for the given project type and project name.  This operation uses the Service Oriented Architecture (SOA) framework to integrate into the Teamcenter Rich Client.
     /// </summary>
-    public class CreateBillRatesCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.CreateBillRateResponse>
+    public class CreateBillRatesCommand : TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.CreateBillRateResponse>
     {
         /// <summary>
         /// List of rate rule Container Objects 

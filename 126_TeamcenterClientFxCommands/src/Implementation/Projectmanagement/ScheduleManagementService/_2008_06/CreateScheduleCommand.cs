@@ -8,7 +8,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// <summary>
     /// This operation is to create new schedule(s).
     /// </summary>
-    public class CreateScheduleCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.CreateScheduleResponse>
+    public class CreateScheduleCommand : TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.CreateScheduleResponse>
     {
         /// <summary>
         /// This is a list of Schedule objects, schedule type and template  to be created.

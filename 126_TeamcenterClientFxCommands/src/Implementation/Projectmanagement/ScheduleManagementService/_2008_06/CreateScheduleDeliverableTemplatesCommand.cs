@@ -12,7 +12,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// The Deliverable template objects created by this operation can then be copied to Task Deliverable objects using CopySchedules operation. 
     /// One template is created per input in the ScheduleDeliverableData input array.
     /// </summary>
-    public class CreateScheduleDeliverableTemplatesCommand : Common.Infrastructure.TcCommand<Soa.Client.Model.ServiceData>
+    public class CreateScheduleDeliverableTemplatesCommand : TcCommand<Soa.Client.Model.ServiceData>
     {
         /// <summary>
         /// This input includes the document revisions, schedule tasks to create schedule deliverable template and a name for that template.

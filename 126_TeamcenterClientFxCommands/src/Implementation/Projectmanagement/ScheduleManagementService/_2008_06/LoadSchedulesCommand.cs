@@ -9,7 +9,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// The operation is used to load the Schedule object. A Schedule can be loaded in a blocked or unblocked mode, with or without dirty flag and/or change dates for each schedule. 
     /// The blocked mode of loading a schedule does not clear the ticket for the originally loaded Schedule which is being loaded again.
     /// </summary>
-    public class LoadSchedulesCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Internal.Loose.Projectmanagement._2008_06.ScheduleManagement.MultipleScheduleLoadResponses>
+    public class LoadSchedulesCommand : TcCommand<Teamcenter.Services.Internal.Loose.Projectmanagement._2008_06.ScheduleManagement.MultipleScheduleLoadResponses>
     {
         /// <summary>
         /// A container object that contains input parameters for each Schedule to be loaded.

@@ -8,7 +8,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// <summary>
     /// The operation is used to modify a Schedule.
     /// </summary>
-    public class ModifyScheduleCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Internal.Loose.Projectmanagement._2008_06.ScheduleManagement.ScheduleModifyResponses>
+    public class ModifyScheduleCommand : TcCommand<Teamcenter.Services.Internal.Loose.Projectmanagement._2008_06.ScheduleManagement.ScheduleModifyResponses>
     {
         /// <summary>
         /// A collection of ScheduleModifyContainer is passed as a input to this operation.

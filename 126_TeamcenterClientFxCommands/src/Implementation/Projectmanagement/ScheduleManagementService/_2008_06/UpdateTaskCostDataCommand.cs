@@ -8,7 +8,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// <summary>
     /// The operation is used to update Task Cost Data (revert) for Schedule Tasks.
     /// </summary>
-    public class UpdateTaskCostDataCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.UpdateTaskCostDataResponse>
+    public class UpdateTaskCostDataCommand : TcCommand<Teamcenter.Services.Loose.Projectmanagement._2008_06.ScheduleManagement.UpdateTaskCostDataResponse>
     {
         /// <summary>
         /// List of task cost updates.

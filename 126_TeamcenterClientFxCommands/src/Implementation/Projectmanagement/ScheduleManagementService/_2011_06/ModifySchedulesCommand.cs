@@ -10,9 +10,6 @@ using Teamcenter.Services.Internal.Loose.Projectmanagement._2011_06.ScheduleMana
 using System.ComponentModel;
 
 
-using Teamcenter.Client.Fx.Services;
-using Teamcenter.Client.Fx.Model;
-using Teamcenter.Client.Fx.Extensions;
 using System.Xml.Serialization;
 using System.Windows.Controls;
 using Teamcenter.Client.Fx.Commands;

@@ -9,9 +9,6 @@ using Teamcenter.Services.Loose.Projectmanagement._2011_06.ScheduleManagement;
 using System.ComponentModel;
 
 
-using Teamcenter.Client.Fx.Services;
-using Teamcenter.Client.Fx.Model;
-using Teamcenter.Client.Fx.Extensions;
 using System.Xml.Serialization;
 using System.Windows.Controls;
 using Teamcenter.Client.Fx.Commands;

@@ -10,9 +10,6 @@ using Teamcenter.Services.Loose.Projectmanagement._2012_02.ScheduleManagement;
 using System.ComponentModel;
 
 
-using Teamcenter.Client.Fx.Services;
-using Teamcenter.Client.Fx.Model;
-using Teamcenter.Client.Fx.Extensions;
 using System.Xml.Serialization;
 using System.Windows.Controls;
 using Teamcenter.Client.Fx.Commands;

@@ -11,7 +11,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// This operation replaces an assignment between a resource and a schedule task for the assignment mentioned.
     /// This operation was first introduced in Teamcenter 2007.2.
     /// </summary>
-    public class ReplaceAssignmentCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Projectmanagement._2012_02.ScheduleManagement.CreatedObjectsContainer>
+    public class ReplaceAssignmentCommand : TcCommand<Teamcenter.Services.Loose.Projectmanagement._2012_02.ScheduleManagement.CreatedObjectsContainer>
     {
         /// <summary>
         /// The schedule from which the tasks will be routed. 

@@ -5,6 +5,7 @@ using Teamcenter.Services.Loose.Projectmanagement._2014_10.ScheduleManagement;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.ScheduleManagementService._2014_10
 {
+    using ModelObject = Teamcenter.Soa.Client.Model.ModelObject;
     /// <summary>
     /// Verifies one schedule and returns the server's container of objects that failed.
     /// </summary>

@@ -10,7 +10,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Projectmanagement.Schedul
     /// This operation is to create one or more assignments between a resource and a schedule task. 
     /// Support to create resource assignments is being re-introduced in SOA 10.1.3.
     /// </summary>
-    public class AssignResourcesCommand : Common.Infrastructure.TcCommand<Teamcenter.Services.Loose.Projectmanagement._2012_02.ScheduleManagement.CreatedObjectsContainer>
+    public class AssignResourcesCommand : TcCommand<Teamcenter.Services.Loose.Projectmanagement._2012_02.ScheduleManagement.CreatedObjectsContainer>
     {
         /// <summary>
         /// The schedule from which the tasks will be routed. 

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Loose.Rdv._2009_04.ContextManagement;
-using ContextManagement = Teamcenter.Services.Loose.Rdv.ContextManagement;
 using ContextManagementSoaService = Teamcenter.Services.Loose.Rdv.ContextManagementService;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Teamcenter.Soa.Exceptions;

@@ -4,7 +4,6 @@ using System.Linq;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Loose.Rdv._2010_09.ContextManagement;
-using ContextManagement = Teamcenter.Services.Loose.Rdv.ContextManagement;
 using ContextManagementSoaService = Teamcenter.Services.Loose.Rdv.ContextManagementService;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Teamcenter.Soa.Exceptions;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Internal.Loose.Rdv._2009_01.VariantManagement;
-using VariantManagement = Teamcenter.Services.Internal.Loose.Rdv.VariantManagement;
 using VariantManagementSoaService = Teamcenter.Services.Internal.Loose.Rdv.VariantManagementService;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Teamcenter.Soa.Exceptions;

@@ -5,7 +5,6 @@ using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using V2009_05VariantManagement = Teamcenter.Services.Internal.Loose.Rdv._2009_05.VariantManagement;
 using Teamcenter.Services.Internal.Loose.Rdv._2009_01.VariantManagement;
-using VariantManagement = Teamcenter.Services.Internal.Loose.Rdv.VariantManagement;
 using VariantManagementSoaService = Teamcenter.Services.Internal.Loose.Rdv.VariantManagementService;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Teamcenter.Soa.Exceptions;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Teamcenter.Client.Fx.Core.SystemCore;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Internal.Loose.Reports._2007_06.BOMRollup;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Reports.BOMRollupService._2007_06

@@ -9,7 +9,6 @@ using Teamcenter.Soa.Common;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Services.Internal.Loose.Reports;
 using Teamcenter.Services.Internal.Loose.Reports._2007_06.BOMRollup;
-using Teamcenter.Services.Internal.Loose.Reports._2007_12.BOMRollup;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Reports.BOMRollupService._2007_06
 {

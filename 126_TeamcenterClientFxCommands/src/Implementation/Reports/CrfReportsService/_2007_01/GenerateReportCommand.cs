@@ -1,6 +1,4 @@
 using System;
-using Teamcenter.Client.Fx.Core.SystemCore;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Loose.Reports._2007_01.CrfReports;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Reports.CrfReportsService._2007_01

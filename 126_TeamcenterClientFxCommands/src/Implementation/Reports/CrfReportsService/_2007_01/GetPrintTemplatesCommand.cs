@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Teamcenter.Client.Fx.Core.SystemCore;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Loose.Reports._2007_01.CrfReports;
 using Teamcenter.Soa.Client.Model;
 

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Teamcenter.Client.Fx.Core.SystemCore;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Loose.Reports._2015_03.CrfReports;
 using Teamcenter.Services.Loose.Reports._2010_04.CrfReports;
 

@@ -1,5 +1,3 @@
-using Teamcenter.Client.Fx.Core.SystemCore;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Loose.Reports._2015_10.CrfReports;
 using Teamcenter.Services.Loose.Reports._2007_01.CrfReports;
 using Teamcenter.Soa.Client.Model;

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Teamcenter.Client.Fx.Core.SystemCore;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Loose.Requirementsmanagement._2007_01.RequirementsManagement;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Requirementsmanagement.RequirementsManagementService._2007_01

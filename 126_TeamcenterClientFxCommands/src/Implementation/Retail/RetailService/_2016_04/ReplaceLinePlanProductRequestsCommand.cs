@@ -1,5 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Implementation.Retail.RetailService._2016_04 
 {   
+    using RetailService = Teamcenter.Services.Internal.Loose.Retail.RetailService;
     using System.ComponentModel;
     using System.Collections.Generic;
     using System.Linq;

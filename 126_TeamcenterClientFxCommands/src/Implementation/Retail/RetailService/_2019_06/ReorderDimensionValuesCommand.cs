@@ -1,5 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Implementation.Retail.RetailService._2019_06 
 {   
+    using RetailService = Teamcenter.Services.Internal.Loose.Retail.RetailService;
     using System.ComponentModel;
     using Teamcenter.Client.Fx.Commands;
     using Teamcenter.Soa.Client;

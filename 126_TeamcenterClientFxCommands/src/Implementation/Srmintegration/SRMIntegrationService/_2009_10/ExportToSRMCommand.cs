@@ -1,5 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Implementation.Srmintegration.SRMIntegrationService._2009_10 
 {   
+    using SRMIntegrationService = Teamcenter.Services.Loose.Srmintegration.SRMIntegrationService;
     using System.ComponentModel;
     using Teamcenter.Client.Fx.Commands;
     using Teamcenter.Soa.Client;

@@ -1,5 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Implementation.Structuremanagement.BOMMarkupService._2010_04 
 {   
+    using BOMMarkupService = Teamcenter.Services.Internal.Loose.Structuremanagement.BOMMarkupService;
     using System.ComponentModel;
     using System.Collections.Generic;
     using System.Linq;

@@ -1,5 +1,6 @@
 namespace Teamcenter.Client.Fx.Commands.Implementation.Structuremanagement.BrokenLinksService._2014_12 
 {   
+    using BrokenLinksService = Teamcenter.Services.Internal.Loose.Structuremanagement.BrokenLinksService;
     using System.ComponentModel;
     using Teamcenter.Client.Fx.Commands;
     using Teamcenter.Soa.Client;

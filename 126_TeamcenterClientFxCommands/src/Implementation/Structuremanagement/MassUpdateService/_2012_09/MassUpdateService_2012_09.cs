@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Linq;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Loose.Structuremanagement;
 using Teamcenter.Services.Loose.Structuremanagement._2012_09.MassUpdate;
 using System.Collections.Generic;

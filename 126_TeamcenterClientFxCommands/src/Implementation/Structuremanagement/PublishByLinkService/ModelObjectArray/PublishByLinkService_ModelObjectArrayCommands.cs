@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Loose.Structuremanagement;
 using Teamcenter.Services.Loose.Structuremanagement._2007_06.PublishByLink;
 using Teamcenter.Soa.Client;

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
-using StructureExpansionLite2012_02 = Teamcenter.Services.Internal.Loose.Structuremanagement._2012_02.StructureExpansionLite;
 using StructureExpansionLite2013_05 = Teamcenter.Services.Internal.Loose.Structuremanagement._2013_05.StructureExpansionLite;
 using Teamcenter.Soa.Client;
 

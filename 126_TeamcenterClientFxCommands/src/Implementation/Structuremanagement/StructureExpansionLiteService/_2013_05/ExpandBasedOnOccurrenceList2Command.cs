@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
 using StructureExpansionLite2013_05 = Teamcenter.Services.Internal.Loose.Structuremanagement._2013_05.StructureExpansionLite;
 using StructureExpansionLite2013_12 = Teamcenter.Services.Internal.Loose.Structuremanagement._2013_12.StructureExpansionLite;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
 using StructureExpansionLite2017_05 = Teamcenter.Services.Internal.Loose.Structuremanagement._2017_05.StructureExpansionLite;
 using Teamcenter.Soa.Client;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Teamcenter.ClientX;
 using StructureExpansionLite2017_05 = Teamcenter.Services.Internal.Loose.Structuremanagement._2017_05.StructureExpansionLite;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Structuremanagement.StructureExpansionLiteService._2017_05

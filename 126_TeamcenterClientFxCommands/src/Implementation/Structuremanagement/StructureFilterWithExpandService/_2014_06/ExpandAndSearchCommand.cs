@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
 using StructureFilterWithExpand2014_06 = Teamcenter.Services.Loose.Structuremanagement._2014_06.StructureFilterWithExpand;
 using Teamcenter.Soa.Client;

@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
 using StructureSearch2010_04 = Teamcenter.Services.Loose.Structuremanagement._2010_04.StructureSearch;
-using StructureSearch2014_10 = Teamcenter.Services.Loose.Structuremanagement._2014_10.StructureSearch;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Structuremanagement.StructureSearchService.ModelObject
 {

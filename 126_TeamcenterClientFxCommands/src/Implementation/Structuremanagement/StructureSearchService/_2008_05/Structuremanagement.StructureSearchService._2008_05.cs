@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Clientx;
 namespace Teamcenter.Client.Fx.Commands.Implementation.Structuremanagement.StructureSearchService._2008_05
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
 using StructureSearch2010_09 = Teamcenter.Services.Loose.Structuremanagement._2010_09.StructureSearch;
 using Teamcenter.Soa.Client;

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
 using StructureSearch2010_04 = Teamcenter.Services.Loose.Structuremanagement._2010_04.StructureSearch;
-using StructureSearch2014_10 = Teamcenter.Services.Loose.Structuremanagement._2014_10.StructureSearch;
 using StructureSearch2014_12 = Teamcenter.Services.Loose.Structuremanagement._2014_12.StructureSearch;
 using Teamcenter.Soa.Client;
 

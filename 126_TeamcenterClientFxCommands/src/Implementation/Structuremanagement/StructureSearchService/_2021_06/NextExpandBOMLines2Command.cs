@@ -1,6 +1,5 @@
 using System.ComponentModel;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Loose.Structuremanagement._2021_06.StructureSearch;
 using StructureSearch2021_12 = Teamcenter.Services.Loose.Structuremanagement._2021_12.StructureSearch;

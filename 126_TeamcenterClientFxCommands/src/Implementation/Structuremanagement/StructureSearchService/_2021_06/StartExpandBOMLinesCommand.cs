@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Loose.Structuremanagement._2021_06.StructureSearch;
 using Teamcenter.Soa.Client;

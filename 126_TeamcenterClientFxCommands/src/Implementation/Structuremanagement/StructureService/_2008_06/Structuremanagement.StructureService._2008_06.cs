@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Clientx;
 namespace Teamcenter.Client.Fx.Commands.Implementation.Structuremanagement.StructureService._2008_06
 {
     /// <summary>

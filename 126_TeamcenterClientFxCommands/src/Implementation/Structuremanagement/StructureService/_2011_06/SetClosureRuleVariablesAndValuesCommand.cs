@@ -8,23 +8,16 @@ using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Loose.Cad;
-using Teamcenter.Services.Structuremanagement;
-using Teamcenter.Services.Strong.Administration;
 using ServiceData = Teamcenter.Soa.Client.Model.ServiceData;
 using Preferences = Teamcenter.Services.Loose.Core.PreferenceManagementService;
 using Query = Teamcenter.Services.Loose.Query;
 using StructureConfigurator = Teamcenter.Services.Loose.Structure.StructureConfiguratorService;
-using StructureManagement = Teamcenter.Services.Loose.Structure.StructureManagementService2;
 using DataManagement = Teamcenter.Services.Loose.Core.DataManagementService;
-using _2011_06DataManagement = Teamcenter.Services.Strong.Core._2011_06.DataManagement;
-using _2007_09StructureService = Teamcenter.Services.Internal.Loose.Structuremanagement._2007_09.Structure;
 using _2008_06StructureService = Teamcenter.Services.Internal.Loose.Structuremanagement._2008_06.Structure;
 using _2008_06Structure = Teamcenter.Services.Loose.Structuremanagement._2008_06.Structure;
 using _2011_06StructureManagement = Teamcenter.Services.Internal.Loose.Structuremanagement._2011_06.Structure;
-using StructureService = Teamcenter.Services.Structuremanagement.StructureService;
 
 using Teamcenter.Client.Fx.Reflection;
-using Teamcenter.Client.Fx.Client;
 using Teamcenter.Services.Loose.Structuremanagement._2011_06.Structure;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Structuremanagement.StructureService._2011_06

@@ -1,7 +1,6 @@
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Loose.Wireharness;
 using Teamcenter.Services.Loose.Wireharness._2008_06.WireHarness;
 

@@ -6,7 +6,6 @@ using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Exceptions;
 using Teamcenter.Services.Loose;
 using Teamcenter.Services.Loose.Core;
-using Teamcenter.Services.Loose.Core._2006_03.LOV;
 using Teamcenter.Client.Fx.Commands;
 
 namespace Teamcenter.Client.Fx.Commands.Implementation.Workflow.WorkflowService.ModelObjectModelObject

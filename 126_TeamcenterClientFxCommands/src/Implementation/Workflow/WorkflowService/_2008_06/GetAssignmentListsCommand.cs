@@ -1,7 +1,6 @@
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Services.Loose.Workflow;
 using Teamcenter.Services.Loose.Workflow._2008_06.Workflow;
 

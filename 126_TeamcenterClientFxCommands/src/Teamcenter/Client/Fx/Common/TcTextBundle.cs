@@ -1,5 +1,4 @@
 using System.Windows;
-using Teamcenter.Client.Fx.UICore;
 using Teamcenter.Client.Fx.Utils;
 
 namespace Teamcenter.Client.Fx.Common

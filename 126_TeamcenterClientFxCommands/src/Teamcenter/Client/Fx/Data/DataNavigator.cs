@@ -1,6 +1,5 @@
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Data.Extensions;
 using Teamcenter.Client.Fx.Commands.Core;
 using Teamcenter.Soa.Client.Model.Strong;
 using System.Linq;

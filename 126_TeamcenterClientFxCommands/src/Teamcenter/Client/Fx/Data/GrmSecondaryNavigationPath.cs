@@ -2,6 +2,7 @@ using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Loose.Core._2007_09.DataManagement;
 using Teamcenter.Client.Fx.Commands.Core;
+using DataManagementService = Teamcenter.Client.Fx.Commands.Core.DataManagementService;
 using System.Collections.Generic;
 
 namespace Teamcenter.Client.Fx.Data

@@ -156,7 +156,7 @@ namespace Teamcenter.Client.Fx.Data
 
             using (Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService._2007_01.WhereReferencedCommand cmd = Teamcenter.Client.Fx.Commands.Core.DataManagementService.WhereReferenced(null, 1))
             {
-                cmd.Objects.Add(Source.InnerObject);
+                cmd.Objects.Add((Teamcenter.Soa.Client.Model.ModelObject)Source.InnerObject);
 
                 Teamcenter.Client.Fx.Commands.TcCommand<Teamcenter.Services.Loose.Core._2007_01.DataManagement.WhereReferencedResponse>.TcCommandCompletedEventArgs e = cmd.ExecuteSync();
                 if(e.Error==null)

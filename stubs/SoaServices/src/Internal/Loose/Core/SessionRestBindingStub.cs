@@ -46,14 +46,14 @@ namespace Teamcenter.Services.Internal.Loose.Core
             return (string)RestCall.Send(restSender, SESSION_200603_PORT_NAME, "GetSecurityToken", SESSION_200603_INTERFACE, new object[] { Duration });
         }
 
-        public override ServiceData InitTypeByNames(string[] TypeNames)
+        public override Teamcenter.Schemas.Soa._2006_03.Base.ModelSchema InitTypeByNames(string[] TypeNames)
         {
-            return (ServiceData)RestCall.Send(restSender, SESSION_200603_PORT_NAME, "InitTypeByNames", SESSION_200603_INTERFACE, new object[] { TypeNames });
+            return (Teamcenter.Schemas.Soa._2006_03.Base.ModelSchema)RestCall.Send(restSender, SESSION_200603_PORT_NAME, "InitTypeByNames", SESSION_200603_INTERFACE, new object[] { TypeNames });
         }
 
-        public override ServiceData InitTypeByUids(string[] Uids)
+        public override Teamcenter.Schemas.Soa._2006_03.Base.ModelSchema InitTypeByUids(string[] Uids)
         {
-            return (ServiceData)RestCall.Send(restSender, SESSION_200603_PORT_NAME, "InitTypeByUids", SESSION_200603_INTERFACE, new object[] { Uids });
+            return (Teamcenter.Schemas.Soa._2006_03.Base.ModelSchema)RestCall.Send(restSender, SESSION_200603_PORT_NAME, "InitTypeByUids", SESSION_200603_INTERFACE, new object[] { Uids });
         }
 
         public override bool RefreshPOMCachePerRequest(bool Refresh)

@@ -27,9 +27,9 @@ namespace Teamcenter.Services.Internal.Loose.Core
 
         public abstract string GetSecurityToken(int Duration);
 
-        public abstract ServiceData InitTypeByNames(string[] TypeNames);
+        public abstract Teamcenter.Schemas.Soa._2006_03.Base.ModelSchema InitTypeByNames(string[] TypeNames);
 
-        public abstract ServiceData InitTypeByUids(string[] Uids);
+        public abstract Teamcenter.Schemas.Soa._2006_03.Base.ModelSchema InitTypeByUids(string[] Uids);
 
         public abstract bool RefreshPOMCachePerRequest(bool Refresh);
     }

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 using System.Windows.Controls;
-using Teamcenter.Client.Fx.UICore;
 using Teamcenter.Client.Fx.Common;
 
 namespace Teamcenter.Client.Fx.Common.Status

@@ -10,11 +10,9 @@ using Teamcenter.Client.Logging;
 using System.Windows;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.Fx.UICore;
 using System.Windows.Threading;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Client.Fx.Common.Status;
-using Teamcenter.Client.Fx.AppCore;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Teamcenter.Client.Fx.Common.Status

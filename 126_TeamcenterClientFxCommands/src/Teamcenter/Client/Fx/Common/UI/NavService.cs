@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Teamcenter.Client.Fx.UI.Controls;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
 using Teamcenter.Client.Logging;

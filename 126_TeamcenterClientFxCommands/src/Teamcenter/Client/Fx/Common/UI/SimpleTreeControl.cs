@@ -139,7 +139,7 @@ namespace Teamcenter.Client.Fx.Common.UI
                             var comps = refList.Select(nf => nf.InnerObject as Teamcenter.Soa.Client.Model.ModelObject).ToList();
                             try
                             {
-                                using (Commands.Implementation.Core.DataManagementService.ModelObjectArray.RefreshObjectsCommand refreshObjectsCommand = Commands.Core.DataManagementService.RefreshObjects(comps))
+                                using (Fx.Commands.Implementation.Core.DataManagementService.ModelObjectArray.RefreshObjectsCommand refreshObjectsCommand = Fx.Commands.Core.DataManagementService.RefreshObjects(comps))
                                 {
                                     // This runs synchronously on the calling thread, so the UI
                                     // waits until the refresh returns.

@@ -19,6 +19,8 @@ namespace Teamcenter.Services.Loose.Core._2006_03.FileManagement
     [XMLNamespace("http://teamcenter.com/Schemas/Core/2006-03/FileManagement")]
     public class CommitDatasetFileInfo
     {
+        public bool CreateNewVersion;
+        public ModelObject Dataset;
         public DatasetFileTicketInfo[] DatasetFileTicketInfos = new DatasetFileTicketInfo[0];
     }
 
@@ -43,7 +45,8 @@ namespace Teamcenter.Services.Loose.Core._2006_03.FileManagement
     public class FileTicketsResponse
     {
         public ServiceData ServiceData;
-        public DictionaryEntry[] Tickets = new DictionaryEntry[0];
+        [ParameterTypes(KeyType = typeof(ModelObject), ValueType = typeof(string))]
+        public Hashtable Tickets = new Hashtable();
     }
 
     [XMLNamespace("http://teamcenter.com/Schemas/Core/2006-03/FileManagement")]

@@ -21,7 +21,7 @@ namespace Teamcenter.Services.Loose.Core._2006_03.Session
         ServiceData Logout();
         bool Logout(string[] ClientIDs);
         ServiceData SetAndEvaluateIdDisplayRule(ModelObject[] IdentifiableObjects, ModelObject DisplayRule, bool SetRuleAsCurrentInDB);
-        bool SetObjectPropertyPolicy(string Input);
+        bool SetObjectPropertyPolicy(string PolicyName);
         string SetObjectPropertyPolicy(Teamcenter.Soa.Common.ObjectPropertyPolicy Policy);
         PreferencesResponse SetPreferences(PrefSetting[] Settings);
         ServiceData SetSessionGroupMember(ModelObject GroupMember);

@@ -157,14 +157,21 @@ namespace Teamcenter.Services.Loose.Core._2008_06.DataManagement
     public class GetItemAndRelatedObjectsInfo
     {
         public DatasetInfo DatasetInfo = new DatasetInfo();
-        public ModelObject ItemInfo;
-        public ModelObject RevInfo;
+        public ItemInfo ItemInfo = new ItemInfo();
+        public RevInfo RevInfo = new RevInfo();
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2008-06/DataManagement")]
+    public class GetItemAndRelatedObjectsItemOutput
+    {
+        public ModelObject Item;
+        public ItemRevOutput[] ItemRevOutput = new ItemRevOutput[0];
     }
 
     [XMLNamespace("http://teamcenter.com/Schemas/Core/2008-06/DataManagement")]
     public class GetItemAndRelatedObjectsResponse
     {
-        public Teamcenter.Services.Loose.Requirementsmanagement._2007_01.RequirementsManagement.GetItemAndRelatedObjectsItemOutput[] Output = new Teamcenter.Services.Loose.Requirementsmanagement._2007_01.RequirementsManagement.GetItemAndRelatedObjectsItemOutput[0];
+        public GetItemAndRelatedObjectsItemOutput[] Output = new GetItemAndRelatedObjectsItemOutput[0];
         public ServiceData ServiceData;
     }
 
@@ -196,6 +203,19 @@ namespace Teamcenter.Services.Loose.Core._2008_06.DataManagement
     }
 
     [XMLNamespace("http://teamcenter.com/Schemas/Core/2008-06/DataManagement")]
+    public class ItemInfo
+    {
+        public AttrInfo[] Ids = new AttrInfo[0];
+        public string Uid = "";
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2008-06/DataManagement")]
+    public class ItemRevOutput
+    {
+        public ModelObject ItemRevision;
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2008-06/DataManagement")]
     public class NRAttachInfo
     {
         public string PropName = "";
@@ -211,6 +231,14 @@ namespace Teamcenter.Services.Loose.Core._2008_06.DataManagement
     public class Pattern
     {
         public string[] PatternStrings = new string[0];
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2008-06/DataManagement")]
+    public class RevInfo
+    {
+        public int NRevs;
+        public string Processing = "";
+        public string Uid = "";
     }
 
     [XMLNamespace("http://teamcenter.com/Schemas/Core/2008-06/DataManagement")]

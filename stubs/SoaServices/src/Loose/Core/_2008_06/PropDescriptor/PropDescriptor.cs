@@ -48,4 +48,15 @@ namespace Teamcenter.Services.Loose.Core._2008_06.PropDescriptor
         public int PropType;
         public int PropValueType;
     }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2008-06/PropDescriptor")]
+    public class SecCreateDesc
+    {
+        public string BusinessObjectTypeName = "";
+        public string CompoundingCtxt = "";
+        public bool IsArray;
+        public bool IsRequired;
+        public PropDesc[] PropDescs = new PropDesc[0];
+        public Hashtable SecondaryCreateDescs = new Hashtable();
+    }
 }

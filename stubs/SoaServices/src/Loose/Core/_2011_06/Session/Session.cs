@@ -11,8 +11,8 @@ namespace Teamcenter.Services.Loose.Core._2011_06.Session
     public interface Session
     {
         ClientCacheInfo GetClientCacheData(string[] Features);
-        ServiceData GetTypeDescriptions(string[] TypeNames);
-        ServiceData GetTypeDescriptions2(string[] TypeNames, Hashtable Options);
+        Teamcenter.Schemas.Soa._2011_06.Metamodel.TypeSchema GetTypeDescriptions(string[] TypeNames);
+        Teamcenter.Schemas.Soa._2011_06.Metamodel.TypeSchema GetTypeDescriptions2(string[] TypeNames, Hashtable Options);
         LoginResponse Login(Credentials Credentials);
         LoginResponse LoginSSO(Credentials Credentials);
     }

@@ -8,19 +8,6 @@ using Teamcenter.Soa.Internal.Client.Parse;
 namespace Teamcenter.Services.Loose.Requirementsmanagement._2007_01.RequirementsManagement
 {
     [XMLNamespace("http://teamcenter.com/Schemas/RequirementsManagement/2007-01/RequirementsManagement")]
-    public class GetItemAndRelatedObjectsItemOutput
-    {
-        public ModelObject Item;
-        public ItemRevOutput[] ItemRevOutput = new ItemRevOutput[0];
-    }
-
-    [XMLNamespace("http://teamcenter.com/Schemas/RequirementsManagement/2007-01/RequirementsManagement")]
-    public class ItemRevOutput
-    {
-        public ModelObject ItemRevision;
-    }
-
-    [XMLNamespace("http://teamcenter.com/Schemas/RequirementsManagement/2007-01/RequirementsManagement")]
     public class RelationAndTypesFilter2
     {
         public string RelationName = "";

@@ -16,8 +16,21 @@ namespace Teamcenter.Services.Strong.Core._2006_03.Session
     }
 
     [XMLNamespace("http://teamcenter.com/Schemas/Core/2006-03/Session")]
+    public class Preferences
+    {
+        /// <summary>The values of each preference the answer carries, by preference name.</summary>
+        [ParameterTypes(KeyType = typeof(string), ValueType = typeof(string[]))]
+        public Hashtable Values = new Hashtable();
+
+        public string[] GetPreference(string name)
+        {
+            return (string[])Values[name];
+        }
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Core/2006-03/Session")]
     public class PreferencesResponse
     {
-        public object Preferences;
+        public Preferences Preferences = new Preferences();
     }
 }

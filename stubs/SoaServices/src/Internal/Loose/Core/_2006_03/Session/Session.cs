@@ -14,8 +14,8 @@ namespace Teamcenter.Services.Internal.Loose.Core._2006_03.Session
         ServiceData DisableUserSessionState(string[] Names);
         ServiceData GetProperties(ModelObject[] Objects, string[] Attributes);
         string GetSecurityToken(int Duration);
-        ServiceData InitTypeByNames(string[] TypeNames);
-        ServiceData InitTypeByUids(string[] Uids);
+        Teamcenter.Schemas.Soa._2006_03.Base.ModelSchema InitTypeByNames(string[] TypeNames);
+        Teamcenter.Schemas.Soa._2006_03.Base.ModelSchema InitTypeByUids(string[] Uids);
         bool RefreshPOMCachePerRequest(bool Refresh);
     }
 }

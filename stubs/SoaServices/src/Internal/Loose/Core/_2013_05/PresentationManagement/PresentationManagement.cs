@@ -52,6 +52,6 @@ namespace Teamcenter.Services.Internal.Loose.Core._2013_05.PresentationManagemen
     public class StylesheetOutput
     {
         public string HtmlStylesheet = "";
-        public DictionaryEntry[] ThumbnailFileTicketMap = new DictionaryEntry[0];
+        public Hashtable ThumbnailFileTicketMap = new Hashtable();
     }
 }
