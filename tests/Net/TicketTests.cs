@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
 using com.teamcenter.fms.ticket;
+using com.teamcenter.fms.ticket.ticketinternal;
 using Xunit;
 
 namespace Backend.Tests.Net
@@ -70,6 +74,18 @@ namespace Backend.Tests.Net
                 "alice", 60, FMSTicketV1.TICKET_TYPE_READ, true, null, "a.txt"));
 
             Assert.Equal("Volume ID", e.TicketFieldName);
+        }
+
+        [Fact]
+        public void HashesMadeOnManyThreadsAtOnceAreThoseMadeAlone()
+        {
+            string[] texts = Enumerable.Range(0, 1000).Select(i => "Z1004T" + i).ToArray();
+            string[] alone = texts.Select(t => TicketUtil.GenerateHash(new StringBuilder(t))).ToArray();
+            string[] together = new string[texts.Length];
+
+            Parallel.For(0, texts.Length, i => together[i] = TicketUtil.GenerateHash(new StringBuilder(texts[i])));
+
+            Assert.Equal(alone, together);
         }
 
         [Fact]

@@ -10,8 +10,8 @@ namespace com.teamcenter.fms.ticket.ticketinternal
      public sealed class MicrosoftMD5
      {
          /// <summary>
-         /// A single shared hash instance is used, and HashAlgorithm instances are not safe for
-         /// concurrent ComputeHash calls.
+         /// A single shared hash instance is used; HashAlgorithm instances are not safe for
+         /// concurrent ComputeHash calls, so each call locks it.
          /// </summary>
          private static MD5 md5 = MD5.Create();
 
@@ -27,7 +27,7 @@ namespace com.teamcenter.fms.ticket.ticketinternal
              if ( inputStream == null)
                  throw new System.ArgumentException("inputStream");
              else
-                 return ToAsciiHex(md5.ComputeHash(inputStream));
+                 lock (md5) return ToAsciiHex(md5.ComputeHash(inputStream));
          }
 
          /// @deprecated deprecated as of FMS 13.1 and will be removed in FMS 15.0, use MicrosoftSHA256.GenSHA256
@@ -56,7 +56,7 @@ namespace com.teamcenter.fms.ticket.ticketinternal
              if (byteArray == null)
                  throw new ArgumentNullException("byteArray");
              else
-                 return ToAsciiHex(md5.ComputeHash(byteArray));
+                 lock (md5) return ToAsciiHex(md5.ComputeHash(byteArray));
          }
 
          /// <summary>

@@ -8,7 +8,7 @@ namespace com.teamcenter.fms.ticket.ticketinternal
   public sealed class MicrosoftSHA256
   {
       /// <summary>
-      /// Shared across all callers. Concurrent hashing on this one instance can corrupt results.
+      /// Shared across all callers, so each call locks it: concurrent hashing on one instance corrupts results.
       /// </summary>
       private static SHA256 sha256 = SHA256.Create();
 
@@ -21,7 +21,7 @@ namespace com.teamcenter.fms.ticket.ticketinternal
           if ( inputStream == null)
               throw new System.ArgumentException("inputStream");
           else
-              return ToAsciiHex(sha256.ComputeHash(inputStream));
+              lock (sha256) return ToAsciiHex(sha256.ComputeHash(inputStream));
       }
 
       public static string GenSHA256(string utf8String)
@@ -46,7 +46,7 @@ namespace com.teamcenter.fms.ticket.ticketinternal
           if (byteArray == null)
               throw new ArgumentNullException("byteArray");
           else
-              return ToAsciiHex(sha256.ComputeHash(byteArray));
+              lock (sha256) return ToAsciiHex(sha256.ComputeHash(byteArray));
       }
 
       /// <summary>
