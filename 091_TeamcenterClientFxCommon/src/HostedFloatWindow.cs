@@ -14,7 +14,7 @@ namespace Teamcenter.Client.Fx.Common
     /// process main window. It acts as both the hosted part and its own host container, always
     /// reporting Float.
     /// </summary>
-    public class HostedFloatWindow : IHostedUIPart
+    public class HostedFloatWindow : IHostedUIPart, IHostContainer
     {
         private ContainerWindow _containingWin = null;
         private FloatForm _form = null;
@@ -149,7 +149,7 @@ namespace Teamcenter.Client.Fx.Common
         /// <summary>
         /// Always floating; assignments are ignored.
         /// </summary>
-        public DockPosition DockPosition { get { return DockPosition.Float; } set { } }
+        public DockPosition DockPosition { get { return DockPosition.Floating; } set { } }
 
         public event EventHandler DockPositionChanged;
         public int Height

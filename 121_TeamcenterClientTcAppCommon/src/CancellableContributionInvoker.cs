@@ -86,7 +86,7 @@ namespace Teamcenter.Client.TcAppCommon
                 _significantTokens.Add(token);
 
             // Halt all future invocations if someone wants us to
-            if (token.IsCancelled && this.BreakBehavior == BreakRequestBehavior_e.StopAll)
+            if (token.IsCancelled && this.BreakBehavior == BreakRequestBehavior_e.OnFirst)
                 cancelInvocations = true;
         }
         #endregion

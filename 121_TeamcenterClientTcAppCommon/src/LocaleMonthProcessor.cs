@@ -245,7 +245,7 @@ namespace Teamcenter.Client.TcAppCommon
             FEB,
             MAR,
             APR,
-            MA,
+            MAY,
             JUN,
             JUL,
             AUG,

@@ -27,7 +27,7 @@ namespace Teamcenter.Client.TcAppCommon
             }
 
             // 2.) there is an exception, so show the exception message
-            ShowUser.MsgBox.Show(completedArgs.Error.Message, L10NExtension.Lookup("error", "TcFxCommon"));
+            MsgBox.Show(completedArgs.Error.Message, L10NExtension.Lookup("error", "TcFxCommon"));
             return false;
         }
 

@@ -1,7 +1,6 @@
 using System;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.Logging;
-using Teamcenter.Client.Fx.UI.Controls;
 
 namespace Teamcenter.Client.TcAppCommon
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.UI.Controls;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 
@@ -14,7 +13,7 @@ namespace Teamcenter.Client.TcAppCommon
     using Teamcenter.Client.TcAppCommon.Contracts;
     using InnerSession = Teamcenter.Client.Fx.Session.TcSession;
     using ILog = Teamcenter.Client.Logging.ILog;
-    using Teamcenter.Client.Fx.TcApplicationIntegration;
+    using static Teamcenter.Client.Fx.TcApplicationIntegration;
 
     /// <summary>
     /// Process-wide singleton that wraps the framework session manager. It tracks whether the

@@ -36,10 +36,8 @@ namespace Teamcenter.Client.TcAppCommon
         /// </summary>
         public static IList<string> GetListOfSupportedFileExtensionsIncludingCustom(IList<string> currentList)
         {
-            if (currentList == null)
-            {
-                currentList = new List<string>();
-            }
+            // The built-in lists are shared by every call, so the configured extensions go into a copy.
+            currentList = currentList == null ? new List<string>() : new List<string>(currentList);
             ConfigSectionHandler settingsConfig = HAL.TheInstance.ConfigDataAccess.GetSection("tcresources") as ConfigSectionHandler;
             if (settingsConfig != null)
             {

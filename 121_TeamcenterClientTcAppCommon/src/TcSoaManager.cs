@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Commands.Core;
 using Teamcenter.Client.Fx.Commands.Implementation.Core.SessionService._2008_06;
-using Teamcenter.Client.Fx.UI;
 using Teamcenter.Client.Logging;
 using Teamcenter.Services.Loose.Core._2008_06.Session;
 

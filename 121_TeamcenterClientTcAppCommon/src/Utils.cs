@@ -35,7 +35,7 @@ namespace Teamcenter.Client.TcAppCommon
         string descriptorStringValue = UserValue;
         switch (dataType)
         {
-          case DescriptorDataType.BOOLEAN:
+          case DescriptorDataType.Bool:
             {
               bool result;
               isValid = bool.TryParse(descriptorStringValue, out result);
@@ -45,7 +45,7 @@ namespace Teamcenter.Client.TcAppCommon
               }
             }
             break;
-          case DescriptorDataType.DATE:
+          case DescriptorDataType.Date:
             {
               DateTime result;
               // Parsing uses the current culture, so the same text may pass on one machine and
@@ -57,7 +57,7 @@ namespace Teamcenter.Client.TcAppCommon
               }
             }
             break;
-          case DescriptorDataType.FLOAT:
+          case DescriptorDataType.Float:
             {
               float result;
               isValid = float.TryParse(descriptorStringValue, out result);
@@ -67,7 +67,7 @@ namespace Teamcenter.Client.TcAppCommon
               }
             }
             break;
-          case DescriptorDataType.DOUBLE:
+          case DescriptorDataType.Double:
             {
               double result;
               isValid = double.TryParse(descriptorStringValue, out result);
@@ -77,7 +77,7 @@ namespace Teamcenter.Client.TcAppCommon
               }
             }
             break;
-          case DescriptorDataType.INT:
+          case DescriptorDataType.Int:
             {
               int result;
               isValid = int.TryParse(descriptorStringValue, out result);
@@ -87,7 +87,7 @@ namespace Teamcenter.Client.TcAppCommon
               }
             }
             break;
-          case DescriptorDataType.SHORT:
+          case DescriptorDataType.Short:
             {
               short result;
               isValid = short.TryParse(descriptorStringValue, out result);
@@ -97,7 +97,7 @@ namespace Teamcenter.Client.TcAppCommon
               }
             }
             break;
-          case DescriptorDataType.CHAR:
+          case DescriptorDataType.Char:
             {
               char result;
               isValid = char.TryParse(descriptorStringValue, out result);

@@ -36,7 +36,14 @@ namespace Teamcenter.Client.TcAppCommon.Contracts
         /// <summary>
         /// Launch application in Markup mode. 
         /// </summary>
-        MARKUP
+        MARKUP,
+        // The request modes the callers send.
+        Standard,
+        View,
+        Reserve,
+        OpenReadOnly,
+        OpenEditable,
+        OpenInEditMode
     }
     // </Enumeration>
 
@@ -55,7 +62,12 @@ namespace Teamcenter.Client.TcAppCommon.Contracts
         /// Used to launch external file and open it using Autodesk Deep View viewer,
         /// and do the markups on it.
         /// </summary>
-        ViewMarkup
+        ViewMarkup,
+        // The operations the callers send.
+        Office,
+        Replace,
+        NoPreference,
+        OPEXPLORE
     }
     // </Enumeration>
 }

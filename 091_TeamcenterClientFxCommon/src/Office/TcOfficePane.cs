@@ -319,28 +319,28 @@ namespace Teamcenter.Client.Fx.Common.Office
             }
 
             /// <summary>
-            /// Any Office value without a case here maps to dockNONE.
+            /// Any Office value without a case here maps to None.
             /// </summary>
             private DockPosition MapFromOfficeDockP(Microsoft.Office.Core.MsoCTPDockPosition officePosition)
             {
-                DockPosition pos = DockPosition.dockNONE;
+                DockPosition pos = DockPosition.None;
 
                 switch (officePosition)
                 {
                     case Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionBottom:
-                        pos = DockPosition.dockBOTTOM;
+                        pos = DockPosition.Bottom;
                         break;
                     case Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionFloating:
-                        pos = DockPosition.dockFLOAT;
+                        pos = DockPosition.Floating;
                         break;
                     case Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionLeft:
-                        pos = DockPosition.dockLEFT;
+                        pos = DockPosition.Left;
                         break;
                     case Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionRight:
-                        pos = DockPosition.dockRIGHT;
+                        pos = DockPosition.Right;
                         break;
                     case Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionTop:
-                        pos = DockPosition.dockTOP;
+                        pos = DockPosition.Top;
                         break;
                 }
 
@@ -348,8 +348,8 @@ namespace Teamcenter.Client.Fx.Common.Office
             }
 
             /// <summary>
-            /// dockNONE and any unmapped value become Floating, so a round trip of dockNONE comes
-            /// back as dockFLOAT.
+            /// None and any unmapped value become Floating, so a round trip of None comes
+            /// back as Floating.
             /// </summary>
             private Microsoft.Office.Core.MsoCTPDockPosition MapToOfficeDockP(DockPosition position)
             {
@@ -357,19 +357,19 @@ namespace Teamcenter.Client.Fx.Common.Office
 
                 switch (position)
                 {
-                    case DockPosition.dockBOTTOM:
+                    case DockPosition.Bottom:
                         pos = Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionBottom;
                         break;
-                    case DockPosition.dockFLOAT:
+                    case DockPosition.Floating:
                         pos = Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionFloating;
                         break;
-                    case DockPosition.dockLEFT:
+                    case DockPosition.Left:
                         pos = Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionLeft;
                         break;
-                    case DockPosition.dockRIGHT:
+                    case DockPosition.Right:
                         pos = Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionRight;
                         break;
-                    case DockPosition.dockTOP:
+                    case DockPosition.Top:
                         pos = Microsoft.Office.Core.MsoCTPDockPosition.msoCTPDockPositionTop;
                         break;
                 }

@@ -37,13 +37,13 @@ namespace Teamcenter.Client.TcAppCommon.UI
                 // text box. The output keys match the input keys.
                 if ((propertyDescriptor.LovReference != null))
                 {
-                    // Any list-of-values style other than ListOfValues gets an unsupported
+                    // Any list-of-values style other than Standard gets an unsupported
                     // control.
-                    if (!(propertyDescriptor.LovReference.LovStyle == TcLovStyle.ListOfValues))
+                    if (!(propertyDescriptor.LovReference.LovStyle == TcLovStyle.Standard))
                     {
                         controlViewModel = new UnsupportedControlViewModel(propertyDescriptor);
                     }
-                    else if (propertyDescriptor.LovReference != null && propertyDescriptor.LovReference.LovStyle == TcLovStyle.SpecialValues)
+                    else if (propertyDescriptor.LovReference != null && propertyDescriptor.LovReference.LovStyle == TcLovStyle.Description)
                     {
                         controlViewModel = new UnsupportedControlViewModel(propertyDescriptor);
                     }
@@ -72,7 +72,7 @@ namespace Teamcenter.Client.TcAppCommon.UI
                 {
                     controlViewModel = new DateTimeControlViewModel(propertyDescriptor);
                 }
-                else if (propertyDescriptor.ValueType == DescriptorDataType.Logical)
+                else if (propertyDescriptor.ValueType == DescriptorDataType.Bool)
                 {
                     controlViewModel = new CheckBoxControlViewModel(propertyDescriptor);
                 }
