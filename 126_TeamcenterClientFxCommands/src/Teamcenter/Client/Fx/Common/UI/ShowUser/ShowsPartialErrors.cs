@@ -1,6 +1,7 @@
 using System.Collections.Generic;
-using System.Text;
+using System.Linq;
 
+using Teamcenter.Client.Fx.Common.UI.PartialErrorsDlg;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Soa.Client.Model;
 
@@ -20,19 +21,10 @@ namespace Teamcenter.Client.Fx.Common.UI.ShowUser
             if (serviceData == null)
                 return;
 
-            StringBuilder messages = new StringBuilder();
-            for (int i = 0; i < serviceData.sizeOfPartialErrors(); i++)
-            {
-                foreach (ErrorValue value in serviceData.GetPartialError(i).ErrorValues)
-                {
-                    if (codesToSuppress != null && codesToSuppress.Contains(value.Code))
-                        continue;
-                    messages.AppendLine(value.Message);
-                }
-            }
-
-            if (messages.Length > 0)
-                MsgBox.Show(messages.ToString().TrimEnd(), caption ?? L10NExtension.Lookup("error", "TcFxCommon"));
+            List<Errors> errors = new List<Errors>();
+            PartialErrorsDlg.PartialErrorsDlg.BuildErrorList(serviceData, errors, codesToSuppress);
+            if (errors.Count > 0)
+                MsgBox.Show(string.Join("\n", errors.Select(error => error.Message)), caption ?? L10NExtension.Lookup("error", "TcFxCommon"));
         }
     }
 }

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using Backend.Tests.Fx;
+using Xunit;
+using Teamcenter.Client.Fx.Commands;
+using Teamcenter.Client.Fx.HAL;
+using Teamcenter.Client.Fx.HAL.StandAlone;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+using Core = Teamcenter.Client.Fx.Commands.Core;
+using Workflow = Teamcenter.Client.Fx.Commands.Workflow;
+
+namespace Backend.Tests.Commands
+{
+    /// <summary>Runs commands of the Fx commands library (126) through a session logged in to the PLM server stand-in.</summary>
+    [Collection("Fx")]
+    public class CommandTests : IDisposable
+    {
+        private readonly FxFixture fx;
+        private readonly StringWriter serverLog = new StringWriter();
+        private readonly PlmServer.Server server;
+
+        public CommandTests(FxFixture fx)
+        {
+            this.fx = fx;
+            int port = FxFixture.FreePort();
+            server = new PlmServer.Server(port, serverLog);
+            server.Start();
+            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
+                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
+            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
+            fx.OnUi(() => TcSessionManager.TheInstance.GetSession());
+        }
+
+        public void Dispose()
+        {
+            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
+            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
+            server.Stop();
+        }
+
+        [Fact]
+        public void CommandsOfSeveralModulesSendTheirOperationAndReturnTheTypedAnswer()
+        {
+            var load = fx.OnUi(() => Core.DataManagementService.LoadObjects(new List<string> { "uid-4711", "uid-0815" }).ExecuteSync());
+            var query = fx.OnUi(() => Teamcenter.Client.Fx.Commands.Query.SavedQueryService.RetrieveQueryCriterias(new List<string> { "Item Name" }).ExecuteSync());
+            var launch = fx.OnUi(() => Teamcenter.Client.Fx.Commands.Documentmanagement.LaunchDefinitionService.GetLaunchDefinition("ViewMarkup", null, null, null, null).ExecuteSync());
+
+            Assert.Null(load.Error);
+            Assert.IsType<Teamcenter.Soa.Client.Model.ServiceData>(load.Result);
+            Assert.NotNull(query.Result);
+            Assert.NotNull(launch.Result);
+            Assert.Contains("\"uid-4711\"", Request("LoadObjects"));
+            Assert.Contains("\"Item Name\"", Request("RetrieveQueryCriterias"));
+            Assert.Contains("\"ViewMarkup\"", Request("GetLaunchDefinition"));
+        }
+
+        [Fact]
+        public void AsyncCommandsReportTheirAnswerThroughCommandCompleted()
+        {
+            CountdownEvent done = new CountdownEvent(2);
+            object assignmentLists = null, modelViews = null;
+            fx.OnUi(() =>
+            {
+                var workflow = Workflow.WorkflowService.GetAssignmentLists(new List<string> { "Design Review" });
+                workflow.CommandCompleted += (s, e) => { assignmentLists = e.Error ?? (object)e.Result; done.Signal(); };
+                var structure = Teamcenter.Client.Fx.Commands.Cad.StructureManagementService.ContinueFindModelViews("search-42", true);
+                structure.CommandCompleted += (s, e) => { modelViews = e.Error ?? (object)e.Result; done.Signal(); };
+                workflow.ExecuteAsync();
+                return structure.ExecuteAsync();
+            });
+
+            Assert.True(done.Wait(20000));
+            Assert.IsType<Teamcenter.Services.Loose.Workflow._2008_06.Workflow.AssignmentLists>(assignmentLists);
+            Assert.IsType<Teamcenter.Services.Loose.Cad._2016_09.StructureManagement.FindModelViewsResponse>(modelViews);
+            Assert.Contains("\"Design Review\"", Request("GetAssignmentLists"));
+            Assert.Contains("\"search-42\"", Request("ContinueFindModelViews"));
+        }
+
+        [Fact]
+        public void AServerErrorReachesTheCommandsError()
+        {
+            fx.OnUi(() => Core.SessionService.Logout().ExecuteSync());
+
+            var info = fx.OnUi(() => Core.SessionService.GetTCSessionInfo().ExecuteSync());
+
+            Assert.IsType<ServiceException>(info.Error);
+            Assert.Contains("no session", info.Error.Message);
+            Assert.Null(info.Result);
+        }
+
+        [Fact]
+        public void AListLeftNullIsSentEmpty()
+        {
+            var load = fx.OnUi(() => Core.DataManagementService.LoadObjects(null).ExecuteSync());
+
+            Assert.Null(load.Error);
+            Assert.Contains(":[]", Request("LoadObjects"));
+        }
+
+        /// <summary>The line the server logged for the operation: port, operation and request body.</summary>
+        private string Request(string operation)
+        {
+            foreach (string line in serverLog.ToString().Split('\n'))
+            {
+                if (line.Contains(" " + operation + " {"))
+                    return line;
+            }
+            return "";
+        }
+    }
+}
