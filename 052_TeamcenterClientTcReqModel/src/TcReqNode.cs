@@ -11,7 +11,6 @@ namespace Teamcenter.Client.TcReq_Model
     using Teamcenter.Client.Fx.Utils;
     using Teamcenter.Client.Logging;
     using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
-    using Teamcenter.Client.TcReq_Infrastructure.Reflection;
     using Teamcenter.Client.TcReq_Infrastructure.TreeImplFramework;
     using Teamcenter.Client.TcReq_Model.ValueFactories;
 
@@ -1576,14 +1575,14 @@ namespace Teamcenter.Client.TcReq_Model
                 // The props are matched by name against the source's in-memory props. A prop that
                 // is dirty in memory stays dirty in the copy, even if the streamed XML was never
                 // updated.
-                foreach (XElement propElement in source.Descendants(XName.Get("propsdt", "http://www.vendor.example/tc/requirements/word/2010")))
+                foreach (XElement propElement in source.Descendants(XName.Get("propsdt", Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS)))
                 {
                     XAttribute hashKeyAttribute = propElement.Attribute(XName.Get("id"));
                     // This is a pre-increment, so the first prop gets startID + 1 and the node's
                     // own id is not reused.
                     hashKeyAttribute.Value = Convert.ToString(++startID);
 
-                    string propName = propElement.Element(XName.Get("tcPropertyName", "http://www.vendor.example/tc/requirements/word/2010")).Value;                   
+                    string propName = propElement.Element(XName.Get("tcPropertyName", Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS)).Value;                   
                     if (!string.IsNullOrEmpty(propName))
                     {
                         if (nodeProps != null)
@@ -1596,7 +1595,7 @@ namespace Teamcenter.Client.TcReq_Model
                                 {
                                     if (bool.Parse(prop.TcIsDirty))
                                     {
-                                        propElement.SetElementValue(XName.Get("tcIsDirty", "http://www.vendor.example/tc/requirements/word/2010"), "true");
+                                        propElement.SetElementValue(XName.Get("tcIsDirty", Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS), "true");
                                     }                                                                        
                                 }
                             }                            
@@ -2094,7 +2093,7 @@ namespace Teamcenter.Client.TcReq_Model
         {
             Dictionary<string, string> loadedProperty = new Dictionary<string, string>();
 
-            XNamespace ns = "http://www.vendor.example/tc/requirements/word/2010";
+            XNamespace ns = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
             foreach (XElement propertyElement in this.XmlDataElement.Elements(ns + "propsdt"))
             {
                 XElement propName = propertyElement.Element(ns + "tcPropertyName");

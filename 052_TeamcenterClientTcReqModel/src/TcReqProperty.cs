@@ -42,7 +42,7 @@ namespace Teamcenter.Client.TcReq_Model
             // an empty list rather than null.
             if (propName.Equals("propsdt"))
             {
-                XNamespace ns = "http://www.siemensplm.com/tc/requirements/word/2010";
+                XNamespace ns = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
                 IList<TcReqNodeProperty> customProperties = new List<TcReqNodeProperty>();
 
                 foreach (XElement x in parent.XmlDataElement.Elements(ns + propName))

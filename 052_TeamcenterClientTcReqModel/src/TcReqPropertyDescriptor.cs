@@ -28,7 +28,7 @@ namespace Teamcenter.Client.TcReq_Model
             {
                 // Every descriptor reports a read-write string, whatever the property name; the
                 // stored name does not affect the type.
-                return DescriptorDataType.READWRITESTRING;
+                return DescriptorDataType.String;
             }
         }
     }

@@ -69,6 +69,7 @@ namespace Microsoft.Office.Interop.Excel
         string FullName { get; }
         string Path { get; }
         bool ReadOnly { get; }
+        bool IsInplace { get; }
         bool Saved { get; set; }
         dynamic ActiveSheet { get; }
         Sheets Worksheets { get; }
@@ -103,12 +104,32 @@ namespace Microsoft.Office.Interop.Excel
         Range UsedRange { get; }
         Range Range { get; }
         Names Names { get; }
+        Hyperlinks Hyperlinks { get; }
+        Shapes Shapes { get; }
         Range get_Range(object Cell1, object Cell2 = null);
+        dynamic OLEObjects(object Index = null);
         void Activate();
     }
 
     public interface Worksheet : _Worksheet
     {
+    }
+
+    public interface Hyperlinks : IEnumerable
+    {
+        int Count { get; }
+        dynamic Add(object Anchor, string Address, object SubAddress = null, object ScreenTip = null, object TextToDisplay = null);
+    }
+
+    public interface Hyperlink
+    {
+        string Address { get; set; }
+        string TextToDisplay { get; set; }
+    }
+
+    public interface Shapes : IEnumerable
+    {
+        dynamic AddPicture(string Filename, MsoTriState LinkToFile, MsoTriState SaveWithDocument, float Left, float Top, float Width, float Height);
     }
 
     public interface Range : IEnumerable

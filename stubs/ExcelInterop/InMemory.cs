@@ -118,6 +118,7 @@ namespace Microsoft.Office.Interop.Excel
         public string FullName { get; private set; }
         public string Path { get; private set; }
         public bool ReadOnly { get { return false; } }
+        public bool IsInplace { get { return false; } }
         public bool Saved { get; set; }
         public dynamic ActiveSheet { get { return ActiveWorksheet; } }
         public Sheets Worksheets { get { return new SheetsClass(this); } }
@@ -219,6 +220,7 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly Dictionary<int, double> RowOutline = new Dictionary<int, double>();
         internal RangeClass ActiveCell;
         private string name;
+        private HyperlinksClass hyperlinks;
 
         internal WorksheetClass(WorkbookClass book, string name)
         {
@@ -239,6 +241,17 @@ namespace Microsoft.Office.Interop.Excel
         public Range Rows { get { return new RangeClass(this, 1, 1, MaxRow, MaxColumn, RangeClass.Axis.Rows); } }
         public Range Range { get { return Cells; } }
         public Names Names { get { return new NamesClass(Book, this); } }
+        public Hyperlinks Hyperlinks { get { return hyperlinks ?? (hyperlinks = new HyperlinksClass()); } }
+
+        public Shapes Shapes
+        {
+            get { throw new NotSupportedException("Pictures and shapes need the Excel application."); }
+        }
+
+        public dynamic OLEObjects(object Index = null)
+        {
+            throw new NotSupportedException("Embedded objects need the Excel application.");
+        }
 
         /// <summary>From the first to the last row and column holding anything; A1 on an empty sheet.</summary>
         public Range UsedRange
@@ -682,5 +695,32 @@ namespace Microsoft.Office.Interop.Excel
             get { return "=" + target.Sheet.Name + "!" + target.get_Address(); }
             set { target = (Sheet ?? target.Sheet).Resolve(value); }
         }
+    }
+
+    /// <summary>A sheet's hyperlinks: adding one shows its text in the anchor cell.</summary>
+    public class HyperlinksClass : Hyperlinks
+    {
+        private readonly List<HyperlinkClass> links = new List<HyperlinkClass>();
+
+        public int Count { get { return links.Count; } }
+
+        public dynamic Add(object Anchor, string Address, object SubAddress = null, object ScreenTip = null, object TextToDisplay = null)
+        {
+            var link = new HyperlinkClass { Address = Address, TextToDisplay = TextToDisplay as string ?? Address };
+            ((Range)Anchor).Value2 = link.TextToDisplay;
+            links.Add(link);
+            return link;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return links.ToList().GetEnumerator();
+        }
+    }
+
+    public class HyperlinkClass : Hyperlink
+    {
+        public string Address { get; set; }
+        public string TextToDisplay { get; set; }
     }
 }

@@ -100,7 +100,7 @@ namespace Microsoft.Office.Core
             get { return value; }
             set
             {
-                if (value == null || value == System.Type.Missing)
+                if ((object)value == null || (object)value == System.Type.Missing)
                 {
                     this.value = null;
                     return;

@@ -180,9 +180,21 @@ namespace Microsoft.Office.Core
         string Item(int Index);
     }
 
+    public enum MsoBarPosition
+    {
+        msoBarLeft = 0,
+        msoBarTop = 1,
+        msoBarRight = 2,
+        msoBarBottom = 3,
+        msoBarFloating = 4
+    }
+
+    public delegate void _CommandBarButtonEvents_ClickEventHandler(CommandBarButton Ctrl, ref bool CancelDefault);
+
     public interface CommandBars : IEnumerable
     {
         CommandBar this[object Index] { get; }
+        CommandBar Add(object Name = null, object Position = null, object MenuBar = null, object Temporary = null);
     }
 
     public interface CommandBar
@@ -209,5 +221,6 @@ namespace Microsoft.Office.Core
     {
         int FaceId { get; set; }
         MsoButtonStyle Style { get; set; }
+        event _CommandBarButtonEvents_ClickEventHandler Click;
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the Outlook application behind the interop interfaces: a MAPI store whose default Tasks
 // folder holds task items with their user properties, kept in memory. CreateItem makes an unsaved task;
-// Save files it in the Tasks folder, Delete takes it out. There are no windows (no explorer or
+// Save files it in the Tasks folder, Delete takes it out (after the folder's BeforeItemMove handlers let
+// it go), and a task's status and completion raise PropertyChange. There are no windows (no explorer or
 // inspector is open) and no mail store.
 using System;
 using System.Collections;
@@ -14,13 +15,17 @@ namespace Microsoft.Office.Interop.Outlook
     {
         internal readonly MAPIFolderClass Tasks = new MAPIFolderClass();
         private readonly NameSpaceClass session;
+        private readonly InspectorsClass inspectors = new InspectorsClass();
+        private readonly ExplorersClass explorers = new ExplorersClass();
 
         public ApplicationClass()
         {
             session = new NameSpaceClass(this);
         }
 
-        public Inspectors Inspectors { get { return new InspectorsClass(); } }
+        public string Version { get { return "16.0.0.0"; } }
+        public Explorers Explorers { get { return explorers; } }
+        public Inspectors Inspectors { get { return inspectors; } }
         public NameSpace Session { get { return session; } }
 
         public Explorer ActiveExplorer()
@@ -77,9 +82,19 @@ namespace Microsoft.Office.Interop.Outlook
         }
     }
 
-    public class MAPIFolderClass : MAPIFolder, Items
+    public class MAPIFolderClass : MAPIFolder, Items, MAPIFolderEvents_12_Event
     {
         internal readonly List<object> Contents = new List<object>();
+
+        public event MAPIFolderEvents_12_BeforeItemMoveEventHandler BeforeItemMove;
+
+        /// <summary>Deleting moves an item to Deleted Items: the handlers may cancel the move.</summary>
+        internal bool MayMove(object item)
+        {
+            bool cancel = false;
+            BeforeItemMove?.Invoke(item, null, ref cancel);
+            return !cancel;
+        }
 
         public Items Items { get { return this; } }
         public int Count { get { return Contents.Count; } }
@@ -104,9 +119,23 @@ namespace Microsoft.Office.Interop.Outlook
         }
     }
 
+    public class ExplorersClass : Explorers
+    {
+        public int Count { get { return 0; } }
+
+        public event ExplorersEvents_NewExplorerEventHandler NewExplorer;
+
+        public IEnumerator GetEnumerator()
+        {
+            return Enumerable.Empty<Explorer>().GetEnumerator();
+        }
+    }
+
     public class InspectorsClass : Inspectors
     {
         public int Count { get { return 0; } }
+
+        public event InspectorsEvents_NewInspectorEventHandler NewInspector;
 
         public Inspector this[object Index]
         {
@@ -123,6 +152,8 @@ namespace Microsoft.Office.Interop.Outlook
     {
         private readonly MAPIFolderClass folder;
         private readonly UserPropertiesClass properties = new UserPropertiesClass();
+        private OlTaskStatus status;
+        private bool complete;
 
         internal TaskItemClass(MAPIFolderClass folder)
         {
@@ -138,8 +169,39 @@ namespace Microsoft.Office.Interop.Outlook
 
         /// <summary>Outlook's "none" date (1 Jan 4501) until one is set.</summary>
         public DateTime DueDate { get; set; }
-        public OlTaskStatus Status { get; set; }
+        public DateTime DateCompleted { get; set; }
+        public int PercentComplete { get; set; }
+        public bool ReminderSet { get; set; }
         public UserProperties UserProperties { get { return properties; } }
+
+        public event ItemEvents_10_PropertyChangeEventHandler PropertyChange;
+
+        public OlTaskStatus Status
+        {
+            get { return status; }
+            set
+            {
+                if (status != value)
+                {
+                    status = value;
+                    complete = value == OlTaskStatus.olTaskComplete;
+                    PropertyChange?.Invoke("Status");
+                }
+            }
+        }
+
+        public bool Complete
+        {
+            get { return complete; }
+            set
+            {
+                if (complete != value)
+                {
+                    complete = value;
+                    PropertyChange?.Invoke("Complete");
+                }
+            }
+        }
 
         public Inspector GetInspector
         {
@@ -156,7 +218,10 @@ namespace Microsoft.Office.Interop.Outlook
 
         public void Delete()
         {
-            folder.Contents.Remove(this);
+            if (folder.MayMove(this))
+            {
+                folder.Contents.Remove(this);
+            }
         }
     }
 

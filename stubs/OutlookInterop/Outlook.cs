@@ -54,8 +54,17 @@ namespace Microsoft.Office.Interop.Outlook
         olText = 1
     }
 
+    public delegate void ExplorersEvents_NewExplorerEventHandler(Explorer Explorer);
+    public delegate void InspectorsEvents_NewInspectorEventHandler(Inspector Inspector);
+    public delegate void ExplorerEvents_10_SelectionChangeEventHandler();
+    public delegate void InspectorEvents_10_CloseEventHandler();
+    public delegate void ItemEvents_10_PropertyChangeEventHandler(string Name);
+    public delegate void MAPIFolderEvents_12_BeforeItemMoveEventHandler(object Item, MAPIFolder MoveTo, ref bool Cancel);
+
     public interface _Application
     {
+        string Version { get; }
+        Explorers Explorers { get; }
         Inspectors Inspectors { get; }
         NameSpace Session { get; }
         Explorer ActiveExplorer();
@@ -79,13 +88,29 @@ namespace Microsoft.Office.Interop.Outlook
         Items Items { get; }
     }
 
+    public interface MAPIFolderEvents_12_Event
+    {
+        event MAPIFolderEvents_12_BeforeItemMoveEventHandler BeforeItemMove;
+    }
+
     public interface Items : IEnumerable
     {
         int Count { get; }
         dynamic this[object Index] { get; }
     }
 
-    public interface Explorer
+    public interface Explorers : IEnumerable
+    {
+        int Count { get; }
+        event ExplorersEvents_NewExplorerEventHandler NewExplorer;
+    }
+
+    public interface ExplorerEvents_10_Event
+    {
+        event ExplorerEvents_10_SelectionChangeEventHandler SelectionChange;
+    }
+
+    public interface Explorer : ExplorerEvents_10_Event
     {
         CommandBars CommandBars { get; }
         Selection Selection { get; }
@@ -101,9 +126,19 @@ namespace Microsoft.Office.Interop.Outlook
     {
         int Count { get; }
         Inspector this[object Index] { get; }
+        event InspectorsEvents_NewInspectorEventHandler NewInspector;
     }
 
-    public interface Inspector
+    public interface InspectorEvents_10_Event
+    {
+        event InspectorEvents_10_CloseEventHandler Close;
+    }
+
+    public interface Inspector : _Inspector, InspectorEvents_10_Event
+    {
+    }
+
+    public interface _Inspector
     {
         string Caption { get; }
         dynamic CurrentItem { get; }
@@ -139,8 +174,17 @@ namespace Microsoft.Office.Interop.Outlook
         void SaveAsFile(string Path);
     }
 
-    public interface TaskItem
+    public interface ItemEvents_10_Event
     {
+        event ItemEvents_10_PropertyChangeEventHandler PropertyChange;
+    }
+
+    public interface TaskItem : ItemEvents_10_Event
+    {
+        bool Complete { get; set; }
+        DateTime DateCompleted { get; set; }
+        int PercentComplete { get; set; }
+        bool ReminderSet { get; set; }
         string Subject { get; set; }
         string Body { get; set; }
         string Categories { get; set; }

@@ -1,6 +1,6 @@
 // Stand-in for the PowerPoint application behind the interop interfaces: presentations with their
-// built-in and custom document properties, kept in memory. Slides, windows and files need PowerPoint and
-// are refused.
+// built-in and custom document properties, kept in memory, raising the application's events for new, saved
+// and closed presentations. Slides, windows and files need PowerPoint and are refused.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,6 +19,27 @@ namespace Microsoft.Office.Interop.PowerPoint
         public PpWindowState WindowState { get; set; }
         public int Count { get { return Open_.Count; } }
 
+        public event EApplication_NewPresentationEventHandler NewPresentation;
+        public event EApplication_PresentationOpenEventHandler PresentationOpen;
+        public event EApplication_PresentationBeforeCloseEventHandler PresentationBeforeClose;
+        public event EApplication_PresentationBeforeSaveEventHandler PresentationBeforeSave;
+        public event EApplication_WindowActivateEventHandler WindowActivate;
+
+        /// <summary>Asks the handlers of a before-event; true when one of them cancelled.</summary>
+        internal bool Cancelled(Presentation presentation, bool closing)
+        {
+            bool cancel = false;
+            if (closing)
+            {
+                PresentationBeforeClose?.Invoke(presentation, ref cancel);
+            }
+            else
+            {
+                PresentationBeforeSave?.Invoke(presentation, ref cancel);
+            }
+            return cancel;
+        }
+
         public Presentation this[object Index]
         {
             get
@@ -33,6 +54,7 @@ namespace Microsoft.Office.Interop.PowerPoint
         {
             var presentation = new PresentationClass(this, "Presentation" + (Open_.Count + 1));
             Open_.Add(presentation);
+            NewPresentation?.Invoke(presentation);
             return presentation;
         }
 
@@ -85,12 +107,20 @@ namespace Microsoft.Office.Interop.PowerPoint
 
         public void Save()
         {
+            if (app.Cancelled(this, false))
+            {
+                return;
+            }
             Saved = MsoTriState.msoTrue;
         }
 
         /// <summary>Takes the new name and counts as saved; no file is written (that needs PowerPoint).</summary>
         public void SaveAs(string FileName, PpSaveAsFileType FileFormat = PpSaveAsFileType.ppSaveAsOpenXMLPresentation, MsoTriState EmbedTrueTypeFonts = MsoTriState.msoTriStateMixed)
         {
+            if (app.Cancelled(this, false))
+            {
+                return;
+            }
             FullName = System.IO.Path.GetFullPath(FileName);
             Name = System.IO.Path.GetFileName(FullName);
             Saved = MsoTriState.msoTrue;
@@ -98,6 +128,10 @@ namespace Microsoft.Office.Interop.PowerPoint
 
         public void Close()
         {
+            if (app.Cancelled(this, true))
+            {
+                return;
+            }
             app.Open_.Remove(this);
         }
     }

@@ -38,7 +38,22 @@ namespace Microsoft.Office.Interop.PowerPoint
         void Activate();
     }
 
-    public interface Application : _Application
+    public delegate void EApplication_NewPresentationEventHandler(Presentation Pres);
+    public delegate void EApplication_PresentationOpenEventHandler(Presentation Pres);
+    public delegate void EApplication_PresentationBeforeCloseEventHandler(Presentation Pres, ref bool Cancel);
+    public delegate void EApplication_PresentationBeforeSaveEventHandler(Presentation Pres, ref bool Cancel);
+    public delegate void EApplication_WindowActivateEventHandler(Presentation Pres, DocumentWindow Wn);
+
+    public interface EApplication_Event
+    {
+        event EApplication_NewPresentationEventHandler NewPresentation;
+        event EApplication_PresentationOpenEventHandler PresentationOpen;
+        event EApplication_PresentationBeforeCloseEventHandler PresentationBeforeClose;
+        event EApplication_PresentationBeforeSaveEventHandler PresentationBeforeSave;
+        event EApplication_WindowActivateEventHandler WindowActivate;
+    }
+
+    public interface Application : _Application, EApplication_Event
     {
     }
 

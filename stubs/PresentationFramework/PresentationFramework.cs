@@ -1,5 +1,6 @@
 // Run-time stand-in for WPF's PresentationFramework (Mono has none): the one application of the process
-// with the dispatcher of the thread that made it, and resource dictionaries looked up by key. As WPF does,
+// with the dispatcher of the thread that made it, resource dictionaries looked up by key, and message boxes
+// that no one answers (they take their default button). As WPF does,
 // work posted to that thread's synchronization context (a BackgroundWorker's completion) runs through the
 // dispatcher; Mono's own DispatcherSynchronizationContext is not implemented.
 using System.Collections;
@@ -134,5 +135,68 @@ namespace System.Windows
 
     public class Window : FrameworkElement
     {
+    }
+
+    public enum MessageBoxButton
+    {
+        OK = 0,
+        OKCancel = 1,
+        YesNoCancel = 3,
+        YesNo = 4
+    }
+
+    public enum MessageBoxResult
+    {
+        None = 0,
+        OK = 1,
+        Cancel = 2,
+        Yes = 6,
+        No = 7
+    }
+
+    public enum MessageBoxImage
+    {
+        None = 0,
+        Error = 16,
+        Question = 32,
+        Warning = 48,
+        Information = 64
+    }
+
+    /// <summary>
+    /// No one is there to answer: the message goes to the error output and the box answers as a
+    /// press of its default button would (the first one unless the caller names another).
+    /// </summary>
+    public static class MessageBox
+    {
+        public static MessageBoxResult Show(string messageBoxText)
+        {
+            return Show(messageBoxText, string.Empty);
+        }
+
+        public static MessageBoxResult Show(string messageBoxText, string caption)
+        {
+            return Show(messageBoxText, caption, MessageBoxButton.OK);
+        }
+
+        public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button)
+        {
+            return Show(messageBoxText, caption, button, MessageBoxImage.None);
+        }
+
+        public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon)
+        {
+            return Show(messageBoxText, caption, button, icon, MessageBoxResult.None);
+        }
+
+        public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button, MessageBoxImage icon, MessageBoxResult defaultResult)
+        {
+            Console.Error.WriteLine("{0}: {1}", caption, messageBoxText);
+            if (defaultResult != MessageBoxResult.None)
+            {
+                return defaultResult;
+            }
+            return button == MessageBoxButton.YesNo || button == MessageBoxButton.YesNoCancel ? MessageBoxResult.Yes : MessageBoxResult.OK;
+        }
     }
 }

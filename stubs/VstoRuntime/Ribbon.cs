@@ -18,6 +18,11 @@ namespace Microsoft.Office.Tools.Ribbon
 
     public delegate void RibbonControlEventHandler(object sender, RibbonControlEventArgs e);
 
+    /// <summary>A ribbon of an add-in that the runtime makes (a designer ribbon).</summary>
+    public interface IRibbonExtension
+    {
+    }
+
     public delegate void RibbonUIEventHandler(object sender, RibbonUIEventArgs e);
 
     public class RibbonControlEventArgs : EventArgs
@@ -106,7 +111,7 @@ namespace Microsoft.Office.Tools.Ribbon
         public bool ShowImage { get; set; }
     }
 
-    public class RibbonBase : Component
+    public class RibbonBase : Component, IRibbonExtension
     {
         public RibbonBase(RibbonFactory factory)
         {

@@ -1,7 +1,8 @@
 // Stand-in for the Visual Studio Tools for Office runtime (Microsoft.Office.Tools, .Excel, .Word,
 // .Outlook, and Microsoft.VisualStudio.Tools.Applications.Runtime): the add-in base classes, factories and
 // task panes the tree's add-ins are built on. A host starts an add-in as the runtime does, through
-// IEntryPoint (Initialize, InitializeDataBindings, FinishInitialization, OnShutdown); the add-in's host
+// IEntryPoint (Initialize, InitializeDataBindings, FinishInitialization, OnShutdown), making the add-in's
+// designer ribbons before its Startup as Office asks for the ribbon first; the add-in's host
 // objects (the application) come from the IServiceProvider the host gives the add-in's constructor. Task
 // panes are plain objects holding their control, title, size, dock position and visibility.
 using System;
@@ -122,6 +123,14 @@ namespace Microsoft.Office.Tools
             Shutdown?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>The add-in's designer ribbons: one of each ribbon class of the add-in's assembly.</summary>
+        protected virtual IRibbonExtension[] CreateRibbonObjects()
+        {
+            return GetType().Assembly.GetTypes()
+                .Where(t => typeof(RibbonBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+                .Select(t => (IRibbonExtension)Activator.CreateInstance(t)).ToArray();
+        }
+
         /// <summary>Office asks the add-in for its ribbon (IRibbonExtensibility) and other services.</summary>
         protected virtual object RequestService(Guid serviceGuid)
         {
@@ -154,6 +163,7 @@ namespace Microsoft.Office.Tools
 
         void IEntryPoint.FinishInitialization()
         {
+            CreateRibbonObjects();
             FinishInitialization();
         }
 

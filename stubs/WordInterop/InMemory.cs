@@ -94,6 +94,13 @@ namespace Microsoft.Office.Interop.Word
             ProtectionType = WdProtectionType.wdNoProtection;
         }
 
+        // Content controls need Word (see ContentControls), so their events are never raised here.
+        public event DocumentEvents2_ContentControlBeforeDeleteEventHandler ContentControlBeforeDelete;
+        public event DocumentEvents2_ContentControlOnEnterEventHandler ContentControlOnEnter;
+        public event DocumentEvents2_ContentControlOnExitEventHandler ContentControlOnExit;
+        public event DocumentEvents2_ContentControlBeforeStoreUpdateEventHandler ContentControlBeforeStoreUpdate;
+        public event DocumentEvents2_ContentControlBeforeContentUpdateEventHandler ContentControlBeforeContentUpdate;
+
         public Application Application { get { return app; } }
         public string Name { get; private set; }
         public string FullName { get; private set; }
@@ -121,6 +128,11 @@ namespace Microsoft.Office.Interop.Word
         public Bookmarks Bookmarks { get { throw ApplicationClass.WordOnly("Bookmarks"); } }
         public StoryRanges StoryRanges { get { throw ApplicationClass.WordOnly("Story ranges"); } }
         public Window ActiveWindow { get { throw ApplicationClass.WordOnly("Windows"); } }
+
+        public ContentControls SelectContentControlsByTag(string Tag)
+        {
+            throw ApplicationClass.WordOnly("Content controls");
+        }
 
         /// <summary>From Start (default 0) to End (default the end of the text).</summary>
         public Range Range(ref object Start, ref object End)
@@ -456,6 +468,7 @@ namespace Microsoft.Office.Interop.Word
 
         public int Count { get { return Listed.Count; } }
         public Paragraph this[int Index] { get { return Listed[Index - 1]; } }
+        public Paragraph First { get { return Listed.First(); } }
         public Paragraph Last { get { return Listed.Last(); } }
 
         /// <summary>The text has no styles: every paragraph is body text.</summary>

@@ -205,6 +205,7 @@ namespace Microsoft.Office.Interop.Word
         dynamic CustomDocumentProperties { get; }
         dynamic BuiltInDocumentProperties { get; }
         Range Range([Optional] ref object Start, [Optional] ref object End);
+        ContentControls SelectContentControlsByTag(string Tag);
         void Activate();
         void Save();
         void SaveAs([Optional] ref object FileName, [Optional] ref object FileFormat, [Optional] ref object LockComments, [Optional] ref object Password, [Optional] ref object AddToRecentFiles, [Optional] ref object WritePassword, [Optional] ref object ReadOnlyRecommended, [Optional] ref object EmbedTrueTypeFonts, [Optional] ref object SaveNativePictureFormat, [Optional] ref object SaveFormsData, [Optional] ref object SaveAsAOCELetter, [Optional] ref object Encoding, [Optional] ref object InsertLineBreaks, [Optional] ref object AllowSubstitutions, [Optional] ref object LineEnding, [Optional] ref object AddBiDiMarks);
@@ -217,8 +218,23 @@ namespace Microsoft.Office.Interop.Word
         void UndoClear();
     }
 
+    public delegate void DocumentEvents2_ContentControlBeforeDeleteEventHandler(ContentControl OldContentControl, bool InUndoRedo);
+    public delegate void DocumentEvents2_ContentControlOnEnterEventHandler(ContentControl ContentControl);
+    public delegate void DocumentEvents2_ContentControlOnExitEventHandler(ContentControl ContentControl, ref bool Cancel);
+    public delegate void DocumentEvents2_ContentControlBeforeStoreUpdateEventHandler(ContentControl ContentControl, ref string Content);
+    public delegate void DocumentEvents2_ContentControlBeforeContentUpdateEventHandler(ContentControl ContentControl, ref string Content);
+
+    public interface DocumentEvents2_Event
+    {
+        event DocumentEvents2_ContentControlBeforeDeleteEventHandler ContentControlBeforeDelete;
+        event DocumentEvents2_ContentControlOnEnterEventHandler ContentControlOnEnter;
+        event DocumentEvents2_ContentControlOnExitEventHandler ContentControlOnExit;
+        event DocumentEvents2_ContentControlBeforeStoreUpdateEventHandler ContentControlBeforeStoreUpdate;
+        event DocumentEvents2_ContentControlBeforeContentUpdateEventHandler ContentControlBeforeContentUpdate;
+    }
+
     [ComImport, Guid("0002096B-0000-0000-C000-000000000046"), CoClass(typeof(DocumentClass))]
-    public interface Document : _Document
+    public interface Document : _Document, DocumentEvents2_Event
     {
     }
 
@@ -288,6 +304,7 @@ namespace Microsoft.Office.Interop.Word
     {
         int Count { get; }
         Paragraph this[int Index] { get; }
+        Paragraph First { get; }
         Paragraph Last { get; }
         WdOutlineLevel OutlineLevel { get; set; }
         Paragraph Add([Optional] ref object Range);
@@ -482,5 +499,22 @@ namespace Microsoft.Office.Interop.Word
     {
         WdWindowState WindowState { get; set; }
         Selection Selection { get; }
+        View View { get; }
+    }
+
+    public interface View
+    {
+        Reviewers Reviewers { get; }
+    }
+
+    public interface Reviewers : IEnumerable
+    {
+        int Count { get; }
+        Reviewer this[object Index] { get; }
+    }
+
+    public interface Reviewer
+    {
+        bool Visible { get; set; }
     }
 }

@@ -13,7 +13,7 @@ using Teamcenter.Services.Loose.Workflow;
 using Teamcenter.Soa;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model.Strong;
-using Requirements = Teamcenter.Services.Loose.Requirementsmanagement._2007_01.RequirementsManagement;
+using RequirementsTypes = Teamcenter.Services.Loose.Requirementsmanagement._2007_01.RequirementsManagement;
 using Structure = Teamcenter.Services.Loose.Cad._2007_01.StructureManagement;
 
 namespace Backend.Tests.Services
@@ -50,7 +50,7 @@ namespace Backend.Tests.Services
         public void OperationsSendTheirInputToTheirPortAndReturnTheTypedAnswer()
         {
             var content = RequirementsManagementService.getService(connection).GetRichContent(
-                new[] { new Requirements.GetContentInput { ApplicationFormat = "MSWordXML", TemplateId = "spec-1" } });
+                new[] { new RequirementsTypes.GetContentInput { ApplicationFormat = "MSWordXML", TemplateId = "spec-1" } });
             var lists = WorkflowService.getService(connection).GetAssignmentLists(new[] { "Review" });
             var country = UserManagementService.getService(connection).SaveAndValidateCurrentCountry("DE");
             var windows = StructureManagementService.getService(connection).CreateBOMWindows(
@@ -78,7 +78,7 @@ namespace Backend.Tests.Services
             {
                 var requirements = RequirementsManagementService.getService(Rest(answers.Port));
 
-                var fault = Assert.Throws<ServiceException>(() => requirements.GetRichContent(new Requirements.GetContentInput[0]));
+                var fault = Assert.Throws<ServiceException>(() => requirements.GetRichContent(new RequirementsTypes.GetContentInput[0]));
                 Assert.Equal("No template spec-1.", fault.Message);
             }
         }

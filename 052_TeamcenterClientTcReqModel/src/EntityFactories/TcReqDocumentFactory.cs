@@ -46,7 +46,7 @@ namespace Teamcenter.Client.TcReq_Model.EntityFactories
             {
                 // Every element lookup in this factory is qualified by this namespace; unqualified
                 // names would not match.
-                XNamespace tcReqNS = "http://www.braroto.com/tc/requirements/word/2010";
+                XNamespace tcReqNS = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
                 // Descendants never returns null; a missing template yields an empty sequence
                 // rather than this exception.
                 IEnumerable<XElement> objId = element.Descendants(tcReqNS + "tcObjectTemplate");

@@ -5,7 +5,6 @@ using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.UnitOfWork;
-using Teamcenter.Client.TcReq_Infrastructure.XmlDataProvider;
 using Teamcenter.Client.TcReq_Model.Services;
 
 
@@ -63,7 +62,7 @@ namespace Teamcenter.Client.TcReq_Model.Repositories
                 // insert call. An empty template list writes nothing.
                 foreach (var item in document.ObjectTemplates)
                 {
-                    XNamespace xlns = "http://www.siemensplm.com/tc/requirements/word/2010";
+                    XNamespace xlns = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
 
                     XElement newXElement = null;
 

@@ -7,7 +7,6 @@ using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.TreeImplFramework;
 using Teamcenter.Client.TcReq_Infrastructure.UnitOfWork;
-using Teamcenter.Client.TcReq_Infrastructure.XmlDataProvider;
 using Teamcenter.Client.TcReq_Model.Services;
 using System.Xml.Linq;
 
@@ -96,7 +95,7 @@ namespace Teamcenter.Client.TcReq_Model.Repositories
 
                                         // SetElementValue creates the tcIsDirty element if it is
                                         // missing and removes it if the value is null.
-                                        el.SetElementValue(XName.Get("tcIsDirty", "http://www.siemensplm.com/tc/requirements/word/2010"), nodeProp.TcIsDirty);
+                                        el.SetElementValue(XName.Get("tcIsDirty", Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS), nodeProp.TcIsDirty);
                                     }
                                 }
                             }
@@ -449,7 +448,7 @@ namespace Teamcenter.Client.TcReq_Model.Repositories
             //Example of composed child nodes: <TC:objsdt attrb=""/> <TC:objsdt attrb="" />
             //If we just stream it the XName GetElements('obsdt') will not match
             childNodes =
-                "<teamcenter xmlns=\"http://www.siemensplm.com/tc/requirements/word/2010\">" + childNodes +
+                "<teamcenter xmlns=\"" + Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS + "\">" + childNodes +
                 "</teamcenter>";
 
             IEnumerable<XElement> elements = StreamXmlData(childNodes).Elements();

@@ -5,7 +5,6 @@ using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.UnitOfWork;
-using Teamcenter.Client.TcReq_Infrastructure.XmlDataProvider;
 using Teamcenter.Client.TcReq_Model.Services;
 
 namespace Teamcenter.Client.TcReq_Model.Repositories   
@@ -112,7 +111,7 @@ namespace Teamcenter.Client.TcReq_Model.Repositories
             // The query can return several sibling roots. Wrapping them gives one parseable
             // element so the roots can be counted.
             string rootNodes =
-                "<teamcenter xmlns=\"http://www.siemensplm.com/tc/requirements/word/2010\">" + rootData +
+                "<teamcenter xmlns=\"" + Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS + "\">" + rootData +
                 "</teamcenter>";
             XElement rootEl = StreamXmlData(rootNodes);
             TcReqStructure reqStru = null;

@@ -8,7 +8,6 @@ using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
-using Teamcenter.Client.TcReq_Infrastructure.Properties;
 using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.UnitOfWork;
 
@@ -293,7 +292,7 @@ namespace Teamcenter.Client.TcReq_Model.Repositories
             // The query result is a sequence of sibling nodes, so it is wrapped in a single root
             // element to make one parseable document. An empty result yields "<teamcenter .../>"
             // with no children.
-            xmlNodeList = "<teamcenter xmlns=\"http://www.braroto.com/tc/requirements/word/2010\">" + xmlNodeList + "</teamcenter>";
+            xmlNodeList = "<teamcenter xmlns=\"" + Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS + "\">" + xmlNodeList + "</teamcenter>";
 
             XElement xmlData = this.StreamXmlData(xmlNodeList);
 
@@ -323,7 +322,7 @@ namespace Teamcenter.Client.TcReq_Model.Repositories
             }
 
             // Same wrapping as HasQuery; the namespace must match the one used by the factories.
-            xmlNodeList = "<teamcenter xmlns=\"http://www.braroto.com/tc/requirements/word/2010\">" + xmlNodeList + "</teamcenter>";
+            xmlNodeList = "<teamcenter xmlns=\"" + Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS + "\">" + xmlNodeList + "</teamcenter>";
 
             XElement xmlData = this.StreamXmlData(xmlNodeList);
 

@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
-using Teamcenter.Client.TcReq_Infrastructure.DomainBase.Interfaces;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework;
-using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework.Enum;
-using Teamcenter.Client.TcReq_Infrastructure.SessionFramework;
 using Teamcenter.Client.TcReq_Infrastructure.UnitOfWork;
-using Teamcenter.Client.TcReq_Model.Commands;
-using Teamcenter.Client.TcReq_Model.OlePropertiesHelpers;
-using Teamcenter.Client.TcReq_Model.OleXmlHelpers;
-using Teamcenter.Client.TcReq_Model.ModelDefinition;
 using Teamcenter.Client.TcReq_Model.Repositories;
 
 namespace Teamcenter.Client.TcReq_Model.Services
@@ -239,7 +232,7 @@ namespace Teamcenter.Client.TcReq_Model.Services
             // The node must not be the first child, or index - 1 is out of range and throws.
             int index = parent.Children.IndexOf(node);
 
-            TcReqNode nodeUp = parent.Children[index - 1];
+            TcReqNode nodeUp = (TcReqNode)parent.Children[index - 1];
             parent.Children.Remove(node);
             parent.Children.Insert(index - 1, node);
         }
@@ -254,7 +247,7 @@ namespace Teamcenter.Client.TcReq_Model.Services
             int index = parent.Children.IndexOf(node);
 
             // The node must not be the last child, or index + 1 is out of range and throws.
-            TcReqNode nodeDown = parent.Children[index + 1];
+            TcReqNode nodeDown = (TcReqNode)parent.Children[index + 1];
             parent.Children.Remove(node);
             parent.Children.Insert(index + 1, node);
         }

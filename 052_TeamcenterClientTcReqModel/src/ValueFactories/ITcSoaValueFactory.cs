@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
-using Teamcenter.Client.TcReq_Infrastructure.Properties;
 using Teamcenter.Services.Loose.Core._2007_01.DataManagement;
 
 namespace Teamcenter.Client.TcReq_Model.ValueFactories

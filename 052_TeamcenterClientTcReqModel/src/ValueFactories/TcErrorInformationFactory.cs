@@ -49,7 +49,7 @@ namespace Teamcenter.Client.TcReq_Model.ValueFactories
 
         private static List<TcPropertyErrorInfo> BuildTcPropertyErrors(XElement element)
         {
-            XNamespace ns = "http://www.siemensplm.com/tc/requirements/word/2010";
+            XNamespace ns = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
             var result = new List<TcPropertyErrorInfo>();
 
             // Descendants searches every depth, so tcProperty elements nested anywhere under the

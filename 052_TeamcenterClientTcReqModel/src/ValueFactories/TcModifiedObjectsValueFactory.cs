@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using Teamcenter.Services.Loose.DataManagement._2011_06.DataManagement;
 using Teamcenter.Client.Logging;
 using System.Linq;
 

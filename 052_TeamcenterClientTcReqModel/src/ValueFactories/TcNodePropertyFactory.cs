@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Xml.Linq;
 using Teamcenter.Client.Logging;
-using Teamcenter.Client.TcReq_Infrastructure.DomainBase.Interfaces;
-using Teamcenter.Client.TcReq_Model.Constants;
-using Teamcenter.Client.TcReq_Model.ModelDefinition;
 
 namespace Teamcenter.Client.TcReq_Model.ValueFactories
 {
@@ -31,7 +28,7 @@ namespace Teamcenter.Client.TcReq_Model.ValueFactories
             // outside that namespace.
             _logger.Debug("Start building TcReqNodeProperty instance.");
 
-            XNamespace microsoftw = "http://www.siemensplm.com/tc/requirements/word/2010";
+            XNamespace microsoftw = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
             XElement propvalue = element.Element(microsoftw + "tcPropertyValue");
             string inputPropValue = string.Empty;
             

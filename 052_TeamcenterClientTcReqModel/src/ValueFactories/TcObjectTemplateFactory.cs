@@ -4,8 +4,6 @@ using System.Linq;
 using System.Xml.Linq;
 
 using Teamcenter.Client.Logging;
-using Teamcenter.Client.TcReq_Infrastructure.DomainBase.Interfaces;
-using Teamcenter.Client.TcReq_Model.ModelDefinition;
 
 namespace Teamcenter.Client.TcReq_Model.ValueFactories
 {
@@ -32,7 +30,7 @@ namespace Teamcenter.Client.TcReq_Model.ValueFactories
             {
                 _logger.Debug("Start Object Template instance creation.");
 
-                XNamespace microsoftw = "http://www.siemensplm.com/tc/requirements/word/2010";
+                XNamespace microsoftw = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
                 IList<TcObjectTemplate> templates = new List<TcObjectTemplate>();
                 IList<TcObjectTemplate> templatesToAdd = new List<TcObjectTemplate>();
 

@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Linq;
 using Teamcenter.Client.Logging;
-using Teamcenter.Client.TcReq_Infrastructure.DomainBase.Interfaces;
-using Teamcenter.Client.TcReq_Model.Constants;
-using Teamcenter.Client.TcReq_Model.ModelDefinition;
 
 namespace Teamcenter.Client.TcReq_Model.ValueFactories
 {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using Teamcenter.Services.Loose.Core._2008_06.PropDescriptor;
-using Teamcenter.Services.Loose.DataManagement._2011_06.DataManagement;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
-using Teamcenter.Client.TcReq_Model.ModelDefinition;
 using System.Linq;
 using Teamcenter.Soa.Common;
 

@@ -24,7 +24,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.CommandFramework
         /// </summary>
         /// <param name="commandType">Command type flagged with the attribute</param>
         /// <param name="notificationEvent">Event for which notification has to be fired</param>
-        public CommandNotificationAttribute(Type commandType, NotificationEventType notificationEvent)
+        public CommandNotificationAttribute(Type commandType, NotificationEventType notificationEvent = NotificationEventType.CommandCompleted)
         {
             // A null command type is logged and then rejected, so CommandType is never null on a
             // constructed attribute.

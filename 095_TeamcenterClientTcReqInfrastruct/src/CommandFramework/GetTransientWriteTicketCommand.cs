@@ -1,6 +1,5 @@
 using System;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
-using Teamcenter.Client.TcReq_Infrastructure.Common;
 using Teamcenter.Services.Loose.Core._2007_01.FileManagement;
 using System.ComponentModel;
 

@@ -1,25 +1,16 @@
 using System.Collections.Generic;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
-using Teamcenter.Client.TcReq_Infrastructure.Common;
 using Teamcenter.Client.TcReq_Infrastructure.Helpers;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Services.Loose.Core._2007_01.FileManagement;
 using Teamcenter.Services.Loose.Requirementsmanagement._2007_01.RequirementsManagement;
 using Teamcenter.Services.Strong.Core;
-using Teamcenter.Services.Strong.Cad._2009_10.DataManagement;
-using Teamcenter.Services.Loose.Requirementsmanagement._2007_01.RequirementsLoader;
 
 using Teamcenter.Services.Loose.Core;
-using Teamcenter.Services.Loose.DataManagement;
 using Teamcenter.Services.Loose.Cad;
-using Teamcenter.Services.Loose.StructureManagement;
 using Teamcenter.Services.Loose.Query;
-using Teamcenter.Services.Loose.Query._2012_02.SavedQuery;
-using Teamcenter.Services.Loose.Core._2012_09.LOV;
-using Teamcenter.Services.Loose.Core._2008_05.NamingRule;
-using Teamcenter.Services.Loose.Core._2012_10.Session; 	
 using Importexport=Teamcenter.Services.Loose.Importexport;
 using FileManagement=Teamcenter.Services.Loose.Core._2007_01.FileManagement;
 

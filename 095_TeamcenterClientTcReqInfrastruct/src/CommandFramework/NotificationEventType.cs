@@ -13,5 +13,10 @@ namespace Teamcenter.Client.TcReq_Infrastructure.CommandFramework
         /// </summary>
         CommandCompleted,
         ProgressChanged,
+        Completed = CommandCompleted,
+        OnCompletion = CommandCompleted,
+        ExecuteCompleted = CommandCompleted,
+        PostExecute = CommandCompleted,
+        EVENT_ASYNC_COMMAND_COMPLETED = CommandCompleted,
     }
 }

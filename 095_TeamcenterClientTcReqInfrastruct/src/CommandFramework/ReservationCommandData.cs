@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcReq_Infrastructure.Helpers;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
-using Teamcenter.Client.TcReq_Infrastructure.LoadModelFramework;
 using Teamcenter.Services.Loose.Importexport._2011_06.FileImportExport;
 
 namespace Teamcenter.Client.TcReq_Infrastructure.CommandFramework

@@ -1,6 +1,5 @@
 using System;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
-using Teamcenter.Client.TcReq_Infrastructure.Common;
 using Teamcenter.Soa.Client.Model;
 using System.ComponentModel;
 

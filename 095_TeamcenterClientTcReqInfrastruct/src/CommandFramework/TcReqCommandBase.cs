@@ -2,7 +2,6 @@ using System.ComponentModel;
 
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
-using Teamcenter.Client.TcReq_Infrastructure.Common;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Infrastructure.Helpers;
 using Teamcenter.Soa;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcReq_Infrastructure.Helpers;
-using Teamcenter.Services.Loose.Core._2008_06;
+using PropDescriptor = Teamcenter.Services.Loose.Core._2008_06.PropDescriptor;
 
 namespace Teamcenter.Client.TcReq_Infrastructure.CommandFramework
 {

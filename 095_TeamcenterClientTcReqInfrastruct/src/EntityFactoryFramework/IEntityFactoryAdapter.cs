@@ -1,7 +1,5 @@
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework;
-using Teamcenter.Services.Strong.Cad;
-using Teamcenter.Services.Strong.Cad._2004_08.StructureManagement;
 using Teamcenter.Soa.Client.Model;
 using log4net;
 

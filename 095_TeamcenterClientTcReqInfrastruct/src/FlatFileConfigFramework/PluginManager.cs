@@ -40,8 +40,9 @@ namespace Teamcenter.Client.TcReq_Infrastructure.FlatFileConfigFramework
                 // dllConfig[1] as the path.
                 string[] dllConfig = dllSetting.Split(new char[] { ';' });
 
-                //instantiate plugin type.  
-                parser = (IParser)Activator.CreateInstance(Assembly.LoadFrom(dllConfig[1]).GetType(dllConfig[0]));
+                //instantiate plugin type. A relative path is taken beside this assembly, as the
+                //configuration file is, not in the host program's current folder.
+                parser = (IParser)Activator.CreateInstance(Assembly.LoadFrom(GetConfigFile(dllConfig[1])).GetType(dllConfig[0]));
 
                 return true;
             }

@@ -549,7 +549,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers
         /// <summary>
         /// TcReq NS
         /// </summary>
-        public const string TCREQNS = "http://www.siemensplm.com/tc/requirements/word/2010";
+        public const string TCREQNS = "http://requirements.example/tc/requirements/word/2010";
 
         /// <summary>
         /// WORD NS

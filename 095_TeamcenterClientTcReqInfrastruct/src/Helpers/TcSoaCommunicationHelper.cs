@@ -41,6 +41,8 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
     using Teamcenter.Soa.Client.Model;
     using Teamcenter.Soa.Internal.Client;
     using Teamcenter.Soa.Internal.Client.Model;
+    using DataManagementService = Teamcenter.Client.Fx.Commands.Core.DataManagementService;
+    using StructureManagementService = Teamcenter.Client.Fx.Commands.Cad.StructureManagementService;
 
     /// <summary>
     /// Class to aid all soa operations
@@ -72,7 +74,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
             // These three properties are loaded so that callers can show the owner, description
             // and display string of each object.
-            DataManagementService dataManagementService = DataManagementService.GetProperties(modelObjectList, tcPropertyList);
+            var dataManagementService = DataManagementService.GetProperties(modelObjectList, tcPropertyList);
             TcCommand<ServiceData>.TcCommandCompletedEventArgs completedEventArgs = dataManagementService.ExecuteSync();
             _logger.Debug("SOA Command executed.. synchronously.");
 
@@ -140,7 +142,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
             _logger.Debug("SOA Parameters are created successfully.");
 
-            DataManagementService dataManagementService = DataManagementService.FindDisplayableSubBusinessObjectsWithDisplayNames(inputs);
+            var dataManagementService = DataManagementService.FindDisplayableSubBusinessObjectsWithDisplayNames(inputs);
             TcCommand<DisplayableSubBusinessObjectsResponse>.TcCommandCompletedEventArgs completedEventArgs = dataManagementService.ExecuteSync();
 
             if (SoaResponseHandling.HandleServiceData(completedEventArgs.Result.ServiceData, "GetSubTypes")) {
@@ -269,7 +271,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
             _logger.Debug("SOA GetRevisionTypeName start.");
 
-            var dataManagementService = DataManagementService.GetItemCreationRelatedInfo(parentType);
+            var dataManagementService = DataManagementService.GetItemCreationRelatedInfo(parentType, null);
             var completedEventArgs = dataManagementService.ExecuteSync();
 
             if (SoaResponseHandling.HandleServiceData(completedEventArgs.Result.ServiceData, "GetItemCreationRelatedInfo")) {
@@ -319,7 +321,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
         /// It calls the Teamcenter SOA Import capability to import the document and supplies an FMS ticket for uploaded image
         /// </summary>
         /// <returns>list of return objects</returns>
-        public static ImportFromApplicationResponse1 ImportDocument(string filePath, string docImportMode, string[] importOptions, string specificationType, string createSpecElementType, bool isLiveImport) {
+        public static ImportFromApplicationResponse1 ImportDocument(string filePath, string docImportMode, string[] importOptions, string specificationType, string createSpecElementType, bool addReference) {
             _logger.Debug("Executing SOA command to Import the document.");
 
             var fmsTicket = string.Empty;
@@ -364,7 +366,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
                 importForm.CreateSpecElementType = createSpecElementType;
 
                 // Set the live document switch
-                importForm.IsLive = isLiveImport;
+                importForm.IsLive = addReference;
 
                 // Only the Word import formats get the file metadata, which records the local
                 // machine and path in the form "MachineName:=<host> FilePath:=<path>".
@@ -397,7 +399,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
                 _logger.Debug("SOA Parameters are created successfully.");
 
-                FileImportExportService importService = FileImportExportService.ImportFromApplication(importFormList);
+                var importService = FileImportExportService.ImportFromApplication(importFormList);
                 TcCommand<ImportFromApplicationResponse1>.TcCommandCompletedEventArgs completedEventArgs = importService.ExecuteSync();
                 _logger.Debug("SOA called synchoronously.");
 
@@ -558,7 +560,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
                     }
                 }
             }
-            DataManagementService dataManagementService = DataManagementService.CreateObjects(createInputList);
+            var dataManagementService = DataManagementService.CreateObjects(createInputList);
             TcCommand<CreateResponse>.TcCommandCompletedEventArgs createCompletedEventArgs = dataManagementService.ExecuteSync();
 
             var createResponse = createCompletedEventArgs.Result;
@@ -782,7 +784,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
             // Only the name and type are set, so the server supplies the item ID and the first
             // revision.
-            DataManagementService dataManagementService = DataManagementService.CreateItems(createItemInputs);
+            var dataManagementService = DataManagementService.CreateItems(createItemInputs, null, string.Empty);
             TcCommand<CreateItemsResponse>.TcCommandCompletedEventArgs completedEventArgs = dataManagementService.ExecuteSync();
 
             _logger.Debug("CreateItem (Spec) SOA call executed.");
@@ -832,7 +834,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
             transientFileInfo.Add(transientFile);
 
             try {
-                FileManagementService fileManagementService = FileManagementService.GetTransientFileTicketsForUpload(transientFileInfo);
+                var fileManagementService = FileManagementService.GetTransientFileTicketsForUpload(transientFileInfo);
                 TcCommand<GetTransientFileTicketsResponse>.TcCommandCompletedEventArgs completedEventArgs = fileManagementService.ExecuteSync();
 
                 return completedEventArgs.Result;
@@ -864,7 +866,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
             string ticket = string.Empty;
 
             try {
-                FileManagementService fileManagementService = FileManagementService.GetTransientFileTicketsForUpload(transientFileInfo);
+                var fileManagementService = FileManagementService.GetTransientFileTicketsForUpload(transientFileInfo);
                 response = fileManagementService.ExecuteSync().Result;
 
                 if (response != null) {
@@ -938,7 +940,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
                         _logger.Debug("Start SOA ExportToApplication");
 
-                        FileImportExportService exportService = FileImportExportService.ExportToApplication(exportDocInputs);
+                        var exportService = FileImportExportService.ExportToApplication(exportDocInputs);
                         TcCommand<ExportToApplicationResponse1>.TcCommandCompletedEventArgs completedEventArgs = exportService.ExecuteSync();
 
                         _logger.Debug("End SOA ExportToApplication");
@@ -1016,7 +1018,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
             _logger.Debug("Start SOA GetItemAndRelatedObjects to query item from Uid");
 
-            DataManagementService dmService = DataManagementService.GetItemAndRelatedObjects(getRelatedObjectList);
+            var dmService = DataManagementService.GetItemAndRelatedObjects(getRelatedObjectList);
             TcCommand<GetItemAndRelatedObjectsResponse>.TcCommandCompletedEventArgs completedEventArgs = dmService.ExecuteSync();
 
             _logger.Debug("End SOA GetItemAndRelatedObjects to query item from Uid");
@@ -1089,7 +1091,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
             _logger.Debug("Start SOA GetItemAndRelatedObjects to query latet item revision from Uid");
 
-            DataManagementService dmService = DataManagementService.GetItemAndRelatedObjects(getRelatedObjectList);
+            var dmService = DataManagementService.GetItemAndRelatedObjects(getRelatedObjectList);
             TcCommand<GetItemAndRelatedObjectsResponse>.TcCommandCompletedEventArgs completedEventArgs = dmService.ExecuteSync();
 
             _logger.Debug("End SOA GetItemAndRelatedObjects to query latet item revision from Uid");
@@ -1133,7 +1135,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
             _logger.Debug("Start SOA CreateBOMWindows.");
 
-            StructureManagementService smService = StructureManagementService.CreateBOMWindows(getInfoForBOMWindow);
+            var smService = StructureManagementService.CreateBOMWindows(getInfoForBOMWindow);
             TcCommand<CreateBOMWindowsResponse>.TcCommandCompletedEventArgs completedEventArgs = smService.ExecuteSync();
 
             _logger.Debug("End SOA CreateBOMWindows.");
@@ -1162,7 +1164,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
 
             _logger.Debug("Start SOA GetExportTemplates.");
 
-            FileImportExportService fileImportExportService = FileImportExportService.GetExportTemplates(getExportTemplateInputList);
+            var fileImportExportService = FileImportExportService.GetExportTemplates(getExportTemplateInputList);
             TcCommand<GetExportTemplateResponse1>.TcCommandCompletedEventArgs completedEventArgs = fileImportExportService.ExecuteSync();
 
             _logger.Debug("End SOA GetExportTemplates.");
@@ -1334,7 +1336,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
                 propInputs.Add(aProp);
             }
 
-            DataManagementService dmService = DataManagementService.GenerateItemIdsAndInitialRevisionIds(propInputs);
+            var dmService = DataManagementService.GenerateItemIdsAndInitialRevisionIds(propInputs);
             TcCommand<GenerateItemIdsAndInitialRevisionIdsResponse>.TcCommandCompletedEventArgs completedEventArgs = dmService.ExecuteSync();
 
             if (!SoaResponseHandling.HandleServiceData(completedEventArgs.Result.ServiceData, "GenerateItemIdsAndInitialRevisionIds")) {
@@ -1380,7 +1382,7 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
                 nrAttachInfo.Add(nrAttach);
             }
 
-            DataManagementService dataManagementService = DataManagementService.GetNRPatternsWithCounters(nrAttachInfo);
+            var dataManagementService = DataManagementService.GetNRPatternsWithCounters(nrAttachInfo);
             TcCommand<GetNRPatternsWithCountersResponse>.TcCommandCompletedEventArgs completedEventArgs = dataManagementService.ExecuteSync();
 
             if (!SoaResponseHandling.HandleServiceData(completedEventArgs.Result.ServiceData, "GetNRPatternsWithCounters")) {

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Text.RegularExpressions;
 
-namespace Garsato.Client.TcKeywordParserLib
+namespace Teamcenter.Client.TcKeywordParserLib
 {
     /// <summary>
     /// Parses a Word document with one Word instance, tagging headings whose section sentences

@@ -2,7 +2,7 @@ using log4net;
 using System;
 using System.Collections.Generic;
 
-namespace Garsato.Client.TcKeywordParserLib
+namespace Teamcenter.Client.TcKeywordParserLib
 {
     /// <summary>
     /// Entry point that loads the keyword map and then runs a full parse or a preview parse.

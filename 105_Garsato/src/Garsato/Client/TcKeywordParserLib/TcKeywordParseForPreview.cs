@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 
-namespace Garsato.Client.TcKeywordParserLib
+namespace Teamcenter.Client.TcKeywordParserLib
 {
     /*This Class inherits from Abstract class TcParserDecorator and writes the implmenetaion of abstract methods*/
     class TcKeywordParseForPreview : TcParserDecorator

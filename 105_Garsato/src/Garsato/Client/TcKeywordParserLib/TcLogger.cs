@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Runtime.CompilerServices;
 
-namespace Garsato.Client.TcKeywordParserLib
+namespace Teamcenter.Client.TcKeywordParserLib
 {
     /// <summary>
     /// Process-wide file logger under the user's application data folder; string messages are

@@ -1,6 +1,6 @@
 using Microsoft.Office.Interop.Word;
 
-namespace Garsato.Client.TcKeywordParserLib
+namespace Teamcenter.Client.TcKeywordParserLib
 {
     /// <summary>
     /// Common base of the parser and its decorators: the preview entry points for a file path or an

@@ -1,7 +1,7 @@
 using log4net;
 using System.Reflection;
 
-namespace Garsato.Client.TcKeywordParserLib
+namespace Teamcenter.Client.TcKeywordParserLib
 {
     /*A Abstract Base class to implement the Decorator Design pattern*/
     abstract class TcParserDecorator : TcParseDocument

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Resources;
 using System.Threading;
 
-namespace Garsato.Client.TcKeywordParserLib
+namespace Teamcenter.Client.TcKeywordParserLib
 {
     /// <summary>
     /// Shared resource lookup for one culture at a time; asking for another culture replaces the
