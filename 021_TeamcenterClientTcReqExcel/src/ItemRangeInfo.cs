@@ -6,7 +6,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 using System.Xml;
 
 using Teamcenter.Client.TcReq_Infrastructure;
-using Teamcenter.Client.TcReq_Infrastructure.ModelFramework;
 using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
 using Teamcenter.Client.TcReq_Presentation.ViewModels;
@@ -14,17 +13,11 @@ using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcReq_Presentation.Views;
-using Teamcenter.Client.TcReq_Presentation.Common;
-using Teamcenter.Client.TcReq_Presentation.Common.Interfaces;
-using Teamcenter.Client.TcReq_Presentation.Services;
-using Teamcenter.Client.TcReq_Presentation.Common.Comparer;
-using Teamcenter.Client.TcReq_Interop.Teamcenter.Services.Strong.Core;
-using Teamcenter.Client.TcReq_Interop.ActiveWorkspace.Structuremanagement._2012_02.StructureManagementData;
 using Teamcenter.Client.TcReq_Application;
 using Microsoft.Win32;
-using Teamcenter.Client.TcReq_Presentation.Common.ChangeManagement;
 using Array = System.Array;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
+using Teamcenter.Client.TcReq_Word;
 
 namespace Teamcenter.Client.TcReq_Excel
 {

@@ -2,7 +2,6 @@ using System;
 using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcReq_Excel.ReqExcelBehavior.Interfaces;
@@ -17,7 +16,6 @@ using System.ComponentModel;
 using office = Microsoft.Office.Core;
 using Microsoft.Office.Core;
 using Excel = Microsoft.Office.Interop.Excel;
-using Teamcenter.Client.Fx.Invocation;
 using Teamcenter.Client.TcExcelAddin;
 using Microsoft.Win32.SafeHandles;
 

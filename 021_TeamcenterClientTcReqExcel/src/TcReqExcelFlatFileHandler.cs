@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Xml;
-using Teamcenter.Client.Fx.UI.Presentation;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Common.UI;
@@ -20,6 +19,7 @@ using Teamcenter.Client.TcReq_Infrastructure.FlatFileConfigFramework;
 using Teamcenter.Client.TcReq_Application;
 using Teamcenter.Client.TcReq_Presentation.Helpers;
 using Teamcenter.Client.TcReq_Infrastructure;
+using Teamcenter.Client.TcReq_Word;
 using Teamcenter.Client.TcReq_Excel.ReqExcelBehavior.WorkbookOpenBehavior;
 using Teamcenter.Client.TcReq_Excel.ReqExcelBehavior.Interfaces;
 using Microsoft.Office.Interop.Excel;
@@ -27,7 +27,6 @@ using Microsoft.Office.Core;
 using Teamcenter.Client.Logging;
 using System.Runtime.InteropServices;
 using Teamcenter.Client.TcReq_Presentation.Views;
-using Teamcenter.Client.TcReq_Excel.Resources;
 using System.Windows.Threading;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows;
@@ -312,7 +311,7 @@ namespace Teamcenter.Client.TcReq_Excel
             {
                 // A workbook counts as previewed only when it has a custom XML part in this
                 // namespace and the session also holds a view model for its full path.
-                CustomXMLParts docSelectedParts = _workBook.CustomXMLParts.SelectByNamespace("http://www.siemensplm.com/tc/requirements/word/2010");
+                CustomXMLParts docSelectedParts = _workBook.CustomXMLParts.SelectByNamespace(Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS);
                 if (TcReqUserSession.Instance.ReqDocViewModels.Count > 0)
                 {
                     // This indexer throws when other workbooks have view models but this path has

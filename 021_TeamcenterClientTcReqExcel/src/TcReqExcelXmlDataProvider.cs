@@ -6,7 +6,6 @@ using System.Text;
 using Teamcenter.Client.Logging;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Core;
-using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.TcReq_Infrastructure;
 using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework;
 
@@ -337,7 +336,7 @@ namespace Teamcenter.Client.TcReq_Excel
         {
             try
             {
-                if (o != null)
+                if (o != null && System.Runtime.InteropServices.Marshal.IsComObject(o))
                     System.Runtime.InteropServices.Marshal.FinalReleaseComObject(o);
             }
             finally

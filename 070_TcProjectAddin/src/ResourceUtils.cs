@@ -55,7 +55,7 @@ namespace TcProjectAddin
          * @param subs
          * @return Message from the language file with resolved substitutes
          */
-        public static String getReplaceMsg(String key, String[] subs)
+        public static String getReplaceMsg(String key, params String[] subs)
         {
 
             String msg = rm.GetString(key);

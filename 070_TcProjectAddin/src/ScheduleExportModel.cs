@@ -12,9 +12,7 @@ using Teamcenter.Soa.Exceptions;
 using Teamcenter.Soa.Client.Model;
 
 using Teamcenter.Services.Strong.Projectmanagement;
-using Teamcenter.Services.Internal.Strong.Projectmanagement._2008_06.ScheduleManagement;
 using Teamcenter.Services.Internal.Strong.Projectmanagement._2011_06.ScheduleManagement;
-using Teamcenter.Services.Internal.Strong.Projectmanagement._2007_06.ScheduleManagement;
 using Schedule = Teamcenter.Soa.Client.Model.Strong.Schedule;
 using DataManagementService = Teamcenter.Services.Strong.Core.DataManagementService;
 using SchMgtOptions = Teamcenter.Services.Strong.Projectmanagement._2011_06.ScheduleManagement.SchMgtOptions;

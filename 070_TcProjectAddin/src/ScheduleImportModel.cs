@@ -5,8 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.MSProject;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
-using Teamcenter.Services.Internal.Strong.Projectmanagement._2007_06.ScheduleManagement;
-using Teamcenter.Services.Internal.Strong.Projectmanagement._2008_06.ScheduleManagement;
 using Teamcenter.Services.Internal.Strong.Projectmanagement._2011_06.ScheduleManagement;
 using Teamcenter.Services.Strong.Projectmanagement._2011_06.ScheduleManagement;
 using Teamcenter.Soa.Client.Model;

@@ -11,8 +11,6 @@ using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Soa.Internal.Client.Model;
 using Teamcenter.Services.Strong.Core;
 using Teamcenter.Services.Strong.Query;
-using Teamcenter.Services.Strong.Query._2007_09.SavedQuery;
-using Teamcenter.Services.Strong.Query._2006_03.SavedQuery;
 using Teamcenter.Services.Strong.Query._2008_06.SavedQuery;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;

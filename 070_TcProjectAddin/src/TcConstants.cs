@@ -23,6 +23,27 @@ namespace TcProjectAddin
         //This is the "-1 int".
 
         //
+        // Log levels the add-in reports at (Logger's scale).
+        //
+        public const int INFO_LEVEL = Logger.INFO;
+        public const int INFORM_LEVEL = Logger.INFO;
+        public const int ERROR_LEVEL = Logger.ERROR;
+        public const int SEVERE_LEVEL = Logger.SEVERE;
+
+        //Divides a tick count into the milliseconds that are logged.
+        public const long NANOSECONDS = TimeSpan.TicksPerMillisecond;
+
+        //The separators of a date sent to the server: yyyy-MM-ddTHH:mm:ss.
+        public const string HYPHEN = "-";
+        public const string T = "T";
+        public const string MINUTE_SEPARATOR = ":";
+
+        //The longest task name (with and without long names allowed) and notes the server keeps.
+        public const int TASK_NAME_32_CHAR = 32;
+        public const int TASK_NAME_120_CHAR = 120;
+        public const int TASK_NOTES_240_CHAR = 240;
+
+        //
         // SchedTaskTC Object Constants.
         //
         public static long SCHEDULE_TASK_INVALID_UID = -1;

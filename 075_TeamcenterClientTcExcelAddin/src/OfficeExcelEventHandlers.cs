@@ -41,7 +41,7 @@ namespace Teamcenter.Client.TcExcelAddin
         /// <param name="showSaveUI">Whether the Save As dialog is shown</param>
         /// <param name="token">An object that marks the Cancel state for the Save operation. This is passed by reference to permit the state as set in this method to be delivered back to the caller.</param>
         [Invocation(InvocationScope.All)]
-        [InvocationPriority(InvocationPriorityAttribute.Priority_e.HIGH)]
+        [InvocationPriority(InvocationPriorityAttribute.Priority_e.High)]
         public override void WorkbookBeforeSave(ITcOfficeAppHost apphost, Workbook doc, bool showSaveUI, ref CancellableContributionToken token)
         {
             _apphost = (ThisAddIn)apphost;
@@ -68,7 +68,7 @@ namespace Teamcenter.Client.TcExcelAddin
         /// <param name="workbook">Reference to the Excel Workbook object being closed</param>
         /// <param name="cancelToken">An object that marks the Cancel state for the Close operation. This is passed by reference to permit the state as set in this method to be delivered back to the caller.</param>
         [Invocation(InvocationScope.All)]
-        [InvocationPriority(InvocationPriorityAttribute.Priority_e.HIGH)]
+        [InvocationPriority(InvocationPriorityAttribute.Priority_e.High)]
         public override void WorkbookBeforeClose(
             ITcOfficeAppHost apphost,
             Workbook workbook,

@@ -26,7 +26,7 @@ namespace Teamcenter.Client.TcExcelAddin
     [Export(typeof(IDataHandler))]
     [Export(typeof(IApplicationHandler))]
     [PartCreationPolicy(CreationPolicy.Shared)]
-    class TcExcelAddinHandler : OfficeDataHandler, IApplicationHandler
+    partial class TcExcelAddinHandler : OfficeDataHandler, IApplicationHandler
     {
         private static ILog _logger = LogManager.GetLogger(typeof(TcExcelAddinHandler));
 

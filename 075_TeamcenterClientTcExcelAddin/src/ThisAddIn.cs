@@ -17,6 +17,7 @@ using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;
 using TcFileDirtyStatus = Teamcenter.Client.Fx.Common.Office.TcFileDirtyStatus;
 using Workbook = Microsoft.Office.Interop.Excel.Workbook;
+using Application = Microsoft.Office.Interop.Excel.Application;
 using System.Collections.Concurrent;
 
 namespace Teamcenter.Client.TcExcelAddin
@@ -199,7 +200,7 @@ namespace Teamcenter.Client.TcExcelAddin
             var saveUiLocal = SaveUI;
             var t = new CancellableContributionInvoker<IOfficeExcelApplicationEvents>(_eventContributors)
             {
-                BreakBehavior = TcAppCommon.BreakRequestBehavior_e.ContinueAll,
+                BreakBehavior = TcAppCommon.BreakRequestBehavior_e.AfterAllContributionsHaveFinished,
                 ContributionInvokeLogic =
                     (sender, contributor) =>
                     {
@@ -215,7 +216,7 @@ namespace Teamcenter.Client.TcExcelAddin
                 // we don't have to do anything here.
             });
 
-            // Read right after Start. With ContinueAll every contributor is asked, and one cancel
+            // Read right after Start. With AfterAllContributionsHaveFinished every contributor is asked, and one cancel
             // request cancels the whole save. The empty continuation adds nothing to the result.
             cancel = t.IsCancelled;
         }
@@ -229,7 +230,7 @@ namespace Teamcenter.Client.TcExcelAddin
             }
             var t = new CancellableContributionInvoker<IOfficeExcelApplicationEvents>(_eventContributors)
             {
-                BreakBehavior = TcAppCommon.BreakRequestBehavior_e.ContinueAll,
+                BreakBehavior = TcAppCommon.BreakRequestBehavior_e.AfterAllContributionsHaveFinished,
                 ContributionInvokeLogic =
                 (sender, contributor) =>
                 {
@@ -378,7 +379,7 @@ namespace Teamcenter.Client.TcExcelAddin
                 // WORKAROUND Win 10/Office 2016 Click 2 Run 
                 //   -> it does not support mutlitple windows in Excel UI, everytime there only exists 1 main window, so the active window is always the same as the active document
                 //   again: every worksheet in a specific excel file is within *1* main window, so there is *no* way in excel to work within *2* main windows!!
-                if (MSOfficeHelper.GetOfficeVersion(this.Application.Version) > MSOfficeHelper.OfficeVersion.Version2010)
+                if (MSOfficeHelper.GetOfficeVersion(this.Application.Version) > MSOfficeHelper.Office2010)
                     return ActiveDocumentId;
 
                 return Application;

@@ -3,7 +3,6 @@ using Microsoft.Office.Core;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Client.TcAppCommon;
-using Teamcenter.Client.Fx.Smoa.ClientModel;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.TcOutlookAddin;
 
@@ -36,7 +35,7 @@ namespace Teamcenter.Client.TcOutlookSupport
                 TcToolbar tcToolbar = new TcOutlookAddin.TcToolbar((ThisAddIn)_associatedAddin);
                 // A new toolbar is built on every click, bound to the add-in this callback is
                 // associated with, and asked for a manual sync.
-                tcToolbar.SyncTasks(TcToolbar.ToolbarButtonTag.MANUAL_SYNC);
+                tcToolbar.SyncTasks(TcToolbar.ToolbarButtonTag.TcSync);
             }
         }
         #endregion

@@ -4,7 +4,6 @@ using Teamcenter.Client.Fx.Data;
 using Teamcenter.Soa.Client;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.ClientX;
 using Word = Microsoft.Office.Interop.Word;
 using Teamcenter.Client.Fx.Common;
 using System.IO;

@@ -7,7 +7,6 @@ using System.ComponentModel.Composition.Hosting;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.Fx.Common;
-using Teamcenter.Client.Fx.Common.Ribbon;
 
 namespace Teamcenter.Client.AttributeExchange.Word
 {
@@ -95,8 +94,8 @@ namespace Teamcenter.Client.AttributeExchange.Word
 
             var resultProperties = new System.Collections.Generic.List<OfficeProperty>();
             // Custom properties are added before built-in ones, so the list keeps that order.
-            BuildOneSet(cstDocProps, PropertySet.CUSTOM, resultProperties);
-            BuildOneSet(biDocProps, PropertySet.BUILTIN, resultProperties);
+            BuildOneSet(cstDocProps, PropertySet.Custom, resultProperties);
+            BuildOneSet(biDocProps, PropertySet.Builtin, resultProperties);
 
             return resultProperties;
         }
@@ -128,7 +127,7 @@ namespace Teamcenter.Client.AttributeExchange.Word
 
                 foreach(var mapCache in mappingCacheList)
                 {
-                    if (mapCache.TheMapping.OfficeProperty.propertySet == PropertySet.CUSTOM)
+                    if (mapCache.TheMapping.OfficeProperty.propertySet == PropertySet.Custom)
                     {
                         SetOnePropValue(actDoc.Bookmarks, cstDocProps, mapCache);
                     }
@@ -292,32 +291,32 @@ namespace Teamcenter.Client.AttributeExchange.Word
         {
             // Any Office type without a case here falls back to STRING, and the fallback is logged
             // only at debug level.
-            var result = PropertyFormat.STRING;
+            var result = PropertyFormat.Text;
             switch (msoDocPropType)
             {
                 case Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeBoolean:
                 {
-                    result = PropertyFormat.BOOLEAN;
+                    result = PropertyFormat.Boolean;
                     break;
                 }
                 case Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeDate:
                 {
-                    result = PropertyFormat.DATE;
+                    result = PropertyFormat.Date;
                     break;
                 }
                 case Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeFloat:
                 {
-                    result = PropertyFormat.FLOAT;
+                    result = PropertyFormat.Float;
                     break;
                 }
                 case Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeNumber:
                 {
-                    result = PropertyFormat.NUMBER;
+                    result = PropertyFormat.Integer;
                     break;
                 }
                 case Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString:
                 {
-                    result = PropertyFormat.STRING;
+                    result = PropertyFormat.Text;
                     break;
                 }
                 default:
@@ -351,27 +350,27 @@ namespace Teamcenter.Client.AttributeExchange.Word
             Microsoft.Office.Core.MsoDocProperties result = Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString;
             switch (format)
             {
-                case PropertyFormat.BOOLEAN:
+                case PropertyFormat.Boolean:
                 {
                     result = Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeBoolean;
                     break;
                 }
-                case PropertyFormat.DATE:
+                case PropertyFormat.Date:
                 {
                     result = Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeDate;
                     break;
                 }
-                case PropertyFormat.NUMBER:
+                case PropertyFormat.Integer:
                 {
                     result = Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeNumber;
                     break;
                 }
-                case PropertyFormat.FLOAT:
+                case PropertyFormat.Float:
                 {
                     result = Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeFloat;
                     break;
                 }
-                case PropertyFormat.STRING:
+                case PropertyFormat.Text:
                 {
                     result = Microsoft.Office.Core.MsoDocProperties.msoPropertyTypeString;
                     break;
@@ -387,11 +386,11 @@ namespace Teamcenter.Client.AttributeExchange.Word
 
 
         /// <summary>
-        /// Any value other than CUSTOM selects the built-in set.
+        /// Any value other than Custom selects the built-in set.
         /// </summary>
         private Microsoft.Office.Core.DocumentProperties GetPropertySet(PropertySet set, Microsoft.Office.Interop.Word.Document actDoc)
         {
-            if (set == PropertySet.CUSTOM)
+            if (set == PropertySet.Custom)
             {
                 return (Microsoft.Office.Core.DocumentProperties)actDoc.CustomDocumentProperties;
             }

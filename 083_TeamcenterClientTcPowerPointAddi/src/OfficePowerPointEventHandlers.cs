@@ -6,7 +6,7 @@ using ppILog = Teamcenter.Client.Logging.ILog;
 using ppOfficeAppHost = Teamcenter.Client.Fx.Common.Office.ITcOfficeAppHost;
 using ppOfficeEventHandlerHelper = Teamcenter.Client.Fx.Common.Office.OfficeEventHandlerHelper;
 using ppReservationHelper = Teamcenter.Client.DocMgmt.ReservationHelper;
-using ppFileSaveHelper = TcDocMgmt.FileSaveHelper;
+using ppFileSaveHelper = Teamcenter.Client.TcDocMgmt.FileSaveHelper;
 using ppThreadMultiplexer = Teamcenter.Client.Fx.CommandInternals.ThreadMultiplexer;
 using ppTcComponent = Teamcenter.Client.Fx.Data.TcComponent;
 using ppApplication = System.Windows.Application;
@@ -172,6 +172,7 @@ namespace Teamcenter.Client.TcPowerPointAddin
             _thisAddin.TcFileStatusDictionary.Remove(_presentation);
         }
 
+        private ThisAddIn _thisAddin;
         private ppPresentation _presentation;
         private ppCancellableContributionToken _cancellableContributionToken;
 

@@ -32,6 +32,8 @@ namespace Teamcenter.Client.TcPowerPointAddin
 
          private static Logging.ILog _logger = Logging.LogManager.GetLogger(typeof(TcPowerPointAddinHandler));
 
+         ThisAddIn m_thisAddin;
+
          Ppt.Presentation m_activePresentation = null;
 
          Common.ITcTypeMapManager _tcTypeMgr = TcAppCommon.TcTypeMapManagerFactory.GetTcTypeMapManager();

@@ -130,7 +130,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                     {
                         // Inactive descriptors are skipped, so a column with only such entries
                         // yields null rather than an empty array.
-                        if (this._columns[i].Descriptor == ColDescriptor.Active || this._columns[i].Descriptor == ColDescriptor.Unknown)
+                        if (this._columns[i].Descriptor == ColDescriptor.Active || this._columns[i].Descriptor == ColDescriptor.Ignored)
                         {
                             ctlCol.Add(this._columns[i]);                            
                         }
@@ -167,7 +167,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                     {
                         // Counts distinct Excel columns, not entries: entries for columns 3, 3 and
                         // 5 give 2.
-                        if (this._columns[cnt].Descriptor == ColDescriptor.Active || this._columns[cnt].Descriptor == ColDescriptor.Unknown)
+                        if (this._columns[cnt].Descriptor == ColDescriptor.Active || this._columns[cnt].Descriptor == ColDescriptor.Ignored)
                         {
                             try
                             {

@@ -37,7 +37,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         /// </summary>
         internal void ProbeInitRows()
         {
-            Logger.WriteToLog("Entering ProbeInitRows()in ControlFile.cs...", Utilities.LoggingLevel.Advanced.ToString());
+            Logger.WriteToLog("Entering ProbeInitRows()in ControlFile.cs...", LoggingLevels.Advanced.ToString());
 
             int num = 0;
             bool flag = true;
@@ -93,7 +93,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                         }
                     }
                 }
-                Logger.WriteToLog("Leaving ProbeInitRows()in ControlFile.cs...", Utilities.LoggingLevel.Advanced.ToString());
+                Logger.WriteToLog("Leaving ProbeInitRows()in ControlFile.cs...", LoggingLevels.Advanced.ToString());
             }
             catch (Exception ex)
             {
@@ -236,7 +236,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         {
             bool result = true;
 
-            Logger.WriteToLog("Entering PFillContextInfo())in ControlFile.cs...", Utilities.LoggingLevel.Advanced.ToString());
+            Logger.WriteToLog("Entering PFillContextInfo())in ControlFile.cs...", LoggingLevels.Advanced.ToString());
 
             int num = 0;
             // Values sit one column right of the labels.
@@ -400,7 +400,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                 }
                 catch (Exception ex)
                 {
-                    Logger.WriteToLog(ex, Utilities.LoggingLevel.Advanced.ToString());
+                    Logger.WriteToLog(ex, LoggingLevels.Advanced.ToString());
 
                     return num;
                 }

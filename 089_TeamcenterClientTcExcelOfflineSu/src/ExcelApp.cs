@@ -11,16 +11,11 @@ using Microsoft.Win32;
 using Office2 = Microsoft.Office.Core;
 
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
-using Teamcenter.Services.Strong.Administration;
 using Teamcenter.Services.Strong.Core;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
 
-using Teamcenter.UiFramework;
-using Teamcenter.UiFramework.Aspects;
-using TcExcelAddin;
-using TcExcelAddinLang;
 using Teamcenter.Soa.Exceptions;
 
 namespace Teamcenter.Client.TcExcelOfflineSupport
@@ -47,6 +42,57 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 
 		public ExcelApp(){
 			
+		}
+
+		/// <summary>
+		/// The Excel application the add-in runs in; XLApp hands it to the import steps.
+		/// </summary>
+		public ExcelApp(Excel.Application xlApp)
+		{
+			excelApp = xlApp;
+		}
+
+		private Teamcenter.Client.TcExcelAddin.ExcelAppEvents appEvents;
+		private ExcelSheetEvents sheetEvents;
+
+		/// <summary>
+		/// Change tracking on: the active sheet's ID cells get their UIDs (from the custom XML part on
+		/// a fresh export, from the workbook names on a saved one), and the sheet's selection and
+		/// changes and the workbook's save are followed.
+		/// </summary>
+		public void RegisterEvents()
+		{
+			TcWorkbook = excelApp.ActiveWorkbook;
+			TcWorksheet = (Excel.Worksheet)TcWorkbook.ActiveSheet;
+			OBJECT_IDCOL = TcConnect.Utilities.ObjectIDColumn;
+			AttachUIDs(IsSavedSheet());
+			sheetRows = TcWorksheet.UsedRange.Rows.Count;
+			sheetCols = TcWorksheet.UsedRange.Columns.Count;
+
+			appEvents = new Teamcenter.Client.TcExcelAddin.ExcelAppEvents();
+			appEvents.xlWorkbookBeforeSave += excelApp_WorkbookBeforeSave;
+			appEvents.SetupConnection(excelApp);
+			sheetEvents = new ExcelSheetEvents();
+			sheetEvents.xlSelectionChange += tcWorksheet_SelectionChange;
+			sheetEvents.xlChange += tcWorksheet_Change;
+			sheetEvents.SetupConnection(TcWorksheet);
+		}
+
+		/// <summary>
+		/// Change tracking off: the sheet and the workbook are no longer followed.
+		/// </summary>
+		public void UnRegisterEvents()
+		{
+			if (appEvents != null)
+			{
+				appEvents.Dispose();
+				appEvents = null;
+			}
+			if (sheetEvents != null)
+			{
+				sheetEvents.RemoveConnection();
+				sheetEvents = null;
+			}
 		}
 
 		private void SyncChangedObjects() {

@@ -5,7 +5,6 @@ using Microsoft.Office.Interop.Excel;
 using System.Collections.Generic;
 
 using Teamcenter.Client.TcExcelOfflineSupport.TcConnect;
-using Teamcenter.Client.Tc.Excel;
 using Teamcenter.Client.Fx.Utils;
 
 using System.Windows.Forms;
@@ -357,7 +356,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                 }
 
                 //ignore columns not needed for import
-                if (currColumnInfo.Descriptor == ColDescriptor.Inactive)
+                if (currColumnInfo.Descriptor == ColDescriptor.Ignored)
                 {
                     return;
                 }
@@ -636,7 +635,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
             // Dates are written as "yyyy:MM:dd:HH:mm:ss". Text that cannot be parsed as a date is
             // tried as an OLE Automation serial number, so 1.5 becomes "1899:12:31:12:00:00". A
             // value that fits neither form adds no attribute.
-            if (currColumnInfo.ColDataType == ControlFileData.ColumnDataType.DataTypeDate)
+            if (currColumnInfo.ColDataType == (int)PropertyValueTypes.PROP_date)
             {
                 if (!string.IsNullOrEmpty(currVal))
                 {
@@ -702,7 +701,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                 }
             }
 
-            if (currColumnInfo.ColDataType == ControlFileData.ColumnDataType.DataTypeDate)
+            if (currColumnInfo.ColDataType == (int)PropertyValueTypes.PROP_date)
             {
                 if (!string.IsNullOrEmpty(currVal))
                 {

@@ -109,7 +109,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 							{
 								columnInfo = columnInfo2[0];
 							}
-							if (columnInfo.Descriptor == ColDescriptor.Hidden || columnInfo.Descriptor == ColDescriptor.Ignore)
+							if (columnInfo.Descriptor == ColDescriptor.Implied || columnInfo.Descriptor == ColDescriptor.Ignored)
 							{
 								continue;
 							}
@@ -599,9 +599,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			}
 			if (cellValue.Trim() == string.Empty)
 			{
-				// An empty relation type is an error only in an Active import where the column has
+				// An empty relation type is an error only in a generic import where the column has
 				// a single definition; shared columns may be empty.
-				if (columnInfo.Length == 1 && Utilities.ImportType == ImportType.Active)
+				if (columnInfo.Length == 1 && Utilities.ImportType == ImportTypes.Generic)
 				{
 					currentobjErrMgr.LogError(row, col, L10NExtension.Lookup("dfval_base_reltypeabs", bundleId));
 				}

@@ -218,7 +218,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
             id = (tcObject.Id.StartsWith("#OBJ_")) ? "" : tcObject.Id;
 
             //if there are no changed objects or the mode is set to send all the objects, then add everything to the list
-            if (changedObjects.Count == 0 || TEOSTCConnect.Utilities.ChangeTrackingMode == TEOSTCConnect.EntireExcelOrChangesType.EntireExcel)
+            if (changedObjects.Count == 0 || TEOSTCConnect.Utilities.ChangeTrackingMode == (int)TEOSTCConnect.EntireExcelOrChangesType.EntireExcel)
             {
                 base.AddObjectToList(generator, tcObject);
                 return;
@@ -239,7 +239,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
             parentID = (relation.ParentID.StartsWith("#OBJ_")) ? "" : relation.ParentID;
 
             //if there are no changed objects or the mode is set to send all the objects, then add everything to the list
-            if (changedObjects.Count == 0 || TEOSTCConnect.Utilities.ChangeTrackingMode == TEOSTCConnect.EntireExcelOrChangesType.EntireExcel)
+            if (changedObjects.Count == 0 || TEOSTCConnect.Utilities.ChangeTrackingMode == (int)TEOSTCConnect.EntireExcelOrChangesType.EntireExcel)
             {
                 // No return follows, so a relation whose parent is also in changedObjects is added
                 // a second time.

@@ -7,17 +7,10 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
-using Teamcenter.Client.TcAppCommon.Tc;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Model;
-using Teamcenter.Client.Fx.Query;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.Common.AppCustom;
-using Teamcenter.Client.Fx.Services.Core;
-using Teamcenter.Client.Fx.Services.DataManagement;
-using Teamcenter.Client.Fx.Services.DocumentManagement;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Loose.Core._2008_06.DataManagement;
 using Teamcenter.Services.Loose.Core._2007_12.DataManagement;
@@ -25,7 +18,6 @@ using Teamcenter.Services.Loose.Documentmanagement._2011_06.AttributeExchange;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.Utils;
-using TcExceptions = Teamcenter.Client.Exceptions;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.AttributeExchange.Commands;
 
@@ -240,7 +232,7 @@ namespace Teamcenter.Client.AttributeExchange
                             //There is mapping in this file and master then do the thorough check
                             for (int i = 0; i < configFile.MappingList.Length; i++)
                             {
-                                if (configFile.MappingList[i].source == MappingDirection.TeamcenterToFile)
+                                if (configFile.MappingList[i].source == MappingSource.master)
                                 {
                                     isThereMaster = true;
                                     _isMasterMappingDict[dataset.Uid] = isThereMaster;
@@ -591,8 +583,8 @@ namespace Teamcenter.Client.AttributeExchange
                                 AttributeExchangeConfiguration newConfigFile = configAccessor.Value.ReadConfiguration(Dataset);
                                 if (newConfigFile != null && newConfigFile.MappingList != null && newConfigFile.MappingList.Length > 0)
                                 {
-                                    AttributeExchangeMapping[] listFrom = newConfigFile.MappingList;
-                                    AttributeExchangeMapping[] listTo = configFile.MappingList;
+                                    Mapping[] listFrom = newConfigFile.MappingList;
+                                    Mapping[] listTo = configFile.MappingList;
 
                                     // CopyTo writes at the end of the target array without making
                                     // it larger, so this throws unless listFrom is empty; the

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;

@@ -77,9 +77,9 @@ namespace Teamcenter.Client.AttributeExchange
                 ITcPropertyDescriptor propDescriptor = kvp.Value as ITcPropertyDescriptor;
                 // Only single-valued object references become navigation paths, because an array
                 // property has no single target.
-                if (propDescriptor.ValueType == Fx.Data.DescriptorDataType.TYPE_OBJECT && !propDescriptor.IsArray)
+                if (propDescriptor.ValueType == Fx.Data.DescriptorDataType.Object && !propDescriptor.IsArray)
                 {
-                    _factory.AddNavigationPath(component, propDescriptor.Name, Fx.Data.Relation.Direction_e.DIRECTION_TARGET);
+                    _factory.AddNavigationPath(component, propDescriptor.Name, Fx.Data.Relation.Direction_e.Down);
                 }
             }
             _types.Add(component.MetaTypeInfo.ClassName);
@@ -120,26 +120,26 @@ namespace Teamcenter.Client.AttributeExchange
         public virtual void GetRelations(ITcComponent comp, List<TcComponent> targets)
         {
             // comp is not used; the relations always come from the navigator's own source.
-            List<Relation> relations = base.GetTargetRelations();
+            List<Fx.Data.Relation> relations = base.GetTargetRelations();
             // Holds relation names seen more than once, so that a third or later occurrence is not
             // added back.
             List<string> duplicateRelations = new List<string>();
 
-            foreach (Relation rel in relations)
+            foreach (Fx.Data.Relation rel in relations)
             {
                 switch (rel.Category)
                 {
-                    case NavigationPathBase.NavigationPathCategory_e.PRIMARY:
+                    case NavigationPathBase.NavigationPathCategory_e.GrmRelation:
                         {
                             AddRelationAsTarget(targets, duplicateRelations, rel, RelationType.primary);
                             break;
                         }
-                    case NavigationPathBase.NavigationPathCategory_e.SECONDARY:
+                    case NavigationPathBase.NavigationPathCategory_e.GrmRelationSecondary:
                         {
                             AddRelationAsTarget(targets, duplicateRelations, rel, RelationType.secondary);
                             break;
                         }
-                    case NavigationPathBase.NavigationPathCategory_e.PROPERTY:
+                    case NavigationPathBase.NavigationPathCategory_e.Property:
                         {
                             // GRMRelation and GRMRelatedTo and UGAlternateRev.
                             // Use the Property Component to hold the values of Property.
@@ -172,7 +172,7 @@ namespace Teamcenter.Client.AttributeExchange
             }
         }
 
-        private void AddRelationAsTarget(List<TcComponent> targets, List<string> duplicateRelations, Relation rel, RelationType relType)
+        private void AddRelationAsTarget(List<TcComponent> targets, List<string> duplicateRelations, Fx.Data.Relation rel, RelationType relType)
         {
             // A name already known to be ambiguous stays excluded from the targets.
             if (duplicateRelations.Contains(rel.RelationType))

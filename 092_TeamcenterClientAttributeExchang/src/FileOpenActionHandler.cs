@@ -3,14 +3,10 @@ using System.ComponentModel.Composition;
 using System.Xml.Serialization;
 using System.IO;
 using Teamcenter.Client.TcAppCommon.Contracts;
-using Teamcenter.Client.TcAppCommon.Tc;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Model;
-using Teamcenter.Client.Fx.Query;
 using Teamcenter.Client.Fx.Session;
-using TcExceptions = Teamcenter.Client.Exceptions;
 using Teamcenter.Client.Logging;
 
 

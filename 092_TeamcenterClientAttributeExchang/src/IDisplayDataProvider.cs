@@ -7,16 +7,12 @@ using Teamcenter.Soa.Client.Model;
 
 using Teamcenter.Services.Strong.Core;
 using Teamcenter.Services.Strong.Query;
-using Teamcenter.Services.Strong.Query._2007_09.Saved;
 
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Commands.Core;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.Fx.Services;
-using Teamcenter.Client.Fx.Core;
-using Teamcenter.Client.Fx.Data.Core;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Common.UI;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Text;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;

@@ -69,4 +69,24 @@ namespace Teamcenter.Client.AttributeExchange
             set;
         }
     }
+
+    /// <summary>
+    /// One line of the status dialog: the mapping (or error) it is about and its message.
+    /// </summary>
+    public class StatusInformation
+    {
+        public StatusInformation()
+        {
+        }
+
+        public StatusInformation(string id, string message)
+        {
+            Id = id;
+            Message = message;
+        }
+
+        public string Id { get; set; }
+
+        public string Message { get; set; }
+    }
 }

@@ -5,6 +5,7 @@ using Teamcenter.Client.AttributeExchange.UI.ViewModel;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Common.UI;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Utils;
 using  Teamcenter.Client.Logging;

@@ -3,7 +3,6 @@ using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using Teamcenter.Client.Fx.Utils;
 using System.Windows;
-using Teamcenter.Schemas.Soa._2006_03.Internal.Structuremanagement;
 using Teamcenter.Client.DocMgmt.UI;
 using Teamcenter.Client.TcAppCommon.UI.ControlViewModels;
 

@@ -156,7 +156,7 @@ namespace Teamcenter.Client.DocMgmt
                     // The shared Comment is overwritten for each decision, so every signoff
                     // carries its own comments.
                     Comment = decision.Comments;
-                    if (!TaskViewModelUtils.CallPerformSignoff(this, decision.CurrentDecision.InternalAction, decision.CurrentDecision.SupportValues, decision.Signoff.InnerObject))
+                    if (!TaskViewModelUtils.CallPerformSignoff(this, decision.CurrentDecision.InternalAction, decision.CurrentDecision.SupportValues, (ModelObject)decision.Signoff.InnerObject))
                     {
                         bKeepPopup = true;
                     }

@@ -1,13 +1,8 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
-using Teamcenter.Client.DocMgmt.State;
 using Teamcenter.Client.DocMgmt.UI;
-using Teamcenter.Client.Fx.Controllers;
-using Teamcenter.Client.Fx.Controls;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Security;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.Fx.Utils;
 
 namespace Teamcenter.Client.DocMgmt

@@ -40,6 +40,15 @@ namespace Teamcenter.Client.DocMgmt
             Unsupported
         }
 
+        // The text bundle of this module.
+        public const string TC_DOC_MGMT = "TcDocMgmt";
+
+        // The state_value of a task the user can act on.
+        public enum Task_state
+        {
+            TASK_STATE_DISPATCHED
+        }
+
         public static readonly String CREATE_OBJECT_TYPE_FOLDER = "Folder";
         //Date Format to be used to display dates.
         public static readonly String SERVER_DATE_FORMAT = "yyyy-MM-dd'T'HH:mm:sszzz";

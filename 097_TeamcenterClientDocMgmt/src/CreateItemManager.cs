@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 
 using System.Linq;
-using Teamcenter.Client.Data;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Commands.Core;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;

@@ -4,7 +4,6 @@ using Teamcenter.Client.Fx.Common.Dialogs;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Dialogs.ShowData;
 using Teamcenter.Client.Fx.Utils;
 using System;
 using System.Text.RegularExpressions;

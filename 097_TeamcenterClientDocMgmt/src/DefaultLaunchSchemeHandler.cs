@@ -5,7 +5,6 @@ using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.HAL.StandAlone;
-using Teamcenter.Client.HalStandAlone.Preference;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Logging;
 using System.ComponentModel.Composition;

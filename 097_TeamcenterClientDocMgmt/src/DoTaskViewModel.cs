@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.TcAppCommon.UI.ControlViewModels;
-using Teamcenter.Schemas.Soa._2006_03.Internal.Structuremanagement;
 using Teamcenter.Client.DocMgmt.UI;
 using System.Linq;
 using System.Windows;

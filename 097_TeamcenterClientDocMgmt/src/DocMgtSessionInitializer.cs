@@ -7,6 +7,7 @@ using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Client.DocMgmt.UI;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 
 namespace Teamcenter.Client.DocMgmt
 {

@@ -3,7 +3,6 @@ using Teamcenter.Client.Logging;
 using Teamcenter.Soa;
 using Teamcenter.Soa.Client;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Soa.Client.Model.Strongly;
 using Teamcenter.Soa.Exceptions;
 
 namespace Teamcenter.Client.DocMgmt

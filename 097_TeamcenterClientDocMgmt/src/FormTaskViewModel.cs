@@ -4,7 +4,6 @@ using System.Linq;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.TcAppCommon.UI.ControlViewModels;
-using Teamcenter.Schemas.Soa._2006_03.Internal.Structuremanagement;
 using Teamcenter.Client.DocMgmt.Workflow;
 
 namespace Teamcenter.Client.DocMgmt

@@ -37,7 +37,7 @@ namespace Teamcenter.Client.DocMgmt
                         DateTime dtVal = Soa.Client.Model.Property.ParseDate(val.ToString());
                         valueArray[valueIndex] = dtVal.ToString(Constants.SERVER_DATE_FORMAT);
                     }
-                    else if (dataType == DescriptorDataType.CHAR)
+                    else if (dataType == DescriptorDataType.Char)
                     {
                         if (String.IsNullOrEmpty(val.ToString()))
                         {
@@ -71,12 +71,12 @@ namespace Teamcenter.Client.DocMgmt
                 valueArray = new string[1];
                 // Inside arrays only date tokens are reformatted, but a single value is also
                 // parsed as a date when the property type is DATE, even if the token is a string.
-                if ((value as JToken).Type == JTokenType.Date || dataType == DescriptorDataType.DATE)
+                if ((value as JToken).Type == JTokenType.Date || dataType == DescriptorDataType.Date)
                 {
                     DateTime dtVal = Soa.Client.Model.Property.ParseDate(value.ToString());
                     valueArray[0] = dtVal.ToString(Constants.SERVER_DATE_FORMAT);
                 }
-                else if (dataType == DescriptorDataType.CHAR)
+                else if (dataType == DescriptorDataType.Char)
                 {
                     if (String.IsNullOrEmpty(value.ToString()))
                     {
@@ -96,7 +96,7 @@ namespace Teamcenter.Client.DocMgmt
                         }
                     }
                 }
-                else if (dataType == DescriptorDataType.BOOL)
+                else if (dataType == DescriptorDataType.Bool)
                 {
                     bool boolVal = false;
                     // The comparison ignores case, so "TRUE" counts as true. Any other text is
@@ -227,7 +227,7 @@ namespace Teamcenter.Client.DocMgmt
                 // come first. A non-empty selection always wins over a typed value.
                 ValueState valueStateForUserEnteredValueToHT = ValueState.Default;
                 string userEnteredValue = string.Empty;
-                DescriptorDataType propertyDataType = DescriptorDataType.UNKNOWN;
+                DescriptorDataType propertyDataType = DescriptorDataType.Unknown;
                 lovInput.OperationName = operationName;
                 foreach (KeyValuePair<string, JToken> keyValPair in obj)
                 {
@@ -360,7 +360,7 @@ namespace Teamcenter.Client.DocMgmt
             LOVInput lovInput = new LOVInput();
             LovFilterData filterData = new LovFilterData();
             TcComponent owningTcComponent = null;
-            DescriptorDataType propertyDataType = DescriptorDataType.UNKNOWN;
+            DescriptorDataType propertyDataType = DescriptorDataType.Unknown;
             lovInput.OperationName = operationName;
 
             try

@@ -23,7 +23,7 @@ using Teamcenter.Client.Logging;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Client.TcAppCommon;
 using System.Collections;
@@ -707,7 +707,7 @@ namespace Teamcenter.Client.DocMgmt
         /// </summary>
         /// <param name="component">The component to get the history for</param>
         /// <param name="commandCompletedDelegate">The command complete event delegate receiving the response</param>
-        public static void CheckoutHistory(ITcComponent component, TcCommand<Services._2006_03.Reservation.GetReservationHistoryResponse>.TcCommandCompletedEventHandler commandCompletedDelegate)
+        public static void CheckoutHistory(ITcComponent component, TcCommand<Teamcenter.Services.Loose.Core._2006_03.Reservation.GetReservationHistoryResponse>.TcCommandCompletedEventHandler commandCompletedDelegate)
         {
             if (component == null) { throw new ArgumentNullException("component"); }
             if (commandCompletedDelegate == null) { throw new ArgumentNullException("commandCompletedDelegate"); }

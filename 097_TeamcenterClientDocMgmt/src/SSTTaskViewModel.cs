@@ -4,7 +4,6 @@ using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using Teamcenter.Client.Fx.Utils;
 using System;
 using System.Windows;
-using Teamcenter.Schemas.Soa._2006_03.Internal.Structuremanagement;
 using Teamcenter.Client.DocMgmt.UI;
 
 namespace Teamcenter.Client.DocMgmt

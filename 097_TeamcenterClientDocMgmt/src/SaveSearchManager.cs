@@ -9,7 +9,6 @@ using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon;
-using Teamcenter.ClientX;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.DocMgmt.UI;
 

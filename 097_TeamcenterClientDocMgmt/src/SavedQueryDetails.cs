@@ -1,8 +1,5 @@
 using System;
-using Teamcenter.Client.Fx.Services;
-using Teamcenter.Services.Strong.Query._2010_04.SavedQuery;
 using Teamcenter.Soa.Client.Model;
-using static Teamcenter.Client.Fx.Constants.UIPreferenceConstants;
 
 namespace Teamcenter.Client.DocMgmt
 {

@@ -8,7 +8,6 @@ using System.ComponentModel;
 
 using Teamcenter.Client.Logging;
 
-using Teamcenter.Client.Loose.Core;
 using Teamcenter.Client.TcAppCommon;
 
 using _2006_t03 = Teamcenter.Services.Loose.Core._2006_03;
@@ -18,7 +17,6 @@ using _2008_t06 = Teamcenter.Services.Loose.Core._2008_06;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Commands.Core;
-using Teamcenter.Client.Fx.Commands.Implementation.Core.ReservationService._2012_02;
 using Teamcenter.Client.Fx.Commands.Implementation.Core.ReservationService.ModelObjectArrayStringString;
 using Teamcenter.Client.Fx.Commands.Implementation.Core.ReservationService.ModelObjectArray;
 using Teamcenter.Client.Fx.Commands.Implementation.Core.LOVService._2013_05;
@@ -30,7 +28,7 @@ using Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService.Mo
 using Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService.ModelObjectArrayHashtable;
 using Teamcenter.Client.Fx.Commands.Implementation.Core.SessionService.ModelObject;
 using Teamcenter.Client.Fx.Common;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Session;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Admin;
 using Teamcenter.Client.Logging;
 
 using Teamcenter.Services.Loose.Core._2008_06.DataManagement;
@@ -669,7 +668,7 @@ namespace Teamcenter.Client.DocMgmt
             else if (value is string && value.ToString() != string.Empty)
             {
                 DateTime   selectedDateTime = DateTime.Now;
-                string     format           = Utils.GetLocaleDateTimeFormat();
+                string     format           = TcAppCommon.Utils.GetLocaleDateTimeFormat();
                 // Parses with the user's locale format and CurrentUICulture, so the text must
                 // match the format used to display it.
                 bool       isValidDateTime  = DateTime.TryParseExact(value.ToString(), format, System.Globalization.CultureInfo.CurrentUICulture, System.Globalization.DateTimeStyles.None, out selectedDateTime);

@@ -102,11 +102,11 @@ namespace Teamcenter.Client.DocMgmt
 
                     Decision decision = null;
 
-                    if (userOrRPString.IsCurrentUser())
+                    if (TaskViewModelUtils.IsCurrentUser(userOrRPString))
                     {
                         decision = new DecisionForCurrentUser(task, signoff);
                     }
-                    else if (userOrRPString.IsSignoffResourcePool())
+                    else if (TaskViewModelUtils.IsSignoffResourcePool(userOrRPString))
                     {
                         // Group membership is fetched lazily, at most once per call, and only if
                         // some signoff belongs to a resource pool.
@@ -183,7 +183,7 @@ namespace Teamcenter.Client.DocMgmt
 
             // Only group and role are compared here; the user part of the signoff name takes no
             // part in the match.
-            return groupMemberGroup.IsMatchedGroupRole(groupMemberRole, signoffGroup, signoffRole);
+            return TaskViewModelUtils.IsMatchedGroupRole(groupMemberGroup, groupMemberRole, signoffGroup, signoffRole);
         }
 
         public static void ParseGroupMemberDisplayName(out string group, out string role, string groupMemberDisplayName)

@@ -15,7 +15,6 @@ using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Logging;
 
-using Teamcenter.Client.DocMgmt.Resource;
 using Teamcenter.Client.DocMgmt.UI;
 
 using System.Diagnostics;

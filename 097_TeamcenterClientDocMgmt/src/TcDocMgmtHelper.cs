@@ -9,8 +9,8 @@ using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Soa.Common;
 using Teamcenter.Client.Fx;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.Logging;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 
 namespace Teamcenter.Client.DocMgmt
 {

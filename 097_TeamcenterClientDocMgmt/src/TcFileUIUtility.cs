@@ -14,8 +14,7 @@ using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
-using Teamcenter.Client.Fx.Schemas.Core._2006_03.Session;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;
@@ -1145,7 +1144,7 @@ namespace Teamcenter.Client.DocMgmt
                 CancellableContributionInvoker<ITcFileSaveActionHandler> invoker = new CancellableContributionInvoker<ITcFileSaveActionHandler>(TcFileSaveHandlers);
                 // The first contributor that asks to cancel or throws stops the chain. The result
                 // only reflects a cancel if ContinueWith runs before this method returns.
-                invoker.BreakBehavior = BreakRequestBehavior_e.HANDLED;
+                invoker.BreakBehavior = BreakRequestBehavior_e.OnFirst;
                 invoker.BreakOnException = true;
                 invoker.ContributionInvokeLogic =
                 (sender, contributor) =>
@@ -1720,7 +1719,7 @@ namespace Teamcenter.Client.DocMgmt
                             invoker.Start("TcFileSavePost");
                         }
 
-                        MessageWindow.Show(returnMsg, 3000.0);
+                        Fx.Common.UI.ShowUser.MsgWin.Show(returnMsg, 3000.0);
                     }
                 }
                 else

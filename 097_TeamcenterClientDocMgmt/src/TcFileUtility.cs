@@ -23,12 +23,13 @@ using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.Session.FileUtility;
+using static Teamcenter.Client.Fx.Session.FileUtility;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Services.Loose.Administration._2006_03.IRM;
 using Teamcenter.Services.Loose.Documentmanagement._2008_06.DocumentControl;
 using System.Runtime.InteropServices;
+using FileInfo = System.IO.FileInfo;
 
 namespace Teamcenter.Client.DocMgmt
 {

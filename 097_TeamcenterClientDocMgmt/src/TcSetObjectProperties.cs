@@ -44,7 +44,7 @@ namespace Teamcenter.Client.DocMgmt
             JToken originalRealValue = null;
             JToken genericValues = null;
             bool isArray = false;
-            var dataType = DescriptorDataType.Invalid;
+            var dataType = DescriptorDataType.Unknown;
 
             try
             {
@@ -68,7 +68,7 @@ namespace Teamcenter.Client.DocMgmt
                             originalRealValue = null;
                             genericValues = null;
                             isArray = false;
-                            dataType = DescriptorDataType.Invalid;
+                            dataType = DescriptorDataType.Unknown;
                             foreach (var prop in x)
                             {
                                 JProperty jProp = (JProperty)prop;
@@ -141,7 +141,7 @@ namespace Teamcenter.Client.DocMgmt
 
                                 if (useReal)
                                 {
-                                    // dataType stays Invalid if no dataType field came before or
+                                    // dataType stays Unknown if no dataType field came before or
                                     // after in the entry.
                                     tcProperty.value = LovObjectDeserialization.MarshallValues(genericValues, dataType);
                                 }

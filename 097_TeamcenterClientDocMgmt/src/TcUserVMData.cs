@@ -2,7 +2,6 @@ using System;
 using Newtonsoft.Json;
 using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Runtime;
 using Teamcenter.Client.Logging;
 using System.Reflection;
 

@@ -19,14 +19,9 @@ using Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService.Mo
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.Services;
-using Teamcenter.Client.Fx.Services.UI;
-using Teamcenter.Client.Fx.UICommand;
-using Teamcenter.Client.Fx.UICommand.Implementation.UICommand;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
-using Teamcenter.Client.TcAppCommon.ViewModel;
 
 namespace Teamcenter.Client.DocMgmt
 {

@@ -15,21 +15,16 @@ using Teamcenter.Client.Fx.Commands.Query;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Logging;
-using Teamcenter.Client.Fx.Kernel;
 using Teamcenter.Client.DocMgmt.UI;
-using Teamcenter.Client.Fx.Common.UI.View;
 
-using Teamcenter.Client.DocMgmt.Resource;
 
 using Teamcenter.Soa.Client;
 using Teamcenter.Services.Strong.Query;
 using Teamcenter.Soa.Common;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Soa.Authorization.Strong;
 
 using Teamcenter.Client.Fx.Common.UI;
 
-using Teamcenter.Services.Strong.Workflow;
 using Teamcenter.Soa.Client.Model.Strong;
 
 namespace Teamcenter.Client.DocMgmt

@@ -15,7 +15,6 @@ using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Logging;
 
-using Teamcenter.Client.DocMgmt.Resource;
 using Teamcenter.Client.DocMgmt.UI;
 
 using System.Diagnostics;
@@ -24,6 +23,7 @@ using Teamcenter.Client.Fx.Utils;
 
 using System.Windows.Controls;
 using System.Windows;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 
 
 namespace Teamcenter.Client.DocMgmt

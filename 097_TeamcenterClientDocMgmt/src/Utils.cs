@@ -1,7 +1,5 @@
 using System;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Helpers.Query;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
@@ -10,7 +8,6 @@ using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.DocMgmt.UI;
 using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Exceptions;
-using Teamcenter.Soa.Client.Model.Strongly;
 using Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.DocMgmt

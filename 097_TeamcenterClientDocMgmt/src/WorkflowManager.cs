@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using Teamcenter.Client.Fx;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Model;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Commands.Implementation.Core.SessionService._2006_03;
 using Teamcenter.Client.TcAppCommon;
@@ -17,7 +16,6 @@ using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Commands.Implementation.Workflow.WorkflowService._2014_06;
 using Teamcenter.Services.Loose.Workflow._2014_06.Workflow;
 using System.Collections;
-using Teamcenter.Services.Loose.Administration._2011_06.OrganizationManagement;
 using Teamcenter.Client.Fx.Commands.Workflow;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Client.Logging;
@@ -425,7 +423,7 @@ namespace Teamcenter.Client.DocMgmt
                 bool bSucceed = SoaCommandHandler.HandleSyncCompletedArgs(performActionCom.ExecuteSync(), "PerformAction3");
                 if (bSucceed)
                 {
-                    MessageWindow.Show(Fx.Utils.L10NExtension.Lookup("wkflow_performsuccess", "TcDocMgmt"), 3000);
+                    Fx.Common.UI.ShowUser.MsgWin.Show(Fx.Utils.L10NExtension.Lookup("wkflow_performsuccess", "TcDocMgmt"), 3000);
                 }
                 return bSucceed;
             }

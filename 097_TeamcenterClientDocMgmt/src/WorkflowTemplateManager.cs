@@ -80,7 +80,7 @@ namespace Teamcenter.Client.DocMgmt
             {
                 foreach (TcComponent targetComponent in targets)
                 {
-                    targetModelObjects.Add(targetComponent.InnerObject);
+                    targetModelObjects.Add((ModelObject)targetComponent.InnerObject);
                 }
             }
 

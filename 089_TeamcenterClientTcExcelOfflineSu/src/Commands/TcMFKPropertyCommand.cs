@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Exceptions;
 using Teamcenter.Soa.Common;
-using Teamcenter.Services.Loose.Businessmodeler._2007_06;
+using Constants = Teamcenter.Services.Loose.Businessmodeler._2007_06.Constants;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Commands.Core;
 using Teamcenter.Client.Fx.Commands.Businessmodeler;

@@ -93,4 +93,14 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
         /// </summary>
         TcNone
     }
+
+    /// <summary>
+    /// What a re-import sends: the entire sheet, or with change tracking on, the changed rows only
+    /// (the values of Utilities.ChangeTrackingMode).
+    /// </summary>
+    public enum EntireExcelOrChangesType
+    {
+        EntireExcel = 0,
+        Changes = 1
+    }
 }

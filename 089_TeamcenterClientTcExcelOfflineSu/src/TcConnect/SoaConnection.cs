@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Teamcenter.Soa.Common;
 using Teamcenter.Soa.Client;
-using Teamcenter.ClientX;
 using Teamcenter.Client.Fx.Session;
 using Tc = Teamcenter.Services.Strong;
 using Teamcenter.Soa.Exceptions;
@@ -29,12 +28,8 @@ using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Services.Loose.Core._2011_06.DataManagement;
 using Teamcenter.Client.Fx.Commands.Requirementsmanagement;
-using Teamcenter.Soa.Client.Exceptions;
 
-using TcExcelAddin;
 
-using TcFxCommonNs.TcBase.TcSoa.TcSoaClient;
-using TcFxOffice;
 
 namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
 {

@@ -10,14 +10,11 @@ using Teamcenter.Soa.Client.Model;
 
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Fx.Commands.Core;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Common.UI.PartialErrorsDlg;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Client.Fx.Core.Modeler;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Commands.Appl;
-using Teamcenter.Client.Fx.Common.UI.ShowUser;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 
 using Teamcenter.Client.Logging;
 
@@ -151,7 +148,7 @@ namespace Teamcenter.Client.AttributeExchange.Commands
         private bool CancelcheckoutCommand(ITcComponent dataset)
         {
             bool isSucceeded = false;
-            var cmd = Teamcenter.Client.Fx.Commands.Core.ReservationService.CancelCheckout(new List<ModelObject>() { dataset.InnerObject });
+            var cmd = Teamcenter.Client.Fx.Commands.Core.ReservationService.CancelCheckout(new List<ModelObject>() { (ModelObject)dataset.InnerObject });
             var result = cmd.ExecuteSync();
 
             // A cancelled command is only logged. Success depends solely on Error being null.
@@ -182,7 +179,7 @@ namespace Teamcenter.Client.AttributeExchange.Commands
         private bool CheckinCommand(ITcComponent dataset)
         {
             bool isSucceeded = false;
-            var cmd = Teamcenter.Client.Fx.Commands.Core.ReservationService.Checkin(new List<ModelObject>() { dataset.InnerObject });
+            var cmd = Teamcenter.Client.Fx.Commands.Core.ReservationService.Checkin(new List<ModelObject>() { (ModelObject)dataset.InnerObject });
             var result = cmd.ExecuteSync();
 
             // Same rule as the cancel path: only a non-null Error makes this return false.
@@ -213,7 +210,7 @@ namespace Teamcenter.Client.AttributeExchange.Commands
         {
             bool isSucceeded = false;
             // Checks out with two empty strings for the extra Checkout arguments.
-            var cmd = Teamcenter.Client.Fx.Commands.Core.ReservationService.Checkout(new List<ModelObject>() { dataset.InnerObject },"","");
+            var cmd = Teamcenter.Client.Fx.Commands.Core.ReservationService.Checkout(new List<ModelObject>() { (ModelObject)dataset.InnerObject },"","");
             var result = cmd.ExecuteSync();
 
             if (result.Cancelled && _log.IsDebugEnabled)

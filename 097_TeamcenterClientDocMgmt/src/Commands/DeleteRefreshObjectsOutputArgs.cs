@@ -1,6 +1,5 @@
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Soa.Client.Model.ErrorStore;
 using Teamcenter.Soa.Client.Model.Strong;
 
 namespace Teamcenter.Client.DocMgmt.Commands

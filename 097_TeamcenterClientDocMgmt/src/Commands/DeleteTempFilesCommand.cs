@@ -1,10 +1,7 @@
 using System.ComponentModel;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Diagnostics;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.Logging;
-using Teamcenter.ClientX;
 using Teamcenter.Soa.Client.Model;
 
 namespace Teamcenter.Client.DocMgmt.Commands

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Diagnostics;
 using Teamcenter.Client.Logging;
 using Teamcenter.Soa.Client.Model;
 

@@ -24,7 +24,7 @@ namespace Teamcenter.Client.DocMgmt.Office
     /// <summary>
     /// Implementation of the callback for custom tabs and controls
     /// </summary>
-    class RibbonCallbacks : BaseRibbonCallback
+    partial class RibbonCallbacks : BaseRibbonCallback
     {
         static RibbonCallbacks()
         {

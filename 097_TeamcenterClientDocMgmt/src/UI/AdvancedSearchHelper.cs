@@ -2,7 +2,6 @@ using System.Windows.Controls;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.ServiceInteraction;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;

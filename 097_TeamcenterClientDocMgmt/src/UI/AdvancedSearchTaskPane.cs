@@ -28,16 +28,13 @@ using Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService.Mo
 using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
-using Teamcenter.Client.Fx.Common.Services;
 using Teamcenter.Client.Fx.Common.UI;
-using Teamcenter.Client.Fx.Config;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.UI;
-using Teamcenter.Client.TcAppCommon.Util;
 using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Loose.Query._2006_03.SavedQuery;
 using Teamcenter.Soa.Client.Model;

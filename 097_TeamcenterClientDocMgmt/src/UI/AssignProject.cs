@@ -8,16 +8,7 @@ using System.Reflection;
 using System.Windows;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.TcAppCommon;
-using Teamcenter.Client.Fx.Services;
-using Teamcenter.Client.Fx.Soa.Data;
-using Teamcenter.Client.AppCommon.Client.Data;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.Soa._2006_03.DataManagement;
-using Teamcenter.Client.Soa._2007_01.DataManagement;
-using Teamcenter.Client.Soa._2007_06.DataManagement;
-using Teamcenter.Client.Soa._2008_03.DataManagement;
-using Teamcenter.Client.Soa._2008_06.DataManagement;
-using Teamcenter.Client.TcSoaClient.Exceptions;
 using Teamcenter.Client.DocMgmt;
 
 namespace Teamcenter.Client.DocMgmt.UI

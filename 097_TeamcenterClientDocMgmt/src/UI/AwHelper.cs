@@ -6,14 +6,12 @@ using Teamcenter.Client.Logging;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Teamcenter.Client.ServiceWrapper;
 using System.Windows;
 using System.Windows.Controls;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.Fx.Services.Internal.AccessActions2015_07.AccessActions;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {

@@ -14,24 +14,24 @@ using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Soa.Client.Model;
 
-using Com.Siemens.SPLM.BrowserInterop.Infrastructure.Interop;
-using Com.Siemens.SPLM.BrowserInterop.Infrastructure.Services;
-using Com.Siemens.SPLM.BrowserInterop.Infrastructure.Services.Soa._2014_02;
-using Com.Siemens.SPLM.BrowserInterop.Solutions.Services.Open._2014_02;
-using Com.Siemens.SPLM.BrowserInterop.Infrastructure.Services.Core._2014_02;
-using Com.Siemens.SPLM.BrowserInterop.Infrastructure.Services.Logging._2014_02;
-using Com.Siemens.SPLM.BrowserInterop.Solutions.Services.RemoteClipboard._2014_02;
-using Com.Siemens.SPLM.BrowserInterop.Infrastructure.Services.Refresh._2014_07;
+using Com.Siemens.CALLAVIK.BrowserInterop.Infrastructure.Interop;
+using Com.Siemens.CALLAVIK.BrowserInterop.Infrastructure.Services;
+using Com.Siemens.CALLAVIK.BrowserInterop.Infrastructure.Services.Soa._2014_02;
+using Com.Siemens.CALLAVIK.BrowserInterop.Solutions.Services.Open._2014_02;
+using Com.Siemens.CALLAVIK.BrowserInterop.Infrastructure.Services.Core._2014_02;
+using Com.Siemens.CALLAVIK.BrowserInterop.Infrastructure.Services.Logging._2014_02;
+using Com.Siemens.CALLAVIK.BrowserInterop.Solutions.Services.RemoteClipboard._2014_02;
+using Com.Siemens.CALLAVIK.BrowserInterop.Infrastructure.Services.Refresh._2014_07;
 using Teamcenter.Client.Fx.Commands.Implementation.Core.SessionService._2007_01;
 using Teamcenter.Services.Loose.Core._2007_01;
 using Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService.ModelObjectArray;
 using System.ComponentModel;
 using Teamcenter.Client.Applauncher.Util;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.Fx.Commands.Core;
 using Teamcenter.Client.Fx.Common.Office;
-using Com.Siemens.SPLM.BrowserInterop.Solutions.Services.Selection._2014_07;
-using Com.Siemens.SPLM.BrowserInterop.Infrastructure.Services.Core._2014_07;
+using Com.Siemens.CALLAVIK.BrowserInterop.Solutions.Services.Selection._2014_07;
+using Com.Siemens.CALLAVIK.BrowserInterop.Infrastructure.Services.Core._2014_07;
 using System.Threading.Tasks;
 using System.Windows.Threading;
 using Teamcenter.Client.Fx.Commands;
@@ -844,7 +844,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                         }
                         else
                         {
-                            new TcAppCommon.TcAppLauncherManager().Launch(compToOpen, TcAppCommon.Contracts.LaunchMode.Standard.ToString(), TcAppCommon.Contracts.OperationMode.Replace.ToString());
+                            new TcAppCommon.TcAppLauncherManager().Launch(compToOpen, TcAppCommon.Contracts.LaunchMode.Standard.ToString(), TcAppCommon.Contracts.OperationMode.Replace.ToString(), null, null);
                         }
 
                     }
@@ -1303,7 +1303,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                         InteropObjectRef interopRef = CreateInteropRef(urlCombined.Fragment);
                         if (interopRef != null)
                         {
-                            new Com.Siemens.SPLM.BrowserInterop.Infrastructure.Services.OpenLocation_2014_02.OpenLocationProxy(instance).openLocation(SUMMARY_LOCATION, new List<InteropObjectRef> { interopRef } );
+                            new Com.Siemens.CALLAVIK.BrowserInterop.Infrastructure.Services.OpenLocation_2014_02.OpenLocationProxy(instance).openLocation(SUMMARY_LOCATION, new List<InteropObjectRef> { interopRef } );
                         }
                     }
                 }

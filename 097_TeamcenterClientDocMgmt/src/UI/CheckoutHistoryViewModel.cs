@@ -7,7 +7,7 @@ using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Loose.Core._2006_03.Reservation;

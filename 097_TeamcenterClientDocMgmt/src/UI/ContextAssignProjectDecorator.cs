@@ -1,9 +1,7 @@
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using System.Windows;
-using Teamcenter.Client.Fx.Views;
 using System.Linq;
-using Teamcenter.Client.Fx.Common.Popup;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Client.TcAppCommon;
 namespace Teamcenter.Client.DocMgmt.UI

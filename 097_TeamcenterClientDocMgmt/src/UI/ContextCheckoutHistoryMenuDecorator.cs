@@ -3,7 +3,6 @@ namespace Teamcenter.Client.DocMgmt.UI
   using Teamcenter.Client.TcAppCommon;
   using Teamcenter.Client.TcAppCommon.Contracts;
   using Teamcenter.Client.Fx.Utils;
-  using Teamcenter.Client.TcSoaDocumentManagement;
   
   /// <summary>
   /// Supplies the context-menu entry that opens the checkout history dialog for a single selected

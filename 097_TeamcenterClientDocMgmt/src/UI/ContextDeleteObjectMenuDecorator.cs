@@ -7,13 +7,9 @@ using Teamcenter.Client.DocMgmt.Commands;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Kernel.ServiceInvoker;
-using Teamcenter.Client.Fx.Kernel.StateMgmt;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
-using Teamcenter.Client.Fx.Kernel.BusinessRule;
-using static Teamcenter.Client.Fx.Kernel.ModelObjectOperationState;
 
 
 namespace Teamcenter.Client.DocMgmt.UI

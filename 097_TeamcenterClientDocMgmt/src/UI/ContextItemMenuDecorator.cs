@@ -27,7 +27,7 @@ namespace Teamcenter.Client.DocMgmt.UI
 								_logger.Debug("ICreate Context Menu Execute");
 								// Only TcComponent entries of the selection are passed on; other
 								// component types are dropped.
-								var selectedObjects = new Fx.TcComponentCollection(args.Components.OfType<Fx.TcComponent>());
+								var selectedObjects = new Fx.Data.TcComponentCollection(args.Components.OfType<Fx.Data.TcComponent>());
 								CreateHelper.LoadCreateUI(args.WindowId, args.TcAppHost, args.SelectionContext, selectedObjects, false, false, false);
 							})
 					};

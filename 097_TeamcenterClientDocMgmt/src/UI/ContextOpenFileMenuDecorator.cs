@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.Windows;
 using System.Windows.Input;
 using Teamcenter.Client.Applauncher.Util;
-using Teamcenter.Client.Handlers;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Data;
@@ -67,7 +66,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                                     var item = (TcComponent)(args.DisplayInstances[0]).Component;
                                     TcAppLauncherManager taLauncher = new TcAppLauncherManager();
                                     taLauncher.Launch(item, menuitemName, LaunchMode.OpenReadOnly.ToString(),
-                                        OperationMode.OPEXPLORE.ToString());
+                                        OperationMode.OPEXPLORE.ToString(), null, null, null);
                                 }
                                 else if (args.MenuDefinition.Name.Contains(Constants.OPENFILEANDCHECKOUT))
                                 {
@@ -81,7 +80,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                                     var item = (TcComponent) args.DisplayInstances[0].Component;
                                     TcAppLauncherManager taLauncher = new TcAppLauncherManager();
                                     taLauncher.Launch(item, menuitemName, LaunchMode.OpenEditable.ToString(),
-                                        OperationMode.OPEXPLORE.ToString());
+                                        OperationMode.OPEXPLORE.ToString(), null, null, null);
                                 }
                             }
                     );

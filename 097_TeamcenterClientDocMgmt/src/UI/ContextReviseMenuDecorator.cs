@@ -4,8 +4,6 @@ using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Services;
-using Teamcenter.Client.Fx.Services.Internal.AccessActions2015_07.AccessActions;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;

@@ -428,7 +428,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                 }
                 // This is a synchronous server call, so it blocks the UI thread while the name is
                 // generated.
-                return SoaCommandHandler.GenerateDatasetNameCommandSync(fileName, this.ParentComponent.InnerObject);
+                return SoaCommandHandler.GenerateDatasetNameCommandSync(fileName, (ModelObject)this.ParentComponent.InnerObject);
             }
 
             return System.IO.Path.GetFileNameWithoutExtension(fileName);

@@ -7,11 +7,7 @@ using System.Windows.Media;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Common;
-using Teamcenter.Client.Fx.Utilities;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.TcAppCommon.Contracts;
-using TcDocMgmtContracts.StructLookup;
-using Teamcenter.Client.FxLocalization.Resources;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {

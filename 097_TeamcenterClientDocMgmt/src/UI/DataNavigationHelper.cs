@@ -5,19 +5,12 @@ using System.Linq;
 using System.Windows;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Client.Fx.Common.Office;
-using Teamcenter.Client.Fx.Common.SysTypes;
 using Teamcenter.Client.Logging;
-using Teamcenter.Client.TcAppCommon.Office;
-using Teamcenter.Client.Fx.Services.Loose.ClientObjects;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.Data.Relation;
-using Teamcenter.Client.Fx.Utilities;
-using Teamcenter.Client.FxLocalization.Resources;
-using TcNavigatorData.DataNavigator;
+using static Teamcenter.Client.Fx.Data.Relation;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {
@@ -33,28 +26,28 @@ namespace Teamcenter.Client.DocMgmt.UI
         /// </summary>
         static DataNavigationHelper()
         {
-            NavigationPathFactory.TheInstance.AddNavigationPath("User", "taskinbox", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("EPMTask", "root_target_attachments", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("EPMTask", "root_reference_attachments", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("TaskInbox", "contents", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("RequirementSpec Revision", "body_cleartext", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("RequirementSpec Revision", "view", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Requirement", "body_cleartext", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Requirement", "view", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Requirement Revision", "body_cleartext", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Requirement Revision", "view", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Design Requirement", "body_cleartext", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Design Requirement", "view", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Design Requirement Revision", "body_cleartext", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Design Requirement Revision", "view", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Validation Requirement", "body_cleartext", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Validation Requirement", "view", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Validation Requirement Revision", "body_cleartext", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Validation Requirement Revision", "view", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Paragraph", "body_cleartext", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Paragraph", "view", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Paragraph Revision", "body_cleartext", Direction_e.DIRECTION_RIGHT_TO_LEFT);
-            NavigationPathFactory.TheInstance.AddNavigationPath("Paragraph Revision", "view", Direction_e.DIRECTION_RIGHT_TO_LEFT);
+            NavigationPathFactory.TheInstance.AddNavigationPath("User", "taskinbox", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("EPMTask", "root_target_attachments", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("EPMTask", "root_reference_attachments", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("TaskInbox", "contents", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("RequirementSpec Revision", "body_cleartext", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("RequirementSpec Revision", "view", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Requirement", "body_cleartext", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Requirement", "view", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Requirement Revision", "body_cleartext", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Requirement Revision", "view", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Design Requirement", "body_cleartext", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Design Requirement", "view", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Design Requirement Revision", "body_cleartext", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Design Requirement Revision", "view", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Validation Requirement", "body_cleartext", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Validation Requirement", "view", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Validation Requirement Revision", "body_cleartext", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Validation Requirement Revision", "view", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Paragraph", "body_cleartext", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Paragraph", "view", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Paragraph Revision", "body_cleartext", Direction_e.Down);
+            NavigationPathFactory.TheInstance.AddNavigationPath("Paragraph Revision", "view", Direction_e.Down);
         }
 
         public DataNavigationHelper(DependencyObject callState)

@@ -5,9 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Collections.ObjectModel;
-using Teamcenter.Client.Fx.Controls;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.Services;
 
 
 namespace Teamcenter.Client.DocMgmt.UI

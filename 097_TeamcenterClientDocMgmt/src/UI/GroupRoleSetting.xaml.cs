@@ -3,16 +3,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.Fx.Kernel.ServiceInvoker.OperationInvoker;
-using sa=Teamcenter.Soa.Client.Model.StrongObjects;
-using Teamcenter.Client.Fx.Prefs;
-using Teamcenter.Client.Fx.Prefs.Utils;
 using s=Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Data.Utils;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Data;
 using p=Teamcenter.Soa.Client.Model.Strong;
-using Teamcenter.Hosting.MicrosoftOffice;
 using Teamcenter.Soa.Client;
 using System.Windows.Forms;
 

@@ -15,8 +15,6 @@ using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Teamcenter.Client.Fx.Commands.Implementation.Core.SessionService._2006_03;
 using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.Fx.EventSystem;
-using Teamcenter.Client.Fx.Widget.BusinessObject;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {

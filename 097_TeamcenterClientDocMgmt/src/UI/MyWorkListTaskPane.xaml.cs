@@ -76,7 +76,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             // Setup the navigation path for all the applications to reference.
             NavigationPathFactory.TheInstance.AddNavigationPath("TaskInbox",
                                                                 "contents",
-                                                                Teamcenter.Client.Fx.Data.Relation.Direction_e.FORWARD);
+                                                                Teamcenter.Client.Fx.Data.Relation.Direction_e.Down);
 
             this.treeCtrl.SelectionChanged += MySelector_SelectionChanged;
 

@@ -11,19 +11,16 @@ using Teamcenter.Client.TcAppCommon.UI;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Client.TcAppCommon;
 using System.Threading;
-using Teamcenter.Client.TcAppCommon.UI.Navigation.Controls;
-using Teamcenter.Client.TcAppCommon.UI.Navigation.Controls.Context;
 using Teamcenter.Services.Strong.Query;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Teamcenter.Client.TcAppCommon.Operation;
 #endregion
 
 namespace Teamcenter.Client.DocMgmt.UI
@@ -32,7 +29,7 @@ namespace Teamcenter.Client.DocMgmt.UI
    {
         #region UpdateWindowContext
         /// <summary>
-        /// Only Browse_Start is acted on by FillNavigation; any other start location leaves the
+        /// Only Browse is acted on by FillNavigation; any other start location leaves the
         /// browse tree hidden.
         /// </summary>
         private StartLocation _startLocation;
@@ -119,7 +116,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             this.searchCtrl.Init(this.AppHost, this.SelectionContext, _windowId);
 
             //Create Navigation path for Inbox.
-            NavigationPathFactory.TheInstance.AddNavigationPath("TaskInbox", "contents", Fx.Data.Relation.Direction_e.RHS);
+            NavigationPathFactory.TheInstance.AddNavigationPath("TaskInbox", "contents", Fx.Data.Relation.Direction_e.Down);
 
 
             //init data navigation
@@ -145,7 +142,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             {
                  switch (_startLocation)
                  {
-                     case  StartLocation.Browse_Start:
+                     case  StartLocation.Browse:
                      {
                          this.TcBurrowCtrlBrowse.Visibility = System.Windows.Visibility.Visible;
                          // The tree is made visible here but FillBrowse hides it again at once

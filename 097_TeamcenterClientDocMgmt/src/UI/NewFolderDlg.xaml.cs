@@ -9,7 +9,7 @@ using Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService._2
 using Teamcenter.Client.Fx.Commands.Core;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.Fx.Utils;
 using System.Windows.Controls;
 using Teamcenter.Client.Fx.Common.UI;

@@ -11,8 +11,6 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 
-using Teamcenter.Client.Commands;
-using Teamcenter.Client.Common;
 using Teamcenter.Client.Fx;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Common;
@@ -20,13 +18,13 @@ using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.DocMgmt.Commands;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon.Contracts;
-using Teamcenter.Client.DocMgmt.Properties;
 using Teamcenter.Services.Loose.Core._2008_06.DataManagement;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {
@@ -198,7 +196,7 @@ namespace Teamcenter.Client.DocMgmt.UI
 
             bool result = false;
 
-            TcDocument activeDoc = TcAppCommon.ApplicationFactory.GetApplicationHandler().GetActiveDocument(_apphost);
+            object activeDoc = TcAppCommon.ApplicationFactory.GetApplicationHandler().GetActiveDocument(_apphost);
             if (activeDoc != null)
             {
                 result = true;
@@ -365,7 +363,7 @@ namespace Teamcenter.Client.DocMgmt.UI
 
         private bool IsObjectTypeFolder()
         {
-            return String.Compare(_rootBOType, Teamcenter.Client.DocMgmt.Commands.Constants.CREATE_OBJECT_TYPE_FOLDER, true) == 0;
+            return String.Compare(_rootBOType, Teamcenter.Client.DocMgmt.Constants.CREATE_OBJECT_TYPE_FOLDER, true) == 0;
         }
 
         private void GetAvailableTypes(string boTypeName)
@@ -546,7 +544,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             }
 
             bool isContextFolder = false;
-            if (String.Compare(_rootBOType, Teamcenter.Client.DocMgmt.Commands.Constants.CREATE_OBJECT_TYPE_FOLDER, true) == 0)
+            if (String.Compare(_rootBOType, Teamcenter.Client.DocMgmt.Constants.CREATE_OBJECT_TYPE_FOLDER, true) == 0)
             {
                 isContextFolder = true;
             }
@@ -1981,7 +1979,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                 {
                     _createDatasetControl.ParentComponent = itemRevComp;
                     SelectionDataContext dataContextComp = _apphost.GetDocumentContext(_windowId);
-                    TcFileUIUtility fileUiUtility = new TcFileUIUtility(apphost: _apphost, session: _theSession, dataContext: dataContextComp);
+                    TcFileUIUtility fileUiUtility = new TcFileUIUtility(_apphost, _theSession, dataContextComp);
                     if (fileUiUtility != null)
                     {
                         fileUiUtility.DoFileSaveAsDataset(_createDatasetControl.ParentComponent, _createDatasetControl.DatasetName, _createDatasetControl.DatasetDescription, _createDatasetControl.GetSelectedType(), _createDatasetControl.SelectedRelation.InternalName, _createDatasetControl.SelectedTcDatasetTypeInfo);

@@ -48,7 +48,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                         dataset.MetaTypeInfo.IsSubTypeOf("Dataset"))
                     {
                         // Get named ref type for form which fulfills the requirements from different product
-                        FileUtility.GetNamedReferences(session, dataset, ref namedRefTypes, ref refFiles);
+                        FileUtility.GetNamedReferences(session, dataset, out namedRefTypes, out refFiles);
                         // When a type is both a supported type and a launchable type, the
                         // supported type wins later, because GenerateSubMenu tests
                         // isCurrentAppType first.

@@ -472,7 +472,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                     {
                         // Every file returned for a dataset becomes its own row, paired with that
                         // file's display name as the named reference.
-                        if (FileUtility.GetNamedReferences(session, co, ref namedReferences, ref files) && files != null)
+                        if (FileUtility.GetNamedReferences(session, co, out namedReferences, out files) && files != null)
                         {
                             foreach (ITcComponent file in files)
                             {

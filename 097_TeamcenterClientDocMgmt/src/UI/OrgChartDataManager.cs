@@ -19,7 +19,6 @@ using Teamcenter.Client.Fx.Commands.Query;
 using Teamcenter.Client.Fx.Commands.Workflow;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Model;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;
@@ -29,6 +28,7 @@ using Teamcenter.Services.Loose.Query._2006_03.SavedQuery;
 using Teamcenter.Services.Loose.Query._2007_09.SavedQuery;
 using Teamcenter.Services.Loose.Query._2008_06.SavedQuery;
 using Teamcenter.Services.Loose.Workflow._2008_06.Workflow;
+using QueryInput = Teamcenter.Services.Loose.Query._2008_06.SavedQuery.QueryInput;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {
@@ -642,7 +642,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                                 // create a new object with the union of the users
                                 RoleUsers role = new RoleUsers();
                                 role.Role = r1.Role;
-                                role.Users = r1.Users.Union(r2.Users).ToArray<ModelObject>();
+                                role.Users = r1.Users.Union(r2.Users).ToArray();
 
                                 // The master entry is taken out and the union entry is added at
                                 // the end of the list. The role keeps only one entry.

@@ -11,7 +11,7 @@ using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.TcApplicationIntegration;
+using static Teamcenter.Client.Fx.TcApplicationIntegration;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.Fx.Session;
 using TCSOAModel = Teamcenter.Soa.Client.Model;

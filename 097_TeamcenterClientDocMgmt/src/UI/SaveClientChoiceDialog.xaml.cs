@@ -1,6 +1,5 @@
 using System.Windows;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Client.Fx.Commands.Save;
 using Teamcenter.Client.Fx.Utils;
 
 namespace Teamcenter.Client.DocMgmt.UI

@@ -8,7 +8,6 @@ using Teamcenter.Client.Fx.Commands.Implementation.Query.SavedQueryService._2010
 using Teamcenter.Client.Fx.Commands.Query;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.UIFramework.Explorer;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon.UI;

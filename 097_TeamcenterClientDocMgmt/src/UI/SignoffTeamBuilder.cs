@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Data.Relation;
+using static Teamcenter.Client.Fx.Data.Relation;
 using Teamcenter.Client.Fx.Utils;
 
 namespace Teamcenter.Client.DocMgmt.UI

@@ -17,8 +17,6 @@ using System.Windows.Threading;
 
 using Newtonsoft.Json;
 
-using Teamcenter.UiToolkit.UIMetamodel;
-using Teamcenter.UiToolkit.Shell;      // UiToolkit
 
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.TcAppCommon;
@@ -37,17 +35,12 @@ using Teamcenter.Services.Loose.Core;
 using Teamcenter.Services.Loose.Core._2013_05.LOV;
 
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.ClientX.UiFwk.ReservationWrapper;
 
-using Teamcenter.Clients.Announcements.Data;
 
-using LOAR;
 
 using Teamcenter.Client.TcAppCommon.Contracts;
 
-using Teamcenter.Client.DocMgmt.UI.ObjectsInTargetContext;
 
-using Teamcenter.Clients.LOVLib;
 
 using MsgBox = Teamcenter.Client.Fx.Common.UI.ShowUser.MsgBox;
 
@@ -693,7 +686,7 @@ namespace Teamcenter.Client.DocMgmt.UI
 
         private void ValidateLOVValueSelectionResponse(TcCommand<Teamcenter.Services.Loose.Core._2013_05.LOV.ValidateLOVValueSelectionsResponse>.TcCommandCompletedEventArgs e, ValidateLovReturnObject returnObject)
         {
-            string data = JsonConvert.SerializeObject(new RequestValidateResults(returnObject, e.Result));
+            string data = JsonConvert.SerializeObject(new RequestValidateResults(returnObject, e.Result, 0, string.Empty));
             InvokeBrowserScript("finishValidateLOVValueSelections", new List<object> { data});
         }
 
@@ -731,7 +724,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                         _lovModelIdDictionary.Add(lovModelId, searchResults.LovData);
                     }
                     string[] initialValues = context.GetPropertyDisplayableValues(initialLovData.PropertyName);
-                    string data = JsonConvert.SerializeObject(new InitialLovResults(searchResults, lovModelId, contextUid, initialValues, initialLovData.PropertyName, isArray));
+                    string data = JsonConvert.SerializeObject(new InitialLovResults(searchResults, lovModelId, contextUid, initialValues, initialLovData.PropertyName, isArray, 0, string.Empty));
                     InvokeBrowserScript("finishInitialLOVValues", new List<object> { data });
                 }
             }
@@ -762,7 +755,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             string[] initialValues = null;
             string propertyName = lovReturnObject.PropertyName;
             bool isArray = lovReturnObject.CurrentTcComponent.GetProperty(propertyName).PropertyDescriptor.IsArray;
-            string data = JsonConvert.SerializeObject(new InitialLovResults(searchResults, lovModelId, contextUid, initialValues, propertyName, isArray));
+            string data = JsonConvert.SerializeObject(new InitialLovResults(searchResults, lovModelId, contextUid, initialValues, propertyName, isArray, 0, string.Empty));
             InvokeBrowserScript("finishNextLOVValues", new List<object> { data});
         }
 

@@ -7,6 +7,7 @@ using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {

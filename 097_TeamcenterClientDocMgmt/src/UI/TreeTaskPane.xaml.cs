@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Data.Relation;
+using static Teamcenter.Client.Fx.Data.Relation;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Common.UI;
@@ -66,7 +66,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             //W4141813 - Inbox search does not work.  Must delayload component *and* specify reference to the search component in the TcContent.xaml file
             this.searchCtrl.Init(this.AppHost, this.SelectionContext, _windowId);
 
-            NavigationPathFactory.TheInstance.AddNavigationPath("TaskInbox", "contents", Direction_e.TARGET);
+            NavigationPathFactory.TheInstance.AddNavigationPath("TaskInbox", "contents", Direction_e.Down);
            
             // The handler runs for every selection change, so it must be attached before FillTree
             // binds items.

@@ -3,15 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Localization;
 using Teamcenter.Client.Fx.Utils;
-using TC.Services.Base.ComprController;
-using Teamcenter.Client.TcSoaDocumentManagement;
-using Teamcenter.Client.TcAppConnection;
-using Teamcenter.Client.Fx.Ui.Decoration;
-using Teamcenter.Client.ObjArch.UI.ObjectNavigationPanel;
-using Teamcenter.Client.ObjArch.UI.CommandHandler;
-using Teamcenter.Client.Fx.Ui;
 using Teamcenter.Client.TcAppCommon;
 
 namespace Teamcenter.Client.DocMgmt.UI

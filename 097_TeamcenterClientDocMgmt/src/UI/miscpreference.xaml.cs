@@ -12,7 +12,6 @@ using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.HAL;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.SoaHelpers;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;

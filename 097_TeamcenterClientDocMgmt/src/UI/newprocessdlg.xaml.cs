@@ -9,7 +9,6 @@ using System.Windows.Input;
 using System.Windows.Media;
 using ServiceData = Teamcenter.Soa.Client.Model.ServiceData;
 
-using Teamcenter.Client.Fx.AppMgmnt;
 using Teamcenter.Client.Fx.Commands.Workflow;
 using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
@@ -23,10 +22,7 @@ using ContextData = Teamcenter.Services.Loose.Workflow._2008_06.Workflow.Context
 using InstanceInfo = Teamcenter.Services.Loose.Workflow._2008_06.Workflow.InstanceInfo;
 using CreateInstanceCommand = Teamcenter.Client.Fx.Commands.Implementation.Workflow.WorkflowService._2008_06.CreateInstanceCommand;
 
-using tcSubscr = Teamcenter.Client.Fx.Common.Subscriptions;
-using Teamcenter.Client.Fx.Data.PropDescriptors;
 using Teamcenter.Soa.Client.Model.Strong;
-using TcApp.Utils;
 namespace Teamcenter.Client.DocMgmt.UI
 {
     /// <summary>
@@ -288,7 +284,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                         if (!e1.Cancelled && e1.Result != null && e1.Result.ServiceData != null &&
                             SoaCommandHandler.HandleServiceData(e1.Result.ServiceData, "CreateInstance"))
                         {
-                            MessageWindow.Show(
+                            Fx.Common.UI.ShowUser.MsgWin.Show(
                                 L10NExtension.Lookup("newproc_createsuccess", "TcDocMgmt") +
                                 Environment.NewLine + Environment.NewLine +
                                 L10NExtension.Lookup("newproc_gotoinbox", "TcDocMgmt"), 4000);

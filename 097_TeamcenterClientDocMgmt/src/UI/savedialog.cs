@@ -13,7 +13,6 @@ using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.Fx.Workspace.Common.UI;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Services.Loose.Core._2007_01.DataManagement;
@@ -21,7 +20,6 @@ using Teamcenter.Soa.Client.Model;
 using System.ComponentModel;
 using System.Configuration;
 using System.Linq;
-using applauncher;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {

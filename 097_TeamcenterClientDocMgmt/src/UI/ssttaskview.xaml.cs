@@ -1,10 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
-using Teamcenter.Client.Fx.AccessMgmnt;
 using Teamcenter.Client.Logging;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
-using Teamcenter.Soa.Client.Model.Strong.Epm;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {

@@ -67,7 +67,7 @@ namespace Teamcenter.Client.DocMgmt.UI
         }
         private void GetSession()
         {
-              TcAppSession tcApplicationSession = TcAppSessionMgr.TheInstance.CurrentSession;
+              Fx.Session.TcSession tcApplicationSession = TcAppSessionMgr.TheInstance.CurrentSession;
              
         }
 

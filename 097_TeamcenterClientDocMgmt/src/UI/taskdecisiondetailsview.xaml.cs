@@ -1,16 +1,9 @@
 using System.Windows;
 using System.Windows.Automation;
 using System.Windows.Controls;
-using Teamcenter.Client.Fx.AccessMgmnt;
 using Teamcenter.Client.Logging;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Soa.Client.Model.Strong.Epm;
-using Teamcenter.Client.Fx.Commands.Soa.AccessManagement;
-using Teamcenter.Soa.Client.Model.Exceptions;
-using Teamcenter.Client.Fx.Extensibility;
 using Teamcenter.Soa.Client.Model.Strong;
-using Teamcenter.Client.Fx.NavigationMgmnt;
-using Teamcenter.Client.TcAppCommon.Util;
 
 namespace Teamcenter.Client.DocMgmt.UI
 {

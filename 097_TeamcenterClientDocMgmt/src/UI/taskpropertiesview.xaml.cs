@@ -2,14 +2,8 @@ using System.Windows;
 using System.Windows.Automation;
 using System.Windows.Controls;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.AccessMgmnt;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Client.Fx.Diagnostics;
 using Teamcenter.Client.Logging;
-using Teamcenter.Soa.Client.Model.Strong.Epm;
-using Teamcenter.Client.Fx.Commands.Soa.AccessManagement;
-using Teamcenter.Client.Fx.NavigationMgmnt;
-using Teamcenter.Client.TcAppCommon.Util;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Soa.Exceptions;
 

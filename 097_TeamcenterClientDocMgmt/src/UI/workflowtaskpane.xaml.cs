@@ -2,19 +2,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using Teamcenter.Client.Fx.AccessMgmnt;
-using Teamcenter.Client.Fx.ClientServerPolicy;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
-using Teamcenter.Client.Fx.Diagnostics;
-using Teamcenter.Client.Fx.Extensibility;
-using Teamcenter.Client.Fx.Preferences;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon.UI;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Client.Model.Strong;
-using Teamcenter.Soa.Client.Model.Strong.Epm;
 using Teamcenter.Soa.Exceptions;
 
 namespace Teamcenter.Client.DocMgmt.UI

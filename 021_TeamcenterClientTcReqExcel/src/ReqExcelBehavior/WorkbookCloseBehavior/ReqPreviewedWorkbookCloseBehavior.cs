@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using Teamcenter.Client.Logging;
 using Microsoft.Office.Interop.Excel;
-using Teamcenter.Client.TcReq_Presentation.Services;
 using Teamcenter.Client.TcReq_Presentation.Views;
 using Word = Microsoft.Office.Interop.Word;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
-using Teamcenter.Client.TcReq_Presentation.Common.Interfaces;
-using Teamcenter.Client.Fx.Common.AppMgmnt.WinFormsExtenders;
 using Teamcenter.Client.Fx.Common.Office;
 
 using Teamcenter.Client.TcReq_Presentation.Views.WordLive;

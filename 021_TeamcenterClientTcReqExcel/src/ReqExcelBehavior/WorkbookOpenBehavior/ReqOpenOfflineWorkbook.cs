@@ -16,15 +16,11 @@ using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Model.Services;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
-using Teamcenter.Client.TcReq_Presentation.Commands;
 
-using Teamcenter.Client.TcReq_Interop.ActiveWorkspace.Internal.Core._2013_05.StructureManagement;
 using Teamcenter.Client.TcReq_Presentation.ViewModels;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
-using Teamcenter.Client.TcReq_Presentation.Common;
 using Teamcenter.Client.TcReq_Presentation.Helpers;
 using Application = Microsoft.Office.Interop.Excel.Application;
-using Teamcenter.Client.TcReq_Presentation.Common.OfficeBase;
 
 using Teamcenter.Client.TcReq_Application;
 
@@ -122,7 +118,6 @@ namespace Teamcenter.Client.TcReq_Excel.ReqExcelBehavior.WorkbookOpenBehavior
 
             TcReqUserSession.Instance.NotifyAsyncOperationStatus(true, _xlWorkbook.FullName);
 
-            RMTaskPane rmTaskpane = TcReqExcelRibbonHandler.RMTaskPaneWrapper.RMTaskPaneInstance;
 
             // The task pane loads before the preview, so the tree is refreshed before highlighting
             // starts.

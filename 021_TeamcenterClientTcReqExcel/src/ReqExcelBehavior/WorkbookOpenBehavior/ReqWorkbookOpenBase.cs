@@ -8,14 +8,12 @@ using Teamcenter.Client.Fx.Common.Office;
 
 using Teamcenter.Client.TcReq_Infrastructure;
 using Teamcenter.Client.TcReq_Presentation.Views.WordLive;
-using Teamcenter.Client.TcReq_Presentation.Common.OfficeBase;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Model.Services;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcReq_Application;
 using Teamcenter.Client.TcReq_Model;
-using Teamcenter.Client.TcReq_Presentation.Common;
 using Teamcenter.Client.TcReq_Excel.ReqExcelBehavior.Interfaces;
 
 namespace Teamcenter.Client.TcReq_Excel.ReqExcelBehavior.WorkbookOpenBehavior

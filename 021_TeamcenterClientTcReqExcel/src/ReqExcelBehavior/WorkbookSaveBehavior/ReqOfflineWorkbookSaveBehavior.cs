@@ -1,5 +1,4 @@
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
-using Teamcenter.Client.TcReq_Interop.ActiveWorkspace.Internal.Core._2013_05.StructureManagement;
 using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Model.Services;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;

@@ -1,12 +1,9 @@
 using System;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
-using Teamcenter.Client.TcReq_Interop.ActiveWorkspace.Internal.Core._2013_05.StructureManagement;
 using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Model.Services;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
-using Teamcenter.Client.TcReq_Presentation.Commands;
-using Teamcenter.Client.TcReq_Presentation.Common;
 using Teamcenter.Client.TcReq_Application;
 using Teamcenter.Client.TcReq_Excel.ReqExcelBehavior.Interfaces;
 

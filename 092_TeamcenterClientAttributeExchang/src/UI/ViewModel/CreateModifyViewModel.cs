@@ -14,10 +14,8 @@ using Teamcenter.Client.AttributeExchange.UI.ViewModel;
 using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
-using Teamcenter.Client.Fx.Common.Project;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
-using Teamcenter.Client.Fx.Common.UI.Tree;
 using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Utils;
@@ -137,7 +135,7 @@ namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
 
                     // The initial source menu choice is based on the use instance checkbox
                     var useInstance = (bool)ContextManager.GetDataContext("AttrEx_Flag_UseInstance", _context);
-                    mapping.source = useInstance ? MappingSource.InstanceTcAttribute : MappingSource.GeneralTcAttribute;
+                    mapping.source = useInstance ? MappingSource.instance : MappingSource.master;
                     mapping.enabled = true;
 
                     MappingCache cache = new MappingCache(mapping);
@@ -1563,32 +1561,32 @@ namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
 
         private void FilterByType(ref bool bShow, DescriptorDataType attrType)
         {
-            // Unknown and Invalid types leave bShow as passed in. The filter passes false, so such
+            // Unknown types leave bShow as passed in. The filter passes false, so such
             // attributes are hidden.
-            if (attrType == DescriptorDataType.Unknown || attrType == DescriptorDataType.Invalid)
+            if (attrType == DescriptorDataType.Unknown)
             {
                 return;
             }
 
             // Each document format accepts only compatible Teamcenter types. Integer takes Integer
-            // or Short, Float takes Double or Float, and Text takes String or Untyped. Any other
+            // or Short, Float takes Double or Float, and Text takes String or Char. Any other
             // format leaves bShow unchanged.
             switch (this.OfficePropType)
             {
                 case PropertyFormat.Boolean:
-                    bShow = attrType == DescriptorDataType.Logical;
+                    bShow = attrType == DescriptorDataType.Bool;
                     break;
                 case PropertyFormat.Date:
                     bShow = attrType == DescriptorDataType.Date;
                     break;
                 case PropertyFormat.Integer:
-                    bShow = attrType == DescriptorDataType.Integer || attrType == DescriptorDataType.Short;
+                    bShow = attrType == DescriptorDataType.Int || attrType == DescriptorDataType.Short;
                     break;
                 case PropertyFormat.Float:
                     bShow = attrType == DescriptorDataType.Double || attrType == DescriptorDataType.Float;
                     break;
                 case PropertyFormat.Text:
-                    bShow = attrType == DescriptorDataType.String || attrType == DescriptorDataType.Untyped;
+                    bShow = attrType == DescriptorDataType.String || attrType == DescriptorDataType.Char;
                     break;
                 default:
                     break;

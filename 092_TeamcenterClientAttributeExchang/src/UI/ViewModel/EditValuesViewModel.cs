@@ -9,10 +9,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Xml.Serialization;
-using Teamcenter.Client.AttributeExchange.AttrExConfigData;
-using Teamcenter.Client.AttributeExchange.UI.Config;
-using Teamcenter.Client.AttributeExchange.UI.Helper;
-using Teamcenter.Client.AttributeExchange.UI.Handler;
 using Teamcenter.Client.AttributeExchange.UI.ViewModel;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
@@ -20,8 +16,6 @@ using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 
-using Clients = Teamcenter.soa.client;
-using ClientModel = Teamcenter.soa.client.model;
 using Services = Teamcenter.Services.Strong;
 
 namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
@@ -388,7 +382,7 @@ namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
             {
                 // A string property may default to empty; for any other format an empty default
                 // counts as missing. A null default is always missing.
-                if ((mapping.OfficeProperty.format != PropertyFormat.String) && (mapping.DefaultValue == string.Empty))
+                if ((mapping.OfficeProperty.format != PropertyFormat.Text) && (mapping.DefaultValue == string.Empty))
                 {
                     res = false;
                 }

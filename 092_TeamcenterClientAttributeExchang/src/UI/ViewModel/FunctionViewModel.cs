@@ -5,8 +5,6 @@ using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using Teamcenter.Client.Fx.Utils;
 using System.Windows.Controls;
 
-using Clients = Teamcenter.soa.client;
-using ClientModel = Teamcenter.soa.client.model;
 using Services = Teamcenter.Services.Strong;
 
 namespace Teamcenter.Client.AttributeExchange.UI.ViewModel

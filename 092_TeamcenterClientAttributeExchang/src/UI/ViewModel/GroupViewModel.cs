@@ -8,10 +8,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Xml.Serialization;
-using Teamcenter.Client.AttributeExchange.AttrExConfigData;
-using Teamcenter.Client.AttributeExchange.UI.Config;
-using Teamcenter.Client.AttributeExchange.UI.Helper;
-using Teamcenter.Client.AttributeExchange.UI.Handler;
 using Teamcenter.Client.AttributeExchange.UI.ViewModel;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
@@ -19,8 +15,6 @@ using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 
-using Clients = Teamcenter.soa.client;
-using ClientModel = Teamcenter.soa.client.model;
 using Services = Teamcenter.Services.Strong;
 
 

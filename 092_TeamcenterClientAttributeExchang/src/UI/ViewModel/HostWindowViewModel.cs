@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using System.Collections.ObjectModel;
-using Teamcenter.Client.Fx.Common.Properties;
-using Teamcenter.Client.AttributeExchange.UI.Config;
 using Teamcenter.Client.Fx.Utils;
 
 using System.Windows.Controls;
 
-using Clients = Teamcenter.soa.client;
-using ClientModel = Teamcenter.soa.client.model;
 using Services = Teamcenter.Services.Strong;
 
 namespace Teamcenter.Client.AttributeExchange.UI.ViewModel

@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using Teamcenter.Client.Fx.Common.UI.ViewModel;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.AttributeExchange.UI.Config;
 using System.ComponentModel;
 
-using Clients = Teamcenter.soa.client;
-using ClientModel = Teamcenter.soa.client.model;
 using Services = Teamcenter.Services.Strong;
 
 namespace Teamcenter.Client.AttributeExchange.UI.ViewModel

@@ -4,10 +4,8 @@ using System.Windows;
 using System.Windows.Controls;
 using Teamcenter.Client.Logging;
 
-using Teamcenter.Soa.Client.Model.Strong.Epm;
 using Teamcenter.Soa.Client.Model.Strong;
 using Teamcenter.Soa.Client.Model;
-using Teamcenter.Client.Fx.Diagnostics;
 
 namespace Teamcenter.Client.DocMgmt.UI.Workflow
 {

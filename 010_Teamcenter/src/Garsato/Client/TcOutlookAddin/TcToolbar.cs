@@ -10,24 +10,24 @@ using System.Threading;
 using System.Reflection;
 using System.Windows.Input;
 using System.Windows.Interop;
-using Garsato.Client.DocMgmt;
-using Garsato.Client.DocMgmt.UI;
-using Garsato.Client.Fx.Commands;
-using Garsato.Client.Fx.Common;
-using Garsato.Client.Fx.Common.Office;
-using Garsato.Client.Fx.Common.AppMgmnt;
-using Garsato.Client.Fx.Common.UI;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.Logging;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.TcAppCommon.Commands;
+using Teamcenter.Client.DocMgmt;
+using Teamcenter.Client.DocMgmt.UI;
+using Teamcenter.Client.Fx.Commands;
+using Teamcenter.Client.Fx.Common;
+using Teamcenter.Client.Fx.Common.Office;
+using Teamcenter.Client.Fx.Common.AppMgmnt;
+using Teamcenter.Client.Fx.Common.UI;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Commands;
 using RIBBON = Microsoft.Office.Core;
 using OUTLOOK = Microsoft.Office.Interop.Outlook;
 using Microsoft.Office.Tools.Outlook;
 
-namespace Garsato.Client.TcOutlookAddin
+namespace Teamcenter.Client.TcOutlookAddin
 {
     public partial class TcToolbar
     {
@@ -192,7 +192,7 @@ namespace Garsato.Client.TcOutlookAddin
             }
             else
             {
-                hostedTreeTaskPane.ToggleVisibility(_addin.Application.ActiveExplorer());
+                UIPartUtils.ToggleVisibility(hostedTreeTaskPane, _addin.Application.ActiveExplorer());
             }
         }
 
@@ -546,7 +546,7 @@ namespace Garsato.Client.TcOutlookAddin
             List<string> categoriestoBeAdded = new List<string>();
             // Categories are kept only when the stored user id matches the session user, compared
             // case-insensitively. They must not already be on the new task and must not contain
-            // Constants.GARSATO. For example, an old "Review, Personal" with a new task of
+            // Constants.TEAMCENTER. For example, an old "Review, Personal" with a new task of
             // ["Review"] adds "Personal".
             if (allCategoriesInOutlook.Count > 1)
             {
@@ -557,7 +557,7 @@ namespace Garsato.Client.TcOutlookAddin
                     if (string.Compare(GetSession().User.GetProperty("user_id").Value.ToString(), userIdInProperty, true) == 0)
                     {
                         categoriestoBeAdded = allCategoriesInOutlook.Where(allCat => !newTask.Categories.Contains(allCat)
-                                                                && !allCat.Contains(Constants.GARSATO)).ToList();  //$NON-NLS-1$
+                                                                && !allCat.Contains(Constants.TEAMCENTER)).ToList();  //$NON-NLS-1$
                     }
                 }
                 else

@@ -7,10 +7,9 @@ using System.Xml;
 using System.Xml.Xsl;
 using Microsoft.Office.Interop.Outlook;
 using Teamcenter.Client.DocMgmt;
-using Teamcenter.Client.DocMgmt.Constants;
+using DisplayTaskType = Teamcenter.Client.DocMgmt.Constants.DisplayTaskType;
 using Teamcenter.Client.DocMgmt.Workflow;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.ExceptionHandler;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Microsoft.Office.Interop.Word;
@@ -327,7 +326,7 @@ namespace Teamcenter.Client.TcOutlookAddin
         }
 
         /// <summary>
-        /// Only Do and Route tasks get a signoff team. An unknown task type string is ignored
+        /// Only Do and Review tasks get a signoff team. An unknown task type string is ignored
         /// quietly, leaving the reviewers node empty.
         /// </summary>
         private static void AddReviewersToTaskTemplate(TcComponent tcTask, XmlDocument sourceXML, XmlNamespaceManager sourceXMLnsmgr, string sTaskType)
@@ -343,10 +342,10 @@ namespace Teamcenter.Client.TcOutlookAddin
             }
             switch (displaytasktype)
             {
-                case DisplayTaskType.DoTask:
+                case DisplayTaskType.Do:
                     AddReviewer(tcTask, sourceXML, sourceXMLnsmgr);
                     break;
-                case DisplayTaskType.RouteTask:
+                case DisplayTaskType.Review:
                     AddReviewer(tcTask, sourceXML, sourceXMLnsmgr);
                     break;
             }

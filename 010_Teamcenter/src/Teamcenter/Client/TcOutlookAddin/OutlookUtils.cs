@@ -6,7 +6,6 @@ using Teamcenter.Client.Logging;
 using Teamcenter.Client.DocMgmt;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.TcAppCommon;
-using Teamcenter.Client.Fx.UserClient;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using Office = Microsoft.Office.Core;
 

@@ -4,7 +4,6 @@ using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.DocMgmt;
 using Teamcenter.Client.TcAppCommon;
-using Teamcenter.Client.Fx.File;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using Office = Microsoft.Office.Core;
 

@@ -6,20 +6,20 @@ using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
 using MessageBox = System.Windows.MessageBox;
-using Garsato.Client.Fx.Common;
-using Garsato.Client.Fx.Common.AppMgmnt;
-using Garsato.Client.Fx.Common.Office;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Logging;
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.DocMgmt.Office;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.TcAppCommon.Contracts;
-using Garsato.Client.DocMgmt;
+using Teamcenter.Client.Fx.Common;
+using Teamcenter.Client.Fx.Common.AppMgmnt;
+using Teamcenter.Client.Fx.Common.Office;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.DocMgmt.Office;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.DocMgmt;
 using Word = Microsoft.Office.Interop.Word;
 
-namespace Garsato.Client.TcWordAddin
+namespace Teamcenter.Client.TcWordAddin
 {
     /// <summary>
     /// Exported under both contracts with a shared creation policy, so MEF hands out one instance
@@ -37,6 +37,7 @@ namespace Garsato.Client.TcWordAddin
         private ITcTypeMapManager _tcTypeMgr;
         private Word.Document m_activeDocument;
         private ThisAddIn m_thisAddin;
+        private TcCommonWordAddinHandler m_commonHandler;
         #endregion
 
         /// <summary>
@@ -397,7 +398,7 @@ namespace Garsato.Client.TcWordAddin
         /// </summary>
         /// <param name="apphost"></param>
         /// <returns></returns>
-        public string[] GetUnsavedGarsatoFiles(ITcAppHost apphost)
+        public string[] GetUnsavedTeamcenterFiles(ITcAppHost apphost)
         {
             List<string> filenames = new List<string>();
             // Enumeration depends on a cached active document; if none was found, the result is an
@@ -430,7 +431,7 @@ namespace Garsato.Client.TcWordAddin
         /// </summary>
         /// <param name="apphost"></param>
         /// <param name="dataset"></param>
-        public void CloseGarsatoFile(ITcAppHost apphost, ITcComponent dataset)
+        public void CloseTeamcenterFile(ITcAppHost apphost, ITcComponent dataset)
         {
             Initialize(apphost);
             if (m_activeDocument != null && dataset != null)
@@ -456,7 +457,7 @@ namespace Garsato.Client.TcWordAddin
         /// Closes all the garsato files
         /// </summary>
         /// <param name="apphost"></param>
-        public void CloseGarsatoFiles(ITcAppHost apphost)
+        public void CloseTeamcenterFiles(ITcAppHost apphost)
         {
             Initialize(apphost);
             if (m_activeDocument != null)

@@ -1,12 +1,12 @@
 using System;
 using System.Windows;
-using Garsato.Client.Logging;
-using Garsato.Client.Fx.Utils;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.Fx.Utils;
 using Word = Microsoft.Office.Interop.Word;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.DocMgmt;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.DocMgmt;
 
-namespace Garsato.Client.TcWordAddin
+namespace Teamcenter.Client.TcWordAddin
 {
     public class TcWordLaunchReader : BaseLaunchReader
     {

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Word = Microsoft.Office.Interop.Word;
 
-namespace Garsato.Client.TcWordAddin
+namespace Teamcenter.Client.TcWordAddin
 {
     /// <summary>
     /// COM-visible with a fixed GUID so that Word can call this sink through the connection point

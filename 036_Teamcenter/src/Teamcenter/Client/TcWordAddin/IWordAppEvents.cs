@@ -65,6 +65,9 @@ namespace Teamcenter.Client.TcWordAddin
     }
 }
 
+// Embedded copies of Word's interop types: the interop assembly (stubs/WordInterop) declares them, and two
+// copies of one COM type do not convert into each other, so these stay out of the build.
+#if EMBEDDED_WORD_INTEROP_TYPES
 namespace Microsoft.Office.Interop.Word
 {
     /// <summary>
@@ -297,3 +300,4 @@ namespace Microsoft.Office.Interop.Word
         wdWindowStateMinimize = 2
     }
 }
+#endif

@@ -7,26 +7,26 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Xml;
-using Garsato.Client.Fx.Common;
-using Garsato.Client.Fx.Common.AppMgmnt;
-using Garsato.Client.Fx.Commands;
-using Garsato.Client.Fx.Commands.Documentmanagement;
-using Garsato.Client.Fx.Commands.Importexport;
-using DMSvc = Garsato.Client.Fx.Commands.Implementation.Core.DataManagementService.ModelObjectArray;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Session;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.TcAppCommon.Contracts;
-using Garsato.Client.TcAppCommon.UI;
-using Garsato.Client.Markup.Commands;
-using Garsato.Client.Logging;
-using Garsato.Services.Loose.Documentmanagement._2010_04.LaunchDefinition;
-using Garsato.Soa.Client.Model;
-using Garsato.Client.Fx.Utils;
-using ShowUser = Garsato.Client.Fx.Common.UI.ShowUser;
+using Teamcenter.Client.Fx.Common;
+using Teamcenter.Client.Fx.Common.AppMgmnt;
+using Teamcenter.Client.Fx.Commands;
+using Teamcenter.Client.Fx.Commands.Documentmanagement;
+using Teamcenter.Client.Fx.Commands.Importexport;
+using DMSvc = Teamcenter.Client.Fx.Commands.Implementation.Core.DataManagementService.ModelObjectArray;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcAppCommon.UI;
+using Teamcenter.Client.Markup.Commands;
+using Teamcenter.Client.Logging;
+using Teamcenter.Services.Loose.Documentmanagement._2010_04.LaunchDefinition;
+using Teamcenter.Soa.Client.Model;
+using Teamcenter.Client.Fx.Utils;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 
 
-namespace Garsato.Client.Markup
+namespace Teamcenter.Client.Markup
 {
     public class TcMarkupManager
     {
@@ -675,13 +675,13 @@ namespace Garsato.Client.Markup
             String ticket = updRMCmd.UploadFileAndGetTicket(sFilePath);
             String[] sa = new String[1];
             sa[0] = ticket;
-            Garsato.Services.Loose.Importexport._2011_06.FileImportExport.MarkupReqUpdateInput input = new Garsato.Services.Loose.Importexport._2011_06.FileImportExport.MarkupReqUpdateInput();
+            Teamcenter.Services.Loose.Importexport._2011_06.FileImportExport.MarkupReqUpdateInput input = new Teamcenter.Services.Loose.Importexport._2011_06.FileImportExport.MarkupReqUpdateInput();
             input.IsLiveMarkup = false;
             input.TransientFileWriteTickets = sa;
 
             var reportCommand =
                 FileImportExportService.UpdateReqMarkup(
-                    new List<Garsato.Services.Loose.Importexport._2011_06.FileImportExport.MarkupReqUpdateInput>() { input });
+                    new List<Teamcenter.Services.Loose.Importexport._2011_06.FileImportExport.MarkupReqUpdateInput>() { input });
 
             reportCommand.CommandCompleted += cmdUpdateMarkup_CommandCompleted;
             reportCommand.ExecuteAsync();
@@ -689,7 +689,7 @@ namespace Garsato.Client.Markup
 
 
         private void cmdUpdateMarkup_CommandCompleted(object sender,
-                           TcCommand<Garsato.Services.Loose.Importexport._2011_06.FileImportExport.MarkupReqUpdateResponse>.TcCommandCompletedEventArgs evargs)
+                           TcCommand<Teamcenter.Services.Loose.Importexport._2011_06.FileImportExport.MarkupReqUpdateResponse>.TcCommandCompletedEventArgs evargs)
         {
             Boolean completed = false;
             if (!evargs.Cancelled)

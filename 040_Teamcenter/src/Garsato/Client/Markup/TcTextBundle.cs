@@ -1,4 +1,4 @@
-namespace Garsato.Client.Markup
+namespace Teamcenter.Client.Markup
 {
     /// <summary>
     /// Supplies the fallback and per-culture resource locations for the markup module's text and

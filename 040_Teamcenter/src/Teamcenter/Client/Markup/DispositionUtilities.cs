@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 
 using System.Xml;
-using TcAppCommon_Contracts;
 
 
 using Teamcenter.Client.Fx.Session;

@@ -1,11 +1,12 @@
 using System;
-using Garsato.Client.Fx.Common.AppMgmnt;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Logging;
-using Garsato.Client.TcAppCommon;
+using Teamcenter.Client.Fx.Common.AppMgmnt;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Contracts;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
     /// <summary>
     /// Implements helper methods for file operations.

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
 	/// <summary>
     /// This class holds the details of MRU spec objects.

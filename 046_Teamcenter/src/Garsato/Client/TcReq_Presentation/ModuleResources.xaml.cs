@@ -1,7 +1,7 @@
 using System.Windows.Controls;
-using Garsato.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
     /// <summary>
     /// Interaction logic for ModuleResources.xaml

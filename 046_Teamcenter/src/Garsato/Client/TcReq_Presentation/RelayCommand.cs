@@ -1,9 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Input;
-using Garsato.Client.Logging;
+using Teamcenter.Client.Logging;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
     /// <summary>
     /// ICommand that forwards Execute and CanExecute to delegates supplied by the caller.

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using Garsato.Client.Fx.Utils;
+using Teamcenter.Client.Fx.Utils;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
     /// <summary>
     /// Defines instance of the dialog that displays the available save options.

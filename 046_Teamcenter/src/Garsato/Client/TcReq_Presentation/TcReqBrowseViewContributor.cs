@@ -2,14 +2,14 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Windows;
 
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.Logging;
-using Garsato.Client.TcAppCommon.Contracts;
-using Garsato.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
     /// <summary>
     /// Defines the implementation for the method in this interface.

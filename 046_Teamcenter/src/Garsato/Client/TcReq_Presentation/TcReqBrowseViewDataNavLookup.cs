@@ -1,15 +1,15 @@
 using System.ComponentModel.Composition;
 using System.Windows;
 
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Fx.Common.UI;
-using Garsato.Client.TcAppCommon.Contracts;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.Logging;
-using Garsato.Client.TcReq_Model;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Fx.Common.UI;
+using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.TcReq_Model;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
     /// <summary>
     /// Exported through MEF; the framework calls it to let this add-in replace the navigator used

@@ -2,13 +2,13 @@ using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Windows;
 
-using Garsato.Client.Fx.Data;
-using Garsato.Client.TcAppCommon.Contracts;
-using Garsato.Client.TcReq_Model;
-using Garsato.Client.DocMgmt.UI;
-using Garsato.Client.TcReq_Presentation.Views.ContextMenuDecorators;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcReq_Model;
+using Teamcenter.Client.DocMgmt.UI;
+using Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
     /// <summary>
     /// Exported through MEF so the host asks this contributor for entries whenever a context menu

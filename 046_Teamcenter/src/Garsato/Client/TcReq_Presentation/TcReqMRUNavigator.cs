@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.Logging;
-using Garsato.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
     /// <summary>
     /// Navigator that supplies the recently used specifications as the children of the requirements

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
 	/// <summary>
     /// This class holds the details of a template of an MRU spec object.

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using Garsato.Client.Logging;
+using Teamcenter.Client.Logging;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
     public class UserSettings : ApplicationSettingsBase
     {

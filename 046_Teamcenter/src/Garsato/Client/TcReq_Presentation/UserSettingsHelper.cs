@@ -4,13 +4,12 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Xml.Serialization;
 
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.Logging;
-using Garsato.Client.HostDataAccess;
-using Garsato.Client.TcAppCommon;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.TcAppCommon;
 
-namespace Garsato.Client.TcReq_Presentation
+namespace Teamcenter.Client.TcReq_Presentation
 {
 	public class UserSettingsHelper
 	{

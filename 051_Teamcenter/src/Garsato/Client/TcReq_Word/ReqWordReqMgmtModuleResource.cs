@@ -4,22 +4,20 @@ using System.ComponentModel.Composition;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using Garsato.Client.DocMgmt;
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.Fx.Common.AppMgmnt;
-using Garsato.Client.Logging;
-using Garsato.Client.Fx.ApplicationHost.IntLaunch;
-using Garsato.Client.Fx.ApplicationHost;
-using Garsato.Schemas.Soa._2006_03.Exceptions;
+using Teamcenter.Client.DocMgmt;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.Fx.Common.AppMgmnt;
+using Teamcenter.Client.Logging;
+using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Microsoft.Office.Interop.Word;
-using Garsato.Client.TcReq_Word.ReqWordBehavior.Interfaces;
-using Garsato.Client.TcReq_Word.ReqWordBehavior.LaunchBehavior;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcReq_Word.ReqWordBehavior.Interfaces;
+using Teamcenter.Client.TcReq_Word.ReqWordBehavior.LaunchBehavior;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Contracts;
 using System.Windows.Threading;
 
-namespace Garsato.Client.TcReq_Word
+namespace Teamcenter.Client.TcReq_Word
 {
     /// <summary>
     /// Interaction logic for ModuleResources.xaml

@@ -19,12 +19,9 @@ using Teamcenter.Client.DocMgmt.UI;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
-using Teamcenter.Client.Fx.Common.InternalClasses;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Common.UI;
-using Teamcenter.Client.Fx.Common.Windows32;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.UICommon;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcAppCommon;
@@ -751,7 +748,7 @@ namespace Teamcenter.Client.TcReq_Word
                     _logger.Debug("User resolved the conflict by selecting the option in dialog");
                     switch (overwriteWarnDialog.OverwriteOption)
                     {
-                        case OverwriteOptions.SHOW_OBJECTS:
+                        case OverwriteOptions.ShowObjects:
                             {
                                 _logger.Debug("Option Selected: Show objects. Showing the list of overwrite/conflicting objects.");
                                 string overwriteObjects = string.Empty;
@@ -764,7 +761,7 @@ namespace Teamcenter.Client.TcReq_Word
                                 break;
                             }
 
-                        case OverwriteOptions.OVERWRITE_OBJECTS:
+                        case OverwriteOptions.OverwriteObjects:
                             {
                                 _logger.Debug("Option Selected: Overwrite objects. Continue Saving.");
                                 importOptions.Add("OverwriteObjects");
@@ -2277,7 +2274,7 @@ namespace Teamcenter.Client.TcReq_Word
                         var node = eb as TcReqNode;
                         if (node != null)
                         {
-                            XNamespace rmschema = XNamespace.Get("http://www.siemensplm.com/tc/requirements/word/2010");
+                            XNamespace rmschema = XNamespace.Get(Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS);
                             List<XElement> newPropnodes = node.XmlDataElement.Elements(rmschema + "propsdt").ToList<XElement>();
                             XMLDataProvider.AddPropSdtNodes(node.Key.ToString(), newPropnodes);
                         }
@@ -2794,9 +2791,9 @@ namespace Teamcenter.Client.TcReq_Word
                     IList<EntityBase> extraInfoNodes = TcReqWordDocumentService.GetNodesWithExtraInfo((string)_reqDocument.Key);
                     // Content-control marks are reapplied after the reload because the freshly
                     // loaded model does not carry them onto the controls.
-                    SynchronizeContentControls(SyncType.DeletedNode, deletedNodes);
-                    SynchronizeContentControls(SyncType.LockedNode, lockedNodes);
-                    SynchronizeContentControls(SyncType.TransferModeNode, extraInfoNodes);
+                    SynchronizeContentControls(SyncType.Delete, deletedNodes);
+                    SynchronizeContentControls(SyncType.Locked, lockedNodes);
+                    SynchronizeContentControls(SyncType.Duplicate, extraInfoNodes);
                     LoadRMTaskPane(true);
                     _activeContentControl = null;
                 }

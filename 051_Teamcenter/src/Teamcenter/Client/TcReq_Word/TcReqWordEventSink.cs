@@ -9,6 +9,7 @@ using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
+using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Client.TcReq_Application;
 using Teamcenter.Client.TcReq_Model;

@@ -263,7 +263,7 @@ namespace Teamcenter.Client.TcReq_Word
                 // A preview counts only when this namespace's custom XML part exists and the
                 // session still holds a view model for this document path. A reopened document
                 // with only the XML part is not treated as previewed.
-                var customXML = _wordDocument.CustomXMLParts.SelectByNamespace("http://www.siemensplm.com/tc/requirements/word/2010");
+                var customXML = _wordDocument.CustomXMLParts.SelectByNamespace(Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS);
                 //Checking if the ReqdocumentviewModel exists in the session has more child nodes generated which alert for preview in the same session
                 if(TcReqUserSession.Instance.ReqDocViewModels.Count > 0 && TcReqUserSession.Instance.ReqDocViewModels.ContainsKey(_wordDocument.FullName))
                 docViewModel = TcReqUserSession.Instance.ReqDocViewModels[_wordDocument.FullName] as TcReqWordDocViewModel;

@@ -16,7 +16,7 @@ namespace Teamcenter.Client.TcReq_Word
     /// </summary>
     public class TcReqWordXmlDataProvider : IOfficeXmlProvider, IDisposable
     {
-        private const string TcNamespace = "http://requirements.example/tc/requirements/word/2010";
+        private const string TcNamespace = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
 
         private Word.Document _wordDocument;
         private Office.CustomXMLPart _customPart;
@@ -323,7 +323,7 @@ namespace Teamcenter.Client.TcReq_Word
         {
             try
             {
-                if (o != null)
+                if (o != null && System.Runtime.InteropServices.Marshal.IsComObject(o))
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(o);
             }
             finally

@@ -5,18 +5,17 @@ using System.IO;
 using System.Windows;
 using System.Windows.Input;
 
-using Garsato.Client.Logging;
+using Teamcenter.Client.Logging;
 
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Fx.Commands.Implementation.Core.PresentationManagementService._2013_05;
-using Garsato.Client.Fx.Commands.Core;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.Fx.Utils;
-using Garsato.Services.Internal.Core;
-using Garsato.Fx.Client.Tools.TcZipUtil;
-using Garsato.Services.Internal.Loose.Core._2013_05.PresentationManagement;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Fx.Commands.Implementation.Core.PresentationManagementService._2013_05;
+using Teamcenter.Client.Fx.Commands.Core;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Fx.Client.Tools.TcZipUtil;
+using Teamcenter.Services.Internal.Loose.Core._2013_05.PresentationManagement;
 
-namespace Garsato.Client.DocMgmt
+namespace Teamcenter.Client.DocMgmt
 {
     /// <summary>
     /// A class to handle the deployment (download and unzip) of the Stylesheet files.
@@ -100,7 +99,7 @@ namespace Garsato.Client.DocMgmt
             // files.
             activityApplications.Add(""); // We use an empty string to make sure we get the default.
             using (GetSharedCommonClientFilesCommand getSharedCommonClientFilesCommand =
-                Garsato.Client.Fx.Commands.Core.PresentationManagementService.GetSharedCommonClientFiles(activityApplications))
+                Teamcenter.Client.Fx.Commands.Core.PresentationManagementService.GetSharedCommonClientFiles(activityApplications))
             {
                 // The command runs synchronously, so Deploy blocks the caller until the service
                 // replies.

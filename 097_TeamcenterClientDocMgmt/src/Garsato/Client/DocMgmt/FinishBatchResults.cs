@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-namespace Garsato.Client.DocMgmt
+namespace Teamcenter.Client.DocMgmt
 {
     [JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
     public class FinishBatchResults

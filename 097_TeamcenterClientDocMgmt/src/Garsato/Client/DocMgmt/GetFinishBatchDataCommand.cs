@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using Garsato.Client.Fx.Commands;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Utils;
+using Teamcenter.Client.Fx.Commands;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Utils;
 
-namespace Garsato.Client.DocMgmt
+namespace Teamcenter.Client.DocMgmt
 {
     /// <summary>
     /// Command to obtain the data required for a finish event in a publish.
@@ -229,7 +229,7 @@ namespace Garsato.Client.DocMgmt
                 text += ", -type=" + navPath[1];
             }
             var navigator = new DataNavigator(component, text);
-            TcComponentCollection comps = navigator.GetTargets();
+            List<TcComponent> comps = navigator.GetTargets();
             foreach (TcComponent comp in comps)
             {
                 BuildMOVMData(requestedCols, objectSetData, comp, ref columnNameDictionary);
@@ -377,7 +377,7 @@ namespace Garsato.Client.DocMgmt
         {
             if (_target != null)
             {
-                RelationCollection col = GetTargetRelations();
+                List<Relation> col = GetTargetRelations();
                 foreach (Relation r in col)
                 {
                     // Relations are matched by Uid; the first match wins.

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace Garsato.Client.DocMgmt
+namespace Teamcenter.Client.DocMgmt
 {
     [JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
     public class TcCommandVMRequestParameters

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-namespace Garsato.Client.DocMgmt
+namespace Teamcenter.Client.DocMgmt
 {
     [JsonObject(Newtonsoft.Json.MemberSerialization.OptIn)]
     public class TcObjectSetDataResults

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.Logging;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.Logging;
 using Newtonsoft.Json;
 
-namespace Garsato.Client.DocMgmt
+namespace Teamcenter.Client.DocMgmt
 {
     /// <summary>
     /// Equivalent Client side class to TcPropertyAppData.
@@ -121,7 +121,7 @@ namespace Garsato.Client.DocMgmt
                             // This cast assumes that a date property with a non-empty UI value
                             // holds a DateTime.
                             var val = (DateTime)property.Value;
-                            Value = val.ToString(Utils.GetLocaleDateTimeFormat(),culture.CultureInfo);
+                            Value = val.ToString(TcAppCommon.Utils.GetLocaleDateTimeFormat(),culture.CultureInfo);
                         }
                     }
                 }
@@ -130,7 +130,7 @@ namespace Garsato.Client.DocMgmt
                     Value = property.UiValue;
                 }
 
-                if ((property.PropertyDescriptor.ValueType == DescriptorDataType.ModelObject) && (property.Value != null))
+                if ((property.PropertyDescriptor.ValueType == DescriptorDataType.Object) && (property.Value != null))
                 {
                     if (IsArray)
                     {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using Garsato.Client.Fx.Data;
+using Teamcenter.Client.Fx.Data;
 
-namespace Garsato.Client.DocMgmt
+namespace Teamcenter.Client.DocMgmt
 {
     /// <summary>
     /// Bundles a user-entered value with the LOV model, the property name and the component it

@@ -67,8 +67,8 @@ namespace Teamcenter.Client.AttributeExchange.Excel
 
                     // Custom properties are appended before built-in ones, so in the returned list
                     // all custom entries come first.
-                    BuildOneSet(customProps, PropertySet.CUSTOM, tcAttrExchProps);
-                    BuildOneSet(builtInProps, PropertySet.BUILTIN, tcAttrExchProps);
+                    BuildOneSet(customProps, PropertySet.Custom, tcAttrExchProps);
+                    BuildOneSet(builtInProps, PropertySet.Builtin, tcAttrExchProps);
 
                     return tcAttrExchProps;
                 }
@@ -298,7 +298,7 @@ namespace Teamcenter.Client.AttributeExchange.Excel
                     Office.DocumentProperties builtInProps = (Office.DocumentProperties)excelWorkbook.BuiltinDocumentProperties;
 
                     
-                    if (attrExOfficeProp.propertySet == PropertySet.BUILTIN)
+                    if (attrExOfficeProp.propertySet == PropertySet.Builtin)
                     {
                         try
                         {
@@ -322,7 +322,7 @@ namespace Teamcenter.Client.AttributeExchange.Excel
                             value = null;
                         }
                     }
-                    else if (attrExOfficeProp.propertySet == PropertySet.CUSTOM)
+                    else if (attrExOfficeProp.propertySet == PropertySet.Custom)
                     {
                         try
                         {
@@ -353,7 +353,7 @@ namespace Teamcenter.Client.AttributeExchange.Excel
                 }
             }
 
-            if (value != null && attrExOfficeProp.format == PropertyFormat.TYPE_DATE)
+            if (value != null && attrExOfficeProp.format == PropertyFormat.Date)
             {
                 try
                 {
@@ -395,7 +395,7 @@ namespace Teamcenter.Client.AttributeExchange.Excel
 
                     foreach (MappingCache cache in mappingCache)
                     {
-                        if (cache.TheMapping.OfficeProperty.propertySet == PropertySet.CUSTOM)
+                        if (cache.TheMapping.OfficeProperty.propertySet == PropertySet.Custom)
                         {
                             SetOnePropValue(excelWorkbook.Names, customProps, cache);
                         }
@@ -444,10 +444,10 @@ namespace Teamcenter.Client.AttributeExchange.Excel
             if (activeWorkbook == null)
             { throw new ArgumentNullException("ActiveWorkbook"); }
 
-            if (propSet == PropertySet.BUILTIN)
+            if (propSet == PropertySet.Builtin)
             { customProps = (Office.DocumentProperties)activeWorkbook.BuiltinDocumentProperties; }
 
-            if (propSet == PropertySet.CUSTOM)
+            if (propSet == PropertySet.Custom)
             { customProps = (Office.DocumentProperties)activeWorkbook.CustomDocumentProperties; }
 
             return customProps;
@@ -510,24 +510,24 @@ namespace Teamcenter.Client.AttributeExchange.Excel
         private PropertyFormat ConvertType(Office.MsoDocProperties msoDocPropType)
         {
             // Unknown Office types fall back to string.
-            PropertyFormat type = PropertyFormat.TYPE_STRING;
+            PropertyFormat type = PropertyFormat.Text;
 
             switch (msoDocPropType)
             {
                 case Office.MsoDocProperties.msoPropertyTypeBoolean:
-                    type = PropertyFormat.TYPE_BOOLEAN;
+                    type = PropertyFormat.Boolean;
                     break;
                 case Office.MsoDocProperties.msoPropertyTypeDate:
-                    type = PropertyFormat.TYPE_DATE;
+                    type = PropertyFormat.Date;
                     break;
                 case Office.MsoDocProperties.msoPropertyTypeFloat:
-                    type = PropertyFormat.TYPE_FLOAT;
+                    type = PropertyFormat.Float;
                     break;
                 case Office.MsoDocProperties.msoPropertyTypeNumber:
-                    type = PropertyFormat.TYPE_NUMBER;
+                    type = PropertyFormat.Integer;
                     break;
                 case Office.MsoDocProperties.msoPropertyTypeString:
-                    type = PropertyFormat.TYPE_STRING;
+                    type = PropertyFormat.Text;
                     break;
                 default:
                     _log.Debug(string.Format("unknown type: {0}", msoDocPropType));
@@ -549,19 +549,19 @@ namespace Teamcenter.Client.AttributeExchange.Excel
 
             switch (format)
             {
-                case PropertyFormat.TYPE_BOOLEAN:
+                case PropertyFormat.Boolean:
                     type = Office.MsoDocProperties.msoPropertyTypeBoolean;
                     break;
-                case PropertyFormat.TYPE_DATE:
+                case PropertyFormat.Date:
                     type = Office.MsoDocProperties.msoPropertyTypeDate;
                     break;
-                case PropertyFormat.TYPE_NUMBER:
+                case PropertyFormat.Integer:
                     type = Office.MsoDocProperties.msoPropertyTypeNumber;
                     break;
-                case PropertyFormat.TYPE_FLOAT:
+                case PropertyFormat.Float:
                     type = Office.MsoDocProperties.msoPropertyTypeFloat;
                     break;
-                case PropertyFormat.TYPE_STRING:
+                case PropertyFormat.Text:
                     type = Office.MsoDocProperties.msoPropertyTypeString;
                     break;
                 default:

@@ -1,14 +1,14 @@
-namespace Garsato.Client.Markup.UI
+namespace Teamcenter.Client.Markup.UI
 {
     using System;
     using System.Collections.Generic;
-    using Garsato.Client.Fx.Session;
+    using Teamcenter.Client.Fx.Session;
     using System.Xml;
     using Commands;
-    using Garsato.Client.Fx.Data;
-    using Garsato.Client.Fx.Commands;
+    using Teamcenter.Client.Fx.Data;
+    using Teamcenter.Client.Fx.Commands;
     using System.IO;
-    using Garsato.Client.Applauncher.Util;
+    using Teamcenter.Client.Applauncher.Util;
 
     /// <summary>
     /// SignRequestHandler requests handler.

@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using Teamcenter.Client.Markup.TcAppCommon;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Commands.Documentmanagement;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Services.Internal.Documentmanagement;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;

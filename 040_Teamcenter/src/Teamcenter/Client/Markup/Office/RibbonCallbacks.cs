@@ -57,7 +57,7 @@ namespace Teamcenter.Client.Markup.Office
                         if (pane == null)
                         {
                             pane = GetTaskPane(typeof(UI.MarkupTaskPane), false);
-                            InitializeLayout(pane, 300, 540, DockPosition.RIGHT);
+                            InitializeLayout(pane, 300, 540, DockPosition.Right);
                             return;
                         }
                         // A second click on an existing pane toggles its visibility in the active

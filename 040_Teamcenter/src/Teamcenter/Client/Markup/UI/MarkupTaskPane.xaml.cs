@@ -11,10 +11,8 @@ using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Logging;
-using Teamcenter.Client.Markup.BL;
 using Teamcenter.Client.TcAppCommon.UI;
 using Teamcenter.Client.TcAppCommon;
-using Teamcenter.Client.TcAppCommon.Util;
 using WPF = System.Windows.Controls;
 
 namespace Teamcenter.Client.Markup.UI
@@ -101,7 +99,7 @@ namespace Teamcenter.Client.Markup.UI
             _mode = _markupManager.GetMarkupMode();
             // A manager that has not loaded yet is loaded here, and the mode is read again
             // afterward. Completion is also reported through LoadMarkupsCompleted.
-            if(_mode == MarkupMode.NotLoaded)
+            if(_mode == MarkupMode.Unknown)
             {
                 _markupManager.LoadMarkups();
                 _mode = _markupManager.GetMarkupMode();
@@ -202,8 +200,8 @@ namespace Teamcenter.Client.Markup.UI
 
         private void LoadCanExecute(object sender, CanExecuteRoutedEventArgs e)
         {
-            // This relies on the MarkupMode ordering: every mode at or above Read may reload.
-            e.CanExecute = (_mode >= MarkupMode.Read);
+            // This relies on the MarkupMode ordering: every mode at or above Print may reload.
+            e.CanExecute = (_mode >= MarkupMode.Print);
         }
 
         private void SaveExtractCanExecute(object sender, CanExecuteRoutedEventArgs e)
@@ -585,7 +583,7 @@ namespace Teamcenter.Client.Markup.UI
 
                     // The menu item name is mapped to a status, and only the single selected node
                     // is updated.
-                    update = DispositionUtilities.ConvertToDispositionStatus(menuItem.Name, out status);
+                    update = DispositionUtilities.ConvertToDispositionStatus(menuItem.Name, ref status);
 
                     if(update)
                     {
@@ -762,7 +760,7 @@ namespace Teamcenter.Client.Markup.UI
             // Submenu items under Disposition Status are not direct children here. They inherit
             // enablement from menuDispositionStatus, and their own cases do not match in this
             // loop.
-            WPF.ContextMenu contextMenu = (e.Source as WPF.FrameworkElement).ContextMenu;
+            WPF.ContextMenu contextMenu = (e.Source as FrameworkElement).ContextMenu;
             foreach (MenuItem menuItem in contextMenu.Items)
             {
                 switch (menuItem.Name)

@@ -6,26 +6,22 @@ using System.Reflection;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Controls;
-using Garsato.Client.Fx.Common.UI;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Services;
-using Garsato.Client.Fx.Session;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.TcAppCommon.Contracts;
-using Garsato.Client.TcAppCommon.UI;
-using Garsato.Client.TcDocMgmt;
-using Garsato.Client.TcDocMgmt.Utils;
-using Garsato.Client.TcReq_Application;
-using Garsato.Client.TcReq_Infrastructure.DomainBase;
-using Garsato.Client.TcReq_Infrastructure.Utils;
-using Garsato.Client.TcReq_Model;
-using Garsato.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
-using Garsato.Client.TcReq_Presentation.Windows;
-using Garsato.Client.TcReq_Infrastructure.Helpers;
-using Garsato.Client.TcReq_Presentation.Views.WordLive;
+using Teamcenter.Client.Fx.Common.UI;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Session;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcAppCommon.UI;
+using Teamcenter.Client.TcReq_Application;
+using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
+using Teamcenter.Client.TcReq_Model;
+using Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
+using Teamcenter.Client.TcReq_Presentation.Windows;
+using Teamcenter.Client.TcReq_Infrastructure.Helpers;
+using Teamcenter.Client.TcReq_Presentation.Views.WordLive;
 
-namespace Garsato.Client.TcReq_Presentation.Views
+namespace Teamcenter.Client.TcReq_Presentation.Views
 {
     /// <summary>
     /// Contains the base logic for creating context menus in the Garsato Reqirements Mangaement Gateway
@@ -150,7 +146,7 @@ namespace Garsato.Client.TcReq_Presentation.Views
                                 }
                             }
                         }
-                        else if (UserSelection.BackToDefaultSelection == _warningMessage.GetUserSelection)
+                        else if (UserSelection.Reverse == _warningMessage.GetUserSelection)
                         {
                             // Back-to-default swaps the endpoints: the secondary list of the pair
                             // becomes the primary UIDs and the primary list becomes the secondary

@@ -49,7 +49,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.WordLive
     /// </summary>
     public enum QuickDialogMode
     {
-        AddNew, Rename, None
+        New, Rename, None
     }
 
     /// <summary>

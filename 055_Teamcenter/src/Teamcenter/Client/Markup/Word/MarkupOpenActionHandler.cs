@@ -7,13 +7,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
-using Teamcenter.Client.Fx.Config;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Services;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
 

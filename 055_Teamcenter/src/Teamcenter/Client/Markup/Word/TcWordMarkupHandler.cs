@@ -8,7 +8,6 @@ using System.ComponentModel.Composition;
 using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Utils;
-using Teamcenter.Client.Fx.WrapperUtils;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcWordAddin;
 using Teamcenter.Client.TcAppCommon;
@@ -16,7 +15,6 @@ using Teamcenter.Client.TcAppCommon.Contracts;
 
 using WinWord = Microsoft.Office.Interop.Word;
 using MSOWord = Microsoft.Office.Core;
-using TcMarkup;
 
 namespace Teamcenter.Client.Markup.Word
 {
@@ -115,13 +113,13 @@ namespace Teamcenter.Client.Markup.Word
             {
                 switch (task)
                 {
-                    case MarkupTask.RESPONSE:
+                    case MarkupTask.IsSupported:
                         xResult = m_responseDoc;
                         break;
-                    case MarkupTask.LOAD:
+                    case MarkupTask.Load:
                         LoadMarkups(apphost, xNode as XmlDocument);
                         break;
-                    case MarkupTask.EXTRACTLOADED:
+                    case MarkupTask.Save:
                         if (isRM)
                         {
                             xResult = ExtractMarkupsForRM(apphost, xNode as XmlDocument, false);
@@ -131,7 +129,7 @@ namespace Teamcenter.Client.Markup.Word
                             xResult = ExtractMarkups(apphost, xNode as XmlDocument, false);
                         }
                         break;
-                    case MarkupTask.EXTRACTALL:
+                    case MarkupTask.Extract:
                         if (isRM)
                         {
                             xResult = ExtractMarkupsForRM(apphost, xNode as XmlDocument, true);
@@ -141,37 +139,37 @@ namespace Teamcenter.Client.Markup.Word
                             xResult = ExtractMarkups(apphost, xNode as XmlDocument, true);
                         }
                         break;
-                    case MarkupTask.SETUSER:
+                    case MarkupTask.SetUser:
                         SetUser(xNode);
                         break;
-                    case MarkupTask.COMMENTSVISIBLE:
+                    case MarkupTask.SetVisible:
                         SetVisible(xNode);
                         break;
-                    case MarkupTask.SELECTCOMMENT:
+                    case MarkupTask.Select:
                         SelectComment(xNode);
                         break;
-                    case MarkupTask.NEWCOMMENT:
+                    case MarkupTask.New:
                         xResult = NewComment(xNode);
                         break;
-                    case MarkupTask.MODIFYCOMMENT:
+                    case MarkupTask.Modify:
                         xResult = ModifyComment(xNode);
                         break;
-                    case MarkupTask.DELETECOMMENT:
+                    case MarkupTask.Delete:
                         DeleteComment(xNode);
                         break;
-                    case MarkupTask.COMMENTSEXIST:
+                    case MarkupTask.CommentsExist:
                         xResult = CommentsExist();
                         break;
-                    case MarkupTask.DELETEALLCOMMENTS:
+                    case MarkupTask.DeleteAllComments:
                         DeleteAllComments();
                         break;
-                    case MarkupTask.GETOBJECTIDS:
+                    case MarkupTask.GetObjectIDs:
                         xResult = GetObjectIDs(apphost);
                         break;
-                    case MarkupTask.NEWDISP:
+                    case MarkupTask.NewDisposition:
                         xResult = DispositionUtilities.NewDispositionComment(xNode, m_nsManager);
                         break;
-                    case MarkupTask.MODIFYDISP:
+                    case MarkupTask.ModifyDisposition:
                         xResult = DispositionUtilities.ModifyDispositionComment(xNode, m_nsManager);
                         break;
                 }
@@ -1330,6 +1328,39 @@ namespace Teamcenter.Client.Markup.Word
         private void DeleteOneComment(WinWord.Comment comment)
         {
             comment.Author = TcHidden;
+        }
+
+        /// <summary>
+        /// Shows or hides each user's comments as the markup tree says: a leaf item names the user
+        /// (displayname, the author of the user's comments) and whether they are visible.
+        /// </summary>
+        private void SetVisible(XmlNode xTree)
+        {
+            if (xTree == null)
+            {
+                return;
+            }
+            foreach (XmlNode item in xTree.SelectNodes("//m:treeItem[not (m:treeItem)]", m_nsManager))
+            {
+                String userName = item.Attributes.GetNamedItem("displayname", TcMarkup2009).InnerXml;
+                String visible = item.Attributes.GetNamedItem("visible", TcMarkup2009).InnerXml;
+                if (m_activeDocument.Comments.Cast<WinWord.Comment>().Any(comment => comment.Author == userName))
+                {
+                    m_activeDocument.ActiveWindow.View.Reviewers[userName].Visible = visible == "true";
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deleted comments keep the TcHidden author (see DeleteOneComment): that reviewer's comments
+        /// are never shown. Word knows a reviewer only once a comment of theirs exists.
+        /// </summary>
+        private void HideDeletedComments()
+        {
+            if (m_activeDocument.Comments.Cast<WinWord.Comment>().Any(comment => comment.Author == TcHidden))
+            {
+                m_activeDocument.ActiveWindow.View.Reviewers[TcHidden].Visible = false;
+            }
         }
 
         private void DeleteAllComments()

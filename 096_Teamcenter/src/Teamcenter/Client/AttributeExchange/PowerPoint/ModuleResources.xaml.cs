@@ -14,8 +14,6 @@ using System.ComponentModel.Composition;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.Fx.Common.Office;
 
-using Teamcenter.Client.AttributeExchange.Data.Converters;
-using Teamcenter.Client.AttributeExchange.Data.Serializers;
 
 
 namespace Teamcenter.Client.AttributeExchange.PowerPoint
@@ -453,7 +451,7 @@ namespace Teamcenter.Client.AttributeExchange.PowerPoint
         private PropertyFormat ConvertType(Office.MsoDocProperties msoDocPropType)
         {
             // Unknown Office types fall back to String, so every property still gets a format.
-            PropertyFormat format = PropertyFormat.String;
+            PropertyFormat format = PropertyFormat.Text;
 
             switch (msoDocPropType)
             {
@@ -462,7 +460,7 @@ namespace Teamcenter.Client.AttributeExchange.PowerPoint
                     break;
 
                 case Office.MsoDocProperties.msoPropertyTypeDate:
-                    format = PropertyFormat.DateTime;
+                    format = PropertyFormat.Date;
                     break;
 
                 case Office.MsoDocProperties.msoPropertyTypeFloat:
@@ -476,7 +474,7 @@ namespace Teamcenter.Client.AttributeExchange.PowerPoint
                     break;
 
                 case Office.MsoDocProperties.msoPropertyTypeString:
-                    format = PropertyFormat.String;
+                    format = PropertyFormat.Text;
                     break;
 
                 default:
@@ -497,7 +495,7 @@ namespace Teamcenter.Client.AttributeExchange.PowerPoint
                     msoDocPropType = Office.MsoDocProperties.msoPropertyTypeBoolean;
                     break;
 
-                case PropertyFormat.DateTime:
+                case PropertyFormat.Date:
                     msoDocPropType = Office.MsoDocProperties.msoPropertyTypeDate;
                     break;
 
@@ -509,7 +507,7 @@ namespace Teamcenter.Client.AttributeExchange.PowerPoint
                     msoDocPropType = Office.MsoDocProperties.msoPropertyTypeFloat;
                     break;
 
-                case PropertyFormat.String:
+                case PropertyFormat.Text:
                     msoDocPropType = Office.MsoDocProperties.msoPropertyTypeString;
                     break;
 

@@ -1,19 +1,17 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Win32;
-using Garsato.Client.Fx.Common.UI;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.DataManagement;
-using Garsato.Client.Fx.Services;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.DocMgmt.Properties;
-using Garsato.Client.DocMgmt.UI;
-using Garsato.Client.Fx;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.Logging;
+using Teamcenter.Client.Fx.Common.UI;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.DocMgmt.UI;
+using Teamcenter.Client.Fx;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.Logging;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 
 
-namespace Garsato.Client.DocMgmt.Office
+namespace Teamcenter.Client.DocMgmt.Office
 {
     public abstract class OfficeDataHandler : DataHandler
     {

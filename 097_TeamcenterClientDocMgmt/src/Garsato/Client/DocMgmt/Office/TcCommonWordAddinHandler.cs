@@ -7,19 +7,18 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.IO;
 using System.Reflection;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.Fx.Common.UI;
-using Garsato.Client.Fx.Common.AppMgmnt;
-using Garsato.Client.Fx;
-using Garsato.Client.Fx.Data;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.Fx.Common.UI;
+using Teamcenter.Client.Fx.Common.AppMgmnt;
+using Teamcenter.Client.Fx;
+using Teamcenter.Client.Fx.Data;
 using Microsoft.Office.Interop.Word;
-using Garsato.Client.Logging;
-using Garsato.Client.DocMgmt.Properties;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.DocMgmt.UI;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.DocMgmt.UI;
 
 
-namespace Garsato.Client.DocMgmt.Office
+namespace Teamcenter.Client.DocMgmt.Office
 {
     public class TcCommonWordAddinHandler
     {

@@ -1,13 +1,13 @@
 using System;
 using Microsoft.Office.Interop.Word;
 using System.Reflection;
-using Garsato.Client.Logging;
-using Garsato.Client.Fx.Data;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.Fx.Data;
 using Microsoft.Office.Core;
 using System.Windows;
 using Document = Microsoft.Office.Interop.Word.Document;
 
-namespace Garsato.Client.DocMgmt.Office
+namespace Teamcenter.Client.DocMgmt.Office
 {
     public partial class TcCommonWordPlaceHolder
     {

@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel.Composition;
-using Garsato.Client.DocMgmt.UI;
-using Garsato.Client.Fx.Common.AppMgmnt;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.DocMgmt.UI;
+using Teamcenter.Client.Fx.Common.AppMgmnt;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Contracts;
 
-namespace Garsato.Client.DocMgmt.Office
+namespace Teamcenter.Client.DocMgmt.Office
 {
     #region - SamplePart TogglingVisibility -
     [Export(typeof(IUIPartUtilsContributor))]//Export the IUIPartUtilsContributor Contract

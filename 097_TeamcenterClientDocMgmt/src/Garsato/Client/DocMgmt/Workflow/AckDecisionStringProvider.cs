@@ -1,7 +1,7 @@
 using System.Linq;
-using Garsato.Client.Fx.Utils;
+using Teamcenter.Client.Fx.Utils;
 
-namespace Garsato.Client.DocMgmt.Workflow
+namespace Teamcenter.Client.DocMgmt.Workflow
 {
     /// <summary>
     /// Supplies the acknowledge and not-acknowledge choices for workflow tasks; each option is

@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Logging;
-using Garsato.Client.Fx.Services;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.TcAppCommon.UI;
-using Garsato.Client.TcAppCommon.UI.ControlViewModels;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Logging;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.UI;
+using Teamcenter.Client.TcAppCommon.UI.ControlViewModels;
 
 
-namespace Garsato.Client.DocMgmt.Workflow
+namespace Teamcenter.Client.DocMgmt.Workflow
 {
     /// <summary>
     /// This class renders a Form UIs. It takes a form as input and fetches its properties based on the form type and then invokes methods to render

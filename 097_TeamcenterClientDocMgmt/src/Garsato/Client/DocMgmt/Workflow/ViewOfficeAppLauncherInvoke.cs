@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Contracts;
 
-namespace Garsato.Client.DocMgmt.Workflow
+namespace Teamcenter.Client.DocMgmt.Workflow
 {
     /// <summary>
     /// Supplies launcher input for components whose type can be opened in an Office application.

@@ -2,18 +2,17 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows;
 
-using Garsato.Client.DocMgmt;
-using Garsato.Client.Fx.Common.UI;
-using Garsato.Client.Fx.Data;
-using Garsato.Client.Fx.Utils;
-using Garsato.Client.TcAppCommon;
-using Garsato.Client.TcAppCommon.Contracts;
-using Garsato.Client.TcReq_Application;
-using Garsato.Client.TcReq_Application.Utils;
-using Garsato.Client.TcReq_Model;
-using Garsato.Client.TcReq_Model.Services;
+using Teamcenter.Client.DocMgmt;
+using Teamcenter.Client.Fx.Common.UI;
+using Teamcenter.Client.Fx.Data;
+using Teamcenter.Client.Fx.Utils;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcReq_Application;
+using Teamcenter.Client.TcReq_Model;
+using Teamcenter.Client.TcReq_Model.Services;
 
-namespace Garsato.Client.TcReq_Presentation.Views.ContextMenuDecorators
+namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
 {
     /// <summary>
     /// Class to add a context menu to support goto object.

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
-using Garsato.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcAppCommon.Contracts;
 
-namespace Garsato.Client.TcReq_Presentation.Views.ContextMenuDecorators
+namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
 {
     /// <summary>
     /// Factory to get the context menus for business objects.

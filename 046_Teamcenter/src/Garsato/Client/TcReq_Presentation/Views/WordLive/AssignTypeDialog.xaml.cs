@@ -5,14 +5,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using Garsato.Client.Fx.Common.UI;
-using Garsato.Client.TcAppCommon.UI;
-using Garsato.Client.TcReq_Application;
-using Garsato.Client.TcReq_Model;
-using Garsato.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
-using Garsato.Client.Fx.Utils;
+using Teamcenter.Client.Fx.Common.UI;
+using Teamcenter.Client.TcAppCommon.UI;
+using Teamcenter.Client.TcReq_Application;
+using Teamcenter.Client.TcReq_Model;
+using Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
+using Teamcenter.Client.Fx.Utils;
 
-namespace Garsato.Client.TcReq_Presentation.Views.WordLive
+namespace Teamcenter.Client.TcReq_Presentation.Views.WordLive
 {
     /// <summary>
     /// Interaction logic for AssignTypeDialog.xaml
@@ -463,7 +463,7 @@ namespace Garsato.Client.TcReq_Presentation.Views.WordLive
                 case "Integer":
                     // Numeric input for all three number types; the value is sent back as text.
                     FilteredTextBox numTxtBox = new FilteredTextBox();
-                    numTxtBox.TextBoxValueType = FilteredTextBoxType.NUMERIC;
+                    numTxtBox.TextBoxValueType = FilteredTextBoxType.DigitsDecimals;
                     numTxtBox.Text = _assignTypeVM.GetAssignedValueForProperty(this._selectedNodes[0] as TcReqNode, prop);
                     numTxtBox.MinWidth = 200;
                     numTxtBox.Style = (Style)this.FindResource("TcTextBox");

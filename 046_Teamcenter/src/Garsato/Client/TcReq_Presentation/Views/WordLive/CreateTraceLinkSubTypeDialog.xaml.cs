@@ -1,9 +1,9 @@
 using System.Windows;
 using System.Windows.Controls;
-using Garsato.Client.Fx.Common.UI;
-using Garsato.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
+using Teamcenter.Client.Fx.Common.UI;
+using Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
 
-namespace Garsato.Client.TcReq_Presentation.Views.WordLive
+namespace Teamcenter.Client.TcReq_Presentation.Views.WordLive
 {
     /// <summary>
     /// Interaction logic for CreateTraceLinkSubTypeDialog.xaml

@@ -4,9 +4,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Collections.ObjectModel;
-using Garsato.Client.TcReq_Model;
+using Teamcenter.Client.TcReq_Model;
 
-namespace Garsato.Client.TcReq_Presentation.Views.WordLive
+namespace Teamcenter.Client.TcReq_Presentation.Views.WordLive
 {
     /// <summary>
     /// Interaction logic for ErrorInformationDialog.xaml

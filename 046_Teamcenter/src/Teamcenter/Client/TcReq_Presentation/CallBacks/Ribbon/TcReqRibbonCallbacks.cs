@@ -31,7 +31,7 @@ namespace Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon
     {
         #region Variables Declaration
 
-        private static readonly global::Teamcenter.Client.Logging.IAppLogger _logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
+        private static readonly global::Teamcenter.Client.Logging.ILog _logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 
         #endregion Variables Declaration
 

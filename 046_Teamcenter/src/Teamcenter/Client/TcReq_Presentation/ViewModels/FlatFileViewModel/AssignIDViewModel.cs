@@ -342,7 +342,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             ReqCommandHelper<IReqCommandInput, DisplayPropertiesCommandOutput> commandHelper = new ReqCommandHelper<IReqCommandInput, DisplayPropertiesCommandOutput>(input, output);
             // Runs the command that fetches the properties; the results are added later in
             // DisplayPropertiesCompleted, not here.
-            commandHelper.ExecuteCommand<DisplayPropertiesCommand<IReqCommandInput, DisplayPropertiesCommandOutput>>(true, this);
+            commandHelper.ExecuteCommand(true, this);
         }
 
         /// <summary>

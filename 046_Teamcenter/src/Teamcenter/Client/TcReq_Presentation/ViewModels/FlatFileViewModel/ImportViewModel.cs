@@ -647,7 +647,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             else
             {
                 ImportStatus = L10NExtension.Lookup("import_failed_message", "TcReqMgmt");
-                ImportErrors = response.SOAErrors;
+                ImportErrors = (List<SOAError>)response.SOAErrors;
                 HasErrors = true;
             }
 

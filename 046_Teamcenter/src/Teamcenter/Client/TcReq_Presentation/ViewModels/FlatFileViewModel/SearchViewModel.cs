@@ -10,8 +10,6 @@ using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
 using Teamcenter.Client.TcReq_Infrastructure.Helpers;
 using Teamcenter.Client.TcReq_Presentation.Helpers;
 using Teamcenter.Client.TcReq_Presentation.Views.FlatFile;
-using Teamcenter.Client.TcReq_Presentation.Converters;           
-using Teamcenter.Client.Fx.UIFramework;                          
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;   
 using Teamcenter.Client.TcReq_Infrastructure.FlatFileConfigFramework;       
 using Teamcenter.Client.TcReq_Application;                      

@@ -28,7 +28,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
     public class TcReqAssignTypeViewModel : IReqTcSubTypes, IReqCommandServiceBase, IReqRequiredProperties, IReqLOVChoices, IReqNamingRule, IReqGenerateID
     {
         #region Private Variables
-        private const String WordXmlNamespace = "http://requirements.example/tc/requirements/word/2010";
+        private const String WordXmlNamespace = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
         String _docKey = String.Empty;
         private static ILog _logger = LogManager.GetLogger(typeof(TcReqAssignTypeViewModel));
         private Dictionary<String, String> _types;

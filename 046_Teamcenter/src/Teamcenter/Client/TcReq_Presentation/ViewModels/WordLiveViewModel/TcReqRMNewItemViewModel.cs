@@ -8,28 +8,18 @@ using System.ComponentModel;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Data;
 using TcGbbCommon = Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.Preference;
-using Teamcenter.Client.Fx.CORBA;
-using Teamcenter.Client.Fx.Offline;
-using Teamcenter.Client.Fx.Connection;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Client.Fx.Visualization.Model;
-using Teamcenter.Client.Fx.Visualization.Exports;
-using Teamcenter.Client.Fx.Visualization.Adapter;
 
 
 using Teamcenter.Client.TcAppCommon;
-using Teamcenter.Client.TcAppCommon.DomainObjectModel;
 
 using Teamcenter.Client.TcReq_Application;
-using Teamcenter.Client.TcReq_Application.Offline;
 
 using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Model.ValueFactories;
 using Teamcenter.Client.TcReq_Model.Services;
 
 using Teamcenter.Client.TcReq_Infrastructure;
-using Teamcenter.Client.TcReq_Infrastructure.Convertor;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Infrastructure.EntityFactoryFramework;
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
@@ -37,27 +27,19 @@ using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
 
 using Teamcenter.Client.TcReq_Presentation.Views;
 using Teamcenter.Client.TcReq_Presentation.Views.WordLive;
-using Teamcenter.Client.TcReq_Presentation.Views.Behaviors;
 
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 
 using System.Windows;
 using System.Windows.Controls;
 using System.Diagnostics;
-using Teamcenter.Schemas.Services.Internal.Core._2007_01.PartitionController;
 using TcSpec = Teamcenter.Soa.Client.Model.Strong;
 
 using Teamcenter.Client.TcReq_Presentation;
-using Teamcenter.Client.TcReq_Presentation.Convertors;
 
-using Teamcenter.Client.TcReq_Presentation.Commands.DocumentMgmt.WordLiveInteg;
 using Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel;
 using System.Collections;
-using Teamcenter.Client.Fx.Office;
-using Teamcenter.Client.TcReq_Application.OfflineCommand;
-using Teamcenter.Client.Fx.Controls.Dialogs;
 using Teamcenter.Client.Logging;
-using Teamcenter.Client.TcReq_Presentation.Commands.MVC;
 using Teamcenter.Client.Fx.Utils;
 using System.Threading;
 using System.Windows.Threading;
@@ -846,7 +828,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
             else
             {
                 _logger.Debug("Getting the Parent BO Type from Teamcenter (online).");
-                SessionService session = TcAppSessionMgr.TheInstance.CurrentSession;
+                TcSession session = TcAppSessionMgr.TheInstance.CurrentSession;
                 ITcTypeInfo relTypeInfo = session.ComponentFactory.MetaInfo.GetTypeInfo(boType);
                 if (relTypeInfo != null)
                 {
@@ -893,7 +875,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
         public XElement GetNewItemElement(string parentID, string boType, string parentType, string rootParentType, string nodeName, Dictionary<string, TcMetadataProperty> requiredProperties)
         {
             _logger.Debug("GetNewItemElement - Begin constructing the objsdt node.");
-            XNamespace docNs = "http://www.vendor.example/tc/requirements/word/2010";
+            XNamespace docNs = Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS;
             XElement node = null;
 
             // node -> tag values                        

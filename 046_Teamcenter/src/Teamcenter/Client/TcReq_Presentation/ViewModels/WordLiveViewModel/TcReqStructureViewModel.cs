@@ -90,7 +90,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
                 // export to treat it as a selected item.
                 var isItemSelected = IsItemSelected(item);
 
-                if (TcSoaCommunicationService.ExportDocument(exportOption, reqSpecUId, selectedOnly, overrideSpecTemplate, out exportedFileName, isItemSelected))
+                if (TcSoaCommunicationService.ExportDocument(exportOption, reqSpecUId, selectedOnly, overrideSpecTemplate, ref exportedFileName, isItemSelected))
                 {
                     // The file is opened only when the export reports success; a failed export
                     // leaves exportedFileName unopened.
@@ -135,7 +135,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
             string exportedFileName = string.Empty;
             // Always exports full structure with contents and the server's default template.
             if (TcSoaCommunicationService.ExportDocument("StructureWithContents", uid, false, string.Empty,
-                out exportedFileName))
+                ref exportedFileName, false))
             {
                 LaunchFile(appHost, exportedFileName);
             }

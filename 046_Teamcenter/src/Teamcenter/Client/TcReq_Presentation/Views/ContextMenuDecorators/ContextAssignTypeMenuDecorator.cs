@@ -61,7 +61,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
 
                                 if (doc != null)
                                 {
-                                    TcReqNode rootNode = doc.RequirementStructure;
+                                    TcReqNode rootNode = doc.RequirementStructure.RootNode;
                                     List<TcComponent> comps = new List<TcComponent>();
                                     // Every displayed instance is passed on, including ones that
                                     // are not requirement nodes.

@@ -8,7 +8,6 @@ using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Common.UI.ShowUser;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
-using Teamcenter.Client.Fx.Session.Model.Relations;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
@@ -57,7 +56,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
 
                         bool isAcrossDocument = false;
                         DependencyObject treeCtrl = sender as DependencyObject;
-                        RMTaskPane taskPane = VisualTreeHelperEx.FindAncestorByType(treeCtrl, typeof(BaseTaskPane)) as RMTaskPane;
+                        RMTaskPane taskPane = VisualTreeHelperEx.FindAncestorByType(treeCtrl, typeof(BaseTaskPane), false) as RMTaskPane;
                         // Only the first selected element is used as the paste target.
                         // PasteCanExecuteHandler blocks multi-selection, so there is a single
                         // display instance here.
@@ -633,7 +632,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                             {
                             _logger.Debug("Paste As New Context Menu Execute");
                             DependencyObject treeCtrl = sender as DependencyObject;
-                            RMTaskPane taskPane = VisualTreeHelperEx.FindAncestorByType(treeCtrl, typeof(BaseTaskPane)) as RMTaskPane; 
+                            RMTaskPane taskPane = VisualTreeHelperEx.FindAncestorByType(treeCtrl, typeof(BaseTaskPane), false) as RMTaskPane; 
                             var obj = Clipboard.GetDataObject().GetData(typeof(ClipboardDataContainer));
                             if (obj != null)
                             {

@@ -44,7 +44,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                         _logger.Debug("Promote Context Menu Execute");
 
                         var uiElement = sender as DependencyObject;
-                        var taskPane = VisualTreeHelperEx.FindAncestorByType(uiElement, typeof(BaseTaskPane)) as
+                        var taskPane = VisualTreeHelperEx.FindAncestorByType(uiElement, typeof(BaseTaskPane), false) as
                             RMTaskPane;
                         // The tree selection is captured before the parent subtree is rebuilt, so
                         // it can be reapplied once the tree has been repopulated.

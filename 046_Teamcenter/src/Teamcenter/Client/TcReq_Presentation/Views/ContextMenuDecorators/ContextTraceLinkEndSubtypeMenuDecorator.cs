@@ -8,6 +8,7 @@ using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcIntegrations.ContextMenus.Contracts;
 using Teamcenter.Client.TcReq_Application;
 using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Presentation.Views.WordLive;

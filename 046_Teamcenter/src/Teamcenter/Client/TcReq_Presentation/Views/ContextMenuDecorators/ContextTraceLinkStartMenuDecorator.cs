@@ -3,6 +3,7 @@ using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcIntegrations.ContextMenus.Contracts;
 using Teamcenter.Client.TcReq_Model;
 
 namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators

@@ -2,16 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Linq;
-using Teamcenter.Client.DocMgmt.Offline;
 using Teamcenter.Client.DocMgmt.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
+using Teamcenter.Client.TcIntegrations.ContextMenus.Contracts;
 using Teamcenter.Client.TcReq_Application;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
 using Teamcenter.Client.TcReq_Model;
-using Teamcenter.Client.TcReq_Presentation.Views.Dialogs;
 
 namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Teamcenter.Client.Fx.Common.Logging;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.TcReq_Application;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using Teamcenter.Client.Fx.Controls;
 using Teamcenter.Client.Logging;
 using Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
 

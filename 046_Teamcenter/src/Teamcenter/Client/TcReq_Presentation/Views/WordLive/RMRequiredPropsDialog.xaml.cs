@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using Teamcenter.Client.Fx.UI;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcAppCommon.UI;
 using Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
@@ -110,7 +109,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.WordLive
                 case "Float":
                 case "Integer":
                     var ftxt = new FilteredTextBox();
-                    ftxt.TextBoxValueType = FilteredTextBoxType.NumbersOnly;
+                    ftxt.TextBoxValueType = FilteredTextBoxType.DigitsDecimals;
                     ftxt.Text = prop.DefaultValue;
                     ftxt.MinWidth = 200;
                     ftxt.Style = (Style)this.FindResource("TcTextBox");

@@ -13,7 +13,7 @@ using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Model.Services;
 using Teamcenter.Client.TcReq_Word.ReqWordBehavior.Events;
 using Teamcenter.Client.TcReq_Word.ReqWordBehavior.Interfaces;
-using Teamcenter.Services.Loose.Importexport._2011_06;
+using FileImportExport = Teamcenter.Services.Loose.Importexport._2011_06.FileImportExport;
 using Teamcenter.Client.TcReq_Application;
 
 namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentCloseBehavior
@@ -142,7 +142,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentCloseBehavior
                 // checked out. Otherwise the close completes immediately.
                 if (TcSessionManager.TheInstance.CurrentSession != null && TcReqWordDocumentService.HasCheckedOutNodes((string)_reqDocument.Key))
                 {
-                    SaveOptionsDialog dialog = new SaveOptionsDialog(SaveOptionsDialogMode.UnCheckOut);
+                    SaveOptionsDialog dialog = new SaveOptionsDialog(SaveOptionsDialogMode.CloseMode);
                     var result = dialog.ShowDialog();
                     // A false dialog result returns true without raising close-complete, which
                     // keeps the document open. A null result continues to the options check.

@@ -1,6 +1,5 @@
 using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
 using Teamcenter.Client.TcReq_Infrastructure.DomainBase;
-using Teamcenter.Client.TcReq_Infrastructure.Factories;
 using Teamcenter.Client.TcReq_Infrastructure.Helpers;
 using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Model.Services;
@@ -16,7 +15,6 @@ using System.Xml.Serialization;
 using Office = Microsoft.Office.Core;
 using Word = Microsoft.Office.Interop.Word;
 using System.Windows.Threading;
-using Publish = Teamcenter.Client.TcReq_Application.PublishToTc;
 using Teamcenter.Client.TcReq_Application;
 
 namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior

@@ -3,7 +3,6 @@ using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Logging;
-using Teamcenter.Client.Fx.Microkernel;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Fx.Utils;
 using Teamcenter.Client.TcReq_Application;
@@ -11,17 +10,13 @@ using Teamcenter.Client.TcReq_Infrastructure.CommandFramework;
 using Teamcenter.Client.TcReq_Presentation.Views.WordLive;
 using Teamcenter.Services.Loose.Core._2006_03.FileManagement;
 using Teamcenter.Services.Loose.Core._2007_01.FileManagement;
-using Teamcenter.Services.Loose.Requirementsmanagement._2006_03.RequirementsManagement;
 using Teamcenter.Services.Loose.Requirementsmanagement._2007_01.RequirementsManagement;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Exceptions;
-using DataManagement = Teamcenter.Services.Loose.DataManagement;
 using Core = Teamcenter.Services.Loose.Core;
 using Requirementsmanagement = Teamcenter.Services.Loose.Requirementsmanagement;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcReq_Presentation.Helpers;
-using Teamcenter.Client.TcReq_Application.Helpers;
-using Teamcenter.Client.Fx.Extensions;
 using Microsoft.Office.Interop.Word;
 using Teamcenter.Client.TcReq_Presentation.Views.WordLive.Controls;
 
@@ -508,7 +503,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
 
                 // Raised only after the service data of the set-contents response has been
                 // handled.
-                OnSaveToTeamcenterComplete(new EventArgs());
+                OnSaveToTeamcenterComplete(new Events.SaveToTeamcenterCompleteEventArgs(null));
             }
             catch (Exception exception)
             {

@@ -93,9 +93,9 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
             _importOptions.AddRange(previewOptions);
             if(_importOptions.Count > 0 && _importOptions.Contains("CheckInObjects"))
             {
-                // With CheckInObjects chosen in a dialog opened in CloseDocument mode, the save is
+                // With CheckInObjects chosen in a dialog opened in SaveCheckedOutMode, the save is
                 // treated as closing the document even if the caller passed false.
-                if(_dlgSaveOptions.DialogMode.Equals(SaveOptionsDialogMode.CloseDocument))
+                if(_dlgSaveOptions.DialogMode.Equals(SaveOptionsDialogMode.SaveCheckedOutMode))
                 {
                     isDocumentClosed = true;
                 }
@@ -132,7 +132,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
             string[] values = null;
             // The dialog is replaced when the preference is "default_checkout", so _dlgSaveOptions
             // must be read only after this method returns.
-            _dlgSaveOptions = new SaveOptionsDialog(SaveOptionsDialogMode.None);
+            _dlgSaveOptions = new SaveOptionsDialog(SaveOptionsDialogMode.SaveMode);
             //If there are no checked out objects hide the options for checked out dialog.
             if (!TcReqWordDocumentService.HasCheckedOutNodes(ReqDocumentModel.Key.ToString()))
             {
@@ -143,7 +143,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
                 values = TcSoaCommunicationService.GetPreference("REQ_checkout_objects_before_export");
                 if (values != null && values.Length > 0 && values[0] == "default_checkout")
                 {
-                    _dlgSaveOptions = new SaveOptionsDialog(SaveOptionsDialogMode.CloseDocument);
+                    _dlgSaveOptions = new SaveOptionsDialog(SaveOptionsDialogMode.SaveCheckedOutMode);
                 }
             }
             bool? dialogResult = _dlgSaveOptions.ShowDialog();
@@ -406,11 +406,11 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
                     _logger.Debug("User resolved the conflict by selecting the option in dialog");
                     switch (dialog.OverwriteOption)
                     {
-                        case OverwriteOptions.Cancel:
+                        case OverwriteOptions.ShowObjects:
                             _logger.Debug("Stop Saving.");
                             importOverwrite = false;                            
                             break;
-                        case OverwriteOptions.OverWrite:
+                        case OverwriteOptions.OverwriteObjects:
                             _logger.Debug("Option Selected: Overwrite objects. Continue Saving.");
                             importOptions.Add("OverwriteObjects");
                             break;
@@ -446,11 +446,11 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
                     _logger.Debug("User resloved conflict by selecting one of the option.");
                     switch (dialog.CheckoutOption)
                     {
-                        case CheckoutOptions.Show:
+                        case CheckoutOptions.ShowObjects:
                             _logger.Debug("Option Selected: Show objects. Showing List of checked out objects. Cancel the Save operation.");
                             cancelSave = false;
                             break;
-                        case CheckoutOptions.Ignore:
+                        case CheckoutOptions.IgnoreObjects:
                             _logger.Debug("Option Selected: Ignore objects. Continue save.");
                             importOptions.Add("IgnoreCheckoutObjects");
                             break;
@@ -481,7 +481,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
                 _logger.Debug("Found deleted objects ... Showing dialog");
 
                 var dialog = new OverwriteListDialog() 
-                                { DialogMode = OverwriteListDialogMode.Missing };
+                                { DialogMode = OverwriteListDialogMode.MissingObjects };
                 dialog.InitDialog();
                 dialog.SetData(deletedObjects);
                 dialog.ShowMissingHeader();

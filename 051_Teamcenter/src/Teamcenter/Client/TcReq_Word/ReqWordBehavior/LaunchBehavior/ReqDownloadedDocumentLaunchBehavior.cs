@@ -9,7 +9,6 @@ using Teamcenter.Client.TcReq_Word.ReqWordBehavior.Events;
 using Teamcenter.Client.TcReq_Word.ReqWordBehavior.Interfaces;
 using System.Collections.Generic;
 using Word = Microsoft.Office.Interop.Word;
-using TcReq_Word;
 
 namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.LaunchBehavior
 {

@@ -1,11 +1,9 @@
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
-using Teamcenter.Client.Fx.Component;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
-using Teamcenter.Client.TcComponents.DocMgmt;
 using Teamcenter.Client.TcReq_Infrastructure.Helpers;
 using Teamcenter.Client.TcReq_Word.ReqWordBehavior.Events;
 using Teamcenter.Client.TcReq_Word.ReqWordBehavior.Interfaces;
@@ -14,11 +12,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using Word = Microsoft.Office.Interop.Word;
-using TcReq_Word;
 using Teamcenter.Client.TcReq_Infrastructure.RepositoryFramework;
 using Teamcenter.Client.DocMgmt;
 using Teamcenter.Services.Loose.Core;
-using Teamcenter.Client.TcReq_Infrastructure.BusinessFramework;
 using Teamcenter.Client.TcReq_Application;
 
 namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.LaunchBehavior
