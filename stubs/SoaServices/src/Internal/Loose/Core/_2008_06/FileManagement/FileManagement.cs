@@ -35,6 +35,13 @@ namespace Teamcenter.Services.Internal.Loose.Core._2008_06.FileManagement
     }
 
     [XMLNamespace("http://teamcenter.com/Schemas/Internal/Core/2008-06/FileManagement")]
+    public class FileInfoTicket
+    {
+        public string ClientFileId = "";
+        public string Ticket = "";
+    }
+
+    [XMLNamespace("http://teamcenter.com/Schemas/Internal/Core/2008-06/FileManagement")]
     public class FileTicketsResponse
     {
         public ServiceData ServiceData;
