@@ -443,8 +443,8 @@ namespace Teamcenter.Client.TcReq_Word
         /// To commit the application session on every teamcenter online save.
         /// Setting priority for High to run this method on top all other methods of Invocation scope as application and stratup
         /// </summary>
-        [Invocation(InvocationScope.Application)]
-        [InvocationPriority(InvocationPriorityAttribute.Priority_e.High)]
+        [Invocation(InvocationScope.Serial)]
+        [InvocationPriority(InvocationPriorityAttribute.Priority_e.FirstHandler)]
         public override void AddInStartup(ITcOfficeAppHost apphost)
         {
             _logger.Debug("Started Addin Startup for Requirements.");
