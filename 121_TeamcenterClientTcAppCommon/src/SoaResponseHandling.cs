@@ -41,6 +41,7 @@ namespace Teamcenter.Client.TcAppCommon
                                         string sCommandName,
                                         IList<int> errorCodesToSuppress)
         {
+            _lastServiceData = serviceData;
             // Returns false whenever partial errors exist, even if every code is in
             // errorCodesToSuppress.
             if (serviceData != null && serviceData.sizeOfPartialErrors() > 0)
@@ -73,6 +74,33 @@ namespace Teamcenter.Client.TcAppCommon
                 return false;
             }
             return true;
+        }
+
+        private static ServiceData _lastServiceData;
+
+        /// <summary>
+        /// Whether the service data that HandleServiceData saw last holds partial errors.
+        /// </summary>
+        public static bool IsPartialErrorsPresent()
+        {
+            return _lastServiceData != null && _lastServiceData.sizeOfPartialErrors() > 0;
+        }
+
+        /// <summary>
+        /// True when the import that HandleServiceData saw last has no partial errors; otherwise
+        /// shows them when displayErrors is set and answers false.
+        /// </summary>
+        public static bool ProcessPartialErrorsOnImport(bool displayErrors)
+        {
+            if (!IsPartialErrorsPresent())
+            {
+                return true;
+            }
+            if (displayErrors)
+            {
+                ShowsPartialErrors.DisplayPartialErrors(_lastServiceData, null, null);
+            }
+            return false;
         }
     }
 }

@@ -46,6 +46,11 @@ namespace Teamcenter.Client.Fx.Common.AppMgmnt
         public int Width { get; set; }
 
         public int Height { get; set; }
+
+        public static UIPartVisualInfo MakeUIPartVisInfo(bool visible, int width, int height, DockPosition dockPosition)
+        {
+            return new UIPartVisualInfo { Visible = visible, Width = width, Height = height, PartDockPosition = dockPosition };
+        }
     }
 
     /// <summary>

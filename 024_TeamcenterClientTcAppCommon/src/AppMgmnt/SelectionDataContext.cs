@@ -68,6 +68,25 @@ namespace Teamcenter.Client.Fx.Common.AppMgmnt
             set { SetValue(SecondarySelectionProperty, value); }
         }
 
+        /// <summary>
+        /// Copies the four selection values from source to destination, and with them the module
+        /// values unless selectionOnly is set.
+        /// </summary>
+        public static void CopySelectionContext(SelectionDataContext source, SelectionDataContext destination, bool selectionOnly)
+        {
+            destination.ApplicationObject = source.ApplicationObject;
+            destination.BusinessObject = source.BusinessObject;
+            destination.PrimaryObject = source.PrimaryObject;
+            destination.SecondarySelection = source.SecondarySelection;
+            if (!selectionOnly)
+            {
+                foreach (DictionaryEntry entry in source.ModuleContext)
+                {
+                    destination.ModuleContext[entry.Key] = entry.Value;
+                }
+            }
+        }
+
         protected override void OnPropertyChanged(DependencyPropertyChangedEventArgs e)
         {
             base.OnPropertyChanged(e);

@@ -14,7 +14,19 @@ namespace Teamcenter.Client.TcAppCommon.Contracts
         /// <summary>
         /// Invoke contribution objects serially
         /// </summary>
-        Serial
+        Serial,
+        /// <summary>
+        /// Invoke contribution objects in any order
+        /// </summary>
+        Any,
+        /// <summary>
+        /// Invoke contribution objects where the user interface can be written
+        /// </summary>
+        UiWriteable,
+        /// <summary>
+        /// Invoke contribution objects once for the whole application
+        /// </summary>
+        GLOBAL
     }
     // </Enumeration>
 

@@ -62,4 +62,31 @@ namespace Teamcenter.Client.Fx.Common.Commands
             e.Result = files;
         }
     }
+
+    /// <summary>
+    /// Uploads one file into a dataset under the given type; the result holds its PutFileInfo.
+    /// </summary>
+    public class PutFileCommand : TcCommand<IList<PutFileInfo>>
+    {
+        private readonly TcComponent _dataSet;
+        private readonly IList<PutFileInfo> _files;
+        private readonly object _state;
+
+        public PutFileCommand(TcSession session, TcComponent dataSet, System.IO.FileInfo file, string type, object state)
+            : base(session)
+        {
+            _dataSet = dataSet;
+            _files = new List<PutFileInfo> { new PutFileInfo(file, type) };
+            _state = state;
+        }
+
+        protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
+        {
+            if (CancelRequested(e))
+                return;
+            IList<PutFileInfo> files = _files;
+            Session.FileMgmtUtility.PutFilesForDataSet(_dataSet, ref files, null, _state);
+            e.Result = files;
+        }
+    }
 }

@@ -100,7 +100,7 @@ namespace Teamcenter.Services.Loose.Core._2006_03.DataManagement
     [XMLNamespace("http://teamcenter.com/Schemas/Core/2006-03/DataManagement")]
     public class GenerateRevisionIdsResponse
     {
-        public string OutputRevisionIds = "";
+        public System.Collections.Hashtable OutputRevisionIds = new System.Collections.Hashtable();
         public ServiceData ServiceData;
     }
 
