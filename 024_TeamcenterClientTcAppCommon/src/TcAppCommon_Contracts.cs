@@ -594,6 +594,10 @@ namespace Teamcenter.Client.TcAppCommon.Contracts
             /// </summary>
             FirstHandler = 10,
             /// <summary>
+            /// Use this to handle the request before the neutral handlers.
+            /// </summary>
+            High = 100,
+            /// <summary>
             /// Use this to allow most handlers after you to have an opportunity to handle the request first.
             /// This is also the default priority.
             /// </summary>

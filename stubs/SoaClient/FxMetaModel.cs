@@ -146,6 +146,14 @@ namespace Teamcenter.Soa.Internal.Client.Model
         public ModelObjectImpl(SoaType type, string uid) : base(type, uid) { }
     }
 
+    /// <summary>The kinds of property value the code tells apart by a property's class (PopulateModel makes plain Property objects).</summary>
+    public class PropertyDateImpl : Property { internal PropertyDateImpl(string name, string[] values, string[] uiValues, ModelManager manager) : base(name, values, uiValues, manager, false) { } }
+    public class PropertyIntImpl : Property { internal PropertyIntImpl(string name, string[] values, string[] uiValues, ModelManager manager) : base(name, values, uiValues, manager, false) { } }
+    public class PropertyDoubleImpl : Property { internal PropertyDoubleImpl(string name, string[] values, string[] uiValues, ModelManager manager) : base(name, values, uiValues, manager, false) { } }
+    public class PropertyStringImpl : Property { internal PropertyStringImpl(string name, string[] values, string[] uiValues, ModelManager manager) : base(name, values, uiValues, manager, false) { } }
+    public class PropertyCharImpl : Property { internal PropertyCharImpl(string name, string[] values, string[] uiValues, ModelManager manager) : base(name, values, uiValues, manager, false) { } }
+    public class PropertyBoolImpl : Property { internal PropertyBoolImpl(string name, string[] values, string[] uiValues, ModelManager manager) : base(name, values, uiValues, manager, false) { } }
+
     /// <summary>The runtime's model manager: the store of model objects and the types they are of.</summary>
     public abstract class ModelManagerImpl : ModelManager
     {

@@ -184,6 +184,12 @@ namespace Teamcenter.Soa.Client.Model
             get { return UiValues; }
         }
 
+        /// <summary>The display value, as DisplayableValue.</summary>
+        public string DisplayValue
+        {
+            get { return DisplayableValue; }
+        }
+
         public string[] StringArrayValue { get { return values; } }
         public bool[] BoolArrayValue { get { return values.Select(ParseBoolean).ToArray(); } }
         public char CharValue { get { return values.Length > 0 && values[0].Length > 0 ? values[0][0] : '\0'; } }

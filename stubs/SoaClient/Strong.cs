@@ -44,7 +44,7 @@ namespace Teamcenter.Soa.Client.Model.Strong
         public Cpd0DesignModelElement(SoaType type, string uid) : base(type, uid) { }
     }
 
-    public class Schedule : ModelObject
+    public class Schedule : Teamcenter.Soa.Internal.Client.Model.ModelObjectImpl
     {
         public Schedule(SoaType type, string uid) : base(type, uid) { }
 
@@ -94,7 +94,7 @@ namespace Teamcenter.Soa.Client.Model.Strong
         }
     }
 
-    public class ScheduleTask : ModelObject
+    public class ScheduleTask : Teamcenter.Soa.Internal.Client.Model.ModelObjectImpl
     {
         public ScheduleTask(SoaType type, string uid) : base(type, uid) { }
 
@@ -176,6 +176,28 @@ namespace Teamcenter.Soa.Client.Model.Strong
         public Schedule Schedule_tag
         {
             get { return (Schedule)GetProperty("schedule_tag").ModelObjectValue; }
+        }
+    }
+
+    /// <summary>A task that stands in one schedule for a task of another (its Fnd0task_tag).</summary>
+    public class Fnd0ProxyTask : Teamcenter.Soa.Internal.Client.Model.ModelObjectImpl
+    {
+        public Fnd0ProxyTask(SoaType type, string uid) : base(type, uid) { }
+
+        public ScheduleTask Fnd0task_tag
+        {
+            get { return (ScheduleTask)GetProperty("fnd0task_tag").ModelObjectValue; }
+        }
+    }
+
+    /// <summary>
+    /// Here the model finds a strong class by its type's name when an object of that type first arrives
+    /// (PopulateModel), so there is nothing to register up front.
+    /// </summary>
+    public static class StrongObjectFactory
+    {
+        public static void Init()
+        {
         }
     }
 

@@ -1,23 +1,31 @@
 // Stand-in for the Word application behind the interop interfaces: documents kept in memory as Word keeps
 // their main text (characters with a paragraph mark "\r" ending each paragraph), with ranges over that
 // text, paragraphs and sentences, Find (plain, or with Word's wildcard patterns, and replace), custom XML
-// parts and document properties. The text carries no styles, so every paragraph is body text. Windows,
-// the selection, tables, fields, shapes and files need Word and are refused.
+// parts and document properties. The text carries no styles, so every paragraph is body text. Each document
+// has one window. Word's application events reach the sinks advised on its connection point, called by name
+// as through IDispatch. The selection, views, tables, fields, shapes and files need Word and are refused.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using System.Text;
 using System.Text.RegularExpressions;
 using Microsoft.Office.Core;
 
 namespace Microsoft.Office.Interop.Word
 {
-    public class ApplicationClass : Application, Documents
+    public class ApplicationClass : Application, Documents, IConnectionPointContainer
     {
         internal readonly List<DocumentClass> Open_ = new List<DocumentClass>();
         internal DocumentClass Active;
+        internal readonly ApplicationEventsPoint Events;
+
+        public ApplicationClass()
+        {
+            Events = new ApplicationEventsPoint(this);
+        }
 
         public Application Application { get { return this; } }
         public Document ActiveDocument { get { return Active; } }
@@ -27,7 +35,7 @@ namespace Microsoft.Office.Interop.Word
         public int Count { get { return Open_.Count; } }
 
         public Selection Selection { get { throw WordOnly("The selection"); } }
-        public Window ActiveWindow { get { throw WordOnly("Windows"); } }
+        public Window ActiveWindow { get { return Active != null ? Active.ActiveWindow : throw new COMException("This command is not available because no document is open.", unchecked((int)0x800A1098)); } }
         public Options Options { get { throw WordOnly("Options"); } }
 
         /// <summary>By name or by 1-based position.</summary>
@@ -46,6 +54,8 @@ namespace Microsoft.Office.Interop.Word
             var document = new DocumentClass(this, "Document" + (Open_.Count + 1));
             Open_.Add(document);
             Active = document;
+            Events.Raise("NewDocument", document);
+            Events.Raise("DocumentChange");
             return document;
         }
 
@@ -74,6 +84,87 @@ namespace Microsoft.Office.Interop.Word
         {
             return value != null && value != Type.Missing;
         }
+
+        /// <summary>Only the application events (ApplicationEvents4) are sent here.</summary>
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            if (riid != ApplicationEventsPoint.Events)
+            {
+                throw new COMException("No such connection point.", unchecked((int)0x80040200));
+            }
+            ppCP = Events;
+        }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
+        {
+            throw WordOnly("Listing connection points");
+        }
+    }
+
+    /// <summary>The sinks advised for Word's application events, each called by the event's name.</summary>
+    public class ApplicationEventsPoint : IConnectionPoint
+    {
+        internal static readonly Guid Events = new Guid("000209FE-0000-0000-C000-000000000046");
+        private readonly ApplicationClass app;
+        private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
+        private int lastCookie;
+
+        internal ApplicationEventsPoint(ApplicationClass app)
+        {
+            this.app = app;
+        }
+
+        public void Advise(object pUnkSink, out int pdwCookie)
+        {
+            pdwCookie = ++lastCookie;
+            sinks.Add(pdwCookie, pUnkSink);
+        }
+
+        public void Unadvise(int dwCookie)
+        {
+            sinks.Remove(dwCookie);
+        }
+
+        public void GetConnectionInterface(out Guid pIID)
+        {
+            pIID = Events;
+        }
+
+        public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
+        {
+            ppCPC = app;
+        }
+
+        public void EnumConnections(out IEnumConnections ppEnum)
+        {
+            throw ApplicationClass.WordOnly("Listing connections");
+        }
+
+        internal void Raise(string name, params object[] args)
+        {
+            foreach (object sink in sinks.Values.ToList())
+            {
+                sink.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, sink, args);
+            }
+        }
+
+        /// <summary>DocumentBeforeSave or DocumentBeforeClose: true when a sink cancelled.</summary>
+        internal bool RaiseCancellable(string name, params object[] args)
+        {
+            object[] all = args.Concat(new object[] { false }).ToArray();
+            foreach (object sink in sinks.Values.ToList())
+            {
+                sink.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, sink, all);
+            }
+            return (bool)all[all.Length - 1];
+        }
+    }
+
+    public class WindowClass : Window
+    {
+        public WdWindowState WindowState { get; set; }
+        public Selection Selection { get { throw ApplicationClass.WordOnly("The selection"); } }
+        public View View { get { throw ApplicationClass.WordOnly("Views"); } }
     }
 
     public class DocumentClass : Document
@@ -83,6 +174,7 @@ namespace Microsoft.Office.Interop.Word
         private readonly DocumentPropertiesClass customProperties = new DocumentPropertiesClass(false);
         private readonly DocumentPropertiesClass builtInProperties = new DocumentPropertiesClass(true, DocumentPropertiesClass.BuiltInNames);
         private string text = "\r";
+        private readonly WindowClass window = new WindowClass();
 
         internal DocumentClass(ApplicationClass app, string name)
         {
@@ -127,7 +219,7 @@ namespace Microsoft.Office.Interop.Word
         public Hyperlinks Hyperlinks { get { throw ApplicationClass.WordOnly("Hyperlinks"); } }
         public Bookmarks Bookmarks { get { throw ApplicationClass.WordOnly("Bookmarks"); } }
         public StoryRanges StoryRanges { get { throw ApplicationClass.WordOnly("Story ranges"); } }
-        public Window ActiveWindow { get { throw ApplicationClass.WordOnly("Windows"); } }
+        public Window ActiveWindow { get { return window; } }
 
         public ContentControls SelectContentControlsByTag(string Tag)
         {
@@ -151,16 +243,24 @@ namespace Microsoft.Office.Interop.Word
         public void Activate()
         {
             app.Active = this;
+            app.Events.Raise("DocumentChange");
         }
 
         public void Save()
         {
-            Saved = true;
+            if (!app.Events.RaiseCancellable("DocumentBeforeSave", this, false))
+            {
+                Saved = true;
+            }
         }
 
         /// <summary>Takes the new name and counts as saved; no file is written (that needs Word).</summary>
         public void SaveAs(ref object FileName, ref object FileFormat, ref object LockComments, ref object Password, ref object AddToRecentFiles, ref object WritePassword, ref object ReadOnlyRecommended, ref object EmbedTrueTypeFonts, ref object SaveNativePictureFormat, ref object SaveFormsData, ref object SaveAsAOCELetter, ref object Encoding, ref object InsertLineBreaks, ref object AllowSubstitutions, ref object LineEnding, ref object AddBiDiMarks)
         {
+            if (app.Events.RaiseCancellable("DocumentBeforeSave", this, false))
+            {
+                return;
+            }
             if (ApplicationClass.Given(FileName))
             {
                 FullName = System.IO.Path.GetFullPath((string)FileName);
@@ -172,10 +272,15 @@ namespace Microsoft.Office.Interop.Word
 
         public void Close(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
         {
+            if (app.Events.RaiseCancellable("DocumentBeforeClose", this))
+            {
+                return;
+            }
             app.Open_.Remove(this);
             if (app.Active == this)
             {
                 app.Active = app.Open_.LastOrDefault();
+                app.Events.Raise("DocumentChange");
             }
         }
 

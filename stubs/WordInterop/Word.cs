@@ -353,10 +353,12 @@ namespace Microsoft.Office.Interop.Word
         WdColor BackgroundPatternColor { get; set; }
     }
 
+    [ComImport, Guid("0002094D-0000-0000-C000-000000000046")]
     public interface Tables : IEnumerable
     {
         int Count { get; }
         Table this[int Index] { get; }
+        Table Add(Range Range, int NumRows, int NumColumns, [Optional] ref object DefaultTableBehavior, [Optional] ref object AutoFitBehavior);
     }
 
     public interface Table

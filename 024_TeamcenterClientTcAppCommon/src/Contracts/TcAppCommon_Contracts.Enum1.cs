@@ -26,7 +26,27 @@ namespace Teamcenter.Client.TcAppCommon.Contracts
         /// <summary>
         /// Invoke contribution objects once for the whole application
         /// </summary>
-        GLOBAL
+        GLOBAL,
+        /// <summary>
+        /// Invoke contribution objects on the caller's thread, waiting for each
+        /// </summary>
+        Synchronous,
+        /// <summary>
+        /// Invoke contribution objects without waiting for them
+        /// </summary>
+        Asynchronous,
+        /// <summary>
+        /// Invoke every contribution object
+        /// </summary>
+        All,
+        /// <summary>
+        /// Invoke contribution objects at once, ahead of the others
+        /// </summary>
+        Immediate,
+        /// <summary>
+        /// Invoke contribution objects for the one file the event names
+        /// </summary>
+        SingleFile
     }
     // </Enumeration>
 

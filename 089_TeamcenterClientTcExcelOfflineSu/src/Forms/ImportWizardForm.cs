@@ -71,23 +71,34 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.Forms
         /// </summary>
         public SoaResponse Import()
         {
-            Excel.Worksheet xlSheet = _xlDataSheet;
-            ParseErrorManager errors = new ParseErrorManager();
+            ParseError[] errors;
+            SoaResponse response = Import(_xlDataSheet, ShowProgress, out errors);
+            Errors = errors;
+            return response;
+        }
+
+        /// <summary>
+        /// The import below the form: validation, parsing and the server import of the data sheet,
+        /// each reporting its progress. Returns null when the validation failed.
+        /// </summary>
+        public static SoaResponse Import(Excel.Worksheet xlSheet, Action<int, string> progress, out ParseError[] errors)
+        {
+            ParseErrorManager errorManager = new ParseErrorManager();
             bool valid;
             if (Utilities.ImportType == ImportTypes.ReImport)
             {
-                ReImportExcelValidator validator = new ReImportExcelValidator(ref errors);
-                validator.OnValidationProgress += ShowProgress;
+                ReImportExcelValidator validator = new ReImportExcelValidator(ref errorManager);
+                validator.OnValidationProgress += new ExcelValidatorBase.ProgressChanged(progress);
                 valid = validator.Process(ref xlSheet);
             }
             else
             {
-                GenericExcelValidator validator = new GenericExcelValidator(ref errors);
-                validator.OnValidationProgress += ShowProgress;
+                GenericExcelValidator validator = new GenericExcelValidator(ref errorManager);
+                validator.OnValidationProgress += new ExcelValidatorBase.ProgressChanged(progress);
                 valid = validator.Process(ref xlSheet);
             }
-            Errors = errors.Errors ?? new ParseError[0];
-            if (!valid || Errors.Length > 0)
+            errors = errorManager.Errors ?? new ParseError[0];
+            if (!valid || errors.Length > 0)
             {
                 return null;
             }
@@ -96,7 +107,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.Forms
             ExcelParserBase parser = Utilities.ImportType == ImportTypes.ReImport
                 ? new ReImportExcelParser(Utilities.DataHeaderRow, Utilities.DataStartRow, dataEndRow)
                 : new ExcelParserBase(Utilities.DataHeaderRow, Utilities.DataStartRow, dataEndRow);
-            parser.OnParseProgress += ShowProgress;
+            parser.OnParseProgress += new ExcelParserBase.ProgressChanged(progress);
             TcObject[] objectsToImport = null;
             if (!parser.Process(ref xlSheet, ref objectsToImport) || objectsToImport == null)
             {

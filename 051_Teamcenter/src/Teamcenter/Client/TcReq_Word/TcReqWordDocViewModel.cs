@@ -51,6 +51,7 @@ using Document = Microsoft.Office.Interop.Word.Document;
 using Paragraph = DocumentFormat.OpenXml.Wordprocessing.Paragraph;
 using System.Windows.Forms;
 using Teamcenter.Client.Fx.Data;
+using ShowUser = Teamcenter.Client.Fx.Common.UI.ShowUser;
 
 namespace Teamcenter.Client.TcReq_Word
 {

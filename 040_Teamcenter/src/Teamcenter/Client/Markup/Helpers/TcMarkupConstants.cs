@@ -34,7 +34,7 @@ namespace Teamcenter.Client.Markup.Helpers
         /// <summary>
         /// Tags to be used for word markups
         /// </summary>
-        public const string WORD_NAMESPACE_2010 = "http://www.siemensplm.com/tc/requirements/word/2010";
+        public const string WORD_NAMESPACE_2010 = "http://requirements.example/tc/requirements/word/2010";
 		
 	}
 }

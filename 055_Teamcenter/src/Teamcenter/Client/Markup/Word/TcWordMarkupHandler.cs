@@ -206,11 +206,11 @@ namespace Teamcenter.Client.Markup.Word
             // The custom XML node is looked up once and then cached for later calls.
             if ((m_customXmlPart) == null)
             {
-                MSOWord.CustomXMLParts xmlparts = m_activeDocument.CustomXMLParts.SelectByNamespace("http://www.siemensplm.com/tc/requirements/word/2010");
+                MSOWord.CustomXMLParts xmlparts = m_activeDocument.CustomXMLParts.SelectByNamespace("http://requirements.example/tc/requirements/word/2010");
                 if ((xmlparts != null) && (xmlparts.Count > 0))
                 {
                     MSOWord.CustomXMLPart xmlpart = xmlparts[1];
-                    xmlpart.NamespaceManager.AddNamespace("tc", "http://www.siemensplm.com/tc/requirements/word/2010");
+                    xmlpart.NamespaceManager.AddNamespace("tc", "http://requirements.example/tc/requirements/word/2010");
                     m_customXmlPart = xmlpart.SelectSingleNode("/tc:teamcenter[1]");
                 }
             }

@@ -129,6 +129,70 @@ namespace Teamcenter.Client.DocMgmt.Office
         }
 
         /// <summary>
+        /// Insert Details: a table at the selection with a header row of the chosen columns and one row
+        /// for each object, as the PowerPoint add-in builds it.
+        /// </summary>
+        public void CommonInsertDetails(ITcAppHost _apphost, List<TcComponent> objects, List<DetailsPreferenceSettingsObject> columns, Selection selection, Document activeDocument)
+        {
+            if (_apphost == null)
+            {
+                throw new ArgumentNullException("apphost");
+            }
+            object collapseEnd = WdCollapseDirection.wdCollapseEnd;
+            selection.Collapse(ref collapseEnd);
+            object oMissing = System.Reflection.Missing.Value;
+            Table table = activeDocument.Tables.Add(selection.Range, objects.Count + 1, columns.Count, ref oMissing, ref oMissing);
+            for (int col = 1; col <= columns.Count; col++)
+            {
+                table.Cell(1, col).Range.Text = L10NExtension.Lookup(columns[col - 1].PropertyName, columns[col - 1].BundleKey);
+            }
+            bool errFound = false;
+            for (int row = 2; row <= objects.Count + 1; row++)
+            {
+                TcComponent obj = objects[row - 2];
+                try
+                {
+                    for (int col = 1; col <= columns.Count; col++)
+                    {
+                        string attrName = columns[col - 1].PropertyName;
+                        Microsoft.Office.Interop.Word.Range cell = table.Cell(row, col).Range;
+                        if (attrName == "WebClientURL")
+                        {
+                            object url = LinkUrlConstruct.GetLinkUrl(obj);
+                            object text = obj.DisplayName;
+                            if (url == null)
+                            {
+                                // Reported once after all rows are filled.
+                                errFound = true;
+                                cell.Text = "Insert_notset".Lookup("TcDocMgmt");
+                                continue;
+                            }
+                            activeDocument.Hyperlinks.Add(cell, ref url, ref oMissing, ref oMissing, ref text, ref oMissing);
+                        }
+                        else if (obj.GetProperty(attrName) == null)
+                        {
+                            cell.Text = attrName == "uid" ? obj.Uid : string.Empty;
+                        }
+                        else
+                        {
+                            cell.Text = obj.GetProperty(attrName).UiValue;
+                        }
+                    }
+                }
+                catch (Exception e)
+                {
+                    // The row stays empty and later objects keep their own rows.
+                    if (m_log.IsErrorEnabled)
+                        m_log.Error("Insert Details in Word failed. " + e.Message);
+                }
+            }
+            if (errFound)
+            {
+                MessageBox.Show("Insert_noweburl".Lookup("TcDocMgmt"));
+            }
+        }
+
+        /// <summary>
         /// This method inserts Embed Pictures, Embed Office Doc & Embed JT component to MS OfficeApplication.
         /// </summary>
         /// <param name="_apphost"></param>
