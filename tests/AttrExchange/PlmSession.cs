@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using Backend.Tests.Fx;
+using Teamcenter.Client.Fx.HAL;
+using Teamcenter.Client.Fx.HAL.StandAlone;
+using Teamcenter.Client.Fx.Session;
+
+namespace Backend.Tests.AttrExchange
+{
+    /// <summary>
+    /// A session of the client framework logged in to a PLM server stand-in of its own, whose log
+    /// tells the requests the code under test sent.
+    /// </summary>
+    public sealed class PlmSession : IDisposable
+    {
+        private readonly FxFixture fx;
+        private readonly StringWriter serverLog = new StringWriter();
+        private readonly PlmServer.Server server;
+
+        public PlmSession(FxFixture fx)
+        {
+            this.fx = fx;
+            int port = FxFixture.FreePort();
+            server = new PlmServer.Server(port, serverLog);
+            server.Start();
+            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
+                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
+            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
+            Session = fx.OnUi(() => TcSessionManager.TheInstance.GetSession());
+        }
+
+        public TcSession Session { get; private set; }
+
+        /// <summary>The logged request of the operation, or "" when it was not sent.</summary>
+        public string Request(string operation)
+        {
+            foreach (string line in serverLog.ToString().Split('\n'))
+            {
+                if (line.Contains(" " + operation + " {"))
+                    return line;
+            }
+            return "";
+        }
+
+        public void Dispose()
+        {
+            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
+            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
+            server.Stop();
+        }
+    }
+}
