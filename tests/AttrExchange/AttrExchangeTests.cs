@@ -15,7 +15,7 @@ using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Soa.Client.Model;
 using Office = Microsoft.Office.Core;
-using Soa = Teamcenter.Services.Loose.Documentmanagement._2011_06.AttributeExchange;
+using AttrSoa = Teamcenter.Services.Loose.Documentmanagement._2011_06.AttributeExchange;
 using Relation = Teamcenter.Client.AttributeExchange.Relation;
 
 namespace Backend.Tests.AttrExchange
@@ -52,9 +52,9 @@ namespace Backend.Tests.AttrExchange
             });
         }
 
-        private static Soa.ResolveAndGetResult Answer(MappingCache mapping, string type, string value)
+        private static AttrSoa.ResolveAndGetResult Answer(MappingCache mapping, string type, string value)
         {
-            return new Soa.ResolveAndGetResult()
+            return new AttrSoa.ResolveAndGetResult()
             {
                 ResolveAndGetDataList = new[] { new Soa.ResolveAndGetData() { ForeignObjectPropertyName = mapping.ID, TcAttrVal = new Soa.TcAttributeValue() { TypeOfVal = type, TcVal = value } } }
             };
@@ -81,7 +81,7 @@ namespace Backend.Tests.AttrExchange
             // Save: the document management module calls the save handlers once the file is up.
             fx.OnUi(() => { new FileSaveActionHandler().TcFileSavePost(new OfficeHost(book, context), null, new PutFileInfo() { Succeeded = true }, false, context); return 0; });
             // Open or reload: the server's value of the attribute is written into the document.
-            ConfigDataConvertor.GetSoaMappingOutputToCache(cache.CachedMappingList, new List<Soa.ResolveAndGetResult>() { Answer(download, "String", "Bracket B") });
+            ConfigDataConvertor.GetSoaMappingOutputToCache(cache.CachedMappingList, new List<AttrSoa.ResolveAndGetResult>() { Answer(download, "String", "Bracket B") });
             AttrExHandlerFactory.GetHandler().SetPropertyValues(new List<MappingCache>() { download });
 
             Assert.Equal("Steel", upload.CurrentValue);
@@ -123,8 +123,8 @@ namespace Backend.Tests.AttrExchange
             MappingCache released = Mapping("Released", PropertySet.Custom, PropertyFormat.Date, MappingDirection.TeamcenterToFile, "date_released");
 
             bool created = handler.CreateOfficeProperty(revision, 0) && handler.CreateOfficeProperty(released, DateTime.MinValue);
-            ConfigDataConvertor.GetSoaMappingOutputToCache(new List<MappingCache>() { revision }, new List<Soa.ResolveAndGetResult>() { Answer(revision, "Integer", "3") });
-            ConfigDataConvertor.GetSoaMappingOutputToCache(new List<MappingCache>() { released }, new List<Soa.ResolveAndGetResult>() { Answer(released, "Date", "2024-03-07T14:05:09") });
+            ConfigDataConvertor.GetSoaMappingOutputToCache(new List<MappingCache>() { revision }, new List<AttrSoa.ResolveAndGetResult>() { Answer(revision, "Integer", "3") });
+            ConfigDataConvertor.GetSoaMappingOutputToCache(new List<MappingCache>() { released }, new List<AttrSoa.ResolveAndGetResult>() { Answer(released, "Date", "2024-03-07T14:05:09") });
             handler.SetPropertyValues(new List<MappingCache>() { revision, released });
             List<OfficeProperty> all = handler.GetAllOfficeProperties();
 
