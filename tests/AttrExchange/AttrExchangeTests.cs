@@ -56,7 +56,7 @@ namespace Backend.Tests.AttrExchange
         {
             return new AttrSoa.ResolveAndGetResult()
             {
-                ResolveAndGetDataList = new[] { new Soa.ResolveAndGetData() { ForeignObjectPropertyName = mapping.ID, TcAttrVal = new Soa.TcAttributeValue() { TypeOfVal = type, TcVal = value } } }
+                ResolveAndGetDataList = new[] { new AttrSoa.ResolveAndGetData() { ForeignObjectPropertyName = mapping.ID, TcAttrVal = new AttrSoa.TcAttributeValue() { TypeOfVal = type, TcVal = value } } }
             };
         }
 
