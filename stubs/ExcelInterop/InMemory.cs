@@ -1,7 +1,8 @@
 // Stand-in for the Excel application behind the interop interfaces: workbooks of worksheets whose cells
 // (value, id, fill, comment) and row outline levels are kept in memory, with ranges addressed as Excel
 // addresses them (1-based rows and columns, "A1" / "$A$1:$B$2" addresses, defined names), so code that
-// reads and writes sheets runs without Excel. Opening or showing anything needs Excel and is refused.
+// reads and writes sheets runs without Excel. Opening a file gives a workbook named after it (its cells are not
+// read); showing anything needs Excel and is refused.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -81,9 +82,22 @@ namespace Microsoft.Office.Interop.Excel
             return book;
         }
 
+        /// <summary>The workbook of an existing file, made the active one: the one open under its full name, or else a new one.</summary>
         public Workbook Open(string Filename, object UpdateLinks = null, object ReadOnly = null, object Format = null, object Password = null, object WriteResPassword = null, object IgnoreReadOnlyRecommended = null, object Origin = null, object Delimiter = null, object Editable = null, object Notify = null, object Converter = null, object AddToMru = null, object Local = null, object CorruptLoad = null)
         {
-            throw new NotSupportedException("Opening a workbook file needs the Excel application.");
+            string full = System.IO.Path.GetFullPath(Filename);
+            if (!System.IO.File.Exists(full))
+            {
+                throw new COMException("'" + Filename + "' could not be found.");
+            }
+            var book = app.OpenBooks.FirstOrDefault(b => b.FullName == full);
+            if (book == null)
+            {
+                book = new WorkbookClass(app, System.IO.Path.GetFileName(full)) { FullName = full, Path = System.IO.Path.GetDirectoryName(full), ReadOnly = true.Equals(ReadOnly) };
+                app.OpenBooks.Add(book);
+            }
+            app.Active = book;
+            return book;
         }
 
         public IEnumerator GetEnumerator()
@@ -115,9 +129,9 @@ namespace Microsoft.Office.Interop.Excel
 
         public Application Application { get { return app; } }
         public string Name { get; private set; }
-        public string FullName { get; private set; }
-        public string Path { get; private set; }
-        public bool ReadOnly { get { return false; } }
+        public string FullName { get; internal set; }
+        public string Path { get; internal set; }
+        public bool ReadOnly { get; internal set; }
         public bool IsInplace { get { return false; } }
         public bool Saved { get; set; }
         public dynamic ActiveSheet { get { return ActiveWorksheet; } }

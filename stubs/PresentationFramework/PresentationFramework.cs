@@ -200,3 +200,11 @@ namespace System.Windows
         }
     }
 }
+
+namespace System.Windows.Controls
+{
+    /// <summary>Named in the signatures of handlers that bind commands to a control; no control is shown.</summary>
+    public class UserControl : FrameworkElement
+    {
+    }
+}
