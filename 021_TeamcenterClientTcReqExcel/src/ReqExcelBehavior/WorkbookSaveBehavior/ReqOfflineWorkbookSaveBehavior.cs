@@ -10,10 +10,9 @@ namespace Teamcenter.Client.TcReq_Excel.ReqExcelBehavior.WorkbookSaveBehavior
         #region IReqWorkbookSaveBehavior Members
 
         /// <summary>
-        /// This method hides the base member instead of overriding it, so it runs only when called
-        /// through this type.
+        /// This method marks the document as saved to the server and saves the document model.
         /// </summary>
-        public void SaveDocument(EntityBase reqDocument)
+        public override void SaveDocument(EntityBase reqDocument)
         {
             ((TcReqDocument)reqDocument).CustomDocProperties.IsTcSavedDoc = true;
 

@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Backend.Tests.AttrExchange;
+using Microsoft.Office.Core;
+using Microsoft.Office.Interop.Excel;
+using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcReq_Application;
+using Teamcenter.Client.TcReq_Excel;
+using Teamcenter.Client.TcReq_Infrastructure.Helpers;
+using Teamcenter.Client.TcReq_Model.Services;
+using Teamcenter.Client.TcReq_Presentation;
+using Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon;
+using Teamcenter.Client.TcReq_Word;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace Backend.Tests.Requirements
+{
+    /// <summary>
+    /// The requirements modules as the Word and Excel add-ins call them: their exported event sinks
+    /// on Office's events, and the requirements ribbon's callbacks, over the Office stand-ins.
+    /// </summary>
+    public class RequirementsOfficeTests
+    {
+        public RequirementsOfficeTests()
+        {
+            // The framework's log folder is under APPDATA, which Windows always has.
+            if (Environment.GetEnvironmentVariable("APPDATA") == null)
+            {
+                Environment.SetEnvironmentVariable("APPDATA", Path.Combine(Path.GetTempPath(), "backend-tests-appdata"));
+            }
+        }
+
+        private static Word.Document WordDocument(string text)
+        {
+            object none = Type.Missing;
+            Word.Document doc = new Word.ApplicationClass().Documents.Add(ref none, ref none, ref none, ref none);
+            doc.Content.InsertAfter(text);
+            return doc;
+        }
+
+        private static Workbook Sheet(params string[] column)
+        {
+            Workbook workbook = new ApplicationClass().Workbooks.Add();
+            for (int r = 0; r < column.Length; r++)
+            {
+                ((Worksheet)workbook.ActiveSheet).Cells[r + 1, 1].Value2 = column[r];
+            }
+            return workbook;
+        }
+
+        [Fact]
+        public void AnOpenedWordDocumentGetsThePreviewAndFlatFileHandlersOfTheRibbon()
+        {
+            Word.Document doc = WordDocument("<REQ:R1> Stop within 40 m. <TRACE:R9>\r<REQ:R2> Warn on wear.\r");
+            var host = new OfficeHost(doc);
+
+            new TcReqWordEventSink().DocumentOpen(host, doc);
+            try
+            {
+                var handlers = (List<ITcReqWordPreviewHandler>)TcReqUserSession.Instance.ReqWordPreviewHandlers[doc];
+                Assert.Equal(new[] { typeof(TcReqWordPreviewHandler), typeof(TcReqWordFlatFileHandler) }, handlers.Select(h => h.GetType()));
+                Assert.Equal(new[] { "R1", "R2" }, ((TcReqWordFlatFileHandler)handlers[1]).GetItemMap().Select(k => k.TcObjectId));
+            }
+            finally
+            {
+                TcReqUserSession.Instance.ReqWordPreviewHandlers.Remove(doc);
+            }
+        }
+
+        [Fact]
+        public void AnOpenedWorkbookGetsTheFlatFileHandlerThatReadsItsSheetUntilItCloses()
+        {
+            Workbook workbook = Sheet("<REQ:R1>", "plain text", "<REQ:R2>");
+            var host = new OfficeHost(workbook);
+            var sink = new TcReqExcelEventSink();
+
+            sink.WorkbookOpen(host, workbook);
+            var handler = (TcReqExcelFlatFileHandler)TcReqUserSession.Instance.ReqXLFlatFileHandlers[host.ActiveDocumentId];
+            Assert.Equal(new[] { "R1", "R2" }, handler.GetItemMap().Select(k => k.TcObjectId));
+
+            var token = new CancellableContributionToken(sink);
+            sink.WorkbookBeforeClose(host, workbook, ref token);
+            Assert.NotEqual(true, token.Cancel);
+            Assert.False(TcReqUserSession.Instance.ReqXLFlatFileHandlers.ContainsKey(workbook));
+        }
+
+        [Fact]
+        public void SavingAPreviewedWorkbookMarksItsModelSavedInThePart()
+        {
+            Workbook workbook = new ApplicationClass().Workbooks.Add();
+            CustomXMLPart part = workbook.CustomXMLParts.Add(RequirementsModelTests.Part());
+            part.NamespaceManager.AddNamespace("tc", TcReqConstants.TCREQNS);
+            string key = workbook.FullName;
+
+            // The model and view model as the offline open of a previewed workbook sets them up.
+            var viewModel = new TcReqExcelDocViewModel(workbook);
+            var provider = new TcReqExcelXmlDataProvider(workbook);
+            TcReqWordDocumentService.InitRepositories(provider, key, viewModel);
+            TcReqStructureService.InitRepositorySource(provider, key, viewModel);
+            viewModel.ReqDocument = TcReqWordDocumentService.LoadDocument(key);
+            TcReqUserSession.Instance.ReqDocViewModels[key] = viewModel;
+            try
+            {
+                var sink = new TcReqExcelEventSink();
+                var token = new CancellableContributionToken(sink);
+                sink.WorkbookBeforeSave(new OfficeHost(workbook), workbook, false, ref token);
+
+                Assert.Equal("True", part.SelectSingleNode("/tc:teamcenter/tc:TcMetaData/tc:tcDocProperty/@IsTcSavedDoc").NodeValue);
+            }
+            finally
+            {
+                TcReqUserSession.Instance.ReqDocViewModels.Remove(key);
+                TcReqWordDocumentService.DisposeDocument(key);
+            }
+        }
+
+        [Fact]
+        public void TheRibbonShowsThePanelButtonOnlyForALinkedDocumentThatIsNotLive()
+        {
+            Word.Document doc = WordDocument("Scope");
+            var callbacks = new TcReqRibbonCallbacks();
+            callbacks.Init(new OfficeHost(doc));
+            var panel = new RibbonControlClass("SHOWRMPANEL", "TcReqMgmt", null);
+            Assert.False(callbacks.GetEnabled(panel));
+
+            foreach (var mode in new[] { "FlatFilePreview", "MSWordXMLLive" })
+            {
+                Workbook workbook = new ApplicationClass().Workbooks.Add();
+                workbook.CustomXMLParts.Add(RequirementsModelTests.Part(mode));
+                var provider = new TcReqExcelXmlDataProvider(workbook);
+                var listener = new TcReqExcelDocViewModel(workbook);
+                TcReqWordDocumentService.InitRepositories(provider, mode, listener);
+                TcReqStructureService.InitRepositorySource(provider, mode, listener);
+                TcReqUserSession.Instance.ReqDocuments[doc.FullName] = TcReqWordDocumentService.LoadDocument(mode);
+                try
+                {
+                    Assert.Equal(mode != "MSWordXMLLive", callbacks.GetEnabled(panel));
+                }
+                finally
+                {
+                    TcReqUserSession.Instance.ReqDocuments.Remove(doc.FullName);
+                    TcReqWordDocumentService.DisposeDocument(mode);
+                }
+            }
+        }
+    }
+}
