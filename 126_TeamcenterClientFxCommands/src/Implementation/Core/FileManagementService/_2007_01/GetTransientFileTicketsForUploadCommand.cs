@@ -38,7 +38,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.FileManagementServic
 		
 		protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
 		{
-			worker.ReportProgress(0,"GetTransientFileTicketsForUpload...");
+			ReportProgress(0,"GetTransientFileTicketsForUpload...");
 		
 			Teamcenter.Services.Loose.Core.FileManagementService service = (Teamcenter.Services.Loose.Core.FileManagementService)this.Session.ServiceRegistry.GetSoaService(typeof(Teamcenter.Services.Loose.Core.FileManagementService));
 			
@@ -46,7 +46,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.FileManagementServic
 			// Tickets come back in the response; the upload itself is not done by this command.
 			e.Result = service.GetTransientFileTicketsForUpload(TransientFileInfos.ToArray());
 			
-			worker.ReportProgress(100,"GetTransientFileTicketsForUpload Finished");
+			ReportProgress(100,"GetTransientFileTicketsForUpload Finished");
 		}
 	};
 

@@ -30,7 +30,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.LanguageInformationS
 		
 		protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
 		{
-			worker.ReportProgress(0,"GetLanguagesList...");
+			ReportProgress(0,"GetLanguagesList...");
 		
 			Teamcenter.Services.Loose.Core.LanguageInformationService service = (Teamcenter.Services.Loose.Core.LanguageInformationService)this.Session.ServiceRegistry.GetSoaService(typeof(Teamcenter.Services.Loose.Core.LanguageInformationService));
 			
@@ -39,7 +39,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.LanguageInformationS
 			// current session registry.
 			e.Result = service.GetLanguagesList(Scenario);
 			
-			worker.ReportProgress(100,"GetLanguagesList Finished");
+			ReportProgress(100,"GetLanguagesList Finished");
 		}
 	};
 

@@ -24,7 +24,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.ProjectLevelSecurity
         /// </summary>
         protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            worker.ReportProgress(0, "GetUserProjects...");
+            ReportProgress(0, "GetUserProjects...");
 
             // Get the service stub.
             Teamcenter.Services.Loose.Core.ProjectLevelSecurityService service = (Teamcenter.Services.Loose.Core.ProjectLevelSecurityService)Session.ServiceRegistry.GetSoaService(typeof(Teamcenter.Services.Loose.Core.ProjectLevelSecurityService));
@@ -35,7 +35,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.ProjectLevelSecurity
             // described in the property comment is left to the server to reject.
             e.Result = service.GetUserProjects(UserProjectsInfoInputs.ToArray());
 
-            worker.ReportProgress(100, "GetUserProjects Finished");
+            ReportProgress(100, "GetUserProjects Finished");
         }
 
         #region ATTRIBUTES AND PROPERTIES

@@ -25,7 +25,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.PropDescriptorServic
         /// </summary>
         protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            worker.ReportProgress(0, "GetAttachedPropDescs2...");
+            ReportProgress(0, "GetAttachedPropDescs2...");
 
             // Get the service stub.
             Teamcenter.Services.Loose.Core.PropDescriptorService service = (Teamcenter.Services.Loose.Core.PropDescriptorService)Session.ServiceRegistry.GetSoaService(typeof(Teamcenter.Services.Loose.Core.PropDescriptorService));
@@ -36,7 +36,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.PropDescriptorServic
             // comment requires, is up to the caller.
             e.Result = service.GetAttachedPropDescs2(Inputs.ToArray());
 
-            worker.ReportProgress(100, "GetAttachedPropDescs2 Finished");
+            ReportProgress(100, "GetAttachedPropDescs2 Finished");
         }
 
         #region ATTRIBUTES AND PROPERTIES

@@ -21,7 +21,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.PropDescriptorServic
         /// </summary>
         protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            worker.ReportProgress(0, "GetCreateDesc...");
+            ReportProgress(0, "GetCreateDesc...");
 
             // Get the service stub.
             Teamcenter.Services.Loose.Core.PropDescriptorService service = (Teamcenter.Services.Loose.Core.PropDescriptorService)Session.ServiceRegistry.GetSoaService(typeof(Teamcenter.Services.Loose.Core.PropDescriptorService));
@@ -32,7 +32,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.PropDescriptorServic
             // on the client side.
             e.Result = service.GetCreateDesc(BusinessObjectTypeNames.ToArray());
 
-            worker.ReportProgress(100, "GetCreateDesc Finished");
+            ReportProgress(100, "GetCreateDesc Finished");
         }
 
         #region ATTRIBUTES AND PROPERTIES

@@ -21,7 +21,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.ReservationService.M
         /// </summary>
         protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            worker.ReportProgress(0, "CancelCheckout...");
+            ReportProgress(0, "CancelCheckout...");
 
             // Get the service stub.
             Teamcenter.Services.Loose.Core.ReservationService service = (Teamcenter.Services.Loose.Core.ReservationService)Session.ServiceRegistry.GetSoaService(typeof(Teamcenter.Services.Loose.Core.ReservationService));
@@ -32,7 +32,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.ReservationService.M
             // which object types are allowed.
             e.Result = service.CancelCheckout(Objects.ToArray());
 
-            worker.ReportProgress(100, "CancelCheckout Finished");
+            ReportProgress(100, "CancelCheckout Finished");
         }
 
         #region ATTRIBUTES AND PROPERTIES

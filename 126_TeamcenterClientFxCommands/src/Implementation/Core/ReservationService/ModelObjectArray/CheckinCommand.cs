@@ -20,7 +20,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.ReservationService.M
         /// </summary>
         protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            worker.ReportProgress(0, "Checkin...");
+            ReportProgress(0, "Checkin...");
 
             // Get the service stub.
             Teamcenter.Services.Loose.Core.ReservationService service = (Teamcenter.Services.Loose.Core.ReservationService)Session.ServiceRegistry.GetSoaService(typeof(Teamcenter.Services.Loose.Core.ReservationService));
@@ -31,7 +31,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.ReservationService.M
             // affect this request.
             e.Result = service.Checkin(Objects.ToArray());
 
-            worker.ReportProgress(100, "Checkin Finished");
+            ReportProgress(100, "Checkin Finished");
         }
 
         #region ATTRIBUTES AND PROPERTIES

@@ -20,7 +20,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.ReservationService.M
         /// </summary>
         protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            worker.ReportProgress(0, "Checkout...");
+            ReportProgress(0, "Checkout...");
 
             // Get the service stub.
             Teamcenter.Services.Loose.Core.ReservationService service = (Teamcenter.Services.Loose.Core.ReservationService)Session.ServiceRegistry.GetSoaService(typeof(Teamcenter.Services.Loose.Core.ReservationService));
@@ -32,7 +32,7 @@ namespace Teamcenter.Client.Fx.Commands.Implementation.Core.ReservationService.M
             // means no change id is associated, as the property comment describes.
             e.Result = service.Checkout(Objects.ToArray(), Comment, ChangeId);
 
-            worker.ReportProgress(100, "Checkout Finished");
+            ReportProgress(100, "Checkout Finished");
         }
 
         #region ATTRIBUTES AND PROPERTIES

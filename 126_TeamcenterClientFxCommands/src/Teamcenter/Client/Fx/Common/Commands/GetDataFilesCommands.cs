@@ -76,7 +76,7 @@ namespace Teamcenter.Client.Fx.Common.Commands
             : base(session)
         {
             _dataSet = dataSet;
-            _files = new List<PutFileInfo> { new PutFileInfo(file, type) };
+            _files = new List<PutFileInfo> { session.FileMgmtUtility.GeneratePutInfo(dataSet, file, type) };
             _state = state;
         }
 
