@@ -126,8 +126,18 @@ namespace Microsoft.Office.Tools
         /// <summary>The add-in's designer ribbons: one of each ribbon class of the add-in's assembly.</summary>
         protected virtual IRibbonExtension[] CreateRibbonObjects()
         {
-            return GetType().Assembly.GetTypes()
-                .Where(t => typeof(RibbonBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+            Type[] types;
+            try
+            {
+                types = GetType().Assembly.GetTypes();
+            }
+            catch (System.Reflection.ReflectionTypeLoadException e)
+            {
+                // Types over parts the process lacks (WPF controls under Mono) are left out.
+                types = e.Types.Where(t => t != null).ToArray();
+            }
+            return types
+                .Where(t => t != null && typeof(RibbonBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => (IRibbonExtension)Activator.CreateInstance(t)).ToArray();
         }
 

@@ -21,7 +21,7 @@ namespace Backend.Tests.DocMgmt
     [Collection("Fx")]
     public class MarkupTests : IDisposable
     {
-        private const string M = "http://www.siemens.com/garsato/2009/markup";
+        private const string M = "http://www.siemens.com/teamcenter/2009/markup";
         private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private readonly Office office = new Office();
 

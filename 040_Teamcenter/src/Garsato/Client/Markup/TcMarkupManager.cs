@@ -32,7 +32,7 @@ namespace Teamcenter.Client.Markup
     {
         #region private members
 
-        private const String TcMarkup2009 = "http://www.siemens.com/garsato/2009/markup";
+        private const String TcMarkup2009 = "http://www.siemens.com/teamcenter/2009/markup";
         private const String documentRelationshipType = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument";
         private const String wordmlNamespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
         private const String commentRelationshipType = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/comments";
