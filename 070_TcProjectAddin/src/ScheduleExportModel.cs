@@ -812,7 +812,7 @@ namespace TcProjectAddin
                             if (dependency != null)
                             {
                                 //skip duplicate dependency entries
-                                if (dependency.From == task)
+                                if (dependency.To == task)
                                 {
                                     continue;
                                 }

@@ -34,6 +34,12 @@ namespace TcProjectAddin
         {
             try
             {
+                // The dialog belongs to the thread that shows it: it is closed on that thread.
+                if (waitDlg.InvokeRequired)
+                {
+                    waitDlg.Invoke(new MethodInvoker(stop));
+                    return;
+                }
                 waitDlg.Hide();
                 waitDlg.Close();
                 waitDlg.Dispose();

@@ -1,13 +1,16 @@
 // Stand-in for the Outlook application behind the interop interfaces: a MAPI store whose default Tasks
 // folder holds task items with their user properties, kept in memory. CreateItem makes an unsaved task;
 // Save files it in the Tasks folder, Delete takes it out (after the folder's BeforeItemMove handlers let
-// it go), and a task's status and completion raise PropertyChange. There are no windows (no explorer or
-// inspector is open) and no mail store.
+// it go), and a task's status and completion raise PropertyChange. A mail is kept as a file of its own
+// plain form (a "Name: value" line for each field) in place of Outlook's .msg format: SaveAs writes it,
+// OpenSharedItem reads it, and Display opens it in an inspector (whose editor is an in-memory Word
+// document) that stays the active one until it is closed. There is no explorer and no mail store.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Microsoft.Office.Interop.Outlook
 {
@@ -35,14 +38,20 @@ namespace Microsoft.Office.Interop.Outlook
 
         public Inspector ActiveInspector()
         {
-            return null;
+            return inspectors.Active;
         }
+
+        internal InspectorsClass OpenInspectors { get { return inspectors; } }
 
         public dynamic CreateItem(OlItemType ItemType)
         {
+            if (ItemType == OlItemType.olMailItem)
+            {
+                return new MailItemClass(inspectors);
+            }
             if (ItemType != OlItemType.olTaskItem)
             {
-                throw new NotSupportedException("Only task items are kept by this Outlook stand-in.");
+                throw new NotSupportedException("Only task and mail items are kept by this Outlook stand-in.");
             }
             return new TaskItemClass(Tasks);
         }
@@ -78,7 +87,22 @@ namespace Microsoft.Office.Interop.Outlook
 
         public dynamic OpenSharedItem(string Path)
         {
-            throw new NotSupportedException("Opening a .msg file needs the Outlook application.");
+            MailItemClass mail = new MailItemClass(app.OpenInspectors);
+            foreach (string line in System.IO.File.ReadAllLines(Path))
+            {
+                int colon = line.IndexOf(": ", StringComparison.Ordinal);
+                string value = colon < 0 ? string.Empty : line.Substring(colon + 2);
+                switch (colon < 0 ? string.Empty : line.Substring(0, colon))
+                {
+                    case "Subject": mail.Subject = value; break;
+                    case "To": mail.To = value; break;
+                    case "CC": mail.CC = value; break;
+                    case "From": mail.SenderName = value; break;
+                    case "Received": mail.ReceivedTime = DateTime.Parse(value, System.Globalization.CultureInfo.InvariantCulture); break;
+                }
+            }
+            mail.Saved = true;
+            return mail;
         }
     }
 
@@ -133,18 +157,156 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class InspectorsClass : Inspectors
     {
-        public int Count { get { return 0; } }
+        private readonly List<Inspector> open = new List<Inspector>();
+
+        public int Count { get { return open.Count; } }
 
         public event InspectorsEvents_NewInspectorEventHandler NewInspector;
 
+        /// <summary>1-based, as in Outlook.</summary>
         public Inspector this[object Index]
+        {
+            get
+            {
+                int i = Convert.ToInt32(Index);
+                if (i < 1 || i > open.Count)
+                {
+                    throw new COMException("Array index out of bounds.", unchecked((int)0x8002000B));
+                }
+                return open[i - 1];
+            }
+        }
+
+        /// <summary>The window opened last, or null.</summary>
+        internal Inspector Active { get { return open.LastOrDefault(); } }
+
+        internal void Opened(Inspector inspector)
+        {
+            if (!open.Contains(inspector))
+            {
+                open.Add(inspector);
+                NewInspector?.Invoke(inspector);
+            }
+        }
+
+        internal void Closed(Inspector inspector)
+        {
+            open.Remove(inspector);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return open.ToList().GetEnumerator();
+        }
+    }
+
+    public class MailItemClass : MailItem
+    {
+        private readonly InspectorsClass inspectors;
+        private InspectorClass inspector;
+
+        internal MailItemClass(InspectorsClass inspectors)
+        {
+            this.inspectors = inspectors;
+            Subject = To = CC = SenderName = string.Empty;
+            ReceivedTime = DateTime.Now;
+        }
+
+        public Attachments Attachments { get { return new AttachmentsClass(); } }
+        public string CC { get; set; }
+        public string To { get; set; }
+        public string Subject { get; set; }
+        public string SenderName { get; internal set; }
+        public DateTime ReceivedTime { get; internal set; }
+        public bool Saved { get; internal set; }
+
+        public Inspector GetInspector
+        {
+            get { return inspector ?? (inspector = new InspectorClass(this, inspectors)); }
+        }
+
+        public void Display(object Modal = null)
+        {
+            inspectors.Opened(GetInspector);
+        }
+
+        public void Close(OlInspectorClose SaveMode)
+        {
+            if (inspector != null)
+            {
+                ((_Inspector)inspector).Close(SaveMode);
+            }
+        }
+
+        public void Save()
+        {
+            Saved = true;
+        }
+
+        public void SaveAs(string Path, object Type = null)
+        {
+            System.IO.File.WriteAllLines(Path, new[]
+            {
+                "Subject: " + Subject, "To: " + To, "CC: " + CC, "From: " + SenderName,
+                "Received: " + ReceivedTime.ToString("o", System.Globalization.CultureInfo.InvariantCulture)
+            });
+        }
+    }
+
+    /// <summary>A mail's own window: its editor is a Word document, as in Outlook.</summary>
+    public class InspectorClass : Inspector
+    {
+        private readonly MailItemClass mail;
+        private readonly InspectorsClass inspectors;
+        private object editor;
+
+        internal InspectorClass(MailItemClass mail, InspectorsClass inspectors)
+        {
+            this.mail = mail;
+            this.inspectors = inspectors;
+        }
+
+        public event InspectorEvents_10_CloseEventHandler Close;
+
+        public string Caption { get { return mail.Subject; } }
+        public dynamic CurrentItem { get { return mail; } }
+
+        public dynamic WordEditor
+        {
+            get
+            {
+                if (editor == null)
+                {
+                    object missing = System.Type.Missing;
+                    editor = new Word.ApplicationClass().Documents.Add(ref missing, ref missing, ref missing, ref missing);
+                }
+                return editor;
+            }
+        }
+
+        void _Inspector.Close(OlInspectorClose SaveMode)
+        {
+            if (SaveMode == OlInspectorClose.olSave)
+            {
+                mail.Save();
+            }
+            inspectors.Closed(this);
+            Close?.Invoke();
+        }
+    }
+
+    public class AttachmentsClass : Attachments
+    {
+        public int Count { get { return 0; } }
+
+        public Attachment this[object Index]
         {
             get { throw new COMException("Array index out of bounds.", unchecked((int)0x8002000B)); }
         }
 
         public IEnumerator GetEnumerator()
         {
-            return Enumerable.Empty<Inspector>().GetEnumerator();
+            return Enumerable.Empty<Attachment>().GetEnumerator();
         }
     }
 

@@ -90,7 +90,7 @@ namespace Teamcenter.Soa.Internal.Client.Model
         }
 
         /// <summary>
-        /// Adds or updates the objects of an answer: [{"Uid", "Type", "Properties": {name: {"Values", "UiValues"}}}].
+        /// Adds or updates the objects of an answer: [{"Uid", "Type", "Properties": {name: {"Values", "UiValues", "Array", "Type"}}}].
         /// </summary>
         internal ModelObject[] Populate(JArray modelObjects)
         {
@@ -125,6 +125,12 @@ namespace Teamcenter.Soa.Internal.Client.Model
                     }
                     foreach (JProperty property in properties.Properties())
                     {
+                        if (property.Value["Type"] != null)
+                        {
+                            // Where the answer names the value type (the framework's DescriptorDataType numbers), the
+                            // property gets the runtime's full description.
+                            obj.SoaType.PropDescs[property.Name] = new PropertyDescriptionImpl(property.Name) { Type = (int)property.Value["Type"], Array = (bool?)property.Value["Array"] ?? false };
+                        }
                         obj.SetProperty(new Property(property.Name, Strings(property.Value["Values"]), Strings(property.Value["UiValues"]), this, (bool?)property.Value["Array"] ?? false));
                     }
                 }
