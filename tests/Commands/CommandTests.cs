@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Threading;
 using Backend.Tests.Fx;
 using Xunit;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Client.Fx.HAL;
-using Teamcenter.Client.Fx.HAL.StandAlone;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Core = Teamcenter.Client.Fx.Commands.Core;
@@ -19,26 +16,17 @@ namespace Backend.Tests.Commands
     public class CommandTests : IDisposable
     {
         private readonly FxFixture fx;
-        private readonly StringWriter serverLog = new StringWriter();
-        private readonly PlmServer.Server server;
+        private readonly PlmSession plm;
 
         public CommandTests(FxFixture fx)
         {
             this.fx = fx;
-            int port = FxFixture.FreePort();
-            server = new PlmServer.Server(port, serverLog);
-            server.Start();
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
-                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
-            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
-            fx.OnUi(() => TcSessionManager.TheInstance.GetSession());
+            plm = new PlmSession(fx);
         }
 
         public void Dispose()
         {
-            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
-            server.Stop();
+            plm.Dispose();
         }
 
         [Fact]
@@ -103,7 +91,7 @@ namespace Backend.Tests.Commands
         /// <summary>The line the server logged for the operation: port, operation and request body.</summary>
         private string Request(string operation)
         {
-            foreach (string line in serverLog.ToString().Split('\n'))
+            foreach (string line in plm.Log.Split('\n'))
             {
                 if (line.Contains(" " + operation + " {"))
                     return line;

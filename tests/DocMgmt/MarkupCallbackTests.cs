@@ -3,8 +3,6 @@ using System.IO;
 using Xunit;
 using Backend.Tests.Fx;
 using Teamcenter.Client.Applauncher.Util;
-using Teamcenter.Client.Fx.HAL;
-using Teamcenter.Client.Fx.HAL.StandAlone;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.Markup.UI;
 using Teamcenter.Soa.Client.Model;
@@ -16,25 +14,17 @@ namespace Backend.Tests.DocMgmt
     public class MarkupCallbackTests : IDisposable
     {
         private readonly FxFixture fx;
-        private readonly StringWriter serverLog = new StringWriter();
-        private readonly PlmServer.Server server;
+        private readonly PlmSession plm;
 
         public MarkupCallbackTests(FxFixture fx)
         {
             this.fx = fx;
-            int port = FxFixture.FreePort();
-            server = new PlmServer.Server(port, serverLog);
-            server.Start();
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
-                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
-            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
+            plm = new PlmSession(fx);
         }
 
         public void Dispose()
         {
-            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
-            server.Stop();
+            plm.Dispose();
         }
 
         [Fact]
@@ -50,7 +40,7 @@ namespace Backend.Tests.DocMgmt
                 "<ToolName>Viewer</ToolName><MarkupFilePath>" + file + "</MarkupFilePath><MarkupDSUID></MarkupDSUID>" +
                 "<ControlObjName></ControlObjName><ControlObjUID></ControlObjUID></Callback>", response);
 
-            string request = Array.Find(serverLog.ToString().Split('\n'), line => line.Contains("GetWriteTickets"));
+            string request = Array.Find(plm.Log.Split('\n'), line => line.Contains("GetWriteTickets"));
             Assert.Contains(Path.GetFileName(file), request);
             Assert.Contains("\"DatasetTypeName\":\"Markup\"", request);
             // The stand-in issues no ticket, so no markup dataset is made and none is named back.

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Xunit;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.HAL;
-using Teamcenter.Client.Fx.HAL.StandAlone;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Soa.Internal.Client.Model;
@@ -16,25 +14,17 @@ namespace Backend.Tests.Fx
     public class FileTransferTests : IDisposable
     {
         private readonly FxFixture fx;
-        private readonly StringWriter serverLog = new StringWriter();
-        private readonly PlmServer.Server server;
+        private readonly PlmSession plm;
 
         public FileTransferTests(FxFixture fx)
         {
             this.fx = fx;
-            int port = FxFixture.FreePort();
-            server = new PlmServer.Server(port, serverLog);
-            server.Start();
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
-                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
-            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
+            plm = new PlmSession(fx);
         }
 
         public void Dispose()
         {
-            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
-            server.Stop();
+            plm.Dispose();
         }
 
         [Fact]
@@ -48,7 +38,7 @@ namespace Backend.Tests.Fx
 
             fx.OnUi(() => { session.FileMgmtUtility.PutFilesForDataSet(dataset, ref files, null, null); return 0; });
 
-            string request = Array.Find(serverLog.ToString().Split('\n'), line => line.Contains("GetDatasetWriteTickets"));
+            string request = Array.Find(plm.Log.Split('\n'), line => line.Contains("GetDatasetWriteTickets"));
             Assert.Contains("dataset1", request);
             Assert.Contains(Path.GetFileName(file), request);
             Assert.Contains("HTML", request);

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using Xunit;
 using Backend.Tests.Fx;
-using Teamcenter.Client.Fx.HAL;
-using Teamcenter.Client.Fx.HAL.StandAlone;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Soa.Client.Model;
 using Teamcenter.Services.Loose.Core._2006_03.DataManagement;
@@ -24,26 +21,17 @@ namespace Backend.Tests.Services2
     public class ServiceCommandTests : IDisposable
     {
         private readonly FxFixture fx;
-        private readonly StringWriter serverLog = new StringWriter();
-        private readonly PlmServer.Server server;
+        private readonly PlmSession plm;
 
         public ServiceCommandTests(FxFixture fx)
         {
             this.fx = fx;
-            int port = FxFixture.FreePort();
-            server = new PlmServer.Server(port, serverLog);
-            server.Start();
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
-                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
-            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
-            fx.OnUi(() => TcSessionManager.TheInstance.GetSession());
+            plm = new PlmSession(fx);
         }
 
         public void Dispose()
         {
-            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
-            server.Stop();
+            plm.Dispose();
         }
 
         [Fact]
@@ -64,7 +52,7 @@ namespace Backend.Tests.Services2
             Assert.IsType<ServiceData>(criteria.Result);
             Assert.Null(unload.Error);
             Assert.IsType<ServiceData>(unload.Result);
-            string log = serverLog.ToString();
+            string log = plm.Log;
             Assert.Contains("Core-2006-03-DataManagement CreateFolders", log);
             Assert.Contains("\"Design specifications\"", log);
             Assert.Contains("Workflow-2008-06-Workflow CreateInstance", log);

@@ -1,11 +1,10 @@
 using System;
 using System.IO;
-using Backend.Tests.Fx;
 using Teamcenter.Client.Fx.HAL;
 using Teamcenter.Client.Fx.HAL.StandAlone;
 using Teamcenter.Client.Fx.Session;
 
-namespace Backend.Tests.AttrExchange
+namespace Backend.Tests.Fx
 {
     /// <summary>
     /// A session of the client framework logged in to a PLM server stand-in of its own, whose log
@@ -30,6 +29,12 @@ namespace Backend.Tests.AttrExchange
         }
 
         public TcSession Session { get; private set; }
+
+        /// <summary>The server's log: a line per request.</summary>
+        public string Log
+        {
+            get { return serverLog.ToString(); }
+        }
 
         /// <summary>The logged request of the operation, or "" when it was not sent.</summary>
         public string Request(string operation)
