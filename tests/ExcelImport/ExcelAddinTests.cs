@@ -34,15 +34,22 @@ namespace Backend.Tests.ExcelImport
             }
         }
 
+        // Office loads the add-in once in its process (its Globals take one instance).
+        internal static readonly Lazy<ThisAddIn> AddIn = new Lazy<ThisAddIn>(() =>
+        {
+            Office office = new Office();
+            ThisAddIn addin = new ThisAddIn(new FactoryClass(), office);
+            ((IEntryPoint)addin).Initialize(office);
+            ((IEntryPoint)addin).InitializeDataBindings();
+            return addin;
+        });
+
         [Fact]
         public void AnOpenedWorkbookIsTrackedAndAChangeSavedInExcelMarksItDirtySinceCheckout()
         {
             // The add-in's start turns on Windows Forms visual styles, which needs an X display.
             XDisplay.Ensure();
-            Office office = new Office();
-            ThisAddIn addin = new ThisAddIn(new FactoryClass(), office);
-            ((IEntryPoint)addin).Initialize(office);
-            ((IEntryPoint)addin).InitializeDataBindings();
+            ThisAddIn addin = AddIn.Value;
             // The add-in's exported handlers, and the document module's type maps that the handler
             // reads, as their module resources register them.
             ContributionManager manager = ContributionManager.TheInstance;
