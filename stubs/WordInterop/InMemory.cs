@@ -1,9 +1,11 @@
 // Stand-in for the Word application behind the interop interfaces: documents kept in memory as Word keeps
 // their main text (characters with a paragraph mark "\r" ending each paragraph), with ranges over that
 // text, paragraphs and sentences, Find (plain, or with Word's wildcard patterns, and replace), custom XML
-// parts and document properties. The text carries no styles, so every paragraph is body text. Each document
-// has one window. Word's application events reach the sinks advised on its connection point, called by name
-// as through IDispatch. The selection, views, tables, fields, shapes and files need Word and are refused.
+// parts and document properties. Ranges follow the edits as in Word. Of styles, a paragraph keeps only the
+// outline level a heading style gives it; others are body text. Each document has one window and selection.
+// Word's application events reach the sinks advised on its connection point, called by name as through
+// IDispatch. Comments are kept with their marks in the text. The text holds no tables or content controls;
+// views, fields, shapes, files and the rest of the selection need Word and are refused.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,7 +36,7 @@ namespace Microsoft.Office.Interop.Word
         public string StatusBar { get; set; }
         public int Count { get { return Open_.Count; } }
 
-        public Selection Selection { get { throw WordOnly("The selection"); } }
+        public Selection Selection { get { return Active != null ? Active.Selection : throw WordOnly("The selection"); } }
         public Window ActiveWindow { get { return Active != null ? Active.ActiveWindow : throw new COMException("This command is not available because no document is open.", unchecked((int)0x800A1098)); } }
         public Options Options { get { throw WordOnly("Options"); } }
 
@@ -208,12 +210,12 @@ namespace Microsoft.Office.Interop.Word
         internal string Text { get { return text; } }
 
         public Range Content { get { return new RangeClass(this, 0, text.Length); } }
-        public Paragraphs Paragraphs { get { return new ParagraphsClass(this, 0, text.Length); } }
-        public Sentences Sentences { get { return new SentencesClass(this, 0, text.Length); } }
+        public Paragraphs Paragraphs { get { return new ParagraphsClass(this, 0, int.MaxValue); } }
+        public Sentences Sentences { get { return new SentencesClass(this, 0, int.MaxValue); } }
 
         public Tables Tables { get { throw ApplicationClass.WordOnly("Tables"); } }
-        public TablesOfContents TablesOfContents { get { throw ApplicationClass.WordOnly("Tables of contents"); } }
-        public Comments Comments { get { throw ApplicationClass.WordOnly("Comments"); } }
+        public TablesOfContents TablesOfContents { get { return new NoTables(); } }
+        public Comments Comments { get { return comments ?? (comments = new CommentsClass(this)); } }
         public ContentControls ContentControls { get { throw ApplicationClass.WordOnly("Content controls"); } }
         public InlineShapes InlineShapes { get { throw ApplicationClass.WordOnly("Inline shapes"); } }
         public Hyperlinks Hyperlinks { get { throw ApplicationClass.WordOnly("Hyperlinks"); } }
@@ -234,11 +236,56 @@ namespace Microsoft.Office.Interop.Word
             return new RangeClass(this, Math.Max(0, Math.Min(start, text.Length)), Math.Max(0, Math.Min(end, text.Length)));
         }
 
-        internal void Replace(int start, int end, string value)
+        internal void Replace(int start, int end, string value, RangeClass by = null)
         {
+            // The new text takes the outline level of the paragraph it goes into.
+            WdOutlineLevel level = LevelAt(start);
             text = text.Substring(0, start) + value + text.Substring(end);
+            levels.RemoveRange(start, end - start);
+            levels.InsertRange(start, Enumerable.Repeat(level, value.Length));
             Saved = false;
+            int delta = value.Length - (end - start);
+            Func<int, bool, int> moved = (p, isStart) => p < start || (p == start && !(isStart && start == end)) ? p : p >= end ? p + delta : isStart ? start : start + value.Length;
+            ranges.RemoveAll(r => !r.IsAlive);
+            foreach (RangeClass r in ranges.Select(r => r.Target).OfType<RangeClass>().Where(r => r != by))
+            {
+                r.Start = moved(r.Start, true);
+                r.End = Math.Max(r.Start, moved(r.End, false));
+            }
         }
+
+        // As in Word, ranges follow the edits made before or inside them.
+        private readonly List<WeakReference> ranges = new List<WeakReference>();
+        // The outline level of the paragraph ending at each paragraph mark: Word keeps a paragraph's
+        // style in its mark.
+        private readonly List<WdOutlineLevel> levels = new List<WdOutlineLevel> { WdOutlineLevel.wdOutlineLevelBodyText };
+        private SelectionClass selection;
+        private CommentsClass comments;
+
+        internal void Track(RangeClass range)
+        {
+            ranges.Add(new WeakReference(range));
+        }
+
+        /// <summary>The level of the paragraph holding the position (of its paragraph mark).</summary>
+        internal WdOutlineLevel LevelAt(int position)
+        {
+            int mark = text.IndexOf('\r', Math.Max(0, Math.Min(position, text.Length - 1)));
+            return mark < 0 ? WdOutlineLevel.wdOutlineLevelBodyText : levels[mark];
+        }
+
+        /// <summary>A heading style sets its level; any other style, body text.</summary>
+        internal void SetStyle(Range range, object style)
+        {
+            int heading = -Convert.ToInt32(style) - 1;
+            WdOutlineLevel level = style is WdBuiltinStyle && heading >= 1 && heading <= 9 ? (WdOutlineLevel)heading : WdOutlineLevel.wdOutlineLevelBodyText;
+            foreach (Paragraph paragraph in range.Paragraphs)
+            {
+                levels[paragraph.Range.End - 1] = level;
+            }
+        }
+
+        internal Selection Selection { get { return selection ?? (selection = new SelectionClass(this)); } }
 
         public void Activate()
         {
@@ -306,7 +353,10 @@ namespace Microsoft.Office.Interop.Word
 
         public void DeleteAllComments()
         {
-            throw ApplicationClass.WordOnly("Comments");
+            foreach (Comment comment in Comments)
+            {
+                comment.Delete();
+            }
         }
 
         /// <summary>No undo list is kept here, so there is nothing to clear.</summary>
@@ -325,6 +375,7 @@ namespace Microsoft.Office.Interop.Word
             this.document = document;
             Start = start;
             End = end;
+            document.Track(this);
         }
 
         public int Start { get; set; }
@@ -343,15 +394,16 @@ namespace Microsoft.Office.Interop.Word
             get { return document.Text.Substring(Start, End - Start); }
             set
             {
-                document.Replace(Start, End, value ?? string.Empty);
+                document.Replace(Start, End, value ?? string.Empty, this);
                 End = Start + (value ?? string.Empty).Length;
             }
         }
 
         public string WordOpenXML { get { throw ApplicationClass.WordOnly("Open XML of a range"); } }
-        public Tables Tables { get { throw ApplicationClass.WordOnly("Tables"); } }
+        public Tables Tables { get { return new NoTables(); } }
         public ContentControls ContentControls { get { throw ApplicationClass.WordOnly("Content controls"); } }
-        public ContentControl ParentContentControl { get { throw ApplicationClass.WordOnly("Content controls"); } }
+        /// <summary>Content controls need Word (see ContentControls), so no range lies in one.</summary>
+        public ContentControl ParentContentControl { get { return null; } }
         public Fields Fields { get { throw ApplicationClass.WordOnly("Fields"); } }
         public Font Font { get { throw ApplicationClass.WordOnly("Fonts"); } }
         public Shading Shading { get { throw ApplicationClass.WordOnly("Shading"); } }
@@ -373,13 +425,13 @@ namespace Microsoft.Office.Interop.Word
 
         public void InsertBefore(string Text)
         {
-            document.Replace(Start, Start, Text);
+            document.Replace(Start, Start, Text, this);
             End += Text.Length;
         }
 
         public void InsertAfter(string Text)
         {
-            document.Replace(End, End, Text);
+            document.Replace(End, End, Text, this);
             End += Text.Length;
         }
 
@@ -388,7 +440,7 @@ namespace Microsoft.Office.Interop.Word
         {
             int end = Start == End ? Math.Min(End + 1, document.Text.Length) : End;
             int deleted = end - Start;
-            document.Replace(Start, end, string.Empty);
+            document.Replace(Start, end, string.Empty, this);
             End = Start;
             return deleted;
         }
@@ -442,7 +494,7 @@ namespace Microsoft.Office.Interop.Word
         {
         }
 
-        public bool Execute(ref object FindText, ref object MatchCase, ref object MatchWholeWord, ref object MatchWildcards, ref object MatchSoundsLike, ref object MatchAllWordForms, ref object Forward, ref object Wrap, ref object Format, ref object ReplaceWith, ref object Replace, ref object MatchKashida, ref object MatchDiacritics, ref object MatchAlefHamza, ref object MatchControl)
+        public bool Execute([Optional] ref object FindText, [Optional] ref object MatchCase, [Optional] ref object MatchWholeWord, [Optional] ref object MatchWildcards, [Optional] ref object MatchSoundsLike, [Optional] ref object MatchAllWordForms, [Optional] ref object Forward, [Optional] ref object Wrap, [Optional] ref object Format, [Optional] ref object ReplaceWith, [Optional] ref object Replace, [Optional] ref object MatchKashida, [Optional] ref object MatchDiacritics, [Optional] ref object MatchAlefHamza, [Optional] ref object MatchControl)
         {
             if (ApplicationClass.Given(FindText)) Text = (string)FindText;
             if (ApplicationClass.Given(MatchCase)) this.MatchCase = Convert.ToBoolean(MatchCase);
@@ -452,14 +504,14 @@ namespace Microsoft.Office.Interop.Word
             var replace = ApplicationClass.Given(Replace) ? (WdReplace)Convert.ToInt32(Replace) : WdReplace.wdReplaceNone;
             string replaceWith = ApplicationClass.Given(ReplaceWith) ? (string)ReplaceWith : string.Empty;
 
-            string pattern = this.MatchWildcards ? FromWildcards(Text) : Regex.Escape(Text ?? string.Empty);
+            string pattern = this.MatchWildcards ? FromWildcards(Text) : Regex.Escape(Text ?? string.Empty).Replace(@"\^p", "\r");
             if (wholeWord)
             {
                 pattern = @"\b" + pattern + @"\b";
             }
             var options = this.MatchWildcards || this.MatchCase ? RegexOptions.None : RegexOptions.IgnoreCase;
             var regex = new Regex(pattern, this.Forward ? options : options | RegexOptions.RightToLeft);
-            string replacement = this.MatchWildcards ? Regex.Replace(replaceWith.Replace("$", "$$"), @"\\([1-9])", "$$$1") : replaceWith.Replace("$", "$$");
+            string replacement = this.MatchWildcards ? Regex.Replace(replaceWith.Replace("$", "$$"), @"\\([1-9])", "$$$1") : replaceWith.Replace("$", "$$").Replace("^p", "\r");
 
             int from = range.Start, to = moved || range.Start == range.End ? document.Text.Length : range.End;
             if (moved)
@@ -576,10 +628,10 @@ namespace Microsoft.Office.Interop.Word
         public Paragraph First { get { return Listed.First(); } }
         public Paragraph Last { get { return Listed.Last(); } }
 
-        /// <summary>The text has no styles: every paragraph is body text.</summary>
+        /// <summary>The paragraphs' level when they share one, else Word's wdUndefined.</summary>
         public WdOutlineLevel OutlineLevel
         {
-            get { return WdOutlineLevel.wdOutlineLevelBodyText; }
+            get { var all = Listed.Select(p => p.OutlineLevel).Distinct().ToList(); return all.Count == 1 ? all[0] : (WdOutlineLevel)9999999; }
             set { throw ApplicationClass.WordOnly("Styles"); }
         }
 
@@ -604,17 +656,20 @@ namespace Microsoft.Office.Interop.Word
 
     public class ParagraphClass : Paragraph
     {
+        private readonly RangeClass range;
+
         internal ParagraphClass(Range range)
         {
-            Range = range;
+            this.range = (RangeClass)range;
         }
 
-        public Range Range { get; private set; }
+        /// <summary>As in Word, a new range on each call, so moving it leaves the paragraph as it is.</summary>
+        public Range Range { get { return new RangeClass((DocumentClass)range.Document, range.Start, range.End); } }
 
-        /// <summary>The text has no styles: every paragraph is body text.</summary>
+        /// <summary>The level kept in the paragraph mark (see set_Style).</summary>
         public WdOutlineLevel OutlineLevel
         {
-            get { return WdOutlineLevel.wdOutlineLevelBodyText; }
+            get { return ((DocumentClass)range.Document).LevelAt(range.End - 1); }
             set { throw ApplicationClass.WordOnly("Styles"); }
         }
 
@@ -623,9 +678,10 @@ namespace Microsoft.Office.Interop.Word
             throw ApplicationClass.WordOnly("Styles");
         }
 
+        /// <summary>A built-in heading style gives its outline level; any other style, body text.</summary>
         public void set_Style(ref object prop)
         {
-            throw ApplicationClass.WordOnly("Styles");
+            ((DocumentClass)range.Document).SetStyle(range, prop);
         }
     }
 
@@ -660,6 +716,143 @@ namespace Microsoft.Office.Interop.Word
         public IEnumerator GetEnumerator()
         {
             return Listed.GetEnumerator();
+        }
+    }
+
+    /// <summary>The text holds no tables: the empty table collections.</summary>
+    public class NoTables : Tables, TablesOfContents
+    {
+        public int Count { get { return 0; } }
+        Table Tables.this[int Index] { get { throw new COMException("The requested member of the collection does not exist.", unchecked((int)0x800A16B5)); } }
+        TableOfContents TablesOfContents.this[int Index] { get { throw new COMException("The requested member of the collection does not exist.", unchecked((int)0x800A16B5)); } }
+
+        public Table Add(Range Range, int NumRows, int NumColumns, ref object DefaultTableBehavior, ref object AutoFitBehavior)
+        {
+            throw ApplicationClass.WordOnly("Tables");
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return Enumerable.Empty<object>().GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// The selection in a document's window, a range of its text. Going to the first line is going to
+    /// the start of the text; other lines and pages need Word's layout.
+    /// </summary>
+    public class SelectionClass : Selection
+    {
+        private readonly RangeClass range;
+
+        internal SelectionClass(DocumentClass document)
+        {
+            range = new RangeClass(document, 0, 0);
+        }
+
+        public int Start { get { return range.Start; } set { range.Start = value; } }
+        public int End { get { return range.End; } set { range.End = value; } }
+        public string Text { get { return range.Text; } set { range.Text = value; } }
+        public Range Range { get { return new RangeClass((DocumentClass)range.Document, range.Start, range.End); } }
+        public Paragraphs Paragraphs { get { return range.Paragraphs; } }
+        public InlineShapes InlineShapes { get { throw ApplicationClass.WordOnly("Inline shapes"); } }
+
+        public Range GoTo(ref object What, ref object Which, ref object Count, ref object Name)
+        {
+            if (Convert.ToInt32(What) != (int)WdGoToItem.wdGoToLine || Convert.ToInt32(Which) != (int)WdGoToDirection.wdGoToFirst)
+            {
+                throw ApplicationClass.WordOnly("Going to a line or page");
+            }
+            range.Start = 0;
+            range.End = 0;
+            return Range;
+        }
+
+        public void Collapse(ref object Direction) { throw ApplicationClass.WordOnly("The selection"); }
+        public void InsertAfter(string Text) { throw ApplicationClass.WordOnly("The selection"); }
+        public void InsertParagraph() { throw ApplicationClass.WordOnly("The selection"); }
+        public void Cut() { throw ApplicationClass.WordOnly("The clipboard"); }
+        public void SplitTable() { throw ApplicationClass.WordOnly("Tables"); }
+        public void Select() { throw ApplicationClass.WordOnly("The selection"); }
+    }
+
+    /// <summary>
+    /// A document's comments, in the order of their reference marks: as in Word, each comment's mark is a
+    /// character ("\u0005") in the main text right after the commented scope; its text is a story of its own.
+    /// </summary>
+    public class CommentsClass : Comments
+    {
+        private readonly DocumentClass document;
+        private readonly List<CommentClass> comments = new List<CommentClass>();
+
+        internal CommentsClass(DocumentClass document)
+        {
+            this.document = document;
+        }
+
+        private List<CommentClass> Listed { get { return comments.OrderBy(c => c.Reference.Start).ToList(); } }
+
+        public int Count { get { return comments.Count; } }
+        public Comment this[int Index] { get { return Listed[Index - 1]; } }
+
+        public Comment Add(Range Range, [Optional] ref object Text)
+        {
+            var scope = new RangeClass(document, Range.Start, Range.End);
+            document.Replace(scope.End, scope.End, "\u0005");
+            var comment = new CommentClass(this, document, scope, new RangeClass(document, scope.End, scope.End + 1), ApplicationClass.Given(Text) ? (string)Text : string.Empty);
+            comments.Add(comment);
+            return comment;
+        }
+
+        internal void Remove(CommentClass comment)
+        {
+            comments.Remove(comment);
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return Listed.GetEnumerator();
+        }
+    }
+
+    public class CommentClass : Comment
+    {
+        private readonly CommentsClass owner;
+        private readonly RangeClass scope;
+        private readonly RangeClass reference;
+        private readonly DocumentClass story;
+
+        internal CommentClass(CommentsClass owner, DocumentClass document, RangeClass scope, RangeClass reference, string text)
+        {
+            this.owner = owner;
+            this.scope = scope;
+            this.reference = reference;
+            story = new DocumentClass((ApplicationClass)document.Application, "Comment");
+            story.Content.InsertBefore(text);
+            Date = DateTime.Now;
+            Author = string.Empty;
+            Initial = string.Empty;
+        }
+
+        /// <summary>The comment's text, without the story's closing paragraph mark.</summary>
+        public Range Range { get { return new RangeClass(story, 0, story.Text.Length - 1); } }
+        public Range Scope { get { return new RangeClass((DocumentClass)scope.Document, scope.Start, scope.End); } }
+        public Range Reference { get { return new RangeClass((DocumentClass)reference.Document, reference.Start, reference.End); } }
+        public DateTime Date { get; private set; }
+        public bool ShowTip { get; set; }
+        public string Author { get; set; }
+        public string Initial { get; set; }
+
+        public void Edit()
+        {
+            throw ApplicationClass.WordOnly("Editing a comment in its pane");
+        }
+
+        /// <summary>Takes the reference mark out of the main text.</summary>
+        public void Delete()
+        {
+            reference.Text = string.Empty;
+            owner.Remove(this);
         }
     }
 }

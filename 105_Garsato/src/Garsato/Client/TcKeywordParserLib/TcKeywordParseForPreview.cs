@@ -112,7 +112,7 @@ namespace Teamcenter.Client.TcKeywordParserLib
                             _missing,
                             _missing,
                             "",
-                            _missing,
+                            WdReplace.wdReplaceOne,
                             _missing,
                             _missing,
                             _missing,
