@@ -28,7 +28,7 @@ namespace Backend.Tests.DocMgmt
     /// stand-in: the parts of its jobs that need no window.
     /// </summary>
     [Collection("Fx")]
-    public class DocMgmtTests : IDisposable
+    public partial class DocMgmtTests : IDisposable
     {
         private readonly FxFixture fx;
         private readonly StringWriter serverLog = new StringWriter();
