@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using Xunit;
+using Backend.Tests.AddIns;
 using Teamcenter.Client.DocMgmt;
 using Teamcenter.Client.DocMgmt.Commands;
 using Teamcenter.Client.DocMgmt.UI;
@@ -12,7 +14,8 @@ using Teamcenter.Soa.Client.Model;
 namespace Backend.Tests.DocMgmt
 {
     /// <summary>
-    /// Search, delete and cut/paste of the document module below their windows and context menus.
+    /// Search, delete, cut/paste, the worklist and project assignment of the document module below
+    /// their windows and context menus.
     /// </summary>
     public partial class DocMgmtTests
     {
@@ -91,6 +94,46 @@ namespace Backend.Tests.DocMgmt
 
             Assert.Contains("{\"ChildrenObj\":[\"ds_cut\"],\"ClientId\":\"fl_fromcontents\",\"ParentObj\":\"fl_from\",\"PropertyName\":\"contents\"}", cut);
             Assert.Contains("{\"ChildrenObj\":[\"ds_cut\"],\"ClientId\":\"fl_to\",\"ParentObj\":\"fl_to\"", WaitForRequest("AddChildren"));
+        }
+
+        [Fact]
+        public void TheWorklistShowsTheUsersInboxAndOnlyItsTasksToPerformAndToTrack()
+        {
+            using (SeededServer seeded = new SeededServer(fx))
+            {
+                seeded.Add("User:alice", "User", "subscribed_inboxes", SeededServer.Typed(8, true, "inbox1"));
+                seeded.Add("inbox1", "TaskInbox", "object_string", "alice", "contents", SeededServer.Typed(8, true, "perform1", "track1", "other1"));
+                seeded.Add("perform1", "TasksToPerform", "object_string", "Tasks To Perform");
+                seeded.Add("track1", "TasksToTrack", "object_string", "Tasks To Track");
+                seeded.Add("other1", "Folder", "object_string", "Newstuff");
+                fx.OnUi(() => TcAppSessionMgr.TheInstance.GetSession());
+                // As the worklist pane's tree expands its root and then the inbox below it.
+                DataNavigatorProvider navigators = new DataNavigationHelper(null).Navigation_DataNavigatorProvider;
+
+                List<TcComponent> inboxes = fx.OnUi(() => new MyWorklistNavigator(null).GetTargets());
+                List<TcComponent> folders = fx.OnUi(() => navigators(null, null, inboxes[0]).GetTargets());
+
+                Assert.Equal(new[] { "inbox1" }, inboxes.Select(i => i.Uid));
+                Assert.Equal(new[] { "perform1", "track1" }, folders.Select(f => f.Uid));
+            }
+        }
+
+        [Fact]
+        public void AssignProjectSendsTheObjectsWithTheProjectsToAssignAndToRemove()
+        {
+            TcComponent document = LoginAndGetDataset("ds_prj");
+            var assign = new List<ITcComponent> { Component("TC_Project", "prj_add") };
+            var remove = new List<ITcComponent> { Component("TC_Project", "prj_rem") };
+
+            // As the dialog's OK: the projects picked for assignment and removal, and the selected objects.
+            bool done = fx.OnUi(() => TcProjectManager.AssignOrRemoveProjects(assign, remove, new List<ITcComponent> { document }));
+
+            Assert.True(done);
+            string request = WaitForRequest("AssignOrRemoveObjects");
+            Assert.Contains("\"ObjectToAssign\":[\"ds_prj\"]", request);
+            Assert.Contains("\"ObjectToRemove\":[\"ds_prj\"]", request);
+            Assert.Contains("\"Projects\":[\"prj_add\"]", request);
+            Assert.Contains("\"Projects\":[\"prj_rem\"]", request);
         }
     }
 }

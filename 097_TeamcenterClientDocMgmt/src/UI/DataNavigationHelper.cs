@@ -198,7 +198,7 @@ namespace Teamcenter.Client.DocMgmt.UI
         private static DataNavigator GetTaskInboxNavigator(ITcComponent taskInbox)
         {
             // Limits the inbox to children with these two names only.
-            return new DataNavigator(taskInbox, "-direction=down, –name=Tasks To Perform|Tasks To Track");
+            return new DataNavigator(taskInbox, "-direction=down, -name=Tasks To Perform|Tasks To Track");
         }
     }
 }
