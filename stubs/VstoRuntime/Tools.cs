@@ -137,7 +137,7 @@ namespace Microsoft.Office.Tools
                 types = e.Types.Where(t => t != null).ToArray();
             }
             return types
-                .Where(t => t != null && typeof(RibbonBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+                .Where(t => typeof(RibbonBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
                 .Select(t => (IRibbonExtension)Activator.CreateInstance(t)).ToArray();
         }
 
