@@ -68,7 +68,7 @@ namespace Backend.Tests.DocMgmt
             var result = fx.OnUi(() => command.ExecuteSync());
 
             Assert.Null(result.Error);
-            string log = serverLog.ToString();
+            string log = plm.Log;
             Assert.True(log.IndexOf(" DeleteRelations ") < log.IndexOf(" DeleteObjects ") && log.IndexOf(" DeleteObjects ") < log.IndexOf(" RefreshObjects "), log);
             Assert.Contains("\"PrimaryObject\":\"fl_del\",\"RelationType\":\"contents\",\"SecondaryObject\":\"ds_del\"", WaitForRequest("DeleteRelations"));
             Assert.Contains("\"ds_del\"", WaitForRequest("DeleteObjects"));

@@ -13,8 +13,6 @@ using Teamcenter.Client.DocMgmt;
 using Teamcenter.Client.DocMgmt.Office;
 using Teamcenter.Client.DocMgmt.UI;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.HAL;
-using Teamcenter.Client.Fx.HAL.StandAlone;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Services.Loose.Core._2008_06.PropDescriptor;
@@ -31,37 +29,27 @@ namespace Backend.Tests.DocMgmt
     public partial class DocMgmtTests : IDisposable
     {
         private readonly FxFixture fx;
-        private readonly StringWriter serverLog = new StringWriter();
-        private readonly PlmServer.Server server;
-        private readonly string serverUri;
+        private readonly PlmSession plm;
         private static readonly FieldInfo AppSessionMgr = typeof(TcAppSessionMgr).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static);
 
         public DocMgmtTests(FxFixture fx)
         {
             this.fx = fx;
-            int port = FxFixture.FreePort();
-            server = new PlmServer.Server(port, serverLog);
-            server.Start();
-            serverUri = "http://127.0.0.1:" + port + "/tc";
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
-                new HTTPConnectionData() { DisplayName = "Test", Uri = serverUri };
+            plm = new PlmSession(fx, false);
             // What the add-in's start does: the module's ModuleInit adds its assembly's catalog, the
             // start resolves the contributions, and the app session manager is made afterwards.
             // Mono cannot load the module's WPF controls, so its catalog here holds its session part.
             ContributionManager.TheInstance.AddCatalog(new TypeCatalog(typeof(TemporaryFiles).Assembly.GetType("Teamcenter.Client.DocMgmt.DocMgtSessionInitializer")));
             ContributionManager.TheInstance.ResolveContributions();
             AppSessionMgr.SetValue(null, null);
-            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
         }
 
         public void Dispose()
         {
-            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
+            plm.Dispose();
             TcSessionManager.TheInstance.SessionInitializer = null;
             AppSessionMgr.SetValue(null, null);
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
             ContributionManager.TheInstance.DisposeForTesting();
-            server.Stop();
         }
 
         private TcComponent LoginAndGetDataset(string uid)
@@ -73,11 +61,11 @@ namespace Backend.Tests.DocMgmt
 
         private string WaitForRequest(string operation)
         {
-            for (int i = 0; i < 100 && !serverLog.ToString().Contains(operation); i++)
+            for (int i = 0; i < 100 && !plm.Log.Contains(operation); i++)
             {
                 Thread.Sleep(100);
             }
-            string log = serverLog.ToString();
+            string log = plm.Log;
             Assert.Contains(operation, log);
             return log.Substring(log.IndexOf(operation));
         }
@@ -116,7 +104,7 @@ namespace Backend.Tests.DocMgmt
             bool done = fx.OnUi(() => ReservationHelper.ReservationPreferenceCheckAndCheckin(new List<ITcComponent> { dataset }));
 
             Assert.True(done);
-            Assert.Contains("Confirm_checkin_suppressed", serverLog.ToString());
+            Assert.Contains("Confirm_checkin_suppressed", plm.Log);
             Assert.Contains("ds_ci", WaitForRequest("Checkin"));
         }
 
@@ -215,7 +203,7 @@ namespace Backend.Tests.DocMgmt
             Assert.Equal("Unit1", first.BaseName);
             Assert.Equal("Unit2-ds_2F1", row.BaseName);
             Assert.True(data.HasCustomData(unit, "Unit2-ds_2F1"));
-            Assert.Equal(serverUri + "/launchapp?-attach=true&-s=226TCSession&-o=ds/1" + Constants.NULL_UID,
+            Assert.Equal(plm.Uri + "/launchapp?-attach=true&-s=226TCSession&-o=ds/1" + Constants.NULL_UID,
                 data.GetAttribute(row.SelectSingleNode("i:WebClientURL"), "href"));
             Assert.Equal("ds/1", row.SelectSingleNode("i:uid").Text);
             Assert.Single(parts.SelectByNamespace("PLM").Cast<CustomXMLPart>());

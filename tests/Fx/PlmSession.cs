@@ -16,19 +16,27 @@ namespace Backend.Tests.Fx
         private readonly StringWriter serverLog = new StringWriter();
         private readonly PlmServer.Server server;
 
-        public PlmSession(FxFixture fx)
+        /// <param name="login">False leaves the login to the code under test (the prompt answers it).</param>
+        public PlmSession(FxFixture fx, bool login = true)
         {
             this.fx = fx;
             int port = FxFixture.FreePort();
             server = new PlmServer.Server(port, serverLog);
             server.Start();
+            Uri = "http://127.0.0.1:" + port + "/tc";
             ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
-                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
+                new HTTPConnectionData() { DisplayName = "Test", Uri = Uri };
             TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
-            Session = fx.OnUi(() => TcSessionManager.TheInstance.GetSession());
+            if (login)
+            {
+                Session = fx.OnUi(() => TcSessionManager.TheInstance.GetSession());
+            }
         }
 
         public TcSession Session { get; private set; }
+
+        /// <summary>The connection's address.</summary>
+        public string Uri { get; private set; }
 
         /// <summary>The server's log: a line per request.</summary>
         public string Log
