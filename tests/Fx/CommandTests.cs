@@ -42,6 +42,22 @@ namespace Backend.Tests.Fx
             }
         }
 
+        /// <summary>Waits in the background until released, as a long server call would.</summary>
+        private class BlockedCommand : SessionInfoCommand
+        {
+            public readonly ManualResetEvent Release = new ManualResetEvent(false);
+
+            public BlockedCommand(TcSession session) : base(session)
+            {
+            }
+
+            protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
+            {
+                Release.WaitOne();
+                base._Execute(worker, e);
+            }
+        }
+
         public CommandTests(FxFixture fx)
         {
             this.fx = fx;
@@ -111,6 +127,32 @@ namespace Backend.Tests.Fx
 
             Assert.True(firstDone.WaitOne(0));
             Assert.Equal("alice", result.Result.User.GetProperty("user_name").StringValue);
+            Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
+        }
+
+        [Fact]
+        public void CommandAfterACancelledOneStartsOnceAndTheSchedulerIsIdleAfter()
+        {
+            BlockedCommand running = new BlockedCommand(session);
+            SessionInfoCommand cancelled = new SessionInfoCommand(session);
+            SessionInfoCommand last = new SessionInfoCommand(session);
+            int completions = 0;
+            Exception error = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            last.CommandCompleted += (sender, e) => { completions++; error = e.Error; done.Set(); };
+            ScheduledCommand queued = fx.OnUi(() =>
+            {
+                running.ExecuteAsync();
+                TcCommandScheduler.TheInstance.Cancel(cancelled.ExecuteAsync());
+                return last.ExecuteAsync();
+            });
+
+            running.Release.Set();
+
+            Assert.True(done.WaitOne(10000), "no completion");
+            Assert.Equal(1, fx.OnUi(() => completions));
+            Assert.Null(error);
+            Assert.Null(queued.Error);
             Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
         }
 

@@ -897,7 +897,7 @@ namespace Teamcenter.Client.Fx.Commands
                         _logger.Debug("   DEBUG - 0 commands queued");
                     }
 
-                    // Loop through the queue to look for remaining un-cancelled commands
+                    // Find the first un-cancelled command; a cancelled one is removed by re-entry below
                     while (true)
                     {
                         _logger.Debug("   DEBUG - " + _soaQueue.Count.ToString() + " commands queued");
@@ -916,9 +916,11 @@ namespace Teamcenter.Client.Fx.Commands
                             _logger.Debug("  DEBUG removing cancelled command");
                             // Raising the completion re-enters this handler on the same thread;
                             // the lock is re-entrant. The re-entered call dequeues the flagged
-                            // entry, so this loop advances. Each re-entry also lowers the busy
-                            // count once.
+                            // entry, skips the cancelled ones after it, starts the next and lowers
+                            // the busy count for the flagged one, so this call only lowers its own.
                             scheduledCmd.Command.OnCommandCompleted(new RunWorkerCompletedEventArgs(null, null, true));  // removes it from queue
+                            _parentScheduler.IsBusy = false;
+                            return;
                         }
                     }
 
