@@ -897,7 +897,7 @@ namespace Teamcenter.Client.Fx.Commands
                         _logger.Debug("   DEBUG - 0 commands queued");
                     }
 
-                    // Find the first un-cancelled command; a cancelled one is removed by re-entry below
+                    // Loop through the queue to look for remaining un-cancelled commands
                     while (true)
                     {
                         _logger.Debug("   DEBUG - " + _soaQueue.Count.ToString() + " commands queued");
