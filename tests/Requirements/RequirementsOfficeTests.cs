@@ -2,16 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Backend.Tests.AttrExchange;
+using Backend.Tests.Fx;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.Excel;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcReq_Application;
 using Teamcenter.Client.TcReq_Excel;
 using Teamcenter.Client.TcReq_Infrastructure.Helpers;
+using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Model.Services;
 using Teamcenter.Client.TcReq_Presentation;
 using Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon;
+using Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel;
+using Teamcenter.Client.TcReq_Presentation.Views.FlatFile;
 using Teamcenter.Client.TcReq_Word;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -22,10 +27,14 @@ namespace Backend.Tests.Requirements
     /// The requirements modules as the Word and Excel add-ins call them: their exported event sinks
     /// on Office's events, and the requirements ribbon's callbacks, over the Office stand-ins.
     /// </summary>
+    [Collection("Fx")]
     public class RequirementsOfficeTests
     {
-        public RequirementsOfficeTests()
+        private readonly FxFixture fx;
+
+        public RequirementsOfficeTests(FxFixture fx)
         {
+            this.fx = fx;
             // The framework's log folder is under APPDATA, which Windows always has.
             if (Environment.GetEnvironmentVariable("APPDATA") == null)
             {
@@ -144,6 +153,29 @@ namespace Backend.Tests.Requirements
                     TcReqUserSession.Instance.ReqDocuments.Remove(doc.FullName);
                     TcReqWordDocumentService.DisposeDocument(mode);
                 }
+            }
+        }
+
+        [Fact]
+        public void AFlatFileImportWhileAnotherRequirementsDocumentIsOpenImportsTheUnpreviewedFileDirectly()
+        {
+            Workbook workbook = Sheet("<REQ:R1>");
+            TcReqUserSession.Instance.ReqDocuments["Other.docx"] = new TcReqDocument(null, new List<TcMetadataProperty>(), null);
+            try
+            {
+                using (var plm = new PlmSession(fx))
+                {
+                    var import = new ImportViewModel("TcFFExcelConfig.xml") { Document = workbook, FilePath = "Brakes.xlsx", Mode = ImportFormMode.Update, SpecUID = "spec-1" };
+                    fx.OnUi(() => { import.ImportCommand.Execute(null); return 0; });
+                    SpinWait.SpinUntil(() => !import.IsImporting, 10000);
+
+                    // The import went on to the server, which checks the specification type first.
+                    Assert.Contains("\"RequirementSpec\"", plm.Request("FindDisplayableSubBusinessObjectsWithDisplayNames"));
+                }
+            }
+            finally
+            {
+                TcReqUserSession.Instance.ReqDocuments.Remove("Other.docx");
             }
         }
     }

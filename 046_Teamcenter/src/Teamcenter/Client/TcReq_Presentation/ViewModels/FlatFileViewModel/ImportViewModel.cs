@@ -492,7 +492,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
 
             // Previewed documents are looked up by file path, so the path here must be the same
             // one the preview used.
-            TcReqDocument tcReqDocument = TcReqUserSession.Instance.ReqDocuments[_filePath] as TcReqDocument;
+            TcReqDocument tcReqDocument = TcReqUserSession.Instance.ReqDocuments.ContainsKey(_filePath) ? TcReqUserSession.Instance.ReqDocuments[_filePath] as TcReqDocument : null;
             if (tcReqDocument != null)
             {
                 TcReqStructure tcReqStructure = tcReqDocument.RequirementStructure;
