@@ -2,26 +2,31 @@
 // (value, id, fill, comment) and row outline levels are kept in memory, with ranges addressed as Excel
 // addresses them (1-based rows and columns, "A1" / "$A$1:$B$2" addresses, defined names), so code that
 // reads and writes sheets runs without Excel. Opening a file gives a workbook named after it (its cells are not
-// read); showing anything needs Excel and is refused.
+// read); showing anything needs Excel and is refused. Excel's application events (new, open, activate,
+// before save, before close of a workbook) reach the sinks advised on its connection point, called by name
+// as through IDispatch.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using System.Text.RegularExpressions;
 using Microsoft.Office.Core;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    public class ApplicationClass : Application
+    public class ApplicationClass : Application, IConnectionPointContainer
     {
         internal readonly List<WorkbookClass> OpenBooks = new List<WorkbookClass>();
         internal WorkbookClass Active;
+        internal readonly ApplicationEventsPoint Events;
 
         public ApplicationClass()
         {
             DisplayAlerts = true;
+            Events = new ApplicationEventsPoint(this);
         }
 
         public Workbook ActiveWorkbook { get { return Active; } }
@@ -55,6 +60,102 @@ namespace Microsoft.Office.Interop.Excel
                 : list.ElementAtOrDefault(Convert.ToInt32(index) - 1);
             return found ?? throw new COMException("Subscript out of range", WorksheetClass.DISP_E_BADINDEX);
         }
+
+        /// <summary>A new or opened workbook, made the active one: its event (NewWorkbook or WorkbookOpen), then WorkbookActivate.</summary>
+        internal void Opened(WorkbookClass book, string name)
+        {
+            OpenBooks.Add(book);
+            Active = book;
+            Events.Raise(name, book);
+            Events.Raise("WorkbookActivate", book);
+        }
+
+        /// <summary>Makes the workbook the active one; WorkbookActivate when it was not.</summary>
+        internal void Activate(WorkbookClass book)
+        {
+            if (Active != book)
+            {
+                Active = book;
+                if (book != null)
+                {
+                    Events.Raise("WorkbookActivate", book);
+                }
+            }
+        }
+
+        /// <summary>Only the application events (AppEvents) are sent here.</summary>
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            if (riid != ApplicationEventsPoint.Events)
+            {
+                throw new COMException("No such connection point.", unchecked((int)0x80040200));
+            }
+            ppCP = Events;
+        }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
+        {
+            throw new NotSupportedException("Listing connection points needs the Excel application.");
+        }
+    }
+
+    /// <summary>The sinks advised for Excel's application events, each called by the event's name.</summary>
+    public class ApplicationEventsPoint : IConnectionPoint
+    {
+        internal static readonly Guid Events = new Guid("00024413-0000-0000-C000-000000000046");
+        private readonly ApplicationClass app;
+        private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
+        private int lastCookie;
+
+        internal ApplicationEventsPoint(ApplicationClass app)
+        {
+            this.app = app;
+        }
+
+        public void Advise(object pUnkSink, out int pdwCookie)
+        {
+            pdwCookie = ++lastCookie;
+            sinks.Add(pdwCookie, pUnkSink);
+        }
+
+        public void Unadvise(int dwCookie)
+        {
+            sinks.Remove(dwCookie);
+        }
+
+        public void GetConnectionInterface(out Guid pIID)
+        {
+            pIID = Events;
+        }
+
+        public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
+        {
+            ppCPC = app;
+        }
+
+        public void EnumConnections(out IEnumConnections ppEnum)
+        {
+            throw new NotSupportedException("Listing connections needs the Excel application.");
+        }
+
+        internal void Raise(string name, params object[] args)
+        {
+            foreach (object sink in sinks.Values.ToList())
+            {
+                sink.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, sink, args);
+            }
+        }
+
+        /// <summary>WorkbookBeforeSave or WorkbookBeforeClose: true when a sink cancelled.</summary>
+        internal bool RaiseCancellable(string name, params object[] args)
+        {
+            object[] all = args.Concat(new object[] { false }).ToArray();
+            foreach (object sink in sinks.Values.ToList())
+            {
+                sink.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, sink, all);
+            }
+            return (bool)all[all.Length - 1];
+        }
     }
 
     public class WorkbooksClass : Workbooks
@@ -77,8 +178,7 @@ namespace Microsoft.Office.Interop.Excel
         public Workbook Add(object Template = null)
         {
             var book = new WorkbookClass(app, "Book" + (app.OpenBooks.Count + 1));
-            app.OpenBooks.Add(book);
-            app.Active = book;
+            app.Opened(book, "NewWorkbook");
             return book;
         }
 
@@ -94,9 +194,9 @@ namespace Microsoft.Office.Interop.Excel
             if (book == null)
             {
                 book = new WorkbookClass(app, System.IO.Path.GetFileName(full)) { FullName = full, Path = System.IO.Path.GetDirectoryName(full), ReadOnly = true.Equals(ReadOnly) };
-                app.OpenBooks.Add(book);
+                app.Opened(book, "WorkbookOpen");
             }
-            app.Active = book;
+            app.Activate(book);
             return book;
         }
 
@@ -143,17 +243,24 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Activate()
         {
-            app.Active = this;
+            app.Activate(this);
         }
 
         public void Save()
         {
-            Saved = true;
+            if (!app.Events.RaiseCancellable("WorkbookBeforeSave", this, false))
+            {
+                Saved = true;
+            }
         }
 
         /// <summary>Takes the new name and counts as saved; no file is written (that needs Excel).</summary>
         public void SaveAs(object Filename = null, object FileFormat = null, object Password = null, object WriteResPassword = null, object ReadOnlyRecommended = null, object CreateBackup = null, XlSaveAsAccessMode AccessMode = XlSaveAsAccessMode.xlNoChange, object ConflictResolution = null, object AddToMru = null, object TextCodepage = null, object TextVisualLayout = null, object Local = null)
         {
+            if (app.Events.RaiseCancellable("WorkbookBeforeSave", this, false))
+            {
+                return;
+            }
             var file = Filename as string;
             if (!string.IsNullOrEmpty(file))
             {
@@ -166,10 +273,14 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Close(object SaveChanges = null, object Filename = null, object RouteWorkbook = null)
         {
+            if (app.Events.RaiseCancellable("WorkbookBeforeClose", this))
+            {
+                return;
+            }
             app.OpenBooks.Remove(this);
             if (app.Active == this)
             {
-                app.Active = app.OpenBooks.LastOrDefault();
+                app.Activate(app.OpenBooks.LastOrDefault());
             }
         }
     }

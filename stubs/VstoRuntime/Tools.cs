@@ -1,10 +1,11 @@
 // Stand-in for the Visual Studio Tools for Office runtime (Microsoft.Office.Tools, .Excel, .Word,
 // .Outlook, and Microsoft.VisualStudio.Tools.Applications.Runtime): the add-in base classes, factories and
 // task panes the tree's add-ins are built on. A host starts an add-in as the runtime does, through
-// IEntryPoint (Initialize, InitializeDataBindings, FinishInitialization, OnShutdown), making the add-in's
-// designer ribbons before its Startup as Office asks for the ribbon first; the add-in's host
-// objects (the application) come from the IServiceProvider the host gives the add-in's constructor. Task
-// panes are plain objects holding their control, title, size, dock position and visibility.
+// IEntryPoint (Initialize, InitializeDataBindings, FinishInitialization, OnShutdown), asking the add-in for
+// its ribbon (RequestService) and making its designer ribbons before its Startup, as Office asks for the
+// ribbon first; the add-in's host objects (the application) come from the IServiceProvider the host gives
+// the add-in's constructor. Task panes are plain objects holding their control, title, size, dock position
+// and visibility.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -173,6 +174,7 @@ namespace Microsoft.Office.Tools
 
         void IEntryPoint.FinishInitialization()
         {
+            RequestService(typeof(IRibbonExtensibility).GUID);
             CreateRibbonObjects();
             FinishInitialization();
         }

@@ -4,8 +4,9 @@
 // parts and document properties. Ranges follow the edits as in Word. Of styles, a paragraph keeps only the
 // outline level a heading style gives it; others are body text. Each document has one window and selection.
 // Word's application events reach the sinks advised on its connection point, called by name as through
-// IDispatch. Comments are kept with their marks in the text. The text holds no tables or content controls;
-// views, fields, shapes, files and the rest of the selection need Word and are refused.
+// IDispatch. Comments are kept with their marks in the text. The main text is the one story listed. The text
+// holds no tables, content controls, bookmarks or fields (updating fields updates none); views, shapes,
+// files and the rest of the selection need Word and are refused.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -219,8 +220,8 @@ namespace Microsoft.Office.Interop.Word
         public ContentControls ContentControls { get { throw ApplicationClass.WordOnly("Content controls"); } }
         public InlineShapes InlineShapes { get { throw ApplicationClass.WordOnly("Inline shapes"); } }
         public Hyperlinks Hyperlinks { get { throw ApplicationClass.WordOnly("Hyperlinks"); } }
-        public Bookmarks Bookmarks { get { throw ApplicationClass.WordOnly("Bookmarks"); } }
-        public StoryRanges StoryRanges { get { throw ApplicationClass.WordOnly("Story ranges"); } }
+        public Bookmarks Bookmarks { get { return new NoBookmarks(); } }
+        public StoryRanges StoryRanges { get { return new StoryRangesClass(this); } }
         public Window ActiveWindow { get { return window; } }
 
         public ContentControls SelectContentControlsByTag(string Tag)
@@ -404,7 +405,7 @@ namespace Microsoft.Office.Interop.Word
         public ContentControls ContentControls { get { throw ApplicationClass.WordOnly("Content controls"); } }
         /// <summary>Content controls need Word (see ContentControls), so no range lies in one.</summary>
         public ContentControl ParentContentControl { get { return null; } }
-        public Fields Fields { get { throw ApplicationClass.WordOnly("Fields"); } }
+        public Fields Fields { get { return new NoFields(); } }
         public Font Font { get { throw ApplicationClass.WordOnly("Fonts"); } }
         public Shading Shading { get { throw ApplicationClass.WordOnly("Shading"); } }
 
@@ -734,6 +735,47 @@ namespace Microsoft.Office.Interop.Word
         public IEnumerator GetEnumerator()
         {
             return Enumerable.Empty<object>().GetEnumerator();
+        }
+    }
+
+    /// <summary>The text holds no bookmarks: the empty collection.</summary>
+    public class NoBookmarks : Bookmarks
+    {
+        public int Count { get { return 0; } }
+
+        public IEnumerator GetEnumerator()
+        {
+            return Enumerable.Empty<Bookmark>().GetEnumerator();
+        }
+    }
+
+    /// <summary>The text holds no fields: updating them updates none, with no error (0).</summary>
+    public class NoFields : Fields
+    {
+        public int Update()
+        {
+            return 0;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return Enumerable.Empty<object>().GetEnumerator();
+        }
+    }
+
+    /// <summary>The document's stories, each the first range of its story: the main text only.</summary>
+    public class StoryRangesClass : StoryRanges
+    {
+        private readonly DocumentClass document;
+
+        internal StoryRangesClass(DocumentClass document)
+        {
+            this.document = document;
+        }
+
+        public IEnumerator GetEnumerator()
+        {
+            return new List<Range> { document.Content }.GetEnumerator();
         }
     }
 

@@ -27,7 +27,7 @@ namespace Backend.Tests.AddIns
         {
             this.fx = fx;
             XDisplay.Ensure();
-            ThisAddIn addin = ExcelAddinTests.AddIn.Value;
+            ThisAddIn addin = ExcelAddinTests.Started(fx);
             // The offline support module's resources, as its ModuleResources.xaml declares them and the
             // start merges them into the application's.
             ResourceDictionary resources = Application.Current.Resources;

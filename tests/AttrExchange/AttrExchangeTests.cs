@@ -138,7 +138,7 @@ namespace Backend.Tests.AttrExchange
         }
 
         [Fact]
-        public void WordPropertiesAreListedCreatedAndRead()
+        public void WordPropertiesAreListedCreatedReadAndGivenTheServersValues()
         {
             object missing = Type.Missing;
             var document = new Microsoft.Office.Interop.Word.ApplicationClass().Add(ref missing, ref missing, ref missing, ref missing);
@@ -146,15 +146,19 @@ namespace Backend.Tests.AttrExchange
             var handler = new WordAttrExchangeHandler() { AppHost = new OfficeHost(document) };
             MappingCache subject = Mapping("Subject", PropertySet.Builtin, PropertyFormat.Text, MappingDirection.BiDirectional, "object_desc");
             MappingCache weight = Mapping("Weight", PropertySet.Custom, PropertyFormat.Float, MappingDirection.FileToTeamcenter, "weight");
+            MappingCache title = Mapping("Title", PropertySet.Builtin, PropertyFormat.Text, MappingDirection.TeamcenterToFile, "object_name");
 
             bool created = handler.CreateOfficeProperty(weight, 2.5);
             handler.GetLatestValues(new List<MappingCache>() { subject, weight });
+            ConfigDataConvertor.GetSoaMappingOutputToCache(new List<MappingCache>() { title }, new List<AttrSoa.ResolveAndGetResult>() { Answer(title, "String", "Bracket B") });
+            handler.SetPropertyValues(new List<MappingCache>() { title });
 
             Assert.True(created);
             Assert.Equal("Gearbox", subject.CurrentValue);
             Assert.Equal(2.5, weight.CurrentValue);
             Assert.Equal("2.5", ConfigDataConvertor.ConvertTcPropValToString(PropertyFormat.Float, weight.CurrentValue));
             Assert.Contains(handler.GetAllOfficeProperties(), p => p.name == "Weight" && p.format == PropertyFormat.Float && p.propertySet == PropertySet.Custom);
+            Assert.Equal("Bracket B", (string)((Office.DocumentProperties)document.BuiltInDocumentProperties)["Title"].Value);
         }
 
         /// <summary>A configuration cut into chunks for the dataset property and read back.</summary>
