@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Excel
         public ApplicationClass()
         {
             DisplayAlerts = true;
-            Events = new ApplicationEventsPoint(this);
+            Events = new ApplicationEventsPoint(new Guid("00024413-0000-0000-C000-000000000046"), this);
         }
 
         public Workbook ActiveWorkbook { get { return Active; } }
@@ -86,75 +86,12 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Only the application events (AppEvents) are sent here.</summary>
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
-            if (riid != ApplicationEventsPoint.Events)
-            {
-                throw new COMException("No such connection point.", unchecked((int)0x80040200));
-            }
-            ppCP = Events;
+            ppCP = Events.Find(riid);
         }
 
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
         {
             throw new NotSupportedException("Listing connection points needs the Excel application.");
-        }
-    }
-
-    /// <summary>The sinks advised for Excel's application events, each called by the event's name.</summary>
-    public class ApplicationEventsPoint : IConnectionPoint
-    {
-        internal static readonly Guid Events = new Guid("00024413-0000-0000-C000-000000000046");
-        private readonly ApplicationClass app;
-        private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
-        private int lastCookie;
-
-        internal ApplicationEventsPoint(ApplicationClass app)
-        {
-            this.app = app;
-        }
-
-        public void Advise(object pUnkSink, out int pdwCookie)
-        {
-            pdwCookie = ++lastCookie;
-            sinks.Add(pdwCookie, pUnkSink);
-        }
-
-        public void Unadvise(int dwCookie)
-        {
-            sinks.Remove(dwCookie);
-        }
-
-        public void GetConnectionInterface(out Guid pIID)
-        {
-            pIID = Events;
-        }
-
-        public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
-        {
-            ppCPC = app;
-        }
-
-        public void EnumConnections(out IEnumConnections ppEnum)
-        {
-            throw new NotSupportedException("Listing connections needs the Excel application.");
-        }
-
-        internal void Raise(string name, params object[] args)
-        {
-            foreach (object sink in sinks.Values.ToList())
-            {
-                sink.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, sink, args);
-            }
-        }
-
-        /// <summary>WorkbookBeforeSave or WorkbookBeforeClose: true when a sink cancelled.</summary>
-        internal bool RaiseCancellable(string name, params object[] args)
-        {
-            object[] all = args.Concat(new object[] { false }).ToArray();
-            foreach (object sink in sinks.Values.ToList())
-            {
-                sink.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, sink, all);
-            }
-            return (bool)all[all.Length - 1];
         }
     }
 

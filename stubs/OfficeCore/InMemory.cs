@@ -1,12 +1,14 @@
 // Stand-in for the Office host's own objects behind the Microsoft.Office.Core interfaces: a document's
 // property sets (DocumentProperties) and its custom XML parts (CustomXMLParts over System.Xml), kept in
 // memory so the code that reads and writes them runs without Office. Errors are raised as Office does,
-// as COMException with E_INVALIDARG.
+// as COMException with E_INVALIDARG. The Office applications' events reach the sinks advised on their
+// connection point (ApplicationEventsPoint).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using System.Xml;
 
 namespace Microsoft.Office.Core
@@ -410,5 +412,75 @@ namespace Microsoft.Office.Core
         public string Id { get; private set; }
         public string Tag { get; private set; }
         public object Context { get; private set; }
+    }
+
+    /// <summary>
+    /// The sinks advised on an Office application's events connection point (Word's, Excel's), each event
+    /// called on them by its name, as through IDispatch. It answers for its own events interface only.
+    /// </summary>
+    public class ApplicationEventsPoint : IConnectionPoint
+    {
+        private readonly Guid events;
+        private readonly IConnectionPointContainer app;
+        private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
+        private int lastCookie;
+
+        public ApplicationEventsPoint(Guid events, IConnectionPointContainer app)
+        {
+            this.events = events;
+            this.app = app;
+        }
+
+        /// <summary>This point for its events interface; any other is no connection point of the application.</summary>
+        public IConnectionPoint Find(Guid riid)
+        {
+            if (riid != events)
+            {
+                throw new COMException("No such connection point.", unchecked((int)0x80040200));
+            }
+            return this;
+        }
+
+        public void Advise(object pUnkSink, out int pdwCookie)
+        {
+            pdwCookie = ++lastCookie;
+            sinks.Add(pdwCookie, pUnkSink);
+        }
+
+        public void Unadvise(int dwCookie)
+        {
+            sinks.Remove(dwCookie);
+        }
+
+        public void GetConnectionInterface(out Guid pIID)
+        {
+            pIID = events;
+        }
+
+        public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
+        {
+            ppCPC = app;
+        }
+
+        public void EnumConnections(out IEnumConnections ppEnum)
+        {
+            throw new NotSupportedException("Listing connections needs the Office application.");
+        }
+
+        public void Raise(string name, params object[] args)
+        {
+            foreach (object sink in sinks.Values.ToList())
+            {
+                sink.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, sink, args);
+            }
+        }
+
+        /// <summary>A before-save or before-close event, its Cancel argument last: true when a sink cancelled.</summary>
+        public bool RaiseCancellable(string name, params object[] args)
+        {
+            object[] all = args.Concat(new object[] { false }).ToArray();
+            Raise(name, all);
+            return (bool)all[all.Length - 1];
+        }
     }
 }

@@ -27,7 +27,7 @@ namespace Microsoft.Office.Interop.Word
 
         public ApplicationClass()
         {
-            Events = new ApplicationEventsPoint(this);
+            Events = new ApplicationEventsPoint(new Guid("000209FE-0000-0000-C000-000000000046"), this);
         }
 
         public Application Application { get { return this; } }
@@ -91,75 +91,12 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Only the application events (ApplicationEvents4) are sent here.</summary>
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
-            if (riid != ApplicationEventsPoint.Events)
-            {
-                throw new COMException("No such connection point.", unchecked((int)0x80040200));
-            }
-            ppCP = Events;
+            ppCP = Events.Find(riid);
         }
 
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
         {
             throw WordOnly("Listing connection points");
-        }
-    }
-
-    /// <summary>The sinks advised for Word's application events, each called by the event's name.</summary>
-    public class ApplicationEventsPoint : IConnectionPoint
-    {
-        internal static readonly Guid Events = new Guid("000209FE-0000-0000-C000-000000000046");
-        private readonly ApplicationClass app;
-        private readonly Dictionary<int, object> sinks = new Dictionary<int, object>();
-        private int lastCookie;
-
-        internal ApplicationEventsPoint(ApplicationClass app)
-        {
-            this.app = app;
-        }
-
-        public void Advise(object pUnkSink, out int pdwCookie)
-        {
-            pdwCookie = ++lastCookie;
-            sinks.Add(pdwCookie, pUnkSink);
-        }
-
-        public void Unadvise(int dwCookie)
-        {
-            sinks.Remove(dwCookie);
-        }
-
-        public void GetConnectionInterface(out Guid pIID)
-        {
-            pIID = Events;
-        }
-
-        public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
-        {
-            ppCPC = app;
-        }
-
-        public void EnumConnections(out IEnumConnections ppEnum)
-        {
-            throw ApplicationClass.WordOnly("Listing connections");
-        }
-
-        internal void Raise(string name, params object[] args)
-        {
-            foreach (object sink in sinks.Values.ToList())
-            {
-                sink.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, sink, args);
-            }
-        }
-
-        /// <summary>DocumentBeforeSave or DocumentBeforeClose: true when a sink cancelled.</summary>
-        internal bool RaiseCancellable(string name, params object[] args)
-        {
-            object[] all = args.Concat(new object[] { false }).ToArray();
-            foreach (object sink in sinks.Values.ToList())
-            {
-                sink.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, sink, all);
-            }
-            return (bool)all[all.Length - 1];
         }
     }
 
