@@ -40,9 +40,9 @@ namespace Backend.Tests.Commands
             Assert.IsType<Teamcenter.Soa.Client.Model.ServiceData>(load.Result);
             Assert.NotNull(query.Result);
             Assert.NotNull(launch.Result);
-            Assert.Contains("\"uid-4711\"", Request("LoadObjects"));
-            Assert.Contains("\"Item Name\"", Request("RetrieveQueryCriterias"));
-            Assert.Contains("\"ViewMarkup\"", Request("GetLaunchDefinition"));
+            Assert.Contains("\"uid-4711\"", plm.Request("LoadObjects"));
+            Assert.Contains("\"Item Name\"", plm.Request("RetrieveQueryCriterias"));
+            Assert.Contains("\"ViewMarkup\"", plm.Request("GetLaunchDefinition"));
         }
 
         [Fact]
@@ -63,8 +63,8 @@ namespace Backend.Tests.Commands
             Assert.True(done.Wait(20000));
             Assert.IsType<Teamcenter.Services.Loose.Workflow._2008_06.Workflow.AssignmentLists>(assignmentLists);
             Assert.IsType<Teamcenter.Services.Loose.Cad._2016_09.StructureManagement.FindModelViewsResponse>(modelViews);
-            Assert.Contains("\"Design Review\"", Request("GetAssignmentLists"));
-            Assert.Contains("\"search-42\"", Request("ContinueFindModelViews"));
+            Assert.Contains("\"Design Review\"", plm.Request("GetAssignmentLists"));
+            Assert.Contains("\"search-42\"", plm.Request("ContinueFindModelViews"));
         }
 
         [Fact]
@@ -85,18 +85,7 @@ namespace Backend.Tests.Commands
             var load = fx.OnUi(() => Core.DataManagementService.LoadObjects(null).ExecuteSync());
 
             Assert.Null(load.Error);
-            Assert.Contains(":[]", Request("LoadObjects"));
-        }
-
-        /// <summary>The line the server logged for the operation: port, operation and request body.</summary>
-        private string Request(string operation)
-        {
-            foreach (string line in plm.Log.Split('\n'))
-            {
-                if (line.Contains(" " + operation + " {"))
-                    return line;
-            }
-            return "";
+            Assert.Contains(":[]", plm.Request("LoadObjects"));
         }
     }
 }
