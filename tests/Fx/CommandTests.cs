@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.IO;
 using System.Threading;
 using Xunit;
 using Teamcenter.Client.Fx.Commands;
-using Teamcenter.Client.Fx.HAL;
-using Teamcenter.Client.Fx.HAL.StandAlone;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Teamcenter.Services.Loose.Core;
@@ -18,7 +15,7 @@ namespace Backend.Tests.Fx
     public class CommandTests : IDisposable
     {
         private readonly FxFixture fx;
-        private readonly PlmServer.Server server;
+        private readonly PlmSession plm;
         private readonly TcSession session;
 
         private class SessionInfoCommand : TcCommand<GetTCSessionInfoResponse>
@@ -61,20 +58,13 @@ namespace Backend.Tests.Fx
         public CommandTests(FxFixture fx)
         {
             this.fx = fx;
-            int port = FxFixture.FreePort();
-            server = new PlmServer.Server(port, new StringWriter());
-            server.Start();
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
-                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
-            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
-            session = fx.OnUi(() => TcSessionManager.TheInstance.GetSession());
+            plm = new PlmSession(fx);
+            session = plm.Session;
         }
 
         public void Dispose()
         {
-            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
-            server.Stop();
+            plm.Dispose();
         }
 
         /// <summary>Starts the command on the UI thread and waits for its completion.</summary>
