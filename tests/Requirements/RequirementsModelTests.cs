@@ -74,10 +74,14 @@ namespace Backend.Tests.Requirements
             }
         }
 
-        private static TcReqDocument Load(Workbook workbook, string key)
+        /// <summary>
+        /// Loads the model from the workbook's part under the key, as the offline open of a
+        /// previewed workbook does, with the listener given (by default one that records).
+        /// </summary>
+        internal static TcReqDocument Load(Workbook workbook, string key, IModelCommunicationServiceBase listener = null)
         {
             var provider = new TcReqExcelXmlDataProvider(workbook);
-            var listener = new Listener();
+            listener = listener ?? new Listener();
             TcReqWordDocumentService.InitRepositories(provider, key, listener);
             TcReqStructureService.InitRepositorySource(provider, key, listener);
             return TcReqWordDocumentService.LoadDocument(key);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using Backend.Tests.AttrExchange;
@@ -34,12 +33,8 @@ namespace Backend.Tests.Requirements
 
         public RequirementsOfficeTests(FxFixture fx)
         {
+            // The fixture has set APPDATA, under which the framework keeps its log folder.
             this.fx = fx;
-            // The framework's log folder is under APPDATA, which Windows always has.
-            if (Environment.GetEnvironmentVariable("APPDATA") == null)
-            {
-                Environment.SetEnvironmentVariable("APPDATA", Path.Combine(Path.GetTempPath(), "backend-tests-appdata"));
-            }
         }
 
         private static Word.Document WordDocument(string text)
@@ -106,10 +101,7 @@ namespace Backend.Tests.Requirements
 
             // The model and view model as the offline open of a previewed workbook sets them up.
             var viewModel = new TcReqExcelDocViewModel(workbook);
-            var provider = new TcReqExcelXmlDataProvider(workbook);
-            TcReqWordDocumentService.InitRepositories(provider, key, viewModel);
-            TcReqStructureService.InitRepositorySource(provider, key, viewModel);
-            viewModel.ReqDocument = TcReqWordDocumentService.LoadDocument(key);
+            viewModel.ReqDocument = RequirementsModelTests.Load(workbook, key, viewModel);
             TcReqUserSession.Instance.ReqDocViewModels[key] = viewModel;
             try
             {
@@ -139,11 +131,7 @@ namespace Backend.Tests.Requirements
             {
                 Workbook workbook = new ApplicationClass().Workbooks.Add();
                 workbook.CustomXMLParts.Add(RequirementsModelTests.Part(mode));
-                var provider = new TcReqExcelXmlDataProvider(workbook);
-                var listener = new TcReqExcelDocViewModel(workbook);
-                TcReqWordDocumentService.InitRepositories(provider, mode, listener);
-                TcReqStructureService.InitRepositorySource(provider, mode, listener);
-                TcReqUserSession.Instance.ReqDocuments[doc.FullName] = TcReqWordDocumentService.LoadDocument(mode);
+                TcReqUserSession.Instance.ReqDocuments[doc.FullName] = RequirementsModelTests.Load(workbook, mode, new TcReqExcelDocViewModel(workbook));
                 try
                 {
                     Assert.Equal(mode != "MSWordXMLLive", callbacks.GetEnabled(panel));
