@@ -65,7 +65,7 @@ namespace Backend.Tests.AddIns
             });
 
             Assert.True(exported);
-            string modify = server.Log.ToString().Split('\n').Single(line => line.Contains(" ModifySchedules "));
+            string modify = server.Log.Split('\n').Single(line => line.Contains(" ModifySchedules "));
             Assert.Contains("Design", modify);
             Assert.Contains("Build", modify);
             Assert.Contains("\"NewDependencies\":[{", modify);

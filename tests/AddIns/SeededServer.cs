@@ -21,30 +21,30 @@ namespace Backend.Tests.AddIns
     public sealed class SeededServer : IDisposable
     {
         private readonly HttpListener listener = new HttpListener();
-        private readonly PlmServer.Server server;
-        private readonly int serverPort = FxFixture.FreePort();
+        // The stand-in and its session setup; the connection is then turned to this server.
+        private readonly PlmSession plm;
 
-        public readonly StringWriter Log = new StringWriter();
         public readonly JArray Objects = new JArray();
         public readonly Dictionary<string, JToken> Results = new Dictionary<string, JToken>();
 
-        private readonly FxFixture fx;
-
         public SeededServer(FxFixture fx)
         {
-            this.fx = fx;
-            server = new PlmServer.Server(serverPort, Log);
-            server.Start();
+            plm = new PlmSession(fx, false);
             Port = FxFixture.FreePort();
             listener.Prefixes.Add("http://127.0.0.1:" + Port + "/");
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
             ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
                 new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + Port + "/tc" };
-            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
         }
 
         public int Port { get; private set; }
+
+        /// <summary>The stand-in's log: a line per request.</summary>
+        public string Log
+        {
+            get { return plm.Log; }
+        }
 
         /// <summary>A model object as the wire format carries it: its uid, type and property values.</summary>
         public void Add(string uid, string type, params object[] namesAndValues)
@@ -76,10 +76,9 @@ namespace Backend.Tests.AddIns
 
         public void Dispose()
         {
-            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
+            // The session ends through this server, so it closes after the session and the stand-in.
+            plm.Dispose();
             listener.Close();
-            server.Stop();
         }
 
         private void Serve()
@@ -89,7 +88,7 @@ namespace Backend.Tests.AddIns
                 while (true)
                 {
                     HttpListenerContext context = listener.GetContext();
-                    HttpWebRequest forward = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + serverPort + context.Request.Url.PathAndQuery);
+                    HttpWebRequest forward = (HttpWebRequest)WebRequest.Create(new Uri(new Uri(plm.Uri), context.Request.Url.PathAndQuery));
                     forward.Method = "POST";
                     forward.ContentType = context.Request.ContentType;
                     forward.CookieContainer = new CookieContainer();
