@@ -31,7 +31,7 @@ namespace TcProjectAddin
         public const int SEVERE_LEVEL = Logger.SEVERE;
 
         //Divides a tick count into the milliseconds that are logged.
-        public const long NANOSECONDS = TimeSpan.TicksPerMillisecond;
+        public const long NANOSECONDS = Logger.MILLI_FACTOR;
 
         //The separators of a date sent to the server: yyyy-MM-ddTHH:mm:ss.
         public const string HYPHEN = "-";
