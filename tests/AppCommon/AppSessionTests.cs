@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
-using System.IO;
 using System.Threading;
 using Xunit;
 using Backend.Tests.Fx;
 using Teamcenter.Client.Fx.Data;
-using Teamcenter.Client.Fx.HAL;
-using Teamcenter.Client.Fx.HAL.StandAlone;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Commands;
@@ -25,8 +22,7 @@ namespace Backend.Tests.AppCommon
     public class AppSessionTests : IDisposable
     {
         private readonly FxFixture fx;
-        private readonly StringWriter serverLog = new StringWriter();
-        private readonly PlmServer.Server server;
+        private readonly PlmSession plm;
         private static readonly List<string> Calls = new List<string>();
 
         [Export(typeof(ISessionInteractionContributor))]
@@ -47,24 +43,17 @@ namespace Backend.Tests.AppCommon
         public AppSessionTests(FxFixture fx)
         {
             this.fx = fx;
-            int port = FxFixture.FreePort();
-            server = new PlmServer.Server(port, serverLog);
-            server.Start();
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection =
-                new HTTPConnectionData() { DisplayName = "Test", Uri = "http://127.0.0.1:" + port + "/tc" };
+            plm = new PlmSession(fx, login: false);
             // What the add-in's start does once the modules have added their catalogs.
             ContributionManager.TheInstance.AddCatalog(new TypeCatalog(typeof(LateContributor), typeof(PlainContributor)));
             ContributionManager.TheInstance.ResolveContributions();
-            TcSessionManager.TheInstance.AuthorizationHandler = new SessionTests.LoginPrompt();
             Calls.Clear();
         }
 
         public void Dispose()
         {
-            fx.OnUi(() => { TcSessionManager.TheInstance.Terminate(); return 0; });
-            ((ConnectionDataManagerImpl)HAL.TheInstance.ConnectionDataManager).OverrideConnection = null;
+            plm.Dispose();
             ContributionManager.TheInstance.DisposeForTesting();
-            server.Stop();
         }
 
         [Fact]
@@ -91,11 +80,11 @@ namespace Backend.Tests.AppCommon
                 return 0;
             });
 
-            for (int i = 0; i < 100 && !serverLog.ToString().Contains("GetLaunchDefinition"); i++)
+            for (int i = 0; i < 100 && !plm.Log.Contains("GetLaunchDefinition"); i++)
             {
                 Thread.Sleep(100);
             }
-            string log = serverLog.ToString();
+            string log = plm.Log;
             Assert.Contains("GetLaunchDefinition", log);
             Assert.Contains("ds1", log);
             Assert.Contains("\"View\"", log);
