@@ -1344,22 +1344,28 @@ namespace Teamcenter.Client.Markup.Word
             {
                 String userName = item.Attributes.GetNamedItem("displayname", TcMarkup2009).InnerXml;
                 String visible = item.Attributes.GetNamedItem("visible", TcMarkup2009).InnerXml;
-                if (m_activeDocument.Comments.Cast<WinWord.Comment>().Any(comment => comment.Author == userName))
-                {
-                    m_activeDocument.ActiveWindow.View.Reviewers[userName].Visible = visible == "true";
-                }
+                SetReviewerVisible(userName, visible == "true");
             }
         }
 
         /// <summary>
         /// Deleted comments keep the TcHidden author (see DeleteOneComment): that reviewer's comments
-        /// are never shown. Word knows a reviewer only once a comment of theirs exists.
+        /// are never shown.
         /// </summary>
         private void HideDeletedComments()
         {
-            if (m_activeDocument.Comments.Cast<WinWord.Comment>().Any(comment => comment.Author == TcHidden))
+            SetReviewerVisible(TcHidden, false);
+        }
+
+        /// <summary>
+        /// Shows or hides the comments of one author. Word knows a reviewer only once a comment of
+        /// theirs exists, so an author without comments is left alone.
+        /// </summary>
+        private void SetReviewerVisible(String author, bool visible)
+        {
+            if (m_activeDocument.Comments.Cast<WinWord.Comment>().Any(comment => comment.Author == author))
             {
-                m_activeDocument.ActiveWindow.View.Reviewers[TcHidden].Visible = false;
+                m_activeDocument.ActiveWindow.View.Reviewers[author].Visible = visible;
             }
         }
 
