@@ -292,8 +292,8 @@ namespace Teamcenter.Client.TcOutlookAddin
             }
 
             sourceXML.SelectSingleNode("/c:task/c:status", sourcexmlnsmgr).InnerText = statusText;
-            // The format uses hh, a 12-hour clock with no AM/PM marker, so 14:05 appears as 02:05.
-            sourceXML.SelectSingleNode("/c:task/c:dueDate", sourcexmlnsmgr).InnerText = taskDueDate.ToString("MM/dd/yyyy, hh:mm:ss");
+            // The format uses HH, a 24-hour clock, so 14:05 appears as 14:05.
+            sourceXML.SelectSingleNode("/c:task/c:dueDate", sourcexmlnsmgr).InnerText = taskDueDate.ToString("MM/dd/yyyy, HH:mm:ss");
             sourceXML.SelectSingleNode("/c:task/c:processName", sourcexmlnsmgr).InnerText = (string)tcTask.GetProperty("job_name").Value;
 
             return sourcexmlnsmgr;
