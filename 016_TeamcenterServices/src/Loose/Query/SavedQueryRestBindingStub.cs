@@ -109,6 +109,7 @@ namespace Teamcenter.Services.Loose.Query
                 restSender.PushRequestId();
                 object[] argValues = { Queries };
                 object retObj = restSender.Invoke2(SAVEDQUERY_200603_PORT_NAME, "DescribeSavedQueries", SAVEDQUERY_200603_INTERFACE, argValues);
+                if (retObj is ServiceException) throw (ServiceException)retObj;
                 return (SavedQuery200603.DescribeSavedQueriesResponse)retObj;
             }
             finally
