@@ -46,6 +46,7 @@ namespace Teamcenter.Client.Fx.Commands
                     _cancelSoaCommandBinding = new CommandBinding(_cancelSoaCommand,
                                                                     CancelCommandExecuted,
                                                                         CancelCommandCanExecute);
+                    CommandManager.RegisterClassCommandBinding(typeof(Window), _cancelSoaCommandBinding);
                 }
                 return _cancelSoaCommand;
             }
