@@ -252,9 +252,8 @@ namespace Teamcenter.Client.Fx.Data
             get
             {
                 string rtnVal = string.Empty;
-                // This reads object_description, while the factory prefetches object_desc, so this
-                // read may cost a server call.
-                ITcProperty prop = GetProperty("object_description");
+                // This reads object_desc, the same property the factory prefetches.
+                ITcProperty prop = GetProperty("object_desc");
                 if (prop != null)
                 {
                     rtnVal = prop.UiValue;
