@@ -240,9 +240,13 @@ namespace Teamcenter.Client.Fx.Data
         {
             get
             {
-                // Only the first pattern of the naming rule is returned, and nothing here guards a
-                // null rule or an empty pattern list.
-                return _descriptor.NamingRule.Patterns[0].Pattern.ToString();
+                // Only the first pattern of the naming rule is returned. A null rule or an empty
+                // pattern list gives null.
+                if (_descriptor.NamingRule == null || _descriptor.NamingRule.Patterns == null)
+                    return null;
+                foreach (var namingPattern in _descriptor.NamingRule.Patterns)
+                    return namingPattern.Pattern.ToString();
+                return null;
             }
         }
 
