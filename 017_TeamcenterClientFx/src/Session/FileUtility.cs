@@ -795,8 +795,8 @@ namespace Teamcenter.Client.Fx.Session
             int i = 0;
             foreach (PutFileInfo file in filedata)
             {
-                // A file that throws, for example through a null SourceFile, is skipped and only
-                // logged, leaving a null slot at the end of fileInfos that is still sent.
+                // A file that throws, for example through a null SourceFile, is logged and the
+                // exception is passed on, so no request is sent.
                 try
                 {
                     _2006_03_FM.DatasetFileInfo fileInfo = new _2006_03_FM.DatasetFileInfo();
@@ -821,6 +821,7 @@ namespace Teamcenter.Client.Fx.Session
                 catch (Exception exc)
                 {
                     _logger.Error(exc.Message);
+                    throw;
                 }
             }
 
