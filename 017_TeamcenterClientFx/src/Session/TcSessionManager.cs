@@ -109,6 +109,8 @@ namespace Teamcenter.Client.Fx.Session
                 //create the args
                 ErrorHandlerEventArgs args = new ErrorHandlerEventArgs(ex);
 
+                // With no handler registered nobody can answer, so retry is not allowed.
+                allowRetry = allowRetry && (ApplicationErrorHandler != null || FallbackErrorHandler != null);
                 args.AllowRetry = allowRetry;
                 // The default reply is Retry when retry is allowed, so a handler that leaves Reply
                 // untouched makes GetSession try again.
@@ -324,7 +326,7 @@ namespace Teamcenter.Client.Fx.Session
                         sessionRef = null;
                         String userMsg = L10NExtension.Lookup("sessn_no_connect", "TcFxBase");
                         // allowRetry is true here, so a handler that does nothing keeps the loop
-                        // retrying.
+                        // retrying; with no handler registered the reply is Abort.
                         errReply = InvokeErrorHandler(ex, true, userMsg);
                         continue;
                     }
