@@ -196,9 +196,9 @@ namespace Teamcenter.Client.Fx {
                     _logger.Debug("error setting the skin: " + skinName, x);
                 }
             }
-            // Retries once using DefaultSkinKey; the recursion stops because that name itself does
-            // not retry again, and an unknown key throws from the lookup above.
-            if (!skinApplied && !skinName.Equals(DefaultSkinKey)) {
+            // Retries once using DefaultSkinKey; the recursion stops because neither that key nor the
+            // localized default name it resolves to retries again, and an unknown key throws from the lookup above.
+            if (!skinApplied && !skinName.Equals(DefaultSkinKey) && !skinName.Equals(L10NExtension.Lookup(DefaultSkinKey, "TcFxBase"))) {
                 skinApplied = SetSkin(DefaultSkinKey);
                 skinName = DefaultSkinKey;
             }
