@@ -24,8 +24,8 @@ namespace Teamcenter.Client.Logging {
         #region implement interface
         private static object _loggerLock = new object();
         /// <summary>
-        /// Cache keyed by type or log name; reads outside the lock in the constructor rely on
-        /// entries only ever being added, never removed.
+        /// Cache keyed by type or log name; entries are only ever added, never removed, and the
+        /// constructor reads and adds them under _loggerLock.
         /// </summary>
         private static Dictionary<string, ILogger> _loggers = new Dictionary<string, ILogger>();
         private static TcFxLogEnricher _enricher = new TcFxLogEnricher();
@@ -59,9 +59,14 @@ namespace Teamcenter.Client.Logging {
         /// </summary>
         /// <param name="typeName"></param>
         public TcFxLog(string typeName) {
-            // Double-checked lookup: the outer check skips the lock for known names, the inner one
-            // stops two threads adding the same key, since Dictionary.Add throws on a duplicate.
-            if (!_loggers.ContainsKey(typeName)) {
+            // Double-checked lookup: the outer check is taken under the lock because Dictionary is
+            // not safe to read during an Add; the inner one stops two threads adding the same key,
+            // since Dictionary.Add throws on a duplicate.
+            bool known;
+            lock (_loggerLock) {
+                known = _loggers.ContainsKey(typeName);
+            }
+            if (!known) {
                 lock (_loggerLock) {
                     if (!_loggers.ContainsKey(typeName)) {
                         var current = System.Diagnostics.Process.GetCurrentProcess();
@@ -83,11 +88,12 @@ namespace Teamcenter.Client.Logging {
                     }
                 }
             } else {
-                // Unlocked read can race with an Add on another thread; a failure is swallowed and
-                // leaves _logger null, so later calls would throw.
+                // The read is taken under the lock so it cannot race with an Add on another thread.
                 try {
-                    _loggers.TryGetValue(typeName, out var tmplogger);
-                    _logger = tmplogger;
+                    lock (_loggerLock) {
+                        _loggers.TryGetValue(typeName, out var tmplogger);
+                        _logger = tmplogger;
+                    }
                 } catch { }
             }
         }
@@ -168,10 +174,10 @@ namespace Teamcenter.Client.Logging {
         /// </summary>
         /// <param name="message">The message string.</param>
         public void Debug(object message) {
-            // The cast throws InvalidCastException for a non-string message, and the text is
+            // A non-string message is logged by its ToString text, and the text is
             // parsed as a Serilog message template, so braces inside it are treated as
             // placeholders.
-            _logger.Debug((string)message);
+            _logger.Debug(message?.ToString());
         }
 
         /// <summary>
@@ -180,7 +186,7 @@ namespace Teamcenter.Client.Logging {
         /// <param name="message">The message string.</param>
         /// <param name="exception">An exception.</param>
         public void Debug(object message, Exception exception) {
-            _logger.Debug(exception, (string)message);
+            _logger.Debug(exception, message?.ToString());
         }
 
         /// <summary>
@@ -207,7 +213,7 @@ namespace Teamcenter.Client.Logging {
         /// </summary>
         /// <param name="message">The message string.</param>
         public void Error(object message) {
-            _logger.Error((string)message);
+            _logger.Error(message?.ToString());
         }
 
         /// <summary>
@@ -216,7 +222,7 @@ namespace Teamcenter.Client.Logging {
         /// <param name="message">The message string.</param>
         /// <param name="exception">An exception.</param>
         public void Error(object message, Exception exception) {
-            _logger.Error(exception, (string)message);
+            _logger.Error(exception, message?.ToString());
         }
 
         /// <summary>
@@ -242,7 +248,7 @@ namespace Teamcenter.Client.Logging {
         /// </summary>
         /// <param name="message">The message string.</param>
         public void Info(object message) {
-            _logger.Information((string)message);
+            _logger.Information(message?.ToString());
         }
 
         /// <summary>
@@ -251,7 +257,7 @@ namespace Teamcenter.Client.Logging {
         /// <param name="message">The message string.</param>
         /// <param name="exception">An exception.</param>
         public void Info(object message, Exception exception) {
-            _logger.Information(exception, (string)message);
+            _logger.Information(exception, message?.ToString());
         }
 
         /// <summary>
@@ -277,7 +283,7 @@ namespace Teamcenter.Client.Logging {
         /// </summary>
         /// <param name="message">The message string.</param>
         public void Warn(object message) {
-            _logger.Warning((string)message);
+            _logger.Warning(message?.ToString());
         }
 
         /// <summary>
@@ -286,7 +292,7 @@ namespace Teamcenter.Client.Logging {
         /// <param name="message">The message string.</param>
         /// <param name="exception">An exception.</param>
         public void Warn(object message, Exception exception) {
-            _logger.Warning(exception, (string)message);
+            _logger.Warning(exception, message?.ToString());
         }
 
         /// <summary>
