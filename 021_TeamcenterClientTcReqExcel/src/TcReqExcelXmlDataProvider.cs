@@ -221,7 +221,7 @@ namespace Teamcenter.Client.TcReq_Excel
             string bodyTextValue            = "body_text";
             string tcPropertyValueTagName   = "tcPropertyName";
 
-            foreach (CustomXMLNode propNode in xmlnode.ChildNodes)
+            foreach (CustomXMLNode propNode in xmlnode.ChildNodes.Cast<CustomXMLNode>().ToList())
             {
                 foreach (CustomXMLNode mappingNode in propNode.ChildNodes)
                 {
@@ -255,8 +255,8 @@ namespace Teamcenter.Client.TcReq_Excel
 
                 string tempName = xmlElement.Attribute(XName.Get("Name")).Value;
                 string objType = xmlElement.Attribute(XName.Get("ObjectType")).Value;
-                string xpathStr = "/tc:teamcenter/tc:TcMetaData/tc:ObjectTemplates/tc:tcObjectTemplate[@Name='" + tempName + "'" +
-                                     " and " + "@ObjectType" + "='" + objType + "']";
+                string xpathStr = "/tc:teamcenter/tc:TcMetaData/tc:ObjectTemplates/tc:tcObjectTemplate[@Name=" + XPathLiteral(tempName) +
+                                     " and " + "@ObjectType" + "=" + XPathLiteral(objType) + "]";
 
                 CustomXMLNode currentObjTempNode = _customPart.DocumentElement.SelectSingleNode(xpathStr);
                 if (currentObjTempNode == null)
@@ -327,6 +327,18 @@ namespace Teamcenter.Client.TcReq_Excel
         #endregion
 
         #region helper methods
+
+        /// <summary>
+        /// Builds an XPath string literal for the given value, whatever quotes it contains.
+        /// </summary>
+        private static string XPathLiteral(string value)
+        {
+            if (!value.Contains("'"))
+                return "'" + value + "'";
+            if (!value.Contains("\""))
+                return "\"" + value + "\"";
+            return "concat('" + value.Replace("'", "',\"'\",'") + "')";
+        }
 
         /// <summary>
         /// Releases every reference count of the COM wrapper at once, so the object must not be
