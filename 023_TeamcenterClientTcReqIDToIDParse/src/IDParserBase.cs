@@ -152,7 +152,7 @@ namespace Teamcenter.Client.TcReq_IDToIDParser
         }
         protected string GetPropertyValue(String propKeyword, String propName)
         {
-            return propKeyword.Substring(propName.LastIndexOf(":") - 1, propKeyword.Length - propName.LastIndexOf(":"));
+            return propKeyword.Substring(propKeyword.IndexOf(":") + 1, propKeyword.Length - propKeyword.IndexOf(":") - 2);
         }
         /// <summary>
         ///  Creates the unique keyword instance in the document.  This instance information is used to work out counts and instance numbers of an actual keyword in the document.
