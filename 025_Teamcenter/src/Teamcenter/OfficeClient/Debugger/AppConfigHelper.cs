@@ -59,10 +59,10 @@ namespace Teamcenter.OfficeClient.Debugger
                                             {
                                                 attributes.Add(reader.GetAttribute(i));
                                             }
-                                            // Each matching add element replaces the previous
-                                            // result, so only the last connection in a file is
-                                            // reported.
-                                            attributesFound = PrintConnectionsInfo(configFile, attributes);
+                                            // Each matching add element appends its own row to
+                                            // this file's results, so every connection in a file
+                                            // is reported.
+                                            attributesFound.AddRange(PrintConnectionsInfo(configFile, attributes));
                                         }
                                     }
                                     break;
