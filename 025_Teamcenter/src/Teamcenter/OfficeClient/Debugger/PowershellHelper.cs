@@ -127,6 +127,7 @@ namespace Teamcenter.OfficeClient.Debugger
                         // One row is added per machine object, so a farm with three machines
                         // produces three Machines rows.
                         powerShellResults.AddRange(HTMLHelper.TableRow("Machines", machinesString));
+                        machinesString = string.Empty;
                     }
                     if (PSOutput.Count == 0)
                     {
