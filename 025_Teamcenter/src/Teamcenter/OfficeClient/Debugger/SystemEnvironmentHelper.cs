@@ -57,9 +57,19 @@ namespace Teamcenter.OfficeClient.Debugger
                 string machineName = Environment.MachineName;
                 sb.AddRange(HTMLHelper.TableRow("Machine Name", machineName));
                 // Creating a domain PrincipalContext throws when the machine is not joined to a
-                // domain or no controller can be reached, and nothing here catches it, so the
-                // whole table is lost.
-                string domainController = GetDomainController();
+                // domain or no controller can be reached; that case is reported as a row and the
+                // table is closed.
+                string domainController;
+                try
+                {
+                    domainController = GetDomainController();
+                }
+                catch (Exception ex)
+                {
+                    sb.AddRange(HTMLHelper.TableRow("Domain Controller", "Unable to determine the domain controller: " + ex.Message));
+                    sb.AddRange(HTMLHelper.TableEnd());
+                    return sb;
+                }
                 // Case-insensitive substring test, because ConnectedServer is usually a fully
                 // qualified name such as "dc01.corp.local" while MachineName is the bare "DC01". A
                 // machine whose name is a substring of the controller's name, for example "DC0"
