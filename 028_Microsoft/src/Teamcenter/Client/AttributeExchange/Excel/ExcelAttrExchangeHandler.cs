@@ -166,11 +166,20 @@ namespace Teamcenter.Client.AttributeExchange.Excel
                     Office.MsoDocProperties propType = ConvertTypeFormatMso(cache.TheMapping.OfficeProperty.format);
 
                     //now delete it and call CreateOfficeProperty
-                    propSet[cache.TheMapping.OfficeProperty.name].Delete();
+                    Office.DocumentProperty oldProp = propSet[cache.TheMapping.OfficeProperty.name];
+                    bool oldLinked = oldProp.LinkToContent;
+                    Office.MsoDocProperties oldType = oldProp.Type;
+                    object oldValue = oldLinked ? System.Type.Missing : oldProp.Value;
+                    object oldSource = oldLinked ? (object)oldProp.LinkSource : System.Type.Missing;
+                    oldProp.Delete();
 
-                    // The result of CreateOfficeProperty is returned as is, so a failed recreate
-                    // leaves the property deleted.
-                    return CreateOfficeProperty(cache, defaultOfficeVal);
+                    // A failed recreate adds the old property back and returns false.
+                    if (CreateOfficeProperty(cache, defaultOfficeVal))
+                    {
+                        return true;
+                    }
+                    propSet.Add(cache.TheMapping.OfficeProperty.name, oldLinked, oldType, oldValue, oldSource);
+                    return false;
                 }
                 else
                 {
@@ -209,9 +218,9 @@ namespace Teamcenter.Client.AttributeExchange.Excel
                 // untouched.
                 if (value != null)
                 {
-                    // This compares references of boxed values, so an equal value read into a new
-                    // box still counts as changed and marks the mapping dirty.
-                    if (mapping.CurrentValue != value)
+                    // This compares the values themselves, so an equal value read into a new
+                    // box does not count as changed.
+                    if (!object.Equals(mapping.CurrentValue, value))
                     {
                         //look at the document value as it may have been changed by user and is new value
                         mapping.LastValue = mapping.CurrentValue;
