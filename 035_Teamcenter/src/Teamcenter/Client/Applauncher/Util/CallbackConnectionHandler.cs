@@ -49,6 +49,7 @@ namespace Teamcenter.Client.Applauncher.Util
                         // not a blocking read.
                         if (cbReader.CheckData())
                         {
+                            response = new CallbackHandlerResponse();
                             // read data from socket
                             if (cbReader.ReadData())
                             {
@@ -158,7 +159,7 @@ namespace Teamcenter.Client.Applauncher.Util
                             // If write fails, method will log exception on client side.
                             if (response.RequestHandled)
                             {
-                                // The same response object is reused across requests, so its
+                                // A new response object is created for each request, so no
                                 // fields, including RequestHandled, carry over from the previous
                                 // request.
                                 HandleResponse(response);
@@ -195,6 +196,10 @@ namespace Teamcenter.Client.Applauncher.Util
                 // Any exception, including the IOException thrown by ReadData on timeout, ends
                 // this connection's loop.
                 _logger.Error("", x);
+                if (_connectionSocket != null)
+                {
+                    _connectionSocket.Close();
+                }
             }
 
             if (_logger.IsDebugEnabled)
