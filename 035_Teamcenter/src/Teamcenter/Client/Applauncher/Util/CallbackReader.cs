@@ -80,6 +80,7 @@ namespace Teamcenter.Client.Applauncher.Util
 
             long startTime = DateTime.Now.Ticks;
             StringBuilder xmlBuffer = new StringBuilder();
+            Decoder utf8Decoder = Encoding.UTF8.GetDecoder();
 
             // create a new buffered reader each time we read - there may be multiple messages on the socket
             _socketBufferedReader = new StreamReader(instrm);
@@ -95,10 +96,12 @@ namespace Teamcenter.Client.Applauncher.Util
                     // packets can arrive incomplete and fail to parse.
                     while (instrm.DataAvailable && !HitTimeout(startTime))
                     {
-                        // Each chunk is decoded separately, so a multi-byte UTF-8 character split
-                        // between chunks is decoded wrongly.
+                        // A single decoder carries any partial multi-byte UTF-8 character
+                        // over to the next chunk.
                         int buflen = instrm.Read(buffer, 0, buffer.Length);
-                        dataLine = Encoding.UTF8.GetString(buffer, 0, buflen);
+                        char[] chars = new char[utf8Decoder.GetCharCount(buffer, 0, buflen)];
+                        utf8Decoder.GetChars(buffer, 0, buflen, chars, 0);
+                        dataLine = new String(chars);
                         xmlBuffer.Append(dataLine);
                     }
                     
