@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
@@ -401,8 +402,9 @@ namespace Teamcenter.Client.TcWordAddin
         public string[] GetUnsavedTeamcenterFiles(ITcAppHost apphost)
         {
             List<string> filenames = new List<string>();
-            // Enumeration depends on a cached active document; if none was found, the result is an
-            // empty array even when documents are open.
+            Initialize(apphost);
+            // Enumeration depends on the current active document; if none is found, the result is
+            // an empty array.
             if (m_activeDocument != null)
             {
                 foreach (Word.Document doc in m_activeDocument.Application.Documents)
@@ -462,14 +464,14 @@ namespace Teamcenter.Client.TcWordAddin
             Initialize(apphost);
             if (m_activeDocument != null)
             {
-                foreach (Word.Document doc in m_activeDocument.Application.Documents)
+                foreach (Word.Document doc in m_activeDocument.Application.Documents.Cast<Word.Document>().ToList())
                 {
                     object noValue = Type.Missing;
                     object saveChanges = false;
                     if (apphost.GetDocumentContext(doc).ApplicationObject != null)
                     {
-                        // Closing documents while enumerating Documents can change that collection
-                        // during the loop.
+                        // The documents were copied before the loop, so closing one does not
+                        // change the list being enumerated.
                         doc.Close(ref saveChanges, ref noValue, ref noValue);
                     }
                 }
