@@ -92,9 +92,9 @@ namespace Teamcenter.Client.TcWordAddin
                 // supplies arguments.
                 cont2 = contentWoLongIntroMsg.Substring(0, contentWoLongIntroMsg.IndexOf("["));
             }
-            // One argument per line; empty lines are removed, but a trailing "\r" stays on each
-            // value if present.
-            string[] args = cont2.Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            // One argument per line or paragraph; line breaks may be "\r\n", "\n" or "\r", and
+            // empty lines are removed.
+            string[] args = cont2.Split(new string[] { "\r\n", "\n", "\r" }, StringSplitOptions.RemoveEmptyEntries);
             _logger.Debug(String.Format("there are {0} values", args.Length));
             return args;
         }
