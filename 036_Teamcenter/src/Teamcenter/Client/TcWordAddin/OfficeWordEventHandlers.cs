@@ -31,6 +31,8 @@ namespace Teamcenter.Client.TcWordAddin
 
         private bool _doReleaseForFurtherProcessing = true;
 
+        private volatile bool _workerDone = true;
+
         public OfficeWordEventHandlers()
         {
 
@@ -68,11 +70,19 @@ namespace Teamcenter.Client.TcWordAddin
             // Cleared before the worker starts so the wait loop below cannot see a stale true left
             // over from an earlier close.
             _doReleaseForFurtherProcessing = false;
+            _workerDone = false;
             System.ComponentModel.BackgroundWorker bw = new System.ComponentModel.BackgroundWorker();
             bw.DoWork += new System.ComponentModel.DoWorkEventHandler(bw_DoWork);
             bw.RunWorkerAsync();
 
             DoReleaseForFurtherProcessing();
+
+            // The save callback can end the wait above early; keep pumping until the worker has finished.
+            while (!_workerDone)
+            {
+                ThreadMultiplexer.DoEvents();
+                Thread.Sleep(100);
+            }
         }
 
         private void DoReleaseForFurtherProcessing()
@@ -155,6 +165,7 @@ namespace Teamcenter.Client.TcWordAddin
                 // Set in finally so the wait loop always ends, even when the close handling
                 // throws.
                 _doReleaseForFurtherProcessing = true;
+                _workerDone = true;
             }
         }
 
