@@ -1453,13 +1453,19 @@ namespace Teamcenter.Client.Markup
                 }
             }
 
+            List<String> allFiles = new List<String>();
             foreach (String objID in objIDs)
             {
                 String[] all = Directory.GetFiles(dir, objID + ".*.mrk");
                 if (all != null && all.Length > 0)
                 {
-                    LoadMarkupFiles(new List<String>(all), mode);
+                    allFiles.AddRange(all);
                 }
+            }
+
+            if (allFiles.Count > 0)
+            {
+                LoadMarkupFiles(allFiles.Distinct().ToList(), mode);
             }
 
             return;
