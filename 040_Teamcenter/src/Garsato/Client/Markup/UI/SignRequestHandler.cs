@@ -60,7 +60,7 @@ namespace Teamcenter.Client.Markup.UI
 
                 TcComponent dataset = session.ComponentFactory.GetComponent(datasetUid);
                 // The command gets the folder, while PathList below gets the full file path.
-                string path = Path.GetDirectoryName(datasetFilePath);
+                string path = string.IsNullOrEmpty(datasetFilePath) ? datasetFilePath : Path.GetDirectoryName(datasetFilePath);
 
                 SaveSignCommand cmd = new SaveSignCommand(dataset, path);
                 cmd.ToolName = toolName;
