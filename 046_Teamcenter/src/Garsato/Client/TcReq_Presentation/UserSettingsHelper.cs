@@ -24,6 +24,7 @@ namespace Teamcenter.Client.TcReq_Presentation
 		private static int NO_OF_MRU = 5;
 		private static UserSettings _settings;
 		private static MRUList<string, MRUSpecObject> _mruReqSpec;
+		private static string _mruKey;
 		private static ILog log = LogManager.GetLogger(typeof(UserSettingsHelper));
 		#endregion
 		#region Constructor
@@ -41,7 +42,7 @@ namespace Teamcenter.Client.TcReq_Presentation
 			_settings = new UserSettings(SETTINGSKEY);
 			_mruReqSpec = new MRUList<string, MRUSpecObject>(NO_OF_MRU);
 
-			// The in-memory list is seeded only from the entry of the session current at first
+			// The in-memory list is first seeded from the entry of the session current at first
 			// use; with no session, it starts empty.
 			if (_settings.TcReqUserSettings != null)
 			{
@@ -103,6 +104,23 @@ namespace Teamcenter.Client.TcReq_Presentation
 			log.Debug("Returning MRU object as null as session key is null.");
 			return null;
 		}
+		private static void SyncMruList(string key)
+		{
+			if (key == _mruKey)
+			{
+				return;
+			}
+			_mruKey = key;
+			_mruReqSpec = new MRUList<string, MRUSpecObject>(NO_OF_MRU);
+			List<MRUSpecObject> msl = GetMruSpecList();
+			if (msl != null)
+			{
+				foreach (MRUSpecObject mso in msl)
+				{
+					_mruReqSpec.Add(mso.UID, mso);
+				}
+			}
+		}
 		#endregion
 
 		#region Public Methods
@@ -131,6 +149,7 @@ namespace Teamcenter.Client.TcReq_Presentation
 				string key = GetSessionKey();
 				if (!string.IsNullOrEmpty(key))
 				{
+					SyncMruList(key);
 					MRUSpecObject specObj = new MRUSpecObject();
 					specObj.Name = specName;
 					specObj.UID = specUID;
@@ -157,6 +176,7 @@ namespace Teamcenter.Client.TcReq_Presentation
 				string key = GetSessionKey();
 				if (!string.IsNullOrEmpty(key))
 				{
+					SyncMruList(key);
 					List<MRUSpecObject> mruSpecList = new List<MRUSpecObject>();
 					// The entries are written in the order given by OrderedItems.
 					foreach (KeyValuePair<String, MRUSpecObject> kv in _mruReqSpec.OrderedItems)
