@@ -62,15 +62,14 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                                                                            {
                                                                                TcReqStructure reqStructure = (reqDoc).RequirementStructure;
 
-                                                                               // Only the first selected node is checked for a
-                                                                               // locked parent; the other nodes in a
-                                                                               // multi-selection are deleted without that check.
-                                                                               ITcComponentDisplayInstance instance = args.DisplayInstances.FirstOrDefault();
+                                                                               // Every selected node is checked for a locked
+                                                                               // parent before any node is deleted.
+                                                                               foreach (ITcComponentDisplayInstance instance in args.DisplayInstances)
                                                                                if (instance != null)
                                                                                {
                                                                                    TcReqNode selNode = instance.Component as TcReqNode;
 
-                                                                                   if (IsParentBVRLocked(selNode))
+                                                                                   if (selNode != null && IsParentBVRLocked(selNode))
                                                                                    {
                                                                                        // The display name fills both placeholders of the
                                                                                        // localized message, so the format string may use
@@ -207,6 +206,11 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
             foreach (var component in args.Components)
             {
                 TcReqNode reqNode = component as TcReqNode;
+                if (reqNode == null)
+                {
+                    args.CanExArgs.CanExecute = false;
+                    return;
+                }
                 // A child cannot be restored while its parent is still marked for deletion, so the
                 // parent must be unmarked first.
                 if (reqNode.Parent != null && IsNodeMarkedForDeletion(reqNode.Parent))
