@@ -41,9 +41,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.WordLive
         string _tcType = string.Empty;
         /// <summary>
         /// The combo that the next SetLovChoices call fills. Only one list-of-values request is
-        /// tracked at a time, so a later combo replaces an earlier one here.
+        /// tracked at a time; further preselection requests wait in _pendingLovCombos.
         /// </summary>
         ComboBox _cboPropStringValue = null;
+        Queue<KeyValuePair<ComboBox, string>> _pendingLovCombos = new Queue<KeyValuePair<ComboBox, string>>();
         /// <summary>
         /// Value to preselect once the list arrives. It is cleared after use so a later refill of
         /// the list does not select it again.
@@ -199,6 +200,14 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.WordLive
                         _cboPropStringValue.SelectedItem = _lovPropAssignedValue;
                         _lovPropAssignedValue = string.Empty;
                     }
+                }
+                _cboPropStringValue = null;
+                if (_pendingLovCombos.Count > 0)
+                {
+                    KeyValuePair<ComboBox, string> next = _pendingLovCombos.Dequeue();
+                    _cboPropStringValue = next.Key;
+                    _lovPropAssignedValue = next.Value;
+                    GetLovValues(next.Key.Name);
                 }
             }
         }
@@ -441,12 +450,20 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.WordLive
                         // The list is fetched at once only if a value is already assigned, so it
                         // can be preselected; otherwise it loads the first time the drop-down
                         // opens.
-                        _lovPropAssignedValue = _assignTypeVM.GetAssignedValueForProperty(this._selectedNodes[0] as TcReqNode, prop);
+                        string assignedValue = _assignTypeVM.GetAssignedValueForProperty(this._selectedNodes[0] as TcReqNode, prop);
                         //call background worker to get the lov values.
-                        if (string.IsNullOrEmpty(_lovPropAssignedValue) == false)
+                        if (string.IsNullOrEmpty(assignedValue) == false)
                         { 
-                            _cboPropStringValue = cboPropStringValue;
-                            GetLovValues(prop.PropertyName);
+                            if (_cboPropStringValue == null)
+                            {
+                                _cboPropStringValue = cboPropStringValue;
+                                _lovPropAssignedValue = assignedValue;
+                                GetLovValues(prop.PropertyName);
+                            }
+                            else
+                            {
+                                _pendingLovCombos.Enqueue(new KeyValuePair<ComboBox, string>(cboPropStringValue, assignedValue));
+                            }
                         }
                         cboPropStringValue.MinWidth = 200;
                         cboPropStringValue.Style = (Style)this.FindResource("TcComboBox");
@@ -539,11 +556,11 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.WordLive
             ComboBox cbo = sender as ComboBox;
             if (cbo != null)
             {
-                _cboPropStringValue = cbo;
                 // Fetch only once per combo; SetLovChoices fills it, so reopening it does not ask
                 // the server again.
                 if (cbo.Items.Count == 0)
                 {
+                    _cboPropStringValue = cbo;
                     GetLovValues(cbo.Name);
                 }
             }
