@@ -88,7 +88,7 @@ namespace Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon
             {
                 if (TcReqUserSession.Instance.ReqDocuments.ContainsKey(docName))
                 {
-                    if (((ITcReqWordPreviewHandler)previewHanlder).Enabled() == false)
+                    if (previewHanlder != null && ((ITcReqWordPreviewHandler)previewHanlder).Enabled() == false)
                     {
                     }
                 }
