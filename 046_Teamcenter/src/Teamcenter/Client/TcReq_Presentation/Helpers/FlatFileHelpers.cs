@@ -47,7 +47,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Helpers
         public FlatFileHelpers(string appConfigType)
         {
            // The handler may be null for an unknown application type; then every setting stays
-           // empty, but GetTypes still reads ch.
+           // empty and GetTypes returns an empty list.
            ch = PluginManager.GetTcParserConfigHandler(appConfigType);
            if (ch != null)
            {
@@ -120,6 +120,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Helpers
             // Rebuilt on every call; primary and secondary keyword types both count, each added
             // once.
             _listReqTypes = new List<String>();
+            if (ch == null)
+            {
+                return _listReqTypes;
+            }
             foreach (ParserRuleElement item in ch.ParserRules)
             {
                 if (!_listReqTypes.Contains(item.PrimaryKeywordType))
