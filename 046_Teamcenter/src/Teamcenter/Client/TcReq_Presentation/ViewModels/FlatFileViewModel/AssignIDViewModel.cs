@@ -205,6 +205,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                 _selectedParserRule = value;
                 IdentifyPattern(_selectedParserRule, this.SelectedTcType);
                 OnPropertyChanged("SelectedParserRule");
+                OnPropertyChanged("PreviewID");
             }
         }
 
@@ -288,6 +289,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             // Raises the collection-level name rather than the item's own, so bindings on the
             // whole grid refresh.
             OnPropertyChanged("DisplayProperties");
+            OnPropertyChanged("PreviewID");
+            OnPropertyChanged("SearchCriteria");
         }
 
         private void PopulatePrefixes()
@@ -389,6 +392,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             {
                 this.DisplayProperties.Add(Prop);
             }
+            OnPropertyChanged("PreviewID");
+            OnPropertyChanged("SearchCriteria");
         }
 
         private string PreviewIDString()
