@@ -143,7 +143,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             {
                 _selectedRevision = value;
                 OnPropertyChanged("SelectedRevision");
-                IsRowSelected = true;
+                IsRowSelected = value != null;
             }
         }
 
@@ -153,11 +153,15 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
 
         /// <summary>
         /// Points the node at the chosen revision and marks its conflict resolved, which lets
-        /// PreprocessImport accept the node. A revision must be selected first.
+        /// PreprocessImport accept the node. Without a selected revision nothing changes.
         /// </summary>
         public void Resolve()
         {
             LinkItemInfo info = _selectedRevision;
+            if (info == null)
+            {
+                return;
+            }
             _node.SetProperty("tcObjId", info.UID);
             _node.SetProperty("tcIsConflictResolved", "true");
         }
