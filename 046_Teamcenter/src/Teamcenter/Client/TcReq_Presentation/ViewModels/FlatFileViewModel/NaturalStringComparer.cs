@@ -88,18 +88,14 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
 
                 if (char.IsDigit(charArrayA[0]) && char.IsDigit(charArrayB[0]))
                 {
-                    // int.Parse throws when a digit run exceeds int range, and it rejects digits
-                    // outside 0-9 that char.IsDigit accepts.
-                    int bNumeric = int.Parse(strB);
-
-                    int aNumeric = int.Parse(strA);
-
-                    result = bNumeric.CompareTo(aNumeric);
+                    // Digit runs are compared by numeric value digit by digit, so runs of any
+                    // length and any decimal digits accepted by char.IsDigit are handled.
+                    result = CompareDigitRuns(charArrayA, charArrayIndexA, charArrayB, charArrayIndexB);
                 }
                 else
                 {
                     // Culture-sensitive string comparison of the two runs.
-                    result = strB.CompareTo(strA);
+                    result = strA.CompareTo(strB);
                 }
 
                 if (result != 0)
@@ -110,6 +106,38 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
 
             // When all compared runs are equal, the string lengths decide.
             return aLen - bLen;
+        }
+
+        private static int CompareDigitRuns(char[] a, int aCount, char[] b, int bCount)
+        {
+            int aStart = 0;
+            while (aStart < aCount - 1 && char.GetNumericValue(a[aStart]) == 0)
+            {
+                aStart++;
+            }
+
+            int bStart = 0;
+            while (bStart < bCount - 1 && char.GetNumericValue(b[bStart]) == 0)
+            {
+                bStart++;
+            }
+
+            int lengthResult = (aCount - aStart).CompareTo(bCount - bStart);
+            if (lengthResult != 0)
+            {
+                return lengthResult;
+            }
+
+            for (int i = 0; i < aCount - aStart; i++)
+            {
+                int digitResult = char.GetNumericValue(a[aStart + i]).CompareTo(char.GetNumericValue(b[bStart + i]));
+                if (digitResult != 0)
+                {
+                    return digitResult;
+                }
+            }
+
+            return 0;
         }
     }
 }
