@@ -260,9 +260,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
 
         public void PopulateSearchResults()
         {
-            // The getter never returns null, so this check always passes; SelectedQuery must be
-            // set or the next line throws.
-            if (SearchQueryParameters != null)
+            // The getter never returns null; without a selected query no search is started.
+            if (SearchQueryParameters != null && SelectedQuery != null)
             {
                 var input =
                     new ExecuteSavedQueryForSpecCommandInput(this, typeof(ExecuteSavedQueryForSpecCommand<,>),
