@@ -307,7 +307,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                 }
                 return;
             }
-            List<string> sortedItemsList = new List<string>();
+            List<KeyValuePair<string, string[]>> sortedItemsList = new List<KeyValuePair<string, string[]>>();
             if (output != null)
             {
                 
@@ -316,9 +316,11 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                 foreach (object item in ((Dictionary<object, object>)output).Values)
                 {
                     string value = string.Empty;
+                    string[] parts = null;
                     if (item is string[])
                     {
                         string[] _objItems = (string[])item;
+                        parts = _objItems;
                         // Only the first three elements are read, so an array needs at least three
                         // entries.
                         value = _objItems[0] + ", " + _objItems[1] + "," + _objItems[2];
@@ -328,7 +330,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                         value = (string)item;
                     }
 
-                    sortedItemsList.Add(value);
+                    sortedItemsList.Add(new KeyValuePair<string, string[]>(value, parts));
                 }
 
                 // With no hits the list stays empty and only the progress flag is cleared.
@@ -339,19 +341,21 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                     {
                         // Sorts with NaturalStringComparer so that numeric runs are compared by
                         // value; any exception from it leaves the list in its current order.
-                        sortedItemsList.Sort(new NaturalStringComparer());
+                        IComparer<string> comparer = new NaturalStringComparer();
+                        sortedItemsList.Sort((a, b) => comparer.Compare(a.Key, b.Key));
                     }
                     catch (Exception)
                     {
                     }
                     // Adding to List with numeric string sorted
-                    foreach (string sValue in sortedItemsList)
+                    foreach (KeyValuePair<string, string[]> entry in sortedItemsList)
                     {
-                        // Entries without a comma are skipped, and an entry split into fewer than
+                        string sValue = entry.Key;
+                        // String entries without a comma are skipped, and an entry with fewer than
                         // three parts throws when its fields are read.
-                        if (sValue.Contains(","))
+                        if (entry.Value != null || sValue.Contains(","))
                         {
-                            var stringitems = sValue.Split(',');
+                            var stringitems = entry.Value ?? sValue.Split(',');
                             SearchResults.Add(new SearchResultObject()
                             {
                                 ID = stringitems[0],
