@@ -411,12 +411,12 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
                 if (tcReqProperties != null)
                 {
                     // The cache key is taken from the first property's attached object type. An
-                    // empty list therefore throws, and properties attached to other types are
-                    // stored under that first type's name.
-                    String typeName = tcReqProperties[0].AttachedObjectType;
+                    // empty list is not cached but still reaches the dialog, and properties attached
+                    // to other types are stored under that first type's name.
+                    String typeName = tcReqProperties.Count > 0 ? tcReqProperties[0].AttachedObjectType : null;
                     // Only the first reply for a type is cached, but the dialog always receives
                     // the controls from the latest reply.
-                    if (!_typeNameVsRequiredProperties.ContainsKey(typeName))
+                    if (typeName != null && !_typeNameVsRequiredProperties.ContainsKey(typeName))
                     {
                         List<TcMetadataProperty> listTcProperty = tcReqProperties;
                         _typeNameVsRequiredProperties.Add(typeName, listTcProperty);
@@ -659,8 +659,11 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
                 _progressWindow.Dispatcher.BeginInvoke(
                 (System.Threading.ThreadStart)(() =>
                 {
-                    _progressWindow.Close();
-                    _progressWindow = null;
+                    if (_progressWindow != null)
+                    {
+                        _progressWindow.Close();
+                        _progressWindow = null;
+                    }
                 }),
                 System.Windows.Threading.DispatcherPriority.Input);
             }
