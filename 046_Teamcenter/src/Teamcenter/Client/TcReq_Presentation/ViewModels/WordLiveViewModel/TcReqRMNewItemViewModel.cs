@@ -188,9 +188,11 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
             // name.
             if (string.IsNullOrEmpty(boRevType))
             {
-                // This line dereferences _reqDocument, so a model built without a document fails
-                // here unless the preview lookup above found a type.
-                boRevType = TcReqWordDocumentService.GetRevisionTypeName(boType, _reqDocument.Key.ToString());
+                // The document service is asked only when the model was built with a document.
+                if (_reqDocument != null)
+                {
+                    boRevType = TcReqWordDocumentService.GetRevisionTypeName(boType, _reqDocument.Key.ToString());
+                }
             }
 
             if (string.IsNullOrEmpty(boRevType) && TcSessionManager.TheInstance.CurrentSession != null)
@@ -433,9 +435,9 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
                 string contentControlXML = string.Empty;
                 if (_reqDocument.ObjectTemplates != null)
                 {
-                    // First throws when no template is named REQ_default_object_template; the
-                    // catch below logs that case and no template is added.
-                    TcObjectTemplate tmp = _reqDocument.ObjectTemplates.First(v => v.TemplateName.Equals("REQ_default_object_template"));
+                    // When no template is named REQ_default_object_template, tmp is null and the
+                    // new template gets null properties and an empty markup string.
+                    TcObjectTemplate tmp = _reqDocument.ObjectTemplates.FirstOrDefault(v => v.TemplateName.Equals("REQ_default_object_template"));
                     if (tmp != null)
                     {
                         reqTempProperties = tmp.TcTemplateProperties;
@@ -466,17 +468,14 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
         /// <param name="typeAndPropPair">Required properties</param>
         internal void AddMissingPropertiesInDocument(Dictionary<string, TcMetadataProperty> typeAndPropPair)
         {
-            // Each key with no required properties in the document gets every value of the
-            // dictionary, not just its own entry; with two such keys the whole set is added twice.
+            // The keys are property names. Each property whose type has no required properties in
+            // the document is added once.
             foreach (string key in typeAndPropPair.Keys)
             {
-                IList<TcMetadataProperty> reqTempProperties = _reqDocument.GetRequiredPropsForType(key);
+                IList<TcMetadataProperty> reqTempProperties = _reqDocument.GetRequiredPropsForType(typeAndPropPair[key].AttachedObjectType);
                 if (reqTempProperties == null || reqTempProperties.Count == 0)
                 {
-                    foreach (TcMetadataProperty prop in typeAndPropPair.Values)
-                    {
-                        _reqDocument.RequiredProperties.Add(prop);
-                    }
+                    _reqDocument.RequiredProperties.Add(typeAndPropPair[key]);
                 }
             }
         }
@@ -1137,8 +1136,11 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
                 _progressWindow.Dispatcher.BeginInvoke(
                 DispatcherPriority.Input, new ThreadStart(() =>
                 {
-                    _progressWindow.Close();
-                    _progressWindow = null;
+                    if (_progressWindow != null)
+                    {
+                        _progressWindow.Close();
+                        _progressWindow = null;
+                    }
                 }));
             }
         }
