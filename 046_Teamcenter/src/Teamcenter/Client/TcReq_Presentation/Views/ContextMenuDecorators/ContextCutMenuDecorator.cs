@@ -103,15 +103,14 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
             foreach (var item in args.Components)
             {
                 bool isNodeDeleted = IsNodeMarkedForDeletion(item);
-                // This is null for items that are not TcReqNode. Both IsParentBVRLocked and
-                // node.Parent then receive null, and node.Parent throws.
+                // This is null for items that are not TcReqNode; such items disable the menu.
                 var node = item as TcReqNode;
                 if (isNodeDeleted)
                 {
                     args.CanExArgs.CanExecute = false;
                     break;
                 }
-                if (IsParentBVRLocked(node))
+                if (node == null || IsParentBVRLocked(node))
                 {
                     args.CanExArgs.CanExecute = false;
                     break;
