@@ -169,8 +169,13 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
             TcReqNode selectedNode =
                 args.Components.FirstOrDefault() as TcReqNode;
 
-            // A null or non-TcReqNode first component makes selectedNode null and this line
-            // throws.
+            // A null or non-TcReqNode first component makes selectedNode null and disables
+            // the entry.
+            if (selectedNode == null)
+            {
+                args.CanExArgs.CanExecute = false;
+                return;
+            }
             TcReqNode parent = selectedNode.Parent;
             if (parent == null)
             {
