@@ -82,7 +82,8 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
         }
 
         /// <summary>
-        /// Returns false as soon as any component is marked for delete, new, marked, or released;
+        /// Returns false as soon as any component is not a requirement node, or is marked for
+        /// delete, new, marked, or released;
         /// if the command is already disabled it stays disabled.
         /// </summary>
         private static bool OnlineCheckNodes(TcMenuCanExecuteEventArgs args)
@@ -93,6 +94,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                 {
                     bool isMarkedForDelete = ReqCtxMenuDefinitionBase.IsNodeMarkedForDeletion(item);
                     TcReqNode node = item as TcReqNode;
+                    if (node == null)
+                    {
+                        return false;
+                    }
                     bool isNew = ReqCtxMenuDefinitionBase.IsNew(node);
                     bool isMarked = ReqCtxMenuDefinitionBase.IsMarked(node);
                     bool isReleased = ReqCtxMenuDefinitionBase.IsNodeReleased(node);
@@ -115,6 +120,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
         {
 
             ReqCtxMenuDefinitionBase.OfflineCanExecuteHandler(sender, args);
+            if (!args.CanExArgs.CanExecute)
+            {
+                return;
+            }
             
             if (args.Components.Count == 1)
             {
@@ -160,6 +169,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
         private static void CheckInCanExecuteHandler(object sender, TcMenuCanExecuteEventArgs args)
         {
             ReqCtxMenuDefinitionBase.OfflineCanExecuteHandler(sender, args);
+            if (!args.CanExArgs.CanExecute)
+            {
+                return;
+            }
             if (args.Components.Count == 1)
             {
                 TcReqNode reqNode = args.Components[0] as TcReqNode;
@@ -200,6 +213,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
         private static void TransferCheckOutCanExecuteHandler(object sender, TcMenuCanExecuteEventArgs args)
         {
             ReqCtxMenuDefinitionBase.OfflineCanExecuteHandler(sender, args);
+            if (!args.CanExArgs.CanExecute)
+            {
+                return;
+            }
 
             if (args.Components.Count == 1)
             {
@@ -252,6 +269,11 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
             #endregion
 
             TcReqNode last_selected_node = args.Components.FirstOrDefault() as TcReqNode;
+            if (last_selected_node == null)
+            {
+                args.CanExArgs.CanExecute = false;
+                return;
+            }
             bool isNew = ReqCtxMenuDefinitionBase.IsNew(last_selected_node);
             bool isMarked = ReqCtxMenuDefinitionBase.IsMarked(last_selected_node);
 
