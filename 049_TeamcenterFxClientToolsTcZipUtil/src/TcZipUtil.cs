@@ -18,9 +18,11 @@ namespace Teamcenter.Fx.Client.Tools.TcZipUtil
                 // The output folder is never created here and must already exist.
                 if(Directory.Exists(outputPath))
                 {
-                    ZipFile zip = ZipFile.Read(zipFilePath);
-                    // Entries keep their archive-relative folders beneath outputPath.
-                    zip.ExtractAll(outputPath);
+                    using (ZipFile zip = ZipFile.Read(zipFilePath))
+                    {
+                        // Entries keep their archive-relative folders beneath outputPath.
+                        zip.ExtractAll(outputPath);
+                    }
                 }
                 else
                 {
