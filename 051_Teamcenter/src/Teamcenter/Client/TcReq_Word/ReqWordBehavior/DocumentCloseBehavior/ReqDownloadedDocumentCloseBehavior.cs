@@ -28,12 +28,17 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentCloseBehavior
 
         public bool HandleDocumentClose(IReqDocumentSaveBehavior saveBehavior)
         {
-            // Unsaved changes are offered for saving. No and Cancel are treated the same: both
-            // fall through and discard the changes.
+            // Unsaved changes are offered for saving. No falls through and discards the changes;
+            // Cancel keeps the document open with its changes.
             if (!_wordDocument.Saved)
             {
-                if (MessageBox.Show(string.Format(L10NExtension.Lookup("Ok_To_Save", "TcReqMgmt"), _wordDocument.Name), L10NExtension.Lookup("Dlg_Title", "TcReqMgmt"),
-                                MessageBoxButton.YesNoCancel, MessageBoxImage.Exclamation).Equals(MessageBoxResult.Yes))
+                MessageBoxResult result = MessageBox.Show(string.Format(L10NExtension.Lookup("Ok_To_Save", "TcReqMgmt"), _wordDocument.Name), L10NExtension.Lookup("Dlg_Title", "TcReqMgmt"),
+                                MessageBoxButton.YesNoCancel, MessageBoxImage.Exclamation);
+                if (result.Equals(MessageBoxResult.Cancel))
+                {
+                    return true; // The close does not go ahead; the document stays open unsaved
+                }
+                if (result.Equals(MessageBoxResult.Yes))
                 {
                     // The message box asks if we want to save the document?
 
