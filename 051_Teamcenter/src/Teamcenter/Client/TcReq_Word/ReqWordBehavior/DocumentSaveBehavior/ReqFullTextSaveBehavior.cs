@@ -49,7 +49,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
         private void ShowUserErroWithMsg(string errorMsg)
         {
             // CheckAccess throws when there is no current WPF Application. In that case the error
-            // window is posted through the dispatcher instead of being shown directly.
+            // window is shown directly on the calling thread, as there is no dispatcher to post to.
             bool isUIThread = false;
             try
             {
@@ -58,7 +58,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
             catch (Exception exception)
             {
                 _logger.Debug("trying to determine UI thread", exception);
-                isUIThread = false;
+                isUIThread = System.Windows.Application.Current == null;
             }
 
             if (isUIThread == true)
@@ -94,7 +94,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
             catch (Exception exception)
             {
                 _logger.Debug("trying to determine UI thread", exception);
-                isUIThread = false;
+                isUIThread = System.Windows.Application.Current == null;
             }
 
             if (isUIThread == true)
@@ -379,8 +379,8 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
                 throw new ArgumentException("UploadFileToTransientVolumeOuput");
             }
 
-            // When FileUploaded is false, nothing further is queued and no error is shown. The
-            // progress window stays as it is.
+            // When FileUploaded is false, nothing further is queued, the progress window is closed
+            // and an error is shown.
             if (uploadOutput.FileUploaded == true)
             {
                 //Call set rich content command
@@ -416,6 +416,16 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
 
                     ShowUserErroWithMsg("An un-expected error occurred during uploading file to server. Operation is aborted.");                    
                 }
+            }
+            else
+            {
+                if (_logger.IsErrorEnabled)
+                {
+                    _logger.Error("File was not uploaded to transient volume.");
+                }
+
+                CloseProgressWindow();
+                ShowUserErroWithMsg("An un-expected error occurred during uploading file to server. Operation is aborted.");
             }
         }
 
