@@ -39,8 +39,10 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
             set
             {
                 _importOptions = value;
+                _presetImportOptions = value;
             }
         }
+        private List<string> _presetImportOptions;
         /// <summary>
         /// Gets and sets the save option.
         /// </summary>
@@ -76,12 +78,9 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
             {
                 return;
             }
-            // Options from earlier saves are kept, because new options are appended to this list
-            // rather than replacing it.
-            if (_importOptions == null)
-            {
-                _importOptions = new List<string>();
-            }
+            // Each save starts with the options set through ImportOptions, so options from earlier
+            // saves are not sent again.
+            _importOptions = _presetImportOptions == null ? new List<string>() : new List<string>(_presetImportOptions);
             bool saveCancelled = false;
             List<string> previewOptions = CollectImportOptions(ref saveCancelled) as List<string>;
             if (saveCancelled)
@@ -252,8 +251,8 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
         public void CommitToTeamcenterCompleted<TOut>(object sender, TcCommand<TOut>.TcCommandCompletedEventArgs e)
         {
             SaveDocumentCommandOutput saveDocumentCommandOutput = null;
-            // A result of another type leaves the output null; the method then ends without
-            // closing the progress window or raising the completion event.
+            // A result of another type leaves the output null; the method then closes the
+            // progress window without raising the completion event.
             if (e.Result is SaveDocumentCommandOutput)
             {
                 saveDocumentCommandOutput = e.Result as SaveDocumentCommandOutput;
@@ -271,6 +270,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
                 {
                     _logger.Error("Unable to commit the changes to Teamcenter due to error.", e.Error);
                 }
+                CloseProgressWindow();
                 return;
             }
             if (saveDocumentCommandOutput != null)
@@ -280,15 +280,14 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
                     try
                     {
                         // The completion event is raised only when partial errors are handled with
-                        // a true result; otherwise the window is closed only if partial errors
-                        // exist.
+                        // a true result; otherwise the window is closed.
                         if(SoaResponseHandling.ProcessPartialErrorsOnImport(true))
                         {
                             CloseProgressWindow();
                             OnSaveToTeamcenterComplete(
                                 new SaveToTeamcenterCompleteEventArgs(saveDocumentCommandOutput.ReqSOAResponse, saveDocumentCommandOutput));
                         }
-                        else if( SoaResponseHandling.IsPartialErrorsPresent())
+                        else
                         {
                             CloseProgressWindow();
                         }
@@ -303,6 +302,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
                     return;
                 }
             }
+            CloseProgressWindow();
         }
         /// <summary>
         /// This method handles the SOA response for collect feedback.
@@ -641,10 +641,18 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentSaveBehavior
                         System.Windows.Application.Current.Dispatcher.BeginInvoke(new ExecuteSaveDocument(ExecuteCommitToTeamcenter), commitCmdInput);
 
                     }
-                    catch (Exception)
+                    catch (Exception exception)
                     {
+                        if (_logger.IsErrorEnabled)
+                        {
+                            _logger.Error("Exception while processing the feedback.", exception);
+                        }
                         CloseProgressWindow();
                     }
+                }
+                else
+                {
+                    CloseProgressWindow();
                 }
             }
         }
