@@ -562,7 +562,7 @@ namespace Teamcenter.Client.TcReq_Word
 
             for (int i = 0; i < arr.Length; i++)
             {
-                byte[] byteArr = Encoding.GetEncoding(serverEncoding).GetBytes(new char[] { arr[i] });
+                byte[] byteArr = (String.IsNullOrEmpty(serverEncoding) ? Encoding.GetEncoding(Thread.CurrentThread.CurrentUICulture.TextInfo.OEMCodePage) : Encoding.GetEncoding(serverEncoding)).GetBytes(new char[] { arr[i] });
 
                 totalByteCount += byteArr.Length;
 
@@ -584,14 +584,17 @@ namespace Teamcenter.Client.TcReq_Word
             int byteCount = 0;
             try
             {
+                Encoding enc;
                 if (String.IsNullOrEmpty(serverLocale))
                 {
                     // With no server encoding, the OEM code page of the current UI culture is
-                    // used, passed as its number in text form.
-                    serverLocale = Thread.CurrentThread.CurrentUICulture.TextInfo.OEMCodePage.ToString();
+                    // used, passed as its code page number.
+                    enc = Encoding.GetEncoding(Thread.CurrentThread.CurrentUICulture.TextInfo.OEMCodePage);
                 }
-
-                Encoding enc = Encoding.GetEncoding(serverLocale);
+                else
+                {
+                    enc = Encoding.GetEncoding(serverLocale);
+                }
 
                 if (enc != null)
                 {
