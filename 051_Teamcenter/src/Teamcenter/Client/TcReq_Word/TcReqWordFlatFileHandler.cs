@@ -172,7 +172,7 @@ namespace Teamcenter.Client.TcReq_Word
 
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Error == null)
+            if (e.Error == null && _processDoc)
             {
                 //This Work has to be done Post Preview Generation in UI Thread
                 ShowResults();
@@ -194,10 +194,11 @@ namespace Teamcenter.Client.TcReq_Word
             }
             catch (Exception x)
             {
-                // Errors are swallowed here, so e.Error in the completion handler stays null, and
-                // ShowResults runs even after a failed parse.
+                // Errors are logged and rethrown here, so e.Error in the completion handler is set,
+                // and ShowResults does not run after a failed parse.
                 _logger.Error(x.Message);
                 CloseProgressWindow();
+                throw;
             }
         }
 
@@ -347,7 +348,7 @@ namespace Teamcenter.Client.TcReq_Word
             {
                 // Shading is reset before each control is deleted, because deleting the control
                 // leaves its text and its highlight in place.
-                foreach (ContentControl cc in _wordDocument.ContentControls)
+                foreach (ContentControl cc in _wordDocument.ContentControls.Cast<ContentControl>().ToList())
                 {
                     cc.Range.Shading.BackgroundPatternColor = WdColor.wdColorWhite;
                     cc.Delete();
@@ -599,8 +600,8 @@ namespace Teamcenter.Client.TcReq_Word
                         // well.
                         if(!createInstance && hasTraceLink)
                         {
-                            _stackXmlNode.Push(new KeyValuePair<int, XmlNode>(1, node));
                             node=AddObjsdtNode(tcObjectId, type, _stackXmlNode.Peek().Value, IsCreateTraceLink);
+                            _stackXmlNode.Push(new KeyValuePair<int, XmlNode>(1, node));
                             ProcessKeywordForRange(node, _stackXmlNode.Peek().Value, startPostion, endPostion,ObjectCategory.InternalLinks);
                         }
                     }
