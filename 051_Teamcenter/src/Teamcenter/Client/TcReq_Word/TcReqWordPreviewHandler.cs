@@ -140,7 +140,10 @@ namespace Teamcenter.Client.TcReq_Word
             CloseProgressWindow();
             if (e.Error == null)
             {
-                this.ShowResults();
+                if (_processDoc)
+                {
+                    this.ShowResults();
+                }
             }
             else
             {
