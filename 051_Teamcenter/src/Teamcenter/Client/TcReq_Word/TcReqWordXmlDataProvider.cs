@@ -224,7 +224,7 @@ namespace Teamcenter.Client.TcReq_Word
             string name_reqPropertyName = "object_name";
             string body_reqPropertyName = "body_text";
             string propertyName = "tcPropertyName";
-            foreach (Microsoft.Office.Core.CustomXMLNode propSdts in parentNode.ChildNodes)
+            foreach (Microsoft.Office.Core.CustomXMLNode propSdts in parentNode.ChildNodes.Cast<Microsoft.Office.Core.CustomXMLNode>().ToList())
             {
                 foreach (Microsoft.Office.Core.CustomXMLNode propertyNode in propSdts.ChildNodes)
                 {
