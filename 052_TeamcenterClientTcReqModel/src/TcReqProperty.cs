@@ -112,21 +112,21 @@ namespace Teamcenter.Client.TcReq_Model
 
         public void SetPropValue(object value)
         {
-            // The field is set before the XML write, so if the write throws, Value already holds
-            // the new value while the XML keeps the old one.
-            this.propValue = value;
+            // The field is set only after the XML write, so if the write throws, Value and the
+            // XML both keep the old value.
 
             try
             {
-                // Attribute returns null when the element lacks this attribute, so setting a
-                // property that was never present in the XML throws here and is rethrown below.
-                this.parent.XmlDataElement.Attribute(this.propName).Value = Convert.ToString(this.propValue);
+                // SetAttributeValue adds the attribute when the element lacks it, so a property
+                // that was never present in the XML can still be set.
+                this.parent.XmlDataElement.SetAttributeValue(this.propName, Convert.ToString(value));
             }
             catch (Exception ex)
             {
                 _logger.Warn("Unable to set TcreqNode property value.", ex);
                 throw ex;
             }
+            this.propValue = value;
             // Listeners are notified only after the XML write succeeds, so a failed write raises
             // no change notification.
             this.parent.TriggerChangeNotification(this.propName);
