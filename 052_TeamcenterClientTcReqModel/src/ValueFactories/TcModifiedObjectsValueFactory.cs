@@ -108,9 +108,9 @@ namespace Teamcenter.Client.TcReq_Model.ValueFactories
                 // parts throw ArgumentOutOfRangeException.
                 DateTime tempDate = new DateTime(year, month, day, hour, min, sec);
                 tempDate = tempDate.ToLocalTime();
-                // Uses a 12-hour clock with no AM/PM marker, so 14:30 prints as 02:30; month names
+                // Uses a 24-hour clock, so 14:30 prints as 14:30; month names
                 // follow the current culture.
-                returnString = tempDate.ToString("dd-MMM-yyyy hh:mm:ss");
+                returnString = tempDate.ToString("dd-MMM-yyyy HH:mm:ss");
             }
             else
             {
