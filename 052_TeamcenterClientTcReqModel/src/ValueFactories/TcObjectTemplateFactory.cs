@@ -61,10 +61,12 @@ namespace Teamcenter.Client.TcReq_Model.ValueFactories
                         XNamespace ns = body.GetNamespaceOfPrefix("w");
                         if (ns != null)// check if default xml namespace "w" is present or not - in Open XML, default namespace prefix is "w"
                         {
-                            // If the body has no sdt child, sdt is null and ToString throws,
-                            // failing the whole build.
+                            // If the body has no sdt child, ContentControlXML is not set.
                             var sdt = body.Elements(ns + "sdt").FirstOrDefault();
-                            objTemplate.ContentControlXML = sdt.ToString();
+                            if (sdt != null)
+                            {
+                                objTemplate.ContentControlXML = sdt.ToString();
+                            }
                         }
                     }
 
