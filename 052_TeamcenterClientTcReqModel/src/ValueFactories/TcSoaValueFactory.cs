@@ -92,11 +92,15 @@ namespace Teamcenter.Client.TcReq_Model.ValueFactories
             {
                 foreach (TcMetadataProperty prop in requiredProperties.Values)
                 {
-                    // A table is created only under the property's own type key, never under the
-                    // matching Array key.
+                    // A table is created under the property's own type key (and under Double for
+                    // Single), never under the matching Array key.
                     if (!reqProps.ContainsKey(prop.PropertyType))
                     {
                         reqProps.Add(prop.PropertyType, new System.Collections.Hashtable());
+                    }
+                    if (prop.PropertyType == "Single" && !reqProps.ContainsKey("Double"))
+                    {
+                        reqProps.Add("Double", new System.Collections.Hashtable());
                     }
 
                     switch (prop.PropertyType)
@@ -130,8 +134,7 @@ namespace Teamcenter.Client.TcReq_Model.ValueFactories
                             }
                             break;
                         case "Single":
-                        // Single values are stored as Double, but only under the Double key; a
-                        // Single property fails because only a Single table was created.
+                        // Single values are stored as Double, but only under the Double key.
                         case "Double":
                             if (prop.IsListOfValues.HasValue && prop.IsListOfValues.Value)
                             {
