@@ -6,6 +6,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using System.ComponentModel.Composition;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Common.Office;
@@ -199,7 +200,7 @@ namespace Teamcenter.Client.Markup.Word
             // Input "[ControlObject]\nUID=a\n[Markup]\nName=Review" splits into "",
             // "ControlObject]\nUID=a\n" and "Markup]\nName=Review". The leading empty segment
             // matches neither prefix and is skipped, as is any other unmatched segment.
-            String[] segs = sContent.Split('[');
+            String[] segs = Regex.Split(sContent, @"\[(?=ControlObject|Markup)");
             foreach (String seg in segs)
             {
                 // With several ControlObject sections, later uid and name values overwrite earlier
@@ -318,16 +319,18 @@ namespace Teamcenter.Client.Markup.Word
         /// <param name="values">values list to return</param>
         private void ParseKeyValues(String sSection, out List<String> keys, out List<String> values)
         {
-            // Split on '\n' only, so with CRLF line ends the '\r' stays at the end of each value.
-            String[] items = sSection.Split('\n');
+            // Split on '\r' and '\n', as Word separates paragraphs with '\r'; the empty items that
+            // CRLF line ends leave have no '=' and are skipped.
+            String[] items = sSection.Split('\r', '\n');
             keys = new List<String>();
             values = new List<String>();
             foreach ( String item in items)
             {
-                String[] kv = item.Split('=');
-                // Only lines with exactly one '=' are kept. "Version=1" gives key "Version" and
-                // value "1", and "Name=" gives an empty value. A header line such as "Markup]" or
-                // a line like "a=b=c" is skipped. Indexes in keys and values stay paired.
+                String[] kv = item.Split(new char[] { '=' }, 2);
+                // Only lines with an '=' are kept, split at the first one. "Version=1" gives key
+                // "Version" and value "1", "Name=" gives an empty value, and "a=b=c" gives value
+                // "b=c". A header line such as "Markup]" is skipped. Indexes in keys and values
+                // stay paired.
                 if ( kv.Length == 2 )
                 {
                     keys.Add(kv[0]);
