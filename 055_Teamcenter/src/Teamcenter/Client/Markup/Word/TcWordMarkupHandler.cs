@@ -203,7 +203,8 @@ namespace Teamcenter.Client.Markup.Word
             catch (Exception)
             {
             }
-            // The custom XML node is looked up once and then cached for later calls.
+            // The custom XML node is looked up again for the current document on every call.
+            m_customXmlPart = null;
             if ((m_customXmlPart) == null)
             {
                 MSOWord.CustomXMLParts xmlparts = m_activeDocument.CustomXMLParts.SelectByNamespace("http://requirements.example/tc/requirements/word/2010");
@@ -674,7 +675,7 @@ namespace Teamcenter.Client.Markup.Word
                             // lock is lifted here and restored after the comment is added.
                             if (isRM)
                             {
-                                if (cc.LockContents)
+                                if (cc != null && cc.LockContents)
                                 {
                                     cc.LockContents = false;
                                     bIsLocked = true;
