@@ -130,14 +130,15 @@ namespace Teamcenter.Net.TcServerProxy.Client
             System.Reflection.MethodInfo mi = type.GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
             try
             {
-                // Every failure here is caught and dropped, so the caller gets no signal that
-                // initialisation failed.
+                // Every failure here is passed on, so the caller learns that initialisation
+                // failed.
                 mi.Invoke(null, null);
             }
             catch (Exception e)
             {
                 String msg = e.Message;
                 String source = e.Source;
+                throw;
             }
         }
         /// <summary>
@@ -196,6 +197,14 @@ namespace Teamcenter.Net.TcServerProxy.Client
             catch (IOException e)
             {
                 throw new TSPRuntimeException(e.Message);
+            }
+            catch (System.Reflection.TargetInvocationException e)
+            {
+                if (e.InnerException is TSPException || e.InnerException is IOException)
+                {
+                    throw new TSPRuntimeException(e.InnerException.Message);
+                }
+                throw;
             }
 
             return responseBody;

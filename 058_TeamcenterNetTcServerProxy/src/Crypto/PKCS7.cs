@@ -116,8 +116,8 @@ namespace Teamcenter.Net.TcServerProxy.Crypto
             }
             String encMessage = prepareRequest(messages);
             TcServerRequestWrapper _tcServerRequest = new TcServerRequestWrapper(new TSPSession());
-            // Init runs on every signing call, and any exception it raises is swallowed inside
-            // Init.
+            // Init runs on every signing call, and any exception it raises is passed on to the
+            // caller.
             TcServerRequestWrapper.Init();
             // This header with an empty value marks the request as a signing request, and the body
             // carries the encoded batch.
