@@ -154,9 +154,11 @@ namespace Teamcenter.Client.DPVLauncher
 							ITcProperty fileNameProp = getFileInfo.NamedReference.GetProperty("original_file_name");
 							if (fileNameProp != null && fileNameProp.Value != null)
 							{
-								// Keeps each file's original name inside the folder; two rule sets
-								// with the same file name would then point at the same path.
+								// Keeps each file's original name inside the folder; a name already
+								// taken by an earlier rule set is prefixed with this rule set's position.
 								getFileInfo.RequestedDestinationFullPath = rulesetDownloadDirectory + Path.DirectorySeparatorChar + fileNameProp.Value.ToString();
+								if (File.Exists(getFileInfo.RequestedDestinationFullPath))
+									getFileInfo.RequestedDestinationFullPath = rulesetDownloadDirectory + Path.DirectorySeparatorChar + objectUIDs.IndexOf(uid).ToString() + "_" + fileNameProp.Value.ToString();
 							}
 						}
 						using (GetDataFilesCommand filesCmd = new GetDataFilesCommand(_rac_Session, ruleSetDatasetObj, namedRefereneces, null))
