@@ -82,14 +82,19 @@ namespace TcProjectAddin
             ProjectCache.setListenersActive(listenersActive);
 
             // Deleting while enumerating can skip tasks, so the outer loop rescans until the count
-            // reaches zero. A count that never drops keeps the loop running forever.
+            // reaches zero or a pass finds nothing left to delete.
             while (curProject.Tasks.Count > 0)
             {
+                bool deletedAny = false;
                 // Null entries are skipped. They are not deleted, so they must not be counted, or
                 // the outer loop would never end.
                 foreach (MSProj.Task task in curProject.Tasks)
                     if (task != null)
+                    {
                         task.Delete();
+                        deletedAny = true;
+                    }
+                if (!deletedAny) break;
             }
 
             // Listeners are turned back on only if they were active on entry. The setting passed
