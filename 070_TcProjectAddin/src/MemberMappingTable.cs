@@ -161,11 +161,10 @@ namespace TcProjectAddin
 									{
 										member.tcMem = tcMember.tcMember;
 										found = true;
-										//remove this tcMember from our psuedo list so it no longer shows up in the drop down
-										tcMemberList2.Remove(tcMember);
-										// Leaving the loop right after Remove is required, because
-										// ArrayList throws on the next MoveNext once the list it
-										// is enumerating has changed.
+										//remove this tcMember from our psuedo list so later name matches don't reuse it
+										copyList.Remove(tcMember);
+										// Leaving the loop here keeps tcMemberListIndex at the
+										// position of the linked member.
 										break;
 									}
 								}
@@ -453,11 +452,10 @@ namespace TcProjectAddin
 
         public ArrayList getTCMembership()
         {
-            // The copy drops the first element, and the stored list is not changed.
+            // The stored list is returned as a copy, and is not changed.
             if (tcMemberList != null)
             {
                 ArrayList list = new ArrayList(tcMemberList);
-                list.RemoveAt(0);
                 return list;
             }
             else
