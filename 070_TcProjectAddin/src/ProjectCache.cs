@@ -328,6 +328,8 @@ namespace TcProjectAddin
                }
             }else
             {
+               if (clear) return;
+
                String xmlData = cacheToXml();
                 
                //Write out the notes
