@@ -145,7 +145,7 @@ namespace TcProjectAddin
         }
 
         /// <summary>
-        /// Each getter creates its service once and caches it in a static field; login must have
+        /// Each getter creates its service once per connection and caches it in a static field; login must have
         /// stored a connection first.
         /// </summary>
         public static DataManagementService getDataManagementService()
@@ -352,6 +352,12 @@ namespace TcProjectAddin
 
         public static void setConnection(Connection con)
         {
+            if (con != soaConnection)
+            {
+                dataManagementService = null;
+                smUnpublishSchMgntServ = null;
+                publishSchMgntServ = null;
+            }
             soaConnection = con;
         }
         public static Connection getConnection()
