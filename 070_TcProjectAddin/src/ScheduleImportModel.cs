@@ -71,7 +71,10 @@ namespace TcProjectAddin
             {
                 //Bring MS Project to the top
                 curProject.Application.Visible = true;
-                caller.Refresh();
+                if (caller != null)
+                {
+                    caller.Refresh();
+                }
 
                 //Select a schedule from Teamcenter
                 ScheduleSelector dlg = new ScheduleSelector(true);
@@ -89,7 +92,10 @@ namespace TcProjectAddin
                 {
                     //Bring MS Project to the top
                     curProject.Application.Visible = true;
-                    caller.Refresh();
+                    if (caller != null)
+                    {
+                        caller.Refresh();
+                    }
 
                     // Every early return after a successful login closes the connection itself,
                     // because the finally block below has not been entered yet.
@@ -222,6 +228,7 @@ namespace TcProjectAddin
                 allMembersHash = createScheduleMembers(curProject, schedule);
 
                 // add this schedule to the scheduleUids list so we know this schedule has been processed
+                scheduleUids.Clear();
                 scheduleUids.Add(schedule.Uid);
 
 
@@ -360,8 +367,8 @@ namespace TcProjectAddin
                         {
                             Logger.log(CLASS, "importFromTc()",
                                 "An error occurred while adding dependency between task: " +
-                                taskDepend.Name + ", and task: " +
-                                task.Name + ".  Lag_time = " +
+                                (taskDepend != null ? taskDepend.Name : "") + ", and task: " +
+                                (task != null ? task.Name : "") + ".  Lag_time = " +
                                 dep.Lag_time +
                                 ",  Dependency_type = " +
                                 dep.Dependency_type +
@@ -450,7 +457,7 @@ namespace TcProjectAddin
                                         if (!msTask.Summary)
                                         {
                                             // Values are restored in the order finish, start,
-                                            // duration, work, percent complete, because each write
+                                            // duration, work, actual work, percent complete, because each write
                                             // can recalculate the others. Each write is made only
                                             // when the value differs, so no recalculation is
                                             // triggered needlessly.
@@ -469,6 +476,10 @@ namespace TcProjectAddin
                                             if (msTask.Work != taskWork)
                                             {
                                                 msTask.Work = taskWork;
+                                            }
+                                            if (msTask.ActualWork != actualWork)
+                                            {
+                                                msTask.ActualWork = actualWork;
                                             }
                                             if (msTask.PercentComplete != completed)
                                             {
@@ -623,6 +634,11 @@ namespace TcProjectAddin
                 {
                     caller.Refresh();
                 }
+
+                // Listeners and the static import tables are reset even when the import failed.
+                ProjectCache.setListenersActive(true);
+                idMap.Clear();
+                clearTaskConstraints();
 
                 // disconnect from server
                 SOAUtils.closeConnection();
