@@ -70,9 +70,9 @@ namespace Teamcenter.Client.TcExcelAddin
             try
             {
                 // ActiveSheet throws or is not a Worksheet when no workbook is open or a chart
-                // sheet is active; both fields then stay null and callers have to handle that.
-                m_activeWorksheet = (Excel.Worksheet)m_thisAddin.Application.ActiveSheet;
+                // sheet is active; the worksheet field then stays null and callers have to handle that.
                 m_activeWorkbook = m_thisAddin.Application.ActiveWorkbook;
+                m_activeWorksheet = m_thisAddin.Application.ActiveSheet as Excel.Worksheet;
             }
             catch (System.Exception ex)
             {
@@ -340,8 +340,9 @@ namespace Teamcenter.Client.TcExcelAddin
         public string[] GetUnsavedTeamcenterFiles(ITcAppHost apphost)
         {
             List<string> unsavedDocs = new List<string>();
-            // m_activeWorkbook is set only by an earlier Initialize or OpenFile call; this method
-            // does not refresh it, so it returns an empty list when none was set.
+            // m_activeWorkbook is refreshed here, so it returns an empty list when no workbook
+            // is active.
+            Initialize(apphost);
             if (m_activeWorkbook != null)
             {
                 foreach (Excel.Workbook workbook in m_activeWorkbook.Application.Workbooks)
@@ -401,14 +402,16 @@ namespace Teamcenter.Client.TcExcelAddin
             if (m_activeWorkbook != null)
             {
                 object missing = Type.Missing;
+                Excel.Workbooks workbooks = m_activeWorkbook.Application.Workbooks;
 
-                foreach (Excel.Workbook workbook in m_activeWorkbook.Application.Workbooks)
+                for (int i = workbooks.Count; i >= 1; i--)
                 {
+                    Excel.Workbook workbook = workbooks[i];
                     //Check if the document does not exist in the dictionary/Tc further ignore it
                     if (apphost.GetDocumentContext(workbook).ApplicationObject != null)
                     {
-                        // Closing while enumerating the Workbooks collection may skip workbooks
-                        // that follow a closed one.
+                        // Workbooks are visited from last to first so closing one does not skip
+                        // any other.
                         workbook.Close(false, missing, missing);
                     }
                 }
