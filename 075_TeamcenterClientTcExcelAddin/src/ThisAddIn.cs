@@ -218,7 +218,7 @@ namespace Teamcenter.Client.TcExcelAddin
 
             // Read right after Start. With AfterAllContributionsHaveFinished every contributor is asked, and one cancel
             // request cancels the whole save. The empty continuation adds nothing to the result.
-            cancel = t.IsCancelled;
+            cancel = cancel || t.IsCancelled;
         }
 
         void Application_WorkbookBeforeClose(Workbook Wb, ref bool Cancel)
