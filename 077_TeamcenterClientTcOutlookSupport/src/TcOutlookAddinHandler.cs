@@ -152,7 +152,7 @@ namespace Teamcenter.Client.TcOutlookSupport
                         // embeds are inserted into it.
                         this.m_activeWordDocument = activeInspector.WordEditor as Word.Document;
                     }
-                    if (this.m_activeWordDocument.Application != null)
+                    if (this.m_activeWordDocument != null && this.m_activeWordDocument.Application != null)
                     {
                         this.m_wordApplication = this.m_activeWordDocument.Application;
                         return;
