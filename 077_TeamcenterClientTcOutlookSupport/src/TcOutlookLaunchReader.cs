@@ -123,11 +123,25 @@ namespace Teamcenter.Client.TcOutlookSupport
             string tempfile = Path.GetTempFileName();
             _logger.Debug(string.Format("Temp file = {0}", tempfile));
 
-            // Saving to the temporary file to read the content
-            atta.SaveAsFile(tempfile);
+            try
+            {
+                // Saving to the temporary file to read the content
+                atta.SaveAsFile(tempfile);
 
-            // Read the content from the temporary file
-            return File.ReadAllText(tempfile).Split(new[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
+                // Read the content from the temporary file
+                return File.ReadAllText(tempfile).Split(new[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            }
+            finally
+            {
+                try
+                {
+                    File.Delete(tempfile);
+                }
+                catch (System.Exception ex)
+                {
+                    _logger.Warn("Failed to delete temp file. Ignored.", ex);
+                }
+            }
         }
 
         public override void CloseInitFile(object initFile)
