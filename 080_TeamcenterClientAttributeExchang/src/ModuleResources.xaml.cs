@@ -63,10 +63,9 @@ namespace Teamcenter.Client.AttributeExchange.Word
                     {
                         continue;
                     }
-                    // This compares references because both operands are typed as object, so two
-                    // boxed values that are equal still count as a change and mark the entry
-                    // dirty.
-                    if (mapping.CurrentValue != propVal)
+                    // This compares the values themselves, so an equal value read into a new box
+                    // does not count as a change.
+                    if (!object.Equals(mapping.CurrentValue, propVal))
                     {
                         //current and last values are used to track potential mapping changes, with the concept
                         // that the current value is the retrieved from the object, and the
@@ -227,11 +226,20 @@ namespace Teamcenter.Client.AttributeExchange.Word
                 // nothing. Callers must use CreateOfficeProperty for new names.
                 if (originProp != null)
                 {
+                    bool origLinked = originProp.LinkToContent;
+                    Microsoft.Office.Core.MsoDocProperties origType = originProp.Type;
+                    object origValue = origLinked ? System.Type.Missing : originProp.Value;
+                    object origSource = origLinked ? (object)originProp.LinkSource : System.Type.Missing;
                     originProp.Delete();
                     // The property is deleted and then recreated so that its type and its bookmark
                     // link can change as well as its value. If the recreate fails, the original
-                    // property stays deleted.
-                    return CreateOfficeProperty(cache, defaultOfficeVal);
+                    // property is added back.
+                    if (CreateOfficeProperty(cache, defaultOfficeVal))
+                    {
+                        return true;
+                    }
+                    officePropSet.Add(cache.TheMapping.OfficeProperty.name, origLinked, origType, origValue, origSource);
+                    return false;
                 }
             }
             catch (Exception cause)
