@@ -226,8 +226,9 @@ namespace Teamcenter.Client.TcPowerPointAddin
                          {
                              // The table is created while handling the first object, with one
                              // header row plus one row per object. If _slide is null the first
-                             // object throws; _table then stays null or keeps an older table, and
-                             // every later object fails too.
+                             // object throws; _table then stays null, and every later object
+                             // fails too.
+                             _table = null;
                              _table = _slide.Shapes.AddTable(rowCount + 1, columns.Count, 50, 100, 500, 100);
 
                              // Initialize the headers
@@ -610,8 +611,9 @@ namespace Teamcenter.Client.TcPowerPointAddin
          {
              List<string> unsavedList = new List<string>();
 
-             // This uses the presentation cached by an earlier Initialize; it does not call
-             // Initialize itself, so before any call the list is always empty.
+             // The active presentation is refreshed here, so the list is empty only when no
+             // presentation is active.
+             Initialize(apphost);
              if (m_activePresentation != null)
              {
                  foreach (Ppt.Presentation file in m_activePresentation.Application.Presentations)
@@ -667,14 +669,19 @@ namespace Teamcenter.Client.TcPowerPointAddin
 
              if (m_activePresentation != null)
              {
-                 // This closes presentations while enumerating the same collection, so a closed
-                 // item can change what the enumeration visits next.
+                 // The managed presentations are collected first and closed afterwards, so
+                 // closing one does not change what the enumeration visits.
+                 List<Ppt.Presentation> toClose = new List<Ppt.Presentation>();
                  foreach (Ppt.Presentation file in m_activePresentation.Application.Presentations)
                  {
                      if (null != apphost.GetDocumentContext(file).ApplicationObject)
                      {
-                         file.Close();
+                         toClose.Add(file);
                      }
+                 }
+                 foreach (Ppt.Presentation file in toClose)
+                 {
+                     file.Close();
                  }
              }
          }
@@ -1044,7 +1051,7 @@ namespace Teamcenter.Client.TcPowerPointAddin
             // with more slides, each slide's whole first-shape text becomes one entry.
             if (slides.Count == 1)
             {
-                return slides[1].Shapes[1].TextFrame.TextRange.Text.Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
+                return slides[1].Shapes[1].TextFrame.TextRange.Text.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             }
             else
             {
