@@ -31,10 +31,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                 return false;
             }
             Logger.WriteToLog("Getting Valid rows from the control file...", "");
-            // The end row is derived from the count of non-blank rows, so any blank row inside the
-            // data block shortens it. For example, a start of 5 with 3 counted rows gives an end
-            // of 7.
-            controlFileType.DataEndRow = controlFileType.DataStartRow + GetValidRows(data.UsedRange, controlFileType.DataStartRow) - 1;
+            // The end row is the last row from the start row on that has a non-blank cell, so
+            // blank rows inside the data block are kept within it.
+            controlFileType.DataEndRow = GetLastValidRow(data.UsedRange, controlFileType.DataStartRow);
 
 
             // The delimiter is set before FillContextInfo runs, so FillContextInfo always sees
@@ -60,9 +59,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                 {
                     for (int colCounter = 1; colCounter <= range.Columns.Count; colCounter++)
                     {
-                        // The cast to string throws for numeric or date cells, because Value2
-                        // holds a double for those.
-                        value = (string)range.Cells[rowCounter, colCounter].Value2;
+                        // Numeric and date cells hold a double in Value2 and are converted to text.
+                        value = Convert.ToString(range.Cells[rowCounter, colCounter].Value2);
                         if (value != null && value.Trim() != string.Empty)
                         {
                             rows++;
@@ -72,6 +70,20 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                 }
             }
             return rows;
+        }
+
+        private int GetLastValidRow(Excel.Range range, int dataStartRow)
+        {
+            for (int rowCounter = range.Rows.Count; rowCounter >= Math.Max(dataStartRow, 1); rowCounter--)
+            {
+                for (int colCounter = 1; colCounter <= range.Columns.Count; colCounter++)
+                {
+                    string value = Convert.ToString(range.Cells[rowCounter, colCounter].Value2);
+                    if (value != null && value.Trim() != string.Empty)
+                        return rowCounter;
+                }
+            }
+            return dataStartRow - 1;
         }
 
         protected void PrepareControlFileColumns(Excel.Worksheet xlSheet)
@@ -96,28 +108,27 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                         columns[i - 1].Name = xlSheet.UsedRange[controlFileType.FieldsRow, counter].Value2;
                         columns[i - 1].Descriptor = xlSheet.UsedRange[controlFileType.ColSettingsRow, counter].Value2;
 
-                        // With a single data row, one value is stored. Otherwise the cells are
-                        // joined with commas and split again, so a cell that itself contains a
-                        // comma becomes several entries.
+                        // With a single data row, one value is stored. Otherwise each cell in the
+                        // data rows becomes one entry.
                         if (controlFileType.DataStartRow == controlFileType.DataEndRow)
                         {                          
 
-                            tempData = xlSheet.UsedRange[controlFileType.DataStartRow, counter].Value2;
+                            tempData = Convert.ToString(xlSheet.UsedRange[controlFileType.DataStartRow, counter].Value2);
                             columns[i - 1].Data = new string[] { tempData == null ? string.Empty : tempData  };
                         }
                         else
                         {
                             tempData = string.Empty;
+                            List<string> values = new List<string>();
                             for (j = controlFileType.DataStartRow; j <= controlFileType.DataEndRow; j++)
                             {
-                                string value = xlSheet.UsedRange[j, counter].Value2;
-                                tempData += (value == null ? string.Empty : value) + ",";
+                                string value = Convert.ToString(xlSheet.UsedRange[j, counter].Value2);
+                                values.Add(value == null ? string.Empty : value);
                             }
-                            if (tempData != string.Empty)
+                            if (values.Count > 0)
                             {
-                                // Drops the trailing comma, so rows "a","","b" give {"a","","b"}.
-                                tempData = tempData.Remove(tempData.Length - 1);
-                                string[] data = tempData.Split(',');
+                                // One entry per row, so rows "a","","b" give {"a","","b"}.
+                                string[] data = values.ToArray();
                                 columns[i - 1].Data = data;
                             }
                         }
@@ -179,7 +190,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
             {
                 for (int rowCounter = 1; rowCounter <= range.Rows.Count; rowCounter++)
                 {
-                    value = (string)range[rowCounter, colCounter].Value2;
+                    value = Convert.ToString(range[rowCounter, colCounter].Value2);
                     if (value != null && value.Trim() != string.Empty)
                     {
                         cols++;
