@@ -258,6 +258,12 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                                         break;
                                 }//End of switch
                             }
+                            else
+                            {
+                                status = false;
+                                parseLogger.LogError(controlFileType.ColSettingsRow, iColIndex + controlFileType.DataStartCol,
+                                             "This cell does not have a valid descriptor.");
+                            }
 
                         }
                     }//End of for loop
@@ -1066,7 +1072,12 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                 GetRowcolFromErrorMessage(advTypeAttrMap, inMessage, out errRow, out errCol);
                 // The row comes from the error's cell, so for example sheet row 7 with
                 // DataStartRow 5 reads data index 2. An error that cannot be placed gives row 0
-                // and a negative index.
+                // and is kept as it is.
+                if (errRow == 0)
+                {
+                    perrList.Add(soaErrors[i]);
+                    continue;
+                }
                 string objectRevType = columns[iOBJRevTypeIndex].Data[errRow - controlFileType.DataStartRow];
 
                 Hashtable hashRevType = new Hashtable();
