@@ -195,17 +195,16 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                 {
                     controlFileCol = j;
 
-                    // The cast assumes the cell holds text. A numeric cell value would make the
-                    // cast throw.
-                    string cellText = (string)((Excel.Range)xlSheet.UsedRange[i, j]).Value2;
+                    // Numeric and date cells hold a double in Value2 and are converted to text.
+                    string cellText = Convert.ToString(((Excel.Range)xlSheet.UsedRange[i, j]).Value2);
 
                     if (cellText == null)
                     {
                         cellText = string.Empty;
                     }
 
-                    string colSettingText = (string)((Excel.Range)xlSheet.UsedRange[this._controlFileType.ColSettingsRow, j]).Value2;
-                    string colText = (string)((Excel.Range)xlSheet.UsedRange[this._controlFileType.FieldsRow, j]).Value2;
+                    string colSettingText = (string)((Excel.Range)xlSheet.UsedRange[this._controlFileType.ColSettingsRow, j]).Value2 ?? string.Empty;
+                    string colText = (string)((Excel.Range)xlSheet.UsedRange[this._controlFileType.FieldsRow, j]).Value2 ?? string.Empty;
 
                     // This check is case-sensitive, unlike the one in AddColumn. An Ignored column
                     // still consumes one data-sheet column.
