@@ -279,13 +279,13 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 					{
 						TcConnect.Utilities.AddChangedRows(changedObjectIDs[changedRowNum], "change");
 						// selectedObjectIDs is the snapshot taken at the last SelectionChange and
-						// is indexed by the same position as the changed rows, so it must hold at
-						// least as many entries as Target has rows.
-						if(TcConnect.Utilities.ChangedRows.ContainsKey(selectedObjectIDs[changedRowNum].ParentID))
+						// is indexed by the same position as the changed rows; changed rows past
+						// the end of the snapshot have no parent data and are skipped here.
+						if(changedRowNum < selectedObjectIDs.Length && TcConnect.Utilities.ChangedRows.ContainsKey(selectedObjectIDs[changedRowNum].ParentID))
 						{
 							TcConnect.Utilities.AddChangedRows(selectedObjectIDs[changedRowNum].ParentID, "parent-change");
 						}
-						else if(selectedObjectIDs[changedRowNum].HasChildren && IsAnyChildChanged(selectedObjectIDs[changedRowNum].ID,selectedObjectIDs[changedRowNum].Row,selectedObjectIDs[changedRowNum].OutlineLevel))
+						else if(changedRowNum < selectedObjectIDs.Length && selectedObjectIDs[changedRowNum].HasChildren && IsAnyChildChanged(selectedObjectIDs[changedRowNum].ID,selectedObjectIDs[changedRowNum].Row,selectedObjectIDs[changedRowNum].OutlineLevel))
 						{
 							TcConnect.Utilities.AddChangedRows(selectedObjectIDs[changedRowNum].ID, "parent-change");
 						}
@@ -629,10 +629,12 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 					string nameValue = (string)itemName.RefersTo;
 					// A name reference like "=Sheet1!$C$5" is reduced to "C5" so it matches the
 					// address keys built by GetColumnLetter plus the row number.
+					nameValue = nameValue.Replace("'"+TcWorksheet.Name.Replace("'","''")+"'!","");
 					nameValue = nameValue.Replace(TcWorksheet.Name+"!","");
 					nameValue = nameValue.Replace("$","");
 					nameValue = nameValue.Replace("=","");
-					string nameKey = itemName.Name.Replace(TcWorksheet.Name+"!","");
+					string nameKey = itemName.Name.Replace("'"+TcWorksheet.Name.Replace("'","''")+"'!","");
+					nameKey = nameKey.Replace(TcWorksheet.Name+"!","");
 					nameKey = nameKey.Replace("_DOLLAR_","$");					
 					// Names whose cells were deleted refer to "#REF" and are dropped.
 					if(!nameValue.StartsWith("#REF",StringComparison.InvariantCultureIgnoreCase))
