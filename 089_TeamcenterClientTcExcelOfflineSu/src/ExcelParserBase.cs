@@ -92,8 +92,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
             Logger.WriteToLog("Entering ExcelParser:ParseData(Excel.Worksheet xlSheet)in Excelparser.cs...", "Advanced");
             Logger.WriteToLog("Parsing data file...", "Advanced");
 
-            // Success is set true before any work is done. An exception is only logged, so the
-            // flag stays true.
+            // Success is set true before any work is done. An exception is logged and the
+            // flag is set back to false.
             DataFileParseResponse response = new DataFileParseResponse();
             try
             {
@@ -132,6 +132,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
             catch (Exception ex)
             {
                 Logger.WriteToLog(ex, "Advanced");
+                response.Success = false;
             }
 
             Logger.WriteToLog("Leaving ExcelParser:ParseData(Excel.Worksheet xlSheet)in Excelparser.cs...", "");
@@ -1230,7 +1231,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                                             // A vendor ID keeps its "VEN_<n>_##_" prefix as the
                                             // object ID, but only the part after "_##_" becomes
                                             // "item_id".
-                                            if (ctxIdValue.StartsWith("VEN"))
+                                            if (ctxIdValue.StartsWith("VEN") && ctxIdValue.Contains("_##_"))
                                             {
                                                 ctxIdValue = ctxIdValue.Split(new string[] { "_##_" }, StringSplitOptions.None)[1];
                                             }
@@ -1284,8 +1285,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         }
 
         /// <summary>
-        /// Counts columns in the range that contain non-blank text in any row. Each cell value is
-        /// cast to string.
+        /// Returns the position of the rightmost column in the range that contains non-blank text
+        /// in any row. Each cell value is converted to string.
         /// </summary>
         private int GetValidColumns(Microsoft.Office.Interop.Excel.Range range)
         {
@@ -1298,13 +1299,13 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
             {
                 for (int rowLen = 1; rowLen <= range.Rows.Count; rowLen++)
                 {
-                    currVal = (string)range[rowLen, colLen].Value2;
+                    currVal = Convert.ToString(range[rowLen, colLen].Value2);
 
                     if (currVal != null)
                     {
                         if (currVal.Trim() != string.Empty)
                         {
-                            validCols++;
+                            validCols = colLen;
                             break;
                         }
                     }
