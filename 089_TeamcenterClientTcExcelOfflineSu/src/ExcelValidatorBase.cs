@@ -332,6 +332,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 						catch (Exception ex)
 						{
 							Logger.WriteToLog(ex, "Advanced");
+							_errorManager.LogError(num2, num3, ex.Message);
+							flag = false;
 						}
 						num8++;
 						// Progress counts every cell visited, including skipped ones, against the
@@ -720,8 +722,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			// Quantity and find-number columns create the reference designator input on demand,
 			// with Col 0 and an empty designator string. That way quantity and find number are
 			// still carried to the parent-level check when the row has no designator.
-			// Convert.ToInt32 throws on a non-integer quantity, which ends up in the caller's
-			// catch.
+			// A non-integer quantity is kept as the relation attribute above and counts as 0
+			// here.
 			if (currentColumn.AttributeName.Equals("bl_quantity", StringComparison.InvariantCultureIgnoreCase) || currentColumn.AttributeName.Equals("qty_value", StringComparison.InvariantCultureIgnoreCase))
 			{
 				if (currentRefDesInput == null)
@@ -733,7 +735,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				}
 				if (cellValue.Trim() != string.Empty)
 				{
-					qty = Convert.ToInt32(cellValue.Trim());
+					int.TryParse(cellValue.Trim(), out qty);
 				}
 				qtyCol = col;
 			}
@@ -804,9 +806,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 		}
 
 		/// <summary>
-		/// Counts the columns that have at least one non-empty text cell in any row. This count is
-		/// compared with the control file's column count. The string cast throws if the first
-		/// non-null cell it meets is numeric.
+		/// Counts the columns that have at least one non-empty cell in any row. This count is
+		/// compared with the control file's column count. Cell values are converted to text, so
+		/// numeric cells are counted too.
 		/// </summary>
 		protected int GetValidColumns(Microsoft.Office.Interop.Excel.Range range)
 		{
@@ -817,7 +819,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			{
 				for (int j = 1; j <= range.Rows.Count; j++)
 				{
-					text = (string)range[j, i].Value2;
+					text = Convert.ToString(range[j, i].Value2);
 					if (text != null && text.Trim() != string.Empty)
 					{
 						num++;
