@@ -79,6 +79,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.Forms
 
         private void btnContinue_Click(object sender, System.EventArgs e)
         {
+            Utilities.ControlFilePath = txtBrowse.Text;
             this.Close();
         }
 
