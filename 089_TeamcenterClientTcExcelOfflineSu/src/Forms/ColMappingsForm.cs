@@ -166,7 +166,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.Forms
                 objectTypeNode.Text = objectType;
                 tvwColMappings.Nodes.Add(objectTypeNode);
 
-                // Header text with ';' or '=' in it would break this split.
+                // Header text with '=' in it would break this split; a ';' is rejoined below.
                 string[] entry = ((string)colMappings[objectType]).Split(';');
 
                 if ((entry != null) && (entry.Length != 0))
@@ -176,6 +176,14 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.Forms
                         if (entry[j].Trim() != string.Empty)
                         {
                             string[] allocation = entry[j].Split('=');
+                            // A fragment with no '=' was cut at a ';' inside the header text, so it
+                            // is joined back onto the next fragment.
+                            if (allocation.Length < 2)
+                            {
+                                if (j + 1 < entry.Length)
+                                    entry[j + 1] = entry[j] + ";" + entry[j + 1];
+                                continue;
+                            }
                             // allocation[1] is the part after the first '='.
                             objectTypeNode.Nodes.Add(allocation[0] + " = " + allocation[1]);
                         }
