@@ -54,7 +54,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         public bool ProcessFilter(ref T data, bool stopOnFailure)
         {
             bool result = filters.Process(ref data, stopOnFailure);
-            if (!stopOnFailure && result && processor != null)
+            if (result && processor != null)
             {
                 processor.Execute(data);
             }                
