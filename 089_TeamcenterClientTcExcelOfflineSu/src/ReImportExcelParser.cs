@@ -241,9 +241,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
             //if there are no changed objects or the mode is set to send all the objects, then add everything to the list
             if (changedObjects.Count == 0 || TEOSTCConnect.Utilities.ChangeTrackingMode == (int)TEOSTCConnect.EntireExcelOrChangesType.EntireExcel)
             {
-                // No return follows, so a relation whose parent is also in changedObjects is added
-                // a second time.
+                // Returns here, so a relation whose parent is also in changedObjects is added once.
                 base.AddRelation(relation, tcObject);
+                return;
             }
 
             if (changedObjects.Contains(parentID))
