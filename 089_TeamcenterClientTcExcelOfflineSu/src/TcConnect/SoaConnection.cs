@@ -54,8 +54,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
         public const string INVARIANTDATEFMT = "yyyy:MM:dd:HH:mm:ss";
 
         /// <summary>
-        /// Filled by DoGenerateIDs and read by its completion handler, so a second call before the
-        /// first completes replaces the types the first handler walks.
+        /// Filled by DoGenerateIDs for each call. The completion handler walks the copy carried on
+        /// its own command, so a second call does not change the types the first handler walks.
         /// </summary>
         private Dictionary<string, int> _inputTypes;
 
@@ -105,29 +105,31 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
             GenerateItemIdsAndInitialRevisionIdsCommand idServiceCommand =
                 (Teamcenter.Client.Fx.Commands.Core.DataManagementService.GenerateItemIdsAndInitialRevisionIds(soatypeinfoList));
 
-            // The callback travels in RequestState rather than a field, so each command carries
-            // its own callback to the shared completion handler.
+            // The callback and the requested types travel in RequestState rather than a field, so
+            // each command carries its own to the shared completion handler.
             idServiceCommand.CommandCompleted += new Teamcenter.Client.Fx.Commands.TcCommand<GenerateItemIdsAndInitialRevisionIdsResponse>.TcCommandCompletedEventHandler(idServiceCommand_CommandCompleted);
-            ((Teamcenter.Client.Fx.Commands.TcCommandBase)idServiceCommand).RequestState = callback;
+            ((Teamcenter.Client.Fx.Commands.TcCommandBase)idServiceCommand).RequestState = new object[] { callback, _inputTypes };
             ((Teamcenter.Client.Fx.Commands.TcCommandBase)idServiceCommand).ExecuteAsync();
         }
 
         /// <summary>
         /// Runs when the ID request completes. Output arrays are matched to types by position: the
-        /// Nth array goes to the Nth key of _inputTypes.
+        /// Nth array goes to the Nth key of the types stored on the command.
         /// </summary>
         void idServiceCommand_CommandCompleted(object sender, Teamcenter.Client.Fx.Commands.TcCommand<GenerateItemIdsAndInitialRevisionIdsResponse>.TcCommandCompletedEventArgs e)
         {
             // The callback is the one stored on the command in DoGenerateIDs. A null callback
             // means the result is built but nobody is told.
-            Action<SoaResponse> callBackAction = ((Teamcenter.Client.Fx.Commands.TcCommandBase)(sender as Teamcenter.Client.Fx.Commands.TcCommandBase)).RequestState as Action<SoaResponse>;
+            object[] requestState = ((Teamcenter.Client.Fx.Commands.TcCommandBase)(sender as Teamcenter.Client.Fx.Commands.TcCommandBase)).RequestState as object[];
+            Action<SoaResponse> callBackAction = requestState[0] as Action<SoaResponse>;
+            Dictionary<string, int> requestTypes = requestState[1] as Dictionary<string, int>;
             Teamcenter.Services.Loose.Core._2006_03.DataManagement.GenerateItemIdsAndInitialRevisionIdsResponse response =
                 e.Result;
             SoaResponse callbackresponse = new SoaResponse();
 
             Hashtable ids = new Hashtable();
             int loopcount = 0;
-            foreach (string type in _inputTypes.Keys)
+            foreach (string type in requestTypes.Keys)
             {
                 // Indexed by loopcount, so the response must hold at least one output array per
                 // requested type, or this throws.
@@ -632,9 +634,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
                 // Map the object IDs, without the "_remove" suffix, to their objects.
                 foreach (TcObject tcObject in objectsToImport)
                 {
-                    // The duplicate check uses the raw ID, while the key is stored with "_remove"
-                    // stripped. So "A" followed by "A_remove" makes Add throw, and the outer catch
-                    // then fails the whole import.
+                    // Duplicates are checked on both the raw ID and the stored key, which has
+                    // "_remove" stripped, so "A" followed by "A_remove" keeps only the first object.
                     if (!objectIdVsTcObjectMap.ContainsKey(tcObject.Id))
                     {
                         String idToUse = tcObject.Id;
@@ -643,7 +644,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
                             idToUse = Utilities.ReplaceEx(tcObject.Id, "_remove", "");
                         }
 
-                        objectIdVsTcObjectMap.Add(idToUse, tcObject);
+                        if (!objectIdVsTcObjectMap.ContainsKey(idToUse))
+                            objectIdVsTcObjectMap.Add(idToUse, tcObject);
                     }
                 }
                 // Order the objects to be passed to the import utility in an ordered format.
@@ -693,9 +695,12 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
                     else
                     {
                         // A root object whose ID is already present as a parent, because a child
-                        // came first, makes Hashtable.Add throw a duplicate-key exception.
-                        parentVsChildrenMap.Add(tcObject.Id, "");
-                        parentIds.Add(tcObject.Id);
+                        // came first, keeps the children and position already recorded.
+                        if (!parentVsChildrenMap.ContainsKey(tcObject.Id))
+                        {
+                            parentVsChildrenMap.Add(tcObject.Id, "");
+                            parentIds.Add(tcObject.Id);
+                        }
                     }
 
                 }
@@ -713,8 +718,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
                         {
                             TcObject parentObject = (TcObject)objectIdVsTcObjectMap[parentIdtouse];
                             // A parent ID with no matching sheet object adds no entry to
-                            // parentInfoList, but indextouse still advances below. This shifts the
-                            // index used at line 677.
+                            // parentInfoList, and indextouse does not advance for it.
                             if (parentObject != null)
                             {
                                 RelativeStructureParentInfo parentInfo = new RelativeStructureParentInfo();
@@ -816,15 +820,17 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
                                 {
                                     childInfoArray = new Teamcenter.Services.Internal.Loose.Requirementsmanagement._2009_10.RequirementsManagement.RelativeStructureChildInfo[childInfoList.Count];
                                     childInfoList.CopyTo(childInfoArray);
-                                    // Assumes a parent entry was added at this index on this pass.
-                                    // See line 593 for when that fails to hold.
-                                    parentInfoList[indextouse].ChildInfo = childInfoArray;
+                                    // Children are attached only when a parent entry was added at
+                                    // this index on this pass.
+                                    if (parentObject != null)
+                                        parentInfoList[indextouse].ChildInfo = childInfoArray;
                                 }
 
 
 
                             }
-                            indextouse++;
+                            if (parentObject != null)
+                                indextouse++;
                         }
 
                     }
@@ -971,8 +977,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
                 catch (Exception exe)
                 {
 
-                    // Exceptions from building or sending the structure are logged only. Success
-                    // keeps its last value, which is true unless set false before the throw.
+                    // Exceptions from building or sending the structure are logged and reported
+                    // as a failed import.
+                    response.Success = false;
                     Logger.WriteToLog(exe, Utilities.LoggingLevel.ToString());
 
                 }
