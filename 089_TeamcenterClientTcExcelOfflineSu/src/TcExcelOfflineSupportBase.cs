@@ -17,9 +17,10 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 
 		public void Dispose()
 		{
-			// Both the finalizer and Dispose pass false, so overrides never see disposing set to
-			// true.
-			Dispose(false);
+			// Dispose passes true so overrides release managed resources; the finalizer passes
+			// false.
+			Dispose(true);
+			GC.SuppressFinalize(this);
 		}
 
 		protected virtual void Dispose(bool disposing)
