@@ -69,6 +69,8 @@ namespace Teamcenter.Client.Fx.Common
         /// </summary>
         private void FloatForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.ApplicationExitCall || e.CloseReason == CloseReason.WindowsShutDown)
+                return;
             this.Hide();
             e.Cancel = true;
         }
