@@ -108,6 +108,7 @@ namespace Teamcenter.Client.Fx.Common.Office
                 // failure falls back to TcFxCommon/blank.png; if that also fails the exception
                 // propagates.
                 sri = Application.GetRemoteStream(new Uri(string.Format("pack://siteoforigin:,,,/Images/{0}/{1}.png", _myBundleId, control.Id), UriKind.Absolute));
+                if (sri == null) throw new System.IO.FileNotFoundException(control.Id);
             }
             catch
             {
