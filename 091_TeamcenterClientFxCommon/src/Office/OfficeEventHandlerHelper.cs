@@ -32,7 +32,7 @@ namespace Teamcenter.Client.Fx.Common.Office
                 if (!saved)
                 {
                     // The cancel-checkout prompt appears only after the user answers No to saving.
-                    if (ClosingLogic("closefile_unsavedchanges", docName, DisplayFileSaveHelper, cancelToken, true) == MessageBoxResult.No)
+                    if (ClosingLogic("closefile_unsavedchanges", docName, DisplayFileSaveHelper, cancelToken, true) == MessageBoxResult.No && isCheckoutedOut)
                         ClosingLogicForCancelCheckout("closefile_cancelcheckout", docName, () =>
                         {
                             IList<ITcComponent> cancelList = new List<ITcComponent>();
