@@ -651,10 +651,11 @@ namespace Teamcenter.Client.Fx.Common.Office
                 {
                     foreach (IUIPart part in parts)
                     {
-                        // The lookup uses part.GetType() against each hosted part's child element
-                        // type, so a matching hosted part is found only when the part passed in is
-                        // that element.
-                        IHostedUIPart hostedPart = GetHostedPart(part.AssociatedWindow, part.GetType());
+                        // The lookup compares against each hosted part's child element type, so a
+                        // hosted part passed in is looked up by the type of its child element.
+                        IHostedUIPart passedHosted = part as IHostedUIPart;
+                        Type lookupType = (passedHosted != null && passedHosted.ChildWPFElement != null) ? passedHosted.ChildWPFElement.GetType() : part.GetType();
+                        IHostedUIPart hostedPart = GetHostedPart(part.AssociatedWindow, lookupType);
                         if (hostedPart != null)
                         {
                             if (hostedPart is TcOfficePane)
