@@ -586,10 +586,9 @@ namespace Teamcenter.Client.AttributeExchange
                                     Mapping[] listFrom = newConfigFile.MappingList;
                                     Mapping[] listTo = configFile.MappingList;
 
-                                    // CopyTo writes at the end of the target array without making
-                                    // it larger, so this throws unless listFrom is empty; the
-                                    // catch then returns what has been gathered so far.
-                                    listFrom.CopyTo(listTo, listTo.Length);
+                                    // The mappings of this accessor are appended to those
+                                    // gathered so far.
+                                    configFile.MappingList = (listTo ?? new Mapping[0]).Concat(listFrom).ToArray();
                                 }
                             }
                         }
