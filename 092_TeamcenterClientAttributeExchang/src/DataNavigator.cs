@@ -385,7 +385,7 @@ namespace Teamcenter.Client.AttributeExchange
         /// <summary>
         /// The display name (localized name)
         /// </summary>
-        public string DisplayName { get; set; }
+        public override string DisplayName { get; set; }
 
         /// <summary>
         /// The base object.
