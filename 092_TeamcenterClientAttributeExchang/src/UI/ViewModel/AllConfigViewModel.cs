@@ -324,9 +324,9 @@ namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
                 _log.Debug(@"There is only one mapping selected");
                 if (_context.ApplicationObject == null)
                 {
-                    // This runs inside a can-execute check, so the message box may appear each
-                    // time the command state is requeried while no dataset is open.
-                    MsgBox.Show(L10NExtension.Lookup("Create_NeedDS", "TcAttributeExchange"));
+                    // This runs inside a can-execute check, so with no dataset open modify simply
+                    // stays disabled.
+                    _log.Debug(@"context.ApplicationObject is null. Can't enable modify");
                 }
                 else
                 {
