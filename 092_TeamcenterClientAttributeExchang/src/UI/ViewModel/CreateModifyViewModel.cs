@@ -598,6 +598,10 @@ namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
         /// </summary>
         private void InitSelectedTreeNode()
         {
+            if (_context.ApplicationObject == null) // Not TC context, no tree was built
+            {
+                return;
+            }
             if (_isCreateCase)
             {
                 // In the create case the root of the tree, the document's own Teamcenter object,
@@ -694,6 +698,10 @@ namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
                 // The view wraps the current attribute list. The filter is set again on every
                 // read, so changes to type and direction take effect when TcAttributes is
                 // re-notified.
+                if (_allTcAttributes == null)
+                {
+                    return null;
+                }
                 ICollectionView view = CollectionViewSource.GetDefaultView(_allTcAttributes);
                 Hashtable propLocResult = null;
                 // This list is reset on each read and refilled while the view filters.
