@@ -208,14 +208,16 @@ namespace Teamcenter.Client.TcReq_Infrastructure.DomainBase
             {
                 if (listener != null)
                 {
-                    // This checks the same list that view-model listeners are added to. A listener
-                    // already registered through AddViewModeCommunicationListener is therefore not
-                    // subscribed to SOAModelChanged here.
-                    if (!_modelChangeListeners.Contains(listener, _comparer))
+                    // The listener is subscribed to SOAModelChanged unless its handler is already
+                    // there. It is kept in the shared list only once, so Dispose can unsubscribe it.
+                    if (SOAModelChanged == null || !SOAModelChanged.GetInvocationList().Contains(new SOAModelChangeEventHandler(listener.TcSOAModelPropertyChanged)))
                     {
                         //the Model-SOA communication events are already defined, so shall not define them again in the listeners classes.
                         SOAModelChanged += listener.TcSOAModelPropertyChanged;
-                        _modelChangeListeners.Add(listener);
+                        if (!_modelChangeListeners.Contains(listener, _comparer))
+                        {
+                            _modelChangeListeners.Add(listener);
+                        }
                     }
                 }
 
@@ -347,8 +349,8 @@ namespace Teamcenter.Client.TcReq_Infrastructure.DomainBase
                 return false;
             }
 
-            // The keys are compared with object operators, not with Equals.
-            if (base1.Key != base2.Key)
+            // The keys are compared by value with Equals.
+            if (!object.Equals(base1.Key, base2.Key))
             {
                 return false;
             }
