@@ -153,8 +153,11 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers
             foreach (Teamcenter.Services.Internal.Loose.Requirementsmanagement._2009_10.RequirementsManagement.RelativeStructureParentInfo parent in parentInfo)
             {
                 parent.ParentAttrList.Remove("instancecount");
-                // This throws on a parent whose ChildInfo was never set, which includes the root
-                // when no importInfo element exists.
+                // A parent whose ChildInfo was never set has no children to strip.
+                if (parent.ChildInfo == null)
+                {
+                    continue;
+                }
                 foreach (Teamcenter.Services.Internal.Loose.Requirementsmanagement._2009_10.RequirementsManagement.RelativeStructureChildInfo child in parent.ChildInfo)
                 {
                     child.ChildAttrList.Remove("instancecount");
