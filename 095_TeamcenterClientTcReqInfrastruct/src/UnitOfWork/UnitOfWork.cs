@@ -160,23 +160,26 @@ namespace Teamcenter.Client.TcReq_Infrastructure.UnitOfWork
 		/// </summary>
 		public void Commit()
 		{
-			// If a persist call throws, nothing is cleared, so every queued entity, including ones
-			// already written, is persisted again on the next Commit.
-			foreach (IEntity entity in addedEntities.Keys)
+			// Each entity leaves its queue once persisted, so if a persist call throws, the next
+			// Commit resumes with the entities not yet written.
+			foreach (IEntity entity in new List<IEntity>(addedEntities.Keys))
 			{
 			    addedEntities[entity].PersistNewItem(entity);
+			    addedEntities.Remove(entity);
 			}
             _logger.Debug("New entities are commited");
 
-			foreach (IEntity entity in changedEntities.Keys)
+			foreach (IEntity entity in new List<IEntity>(changedEntities.Keys))
 			{
 			    changedEntities[entity].PersistUpdatedItem(entity);
+			    changedEntities.Remove(entity);
 			}
 			_logger.Debug("Modified entities are commited");
 
-			foreach (IEntity entity in deletedEntities.Keys)
+			foreach (IEntity entity in new List<IEntity>(deletedEntities.Keys))
 			{
 			    deletedEntities[entity].PersistDeletedItem(entity);
+			    deletedEntities.Remove(entity);
 			}
 			_logger.Debug("Deleted entities are commited");
 
