@@ -176,12 +176,22 @@ namespace Teamcenter.Client.AttributeExchange.PowerPoint
                     Office.MsoDocProperties MSOfficeFormat = ConvertTypeFormatMso(cache.TheMapping.OfficeProperty.format);
 
                     // Delete property
-                    OfficeProperties[cache.TheMapping.OfficeProperty.name].Delete();
+                    Office.DocumentProperty oldProp = OfficeProperties[cache.TheMapping.OfficeProperty.name];
+                    bool oldLinked = oldProp.LinkToContent;
+                    Office.MsoDocProperties oldType = oldProp.Type;
+                    object oldValue = oldLinked ? Type.Missing : oldProp.Value;
+                    object oldSource = oldLinked ? (object)oldProp.LinkSource : Type.Missing;
+                    oldProp.Delete();
 
-                    // The delete runs before the create, so if the create fails the property is
-                    // gone from the document and the method returns false. The create re-resolves
+                    // The delete runs before the create, so if the create fails the old property
+                    // is added back and the method returns false. The create re-resolves
                     // the active presentation and property set.
-                    return CreateOfficeProperty(cache, defaultOfficeVal);
+                    if (CreateOfficeProperty(cache, defaultOfficeVal))
+                    {
+                        return true;
+                    }
+                    OfficeProperties.Add(cache.TheMapping.OfficeProperty.name, oldLinked, oldType, oldValue, oldSource);
+                    return false;
                 }
                 else
                 {
@@ -213,10 +223,10 @@ namespace Teamcenter.Client.AttributeExchange.PowerPoint
 				object eachPropValue = GetOfficePropValue(properyMapping);
 				if (eachPropValue != null)
 				{
-					// Reference comparison on boxed values: equal values read back as new boxes
-					// still count as a change, so Dirty can be set when nothing changed. A null
+					// Values are compared by value, so equal values read back as new boxes
+					// do not count as a change. A null
 					// read never overwrites the cached value.
-					if (eachMapping.CurrentValue != eachPropValue)
+					if (!object.Equals(eachMapping.CurrentValue, eachPropValue))
 					{
 						eachMapping.LastValue = eachMapping.CurrentValue;
 						eachMapping.CurrentValue = eachPropValue;
