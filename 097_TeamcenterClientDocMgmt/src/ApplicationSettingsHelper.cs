@@ -125,6 +125,7 @@ namespace Teamcenter.Client.DocMgmt
                 }
 
                 detailsPreferenceColumn.IsChecked = detailsPrefSettingsObject.IsChecked;
+                detailsPreferenceColumn.BundleKey = detailsPrefSettingsObject.BundleKey;
                 // Freshly loaded columns start clean, so a later save keeps the bundle lookup
                 // instead of freezing the translated text as a custom name.
                 detailsPreferenceColumn.IsDirty = false;
