@@ -48,10 +48,9 @@ namespace Teamcenter.Client.DocMgmt
             {
                 foreach (BOCreatePropertyDescriptor createPropDesc in m_createPropDescriptors)
                 {
-                    // Matches when the given name contains the descriptor name, not on equality,
-                    // so a short name such as "name" can match "object_name"; the first match in
+                    // Matches when the given name equals the descriptor name; the first match in
                     // list order wins, and a null name throws.
-                    if (propName.Contains(createPropDesc.Name))
+                    if (propName.Equals(createPropDesc.Name))
                         return createPropDesc;
                 }
             }

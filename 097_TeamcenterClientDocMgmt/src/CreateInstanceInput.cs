@@ -84,8 +84,8 @@ namespace Teamcenter.Client.DocMgmt
 
                         if (propName.Equals(createDesc.Name))
                         {
-                            // Names match exactly here, unlike the contains match in
-                            // GetCreatePropertyDescriptor; a null descriptor list on the
+                            // Names match exactly here, as in GetCreatePropertyDescriptor;
+                            // a null descriptor list on the
                             // definition would throw.
                             retInputs.Add(createDesc, m_createInputs[propName]);
                             break;
