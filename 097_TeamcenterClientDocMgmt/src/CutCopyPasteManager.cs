@@ -192,10 +192,9 @@ namespace Teamcenter.Client.DocMgmt
 
                     #endregion
 
-                    // The key uses the child's PropertyNameWithParent, not the resolved property
-                    // name. Two children under the same pseudo folder therefore share one entry
-                    // and one request.
-                    string uidAndPropertyName = parent.Component.Uid + (child as Teamcenter.Client.Fx.Common.UI.ITcDisplayInstance).PropertyNameWithParent;
+                    // The key uses the resolved property name, so children under the same pseudo
+                    // folder share one entry and one request.
+                    string uidAndPropertyName = parent.Component.Uid + propertyName;
                     if (childrenDictionary.ContainsKey(uidAndPropertyName))
                     {
                         childrenDictionary[uidAndPropertyName].ChildrenObjects.Add(child.Component.InnerObject as ModelObject);
@@ -229,8 +228,8 @@ namespace Teamcenter.Client.DocMgmt
                             messageString.Append(Environment.NewLine);
                         }                        
                         // This branch is reached only when the parent is missing, and it reads the
-                        // child's component name.
-                        messageString.Append(child.Component.DisplayName);
+                        // child's component name when there is one.
+                        messageString.Append(child.Component != null ? child.Component.DisplayName : string.Empty);
                         messageString.Append(Environment.NewLine);
                     }
                     else if (child.Component == null)
