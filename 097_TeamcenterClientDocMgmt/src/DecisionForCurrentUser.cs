@@ -42,7 +42,7 @@ namespace Teamcenter.Client.DocMgmt
                 // The result is the matching entry in AllOptions, so CompareTo against
                 // OriginalDecision compares their InternalAction values. The constructed object is
                 // replaced right away. A missing match gives null.
-                if (_currentDecision == null)
+                if (_currentDecision == null && OriginalDecision != null)
                 {
                     _currentDecision = new DecisionOption(OriginalDecision.ImagePath, _originalDecision.DecisionText);
                     _currentDecision = AllOptions.Find(d => d.DecisionText == _originalDecision.DecisionText);
