@@ -42,7 +42,13 @@ namespace Teamcenter.Client.DocMgmt
         protected override void GatherInfoForGRChange(out string group, out string role, out TcComponent groupMember)
         {
             groupMember = null;
-            // Throws if no group member matched, because the list is null in that case.
+            // If no group member matched, the list is null or empty and there is no group or role to use.
+            if (MatchingGroupMembers == null || MatchingGroupMembers.Count == 0)
+            {
+                group = null;
+                role = null;
+                return;
+            }
             groupMember = MatchingGroupMembers[0]; // just use the first one in the match list
 
             TaskDetailProvider.ParseGroupMemberDisplayName(out group, out role, groupMember.DisplayName);
