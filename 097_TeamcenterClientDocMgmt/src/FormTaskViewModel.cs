@@ -62,9 +62,9 @@ namespace Teamcenter.Client.DocMgmt
         {
             _formTypeName = task.GetFormTypeName();
             _formInstance = task.SearchFormInAttachments();
-            // Stays null when there is no form attachment or no form type name; the overrides
-            // below then iterate over null.
-            _formRegion = null;
+            // Stays empty when there is no form attachment or no form type name; the overrides
+            // below then iterate over no controls.
+            _formRegion = new List<IControlViewModel>();
 
             // Using statement disposes the object created after use.
             using (FormUIRenderer ur = new FormUIRenderer())
@@ -100,8 +100,8 @@ namespace Teamcenter.Client.DocMgmt
         {
             Hashtable propertyValues = ParseControlViewModelForUserValues(FormArea);
             // The form properties are saved first, and the task is completed only if saving
-            // succeeds.
-            if (SoaCommandHandler.NewInstance.SetPropertiesOnTcComponent((TcComponent)_formInstance, propertyValues))
+            // succeeds; with no form values there is nothing to save.
+            if (propertyValues.Count == 0 || SoaCommandHandler.NewInstance.SetPropertiesOnTcComponent((TcComponent)_formInstance, propertyValues))
             {
                 // Call the base class implementation, or we have infinte loop
                 base.PerformExecute(SoaEPMAction.SOA_EPM_complete_action, SoaEPMSupportingValues.SOA_EPM_completed);
