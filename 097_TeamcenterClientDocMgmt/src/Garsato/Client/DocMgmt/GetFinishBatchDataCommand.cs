@@ -142,7 +142,7 @@ namespace Teamcenter.Client.DocMgmt
                     }
                     else
                     {
-                        keyValuePairProps.Add(new KeyValuePair<string, string>(path[0], path[1]));
+                        keyValuePairProps.Add(new KeyValuePair<string, string>(path[0], path.Count > 1 ? path[1] : null));
                     }
                 }
 
@@ -192,7 +192,7 @@ namespace Teamcenter.Client.DocMgmt
                                 // Component lists are filtered by class name, case-insensitively,
                                 // or by subtype; a single component is passed on without this
                                 // check.
-                                if ((string.Compare(component2.MetaTypeInfo.ClassName, pair.Value, true) == 0) || component2.MetaTypeInfo.IsSubTypeOf(pair.Value))
+                                if (pair.Value == null || (string.Compare(component2.MetaTypeInfo.ClassName, pair.Value, true) == 0) || component2.MetaTypeInfo.IsSubTypeOf(pair.Value))
                                 {
                                     // The owning component is passed as the target so that a
                                     // missing column can be filled from the relation between the
