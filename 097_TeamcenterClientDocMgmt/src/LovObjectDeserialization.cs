@@ -268,8 +268,9 @@ namespace Teamcenter.Client.DocMgmt
                             else if (valueStateForUserEnteredValueToHT == ValueState.SelectedValueEmpty)
                             {
                                 // selectedValue was seen empty before this key, so the typed value
-                                // goes straight in as a plain string, not as an array.
-                                ht.Add(propName, keyValPair.Value.ToString());
+                                // goes straight in as a one-element array.
+                                jsonUserEnteredValue = userEnteredValue;
+                                ht.Add(propName, new string[] { jsonUserEnteredValue });
                             }
                         }
                     }
