@@ -45,7 +45,7 @@ namespace Teamcenter.Client.DocMgmt
                     value = prefVals[0];
                 }
             }
-            else if (pref != null && pref.Values.Count == 0)
+            else if (pref != null && pref.Values != null && pref.Values.Count == 0)
             {
                 _logger.Debug("pref != null && pref.Values.Count == 0. This indicates that the preference is set, but has no value. The pref will be considered not set. Return null.");
             }
