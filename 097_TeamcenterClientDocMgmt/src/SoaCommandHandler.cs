@@ -546,8 +546,12 @@ namespace Teamcenter.Client.DocMgmt
            object sender,
            TcCommand<Thumbnail_2013_t05.ThumbnailFileTicketsResponse2>.TcCommandCompletedEventArgs e)
         {
-            // The map is returned as the server sent it, with no service data check, and a missing
-            // result is not handled here.
+            // The map is returned as the server sent it, with no service data check; an error, a
+            // cancelled call or a missing result gives null.
+            if (e.Error != null || e.Cancelled || e.Result == null)
+            {
+                return null;
+            }
             Hashtable thumbnailFileTicketsMap = e.Result.ThumbnailFileTicketsMap;
             return thumbnailFileTicketsMap;
         }
@@ -607,11 +611,12 @@ namespace Teamcenter.Client.DocMgmt
             bool bSuccess = true;
             if (!e.Cancelled)
             {
-                // An error shows a message box but leaves success true; only service data errors
+                // An error shows a message box and makes success false; service data errors also
                 // make it false.
                 if (e.Error != null)
                 {
                     MessageBox.Show(e.Error.Message);
+                    bSuccess = false;
                 }
                 else
                 {
