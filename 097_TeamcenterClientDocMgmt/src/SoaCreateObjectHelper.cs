@@ -238,8 +238,7 @@ namespace Teamcenter.Client.DocMgmt
 
                                 // Get the appropriate input map
                                 Hashtable inputMap = GetInputMap(propValueType, isArray, inputStructure);
-                                // Types with no map, such as char, short and note, are dropped
-                                // here even though MarshallValue could convert char and short.
+                                // Types with no map, such as note, are dropped here.
                                 if (inputMap != null)
                                 {
                                     // Marshall the value into the SOA object
@@ -280,11 +279,13 @@ namespace Teamcenter.Client.DocMgmt
                     inputMap = (isArray) ? input.FloatArrayProps : input.FloatProps;
                     break;
                 case PROP_int:
+                case PROP_short:
                     inputMap = (isArray) ? input.IntArrayProps : input.IntProps;
                     break;
                 case PROP_logical:
                     inputMap = (isArray) ? input.BoolArrayProps : input.BoolProps;
                     break;
+                case PROP_char:
                 case PROP_string:
                     inputMap = (isArray) ? input.StringArrayProps : input.StringProps;
                     break;
@@ -631,16 +632,15 @@ namespace Teamcenter.Client.DocMgmt
             object[] values = GetArray(value);
             if (values != null && values.Length > 0)
             {
-                List<TcComponent> convertedValues = new List<TcComponent>();
+                List<object> convertedValues = new List<object>();
 
                 foreach (object val in values)
                 {
                     object refvalue = ToReferenceValue(val);
                     if (refvalue != null)
                     {
-                        // ToReferenceValue returns InnerObject, not a TcComponent, so this cast
-                        // succeeds only if InnerObject is itself a TcComponent.
-                        convertedValues.Add((TcComponent)refvalue);
+                        // ToReferenceValue returns the unwrapped InnerObject.
+                        convertedValues.Add(refvalue);
                     }
                 }
 
