@@ -74,9 +74,8 @@ namespace Teamcenter.Client.DocMgmt
             // date part turns it into an empty string instead of a year-one date.
             if (!(decisionDate.ToShortDateString()).Equals(new DateTime().ToShortDateString()))
             {
-                // The format uses a 12-hour clock with no AM/PM marker, so 14:05 and 02:05 both
-                // show as "02:05".
-                decisionDateString = decisionDate.ToString("dd-MMM-yyyy hh:mm");
+                // The format uses a 24-hour clock, so 14:05 and 02:05 show as different times.
+                decisionDateString = decisionDate.ToString("dd-MMM-yyyy HH:mm");
             }
             return decisionDateString;
         }
