@@ -258,6 +258,7 @@ namespace Teamcenter.Client.DocMgmt
         {
             try
             {
+                _viewNonSupportedFileType = false;
                 // append temporary error Handler
                 TcSessionManager.TheInstance.ApplicationErrorHandler += new ErrorNotifyHandler(TcDocMgmtApplicationErrorHandler);
 
@@ -415,8 +416,8 @@ namespace Teamcenter.Client.DocMgmt
 
                 _selectedNamedReference = selectedNamedReference;
 
-                // This flag is never cleared in the code shown, so once a view has run, later
-                // opens from this instance also take the launch path.
+                // This flag is cleared again when an open starts, so later opens from this
+                // instance are opened in the host application.
                 _viewNonSupportedFileType = true;
 
                 _FileView(tcFileUtility, appHandler, tcDataset);
