@@ -988,6 +988,9 @@ namespace Teamcenter.Client.DocMgmt
 
                     try
                     {
+                        origFileName = null;
+                        copyTargetFile = null;
+                        isFileInUse = false;
                         isFileReadOnly = fmsFile.ReadOnly;
                         fileMovedFromFMSCache = fmsFile.DestinationFile;
 
@@ -998,7 +1001,7 @@ namespace Teamcenter.Client.DocMgmt
                         }
 
                         // A file is copied only when the FMS download exists and has a non-empty
-                        // original name; otherwise copyTargetFile keeps its earlier value and the
+                        // original name; otherwise copyTargetFile stays null and the
                         // check after the try decides the outcome.
                         if (fileMovedFromFMSCache != null
                                 && fileMovedFromFMSCache.Exists == true
