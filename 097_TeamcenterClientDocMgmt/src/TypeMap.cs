@@ -110,9 +110,9 @@ namespace Teamcenter.Client.DocMgmt
 
              if (found)
              {
-                 // The original casing is passed on, so a cache keyed in lower case can miss
-                 // "TIF", which then goes to the server.
-                 typeMap = TcTypeMapsStore.GetITcTypeMapForExtension(@extension);
+                 // The extension is passed on in lower case, matching how supported extensions
+                 // are stored and cached.
+                 typeMap = TcTypeMapsStore.GetITcTypeMapForExtension(@extension.ToLower());
              }
              return typeMap;
          }
@@ -702,9 +702,8 @@ namespace Teamcenter.Client.DocMgmt
         /// <param name="dStrings">Key/value pairs to add</param>
         public static void AddToFile(List<DisplayString> dStrings)
         {
-            // Adds to the in-memory set with no duplicate check, so keys the server did not return
-            // keep a null value and are saved that way.
-            CurrentDisplayStrings.Entry.AddRange(dStrings);
+            // Adds only entries that have a value to the in-memory set, with no duplicate check.
+            CurrentDisplayStrings.Entry.AddRange(dStrings.Where(ds => ds.Value != null));
             string fileText = XmlHelper.SerializeObject(CurrentDisplayStrings, typeof(DisplayStringFile));
 
             if ((CurrentFile != null) && CurrentFile.Exists)
@@ -757,8 +756,8 @@ namespace Teamcenter.Client.DocMgmt
                 // add values to dstrings
                 AddDictionaryValuesToDisplayString(output, ref temp);
 
-                // Even unresolved entries are saved, so a key that saved with a null value is
-                // asked of the server again on every later call.
+                // Unresolved entries are not saved, so such a key is asked of the server again
+                // on a later call.
                 AddToFile(temp);
             }
         }
