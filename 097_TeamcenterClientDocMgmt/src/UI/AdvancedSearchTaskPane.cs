@@ -1026,7 +1026,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                                 if (string.Compare(fieldDefinitions[i].Value, "Y", true) == 0 ||
                                     string.Compare(fieldDefinitions[i].Value, "Yes", true) == 0 ||
                                     string.Compare(fieldDefinitions[i].Value, "true", true) == 0 ||
-                                    string.Compare(fieldDefinitions[i].Value, "0", true) == 0
+                                    string.Compare(fieldDefinitions[i].Value, "1", true) == 0
                                    )
                                 {
                                     cb.SelectedIndex = 1;
@@ -1676,10 +1676,9 @@ namespace Teamcenter.Client.DocMgmt.UI
             // ResultsIndex stored in SearchResults. OnRemoveTab and OnMoveToMySavedSearchesTab
             // depend on that position matching the tab order.
             m_tabSearchResults.Add(tempResultObjs);
-            // This captures the field controls and query used for this run. The same
-            // _activeFieldList instance is shared, so it holds whatever the form holds later
-            // unless it is replaced.
-            SearchResults searchResultUIInfo = new SearchResults(m_tabSearchResults.Count() - 1, this._activeFieldList, this._theTargetQuery);
+            // This captures the field controls and query used for this run, in a copy of
+            // _activeFieldList, so a later clear of the form's list keeps them.
+            SearchResults searchResultUIInfo = new SearchResults(m_tabSearchResults.Count() - 1, new List<FieldEntryDetails>(this._activeFieldList), this._theTargetQuery);
             
             if (_searchResults != null)
             {
@@ -1899,7 +1898,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             // ran, so Save works on that search's criteria rather than the form's current
             // contents.
             int indx = this.tcAdvanceSearch.Items.IndexOf(this.tcAdvanceSearch.SelectedItem) - 2;
-            this._activeFieldList.Clear();
+            this._activeFieldList = new List<FieldEntryDetails>();
             foreach (SearchResults searchResults in this._searchResults)
             {
                 if (searchResults.ResultsIndex == indx)
