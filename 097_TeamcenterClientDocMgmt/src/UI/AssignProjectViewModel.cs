@@ -769,8 +769,8 @@ namespace Teamcenter.Client.DocMgmt.UI
         {
             ProjectForAssignment pa = sender as ProjectForAssignment;
 
-            // Compares the property name case-insensitively. Each object not yet on the project
-            // may add the row again, so the queue can hold duplicates.
+            // Compares the property name case-insensitively. The row is queued at most once,
+            // however many objects are not yet on the project.
             if (string.Compare(e.PropertyName, "AssignToAll", true) == 0)
             {
                 foreach (var comp in _currentObjs)
@@ -784,7 +784,10 @@ namespace Teamcenter.Client.DocMgmt.UI
 
                         if (pa.AssignToAll)
                         {
-                            _selectedProjectsForAssign.Add(pa);
+                            if (!_selectedProjectsForAssign.Contains(pa))
+                            {
+                                _selectedProjectsForAssign.Add(pa);
+                            }
                         }
                         else
                         {
