@@ -1067,14 +1067,14 @@ namespace Teamcenter.Client.DocMgmt.UI
             string localFileName = null;
             string documentName = null;
 
-            // Only the first two dot-separated parts are used. For "bracket.prt", documentName
+            // The name is split at its last dot. For "bracket.prt", documentName
             // becomes "bracket" and extension becomes "prt", and localFileName keeps the full
             // name.
             if (officeApphost.DocumentName.Contains('.'))
             {
-                string[] mixArray = officeApphost.DocumentName.Split(new char[] { '.' });
-                extension = mixArray[1];
-                documentName = mixArray[0];
+                int lastDot = officeApphost.DocumentName.LastIndexOf('.');
+                extension = officeApphost.DocumentName.Substring(lastDot + 1);
+                documentName = officeApphost.DocumentName.Substring(0, lastDot);
                 localFileName = officeApphost.DocumentName;                
             }
             else
