@@ -150,10 +150,11 @@ namespace Teamcenter.Client.DocMgmt.UI
         /// <param name="displayInstances">display instances where the component selections are made</param>
         private static void DeleteObjects(ITcAppHost appHost, IList<ITcComponent> componentcollection, IList<ITcComponentDisplayInstance> displayInstances)
         {
-            // One entry per display instance, carrying its component, its parent's component (null
+            // One entry per display instance, carrying the component at the same index in
+            // componentcollection (or its own component past the end), its parent's component (null
             // at top level) and the property joining them. A set Parent must be a
             // TcComponentDisplayInstance, or reading Component throws.
-            var objectsToBeDeleted = displayInstances.Select(disp => new OfficeDeleteObjects(disp.Component, disp.Parent == null ? null : (disp.Parent as TcComponentDisplayInstance).Component, disp.PropertyNameWithParent)).ToList();
+            var objectsToBeDeleted = displayInstances.Select((disp, i) => new OfficeDeleteObjects(i < componentcollection.Count ? (TcComponent)componentcollection[i] : disp.Component, disp.Parent == null ? null : (disp.Parent as TcComponentDisplayInstance).Component, disp.PropertyNameWithParent)).ToList();
 
             using (var dro = new DeleteRefreshObjectsCommand())
             {
