@@ -150,7 +150,9 @@ namespace Teamcenter.Client.DocMgmt.UI
         {
             string itemExt;
             int resultItemIndex = 0;
+            supportedFileTypes.SelectionChanged -= FilterSelectionChanged;
             supportedFileTypes.Items.Clear();
+            supportedFileTypes.SelectionChanged += FilterSelectionChanged;
 
             foreach (ITcTypeMap type in _supportedFileTypes)
             {
@@ -331,9 +333,9 @@ namespace Teamcenter.Client.DocMgmt.UI
 
         #region General Accessor Methods
         /// <summary>
-        /// Matches by substring of FileType, so the first type whose name is contained in the item
-        /// text wins; for example, "Doc" would match "Doc Template (*.dotx)". Any exception,
-        /// including a null selection, yields null.
+        /// Matches the whole item text built from FileType and Extension, so only the type that
+        /// produced the selected item is returned. Any exception, including a null selection,
+        /// yields null.
         /// </summary>
         public ITcTypeMap GetSelectedType()
         {
@@ -342,7 +344,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                 string selectedType = supportedFileTypes.SelectedItem as string;
                 foreach (ITcTypeMap type in _supportedFileTypes)
                 {
-                    if (selectedType.Contains(type.FileType))
+                    if (selectedType == type.FileType + " (*." + type.Extension + ")")
                     {
                         return type;
                     }
