@@ -100,8 +100,8 @@ namespace Teamcenter.Client.DocMgmt.UI
                     {
                         if (_awDlgWindow == null)
                         {
-                            // One dialog window is reused across calls; only its create control is
-                            // replaced each time.
+                            // A dialog window is created for each call, since a closed window
+                            // cannot be shown again.
                             _awDlgWindow = new AWDialogWindow();
                         }
 
@@ -113,6 +113,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                             UpdateInstanceData(_awCreateControl.GetHashCode().ToString());
                             _awDlgWindow.UIPane = _awCreateControl;
                             _awDlgWindow.ShowDialog();
+                            _awDlgWindow = null;
                         }
                     }
                 }
