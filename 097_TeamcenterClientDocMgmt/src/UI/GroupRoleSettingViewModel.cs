@@ -798,9 +798,9 @@ namespace Teamcenter.Client.DocMgmt.UI
             }
             if (succeed)
             {
-                // The result of SaveGroupRole is ignored. Preferences are reloaded and the dialog
-                // closes even if no matching membership is found or the change fails.
-                SaveGroupRole();
+                // Preferences are reloaded and the dialog closes only if a matching membership is
+                // found and the change succeeds.
+                succeed = SaveGroupRole();
             }
 
             if (succeed)
