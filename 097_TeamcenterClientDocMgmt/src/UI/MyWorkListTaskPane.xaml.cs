@@ -60,6 +60,10 @@ namespace Teamcenter.Client.DocMgmt.UI
             : base()
         {
             InitializeComponent();
+
+            _cHandlers = new ContextMenuHandlers();
+            _displayList = new List<TcComponentDisplayInstance>();
+
             DoInitWork();
         }
 
