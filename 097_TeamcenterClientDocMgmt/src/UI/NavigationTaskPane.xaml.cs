@@ -408,6 +408,8 @@ namespace Teamcenter.Client.DocMgmt.UI
             string newValue = null;
             TcComponent comp = (value as TcComponentDisplayInstance).Component; 
 
+            if (comp == null)
+                return newValue;
             if ((comp.MetaTypeInfo != null) && (comp.MetaTypeInfo.ClassName != null))
             {
              string className = Utils.GetClassName(comp.MetaTypeInfo);
