@@ -181,6 +181,11 @@ namespace Teamcenter.Client.DocMgmt.UI
         {
             if (this.FolderName.Text != "")
             {
+                if (_folderloc == null)
+                {
+                    MessageBox.Show(L10NExtension.Lookup("newfolder_msg4", "TcDocMgmt"));
+                    return;
+                }
                 // The command is disposed when the using block ends, possibly before the
                 // asynchronous execution completes and raises CommandCompleted.
                 using (CreateFoldersCommand cfc = Teamcenter.Client.Fx.Commands.Core.DataManagementService.CreateFolders(null, null, null))
@@ -191,10 +196,8 @@ namespace Teamcenter.Client.DocMgmt.UI
                     cfc.Container = null;
 
 
-                    // Once set, _isEPMTask is never reset, so after an Apply against a task, later
-                    // creates in the same dialog are also treated as task attachments.
-                    if (Utils.GetClassName(_folderloc.MetaTypeInfo) == "EPMTask")
-                        _isEPMTask = true;
+                    // _isEPMTask is recomputed for each create from the current location.
+                    _isEPMTask = (Utils.GetClassName(_folderloc.MetaTypeInfo) == "EPMTask");
                     if (_isEPMTask)
                     {
                         cfc.Container = null;
