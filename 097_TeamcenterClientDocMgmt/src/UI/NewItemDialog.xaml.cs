@@ -221,7 +221,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                     this.Close();
                 }
 
-                if (boType.Equals(Constants.CREATE_OBJECT_TYPE_ITEM))
+                if (string.IsNullOrEmpty(boType) || boType.Equals(Constants.CREATE_OBJECT_TYPE_ITEM))
                 {
                     IsCreateItem = true;
                     this.Title = L10NExtension.Lookup("newitem_createnew", "TcDocMgmt");
