@@ -144,7 +144,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             //
             // valid options: user selects row, user enters filename manually
             //
-            if (_selectedFile == null && _datasetInfo != null && _datasetInfo.Count != 1) return false;
+            if (_selectedFile == null && _datasetInfo != null && _datasetInfo.Count != 1 && sFileName.Text.Length == 0) return false;
             // With no row picked, a single listed file (one named reference of one dataset) is
             // taken as the choice; zero or several listed files fall through to the name checks
             // below.
@@ -308,9 +308,9 @@ namespace Teamcenter.Client.DocMgmt.UI
                 {
                     foreach (ITcTypeMap map in _supportedTypes)
                     {
-                        // A substring match on the displayed entry, and only the first matching
+                        // A match on the whole displayed entry, and only the first matching
                         // map is used because of the break.
-                        if (selected.Contains(map.FileType))
+                        if (selected == map.FileType + " (*." + map.Extension + ")")
                         {
                             foreach (string t in map.SOADatasetTypes)
                             {
