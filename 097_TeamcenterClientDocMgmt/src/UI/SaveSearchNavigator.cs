@@ -105,10 +105,10 @@ namespace Teamcenter.Client.DocMgmt.UI
 
         private List<TcComponent> BuildSaveSearchMonikorList(List<TcComponent> savedSrchInfos)
         {
-            // Returns null for a missing or empty list, and leaves the manager's Children
-            // unchanged.
+            // Returns null for a missing or empty list, and empties the manager's Children.
             if (savedSrchInfos == null || savedSrchInfos.Count == 0)
             {
+                _ssm.Children = new List<TcComponent>();
                 return null;
             }
             TcSession session = GetSession();
