@@ -153,9 +153,9 @@ namespace Teamcenter.Client.DocMgmt.UI
                 // Actions are updated even when the tree refresh failed. Exactly one action is
                 // preselected; several leave the choice to the user.
                 List<SignoffAction> actionList = ((Profile)(signoffTeam.SelectedNode)).ProfileActions;
-                if (actionList != null && actionList.Count > 0)
+                if (actionList != null && actionList.Count > 0 && _actionsVM != null)
                 {
-                    // Assumes _actionsVM exists, which holds only when ShowSignoffProfile was true
+                    // _actionsVM exists only when ShowSignoffProfile was true
                     // when Task was set.
                     _actionsVM.ActionList = actionList;
                     if (_actionsVM.ActionList.Count == 1)
@@ -175,8 +175,11 @@ namespace Teamcenter.Client.DocMgmt.UI
                 // groups and roles.
                 orgChart.RefreshTree(null, false);
 
-                _actionsVM.ActionList = null;
-                _actionsVM.SelectedAction = null;
+                if (_actionsVM != null)
+                {
+                    _actionsVM.ActionList = null;
+                    _actionsVM.SelectedAction = null;
+                }
             }
             else
             {
