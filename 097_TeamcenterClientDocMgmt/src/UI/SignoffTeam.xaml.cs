@@ -35,9 +35,9 @@ namespace Teamcenter.Client.DocMgmt.UI
 
         private void SignoffTeam_IsEnabledChanged(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            // WPF raises this only when IsEnabled actually changes, so the tree is built on the
-            // false-to-true transition only. Setting Task while already enabled does not rebuild
-            // it.
+            // WPF raises this only when IsEnabled actually changes, so the tree is built here on
+            // the false-to-true transition only. Setting Task while already enabled rebuilds it
+            // in the Task setter.
             if (this.IsEnabled)
             {
                 this.PopulateTreeView();
@@ -136,8 +136,15 @@ namespace Teamcenter.Client.DocMgmt.UI
             {
                 _task = value;
                 // Turning IsEnabled on raises IsEnabledChanged, which builds the tree, but only if
-                // the control was disabled before.
-                IsEnabled = true;
+                // the control was disabled before; otherwise the tree is rebuilt here.
+                if (IsEnabled)
+                {
+                    this.PopulateTreeView();
+                }
+                else
+                {
+                    IsEnabled = true;
+                }
             }
         }
 
