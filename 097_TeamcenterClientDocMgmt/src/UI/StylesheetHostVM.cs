@@ -1137,7 +1137,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                     // type in its hierarchy is listed in the cancel-checkout preference.
                     newCommand.isEnabled = false;
                     //cancelCheckout will be disabled only when cancel checkout  preference value matches with selected component Type
-                    bool isCancelCheckoutDisabled = GetCancelCOPreferenceValue(_currentlySelected);
+                    bool isCancelCheckoutDisabled = _currentlySelected != null && GetCancelCOPreferenceValue(_currentlySelected);
 
                     if (isSelectedObjectCheckedOut == true && !isCancelCheckoutDisabled)
                     {
