@@ -47,12 +47,12 @@ namespace Teamcenter.Client.DocMgmt.UI
                     {
                         if (_theInstance == null)
                         {
-                            // The instance is published before RuntimeDir is set, so another
-                            // thread passing the outer null test in that window can see a null
-                            // RuntimeDir.
-                            _theInstance = new StylesheetRuntime();
+                            // The instance is published only after RuntimeDir is set, so another
+                            // thread passing the outer null test never sees a null RuntimeDir.
+                            StylesheetRuntime instance = new StylesheetRuntime();
                             TcSession session = TcAppSessionMgr.TheInstance.GetOrRequestSession();
-                            _theInstance.RuntimeDir = OfficeClientDirectory.StylesheetRuntimeDir(session);
+                            instance.RuntimeDir = OfficeClientDirectory.StylesheetRuntimeDir(session);
+                            _theInstance = instance;
                         }
                     }
                 }
@@ -188,10 +188,14 @@ namespace Teamcenter.Client.DocMgmt.UI
                     {
                         if ((!e.Cancelled) && (e.Error == null))
                         {
-                            // Only the first output is used; if Outputs is empty, tcStylesheet is
-                            // null and the loop below throws inside the handler, outside the
-                            // surrounding try.
+                            // Only the first output is used; if Outputs is empty, the blank page
+                            // is shown instead.
                             StylesheetOutput tcStylesheet = (StylesheetOutput)e.Result.Outputs.FirstOrDefault();
+                            if (tcStylesheet == null)
+                            {
+                                stylesheetHost.SetStylesheetUri(BlankPageUri);
+                                return;
+                            }
 
                             // Preview images are downloaded before the HTML is written and shown,
                             // so the page can find them in the Images runtime when it loads.
