@@ -48,14 +48,14 @@ namespace Teamcenter.Client.DocMgmt.UI
                     }
                 }
 
-                // target.Component is used here and further down without a null check, even though
-                // the check above allows it to be null.
-                if ((userHomeFolder != null) && (target.Component.Uid == userHomeFolder.Uid))
+                // target.Component is checked for null here and further down, since the check
+                // above allows it to be null.
+                if ((userHomeFolder != null) && (target.Component != null) && (target.Component.Uid == userHomeFolder.Uid))
                     key = "Home";
 
                 // The type families are checked after the home folder, so a home folder that is a
                 // Folder subtype gets the key Folder and not Home.
-                if (target.Component.MetaTypeInfo != null)
+                if (target.Component != null && target.Component.MetaTypeInfo != null)
                 {
                     // EPMTask is tested first, so a task that also derives from another of these
                     // types still gets the key EPMTask.
