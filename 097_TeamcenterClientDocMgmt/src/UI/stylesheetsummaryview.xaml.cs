@@ -55,9 +55,11 @@ namespace Teamcenter.Client.DocMgmt.UI
 
             if (SelectionContext != null)
             {
-                // Subscribes here with no matching unsubscribe, so the context holds a reference
-                // to this window for as long as the context lives.
+                // Subscribes here and unsubscribes when the window closes, so the context does not
+                // keep a closed window alive.
                 SelectionContext.PropertyChanged += new DependencyPropertyChangedEventHandler(context_PropertyChanged);
+                SelectionDataContext subscribedContext = SelectionContext;
+                Closed += (s, e) => subscribedContext.PropertyChanged -= new DependencyPropertyChangedEventHandler(context_PropertyChanged);
             }
 
             // Starts with nothing selected, so the notice shows until a selection arrives.
