@@ -153,9 +153,13 @@ namespace Teamcenter.Client.DocMgmt.Workflow
 
             string formType = task.GetFormTypeName();
             List<List<TcComponent>> attachments = task.GetAttachments();
-            // Throws if either attachment list is null, which GetAttachments allows.
+            // Either attachment list may be null, which GetAttachments allows; null lists are skipped.
             foreach (List<TcComponent> sublist in attachments)
             {
+                if (sublist == null)
+                {
+                    continue;
+                }
                 foreach (TcComponent comp in sublist)
                 {
                     // The comparison ignores case. The break only leaves the inner loop, so a
@@ -308,11 +312,11 @@ namespace Teamcenter.Client.DocMgmt.Workflow
 
         private static bool ReviewersEqual(TcComponent task, TcComponent anotherTask)
         {
-            List<TcComponent> reviewersA = GetValidSignoffs(task);
-            List<TcComponent> reviewersB = GetValidSignoffs(anotherTask);
+            List<TcComponent> reviewersA = GetValidSignoffs(task) ?? new List<TcComponent>();
+            List<TcComponent> reviewersB = GetValidSignoffs(anotherTask) ?? new List<TcComponent>();
 
-            // Throws if either task has no valid_signoffs value, since GetValidSignoffs then
-            // returns null.
+            // A task with no valid_signoffs value, for which GetValidSignoffs returns null, is
+            // treated as having no signoffs.
             if (reviewersA.Count != reviewersB.Count)
             {
                 if (log.IsDebugEnabled)
