@@ -308,8 +308,12 @@ namespace Teamcenter.Client.DocMgmt
             List<ModelObject> allTaskComponents = new List<ModelObject>();
             foreach (TcTaskInbox taskInbox in tcTaskInboxes.Values)
             {
-                // This assumes every inbox got its Tasks above; an inbox missing from the refresh
-                // result would throw here.
+                // An inbox missing from the refresh result, or with null contents, has no Tasks
+                // and is skipped here.
+                if (taskInbox.Tasks == null)
+                {
+                    continue;
+                }
                 allTaskComponents.AddRange(taskInbox.Tasks.Select(task => task.InnerObject as ModelObject));
             }
 
