@@ -125,8 +125,11 @@ namespace Teamcenter.Client.DocMgmt
                 // rebuild the name and properties from the refreshed task.
                 _jobName = null;
                 _taskPropVM = null;
-                SpecificTaskContent.Task = _task;
-                SpecificTaskContent.Refresh();
+                if (SpecificTaskContent != null)
+                {
+                    SpecificTaskContent.Task = _task;
+                    SpecificTaskContent.Refresh();
+                }
                 OnPropertyChanged("JobName");
                 OnPropertyChanged("TaskImage");
                 OnPropertyChanged("TaskProperties"); 
