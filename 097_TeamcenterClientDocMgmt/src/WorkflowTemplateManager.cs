@@ -132,10 +132,14 @@ namespace Teamcenter.Client.DocMgmt
             SortedList unsortedList = new SortedList();
             foreach (WorkflowTemplate template in templates)
             {
-                if (!unsortedList.Contains(template.Name))
+                if (template.Name == null)
                 {
-                    // A template whose name couldn't be read has a null Name, and adding a null
-                    // key throws here.
+                    log.Warn("Workflow template without a readable name found and ignored.");
+                }
+                else if (!unsortedList.Contains(template.Name))
+                {
+                    // A template whose name couldn't be read has a null Name and is skipped
+                    // above, since a null key would throw here.
                     unsortedList.Add(template.Name, template);
                 }
                 else
