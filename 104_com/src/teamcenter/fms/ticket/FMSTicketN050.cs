@@ -654,8 +654,8 @@ namespace com.teamcenter.fms.ticket
             // another.
             int ixToInsert = endOfTicketOptions;
             // A ',' is needed only when other options precede the signature. After
-            // SanitizeTicketOptions removed a leading signature, firstOption is true again, so no
-            // stray ',' is added.
+            // SanitizeTicketOptions removed a leading signature, firstOption is true again only
+            // when no other option remains, so no stray ',' is added.
             if(!firstOption)
             {
                 sbTicket.Insert(ixToInsert, OPTIONS_SEP_CHAR);
@@ -692,8 +692,8 @@ namespace com.teamcenter.fms.ticket
                 else
                 {
                     // A signature at index 0 was the first option, so the following option, if
-                    // any, becomes the first. Cutting from index 0 up to the next ',' leaves that
-                    // ',' at the front of the result.
+                    // any, becomes the first. The ',' after the entry is cut as well, so no ','
+                    // is left at the front of the result.
                     firstOption = true;
                 }
 
@@ -703,6 +703,12 @@ namespace com.teamcenter.fms.ticket
                 if (next == -1) 
                 {
                     next = Options.Length;
+                }
+
+                if (indexOfSHA256 == 0 && next < Options.Length)
+                {
+                    next++;
+                    firstOption = false;
                 }
 
                 string foundOptions = Options.Substring(indexOfSHA256, next - indexOfSHA256);
