@@ -571,8 +571,8 @@ namespace com.teamcenter.fms.ticket
                 }
                 else
                 {
-                    // With the signature first, no ',' comes before it; anything after it leaves
-                    // its leading ',' in the result.
+                    // With the signature first, no ',' comes before it; the ',' after it, if any,
+                    // is removed with it.
                     firstOption = true;
                 }
 
@@ -582,6 +582,11 @@ namespace com.teamcenter.fms.ticket
                 if (next == -1) 
                 { //we are the only option
                     next = Options.Length; //finish the sha256 at the end of the ticket
+                }
+                else if (indexOfSHA256 == 0)
+                {
+                    next++; //include ','
+                    firstOption = false;
                 }
 
                 string foundOptions = Options.Substring(indexOfSHA256, next - indexOfSHA256);
