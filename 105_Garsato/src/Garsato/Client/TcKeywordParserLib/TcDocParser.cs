@@ -50,7 +50,7 @@ namespace Teamcenter.Client.TcKeywordParserLib
         Range m_hRange = null;
 
         /// <summary>
-        /// Returns null when opening fails, so callers end up with a null document.
+        /// Logs and rethrows the error when opening fails.
         /// </summary>
         private Microsoft.Office.Interop.Word.Document OpenDocument(string fileName)
         {
@@ -79,6 +79,7 @@ namespace Teamcenter.Client.TcKeywordParserLib
             catch (Exception ex)
             {
                 _logger.Error("Unable to load document for parsing due to ", ex);
+                throw;
             }
 
             return null;
@@ -86,9 +87,10 @@ namespace Teamcenter.Client.TcKeywordParserLib
 
         public void StartDocParser(string fileName)
         {
-            Microsoft.Office.Interop.Word.Document doc = OpenDocument(fileName);
+            Microsoft.Office.Interop.Word.Document doc = null;
             try
             {
+                doc = OpenDocument(fileName);
                 DoKeywordParsing(doc);
                 doc.Save();
             }
@@ -101,7 +103,10 @@ namespace Teamcenter.Client.TcKeywordParserLib
             {
                 // Quits Word even when parsing fails, so no hidden instance is left behind; the
                 // document is saved only on success.
-                m_wordApp.Application.Quit(ref m_Missing, ref m_Missing, ref m_Missing);
+                if (m_wordApp != null)
+                {
+                    m_wordApp.Application.Quit(ref m_Missing, ref m_Missing, ref m_Missing);
+                }
                 ReleaseCOMObject(doc);
                 ReleaseCOMObject(m_wordApp);
             }
@@ -488,25 +493,40 @@ namespace Teamcenter.Client.TcKeywordParserLib
 
         public override void StartDocParserForPreview(string fileName)
         {
-            Microsoft.Office.Interop.Word.Document doc = OpenDocument(fileName);
+            Microsoft.Office.Interop.Word.Document doc = null;
             // Screen updating is switched back on only if parsing succeeds.
-            m_wordApp.ScreenUpdating = false; //Switch off the screen update for faster performance
-
             try
             {
+                doc = OpenDocument(fileName);
+                m_wordApp.ScreenUpdating = false; //Switch off the screen update for faster performance
                 DoKeywordParsing(doc);
             }
             catch (Exception e)
             {
-                m_wordApp.Application.Quit(ref m_Missing, ref m_Missing, ref m_Missing);
+                if (m_wordApp != null)
+                {
+                    m_wordApp.Application.Quit(ref m_Missing, ref m_Missing, ref m_Missing);
+                }
                 throw e;
             }
 
             m_wordApp.ScreenUpdating = true; //Switch on the screen update after preview task is completed
             ReleaseCOMObject(doc);
+            // Word stays open: the preview reads the parsed document from Word_App, then calls
+            // QuitWord.
+        }
 
-            ReleaseCOMObject(m_wordApp);
-
+        /// <summary>
+        /// Quits the hidden Word that parsed a file for preview, without saving, and releases it.
+        /// </summary>
+        public void QuitWord()
+        {
+            if (m_wordApp != null)
+            {
+                object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
+                m_wordApp.Application.Quit(ref saveChanges, ref m_Missing, ref m_Missing);
+                ReleaseCOMObject(m_wordApp);
+            }
         }
 
         public override void StartDocParserForPreview(Microsoft.Office.Interop.Word.Document documentObj)

@@ -35,10 +35,17 @@ namespace Teamcenter.Client.TcKeywordParserLib
 
             base.StartDocParserForPreview(fileName);
 
-            // Word_App is still set after parsing, though the instance has already been released
-            // by then.
+            // Word_App still holds the hidden Word that parsed the file; it is quit once the tags
+            // are read and removed.
             Microsoft.Office.Interop.Word.Application wordApp = ((TcDocParser)this.parseDocComponent).Word_App;
-            RemoveTagsForPriview(wordApp);
+            try
+            {
+                RemoveTagsForPriview(wordApp);
+            }
+            finally
+            {
+                ((TcDocParser)this.parseDocComponent).QuitWord();
+            }
         }
       
         public override void StartDocParserForPreview(Microsoft.Office.Interop.Word.Document document)
