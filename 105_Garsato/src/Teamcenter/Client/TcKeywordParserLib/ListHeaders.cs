@@ -102,9 +102,9 @@ namespace Teamcenter.Client.TcKeywordParserLib
                                     , wordApp.ActiveDocument.Sentences[(int)toRange].End).Text.Replace("\r", "").ToString();
                                 headingInfo.Start = para;
                                 sentenceCount++;
-                                // A block closed on the last sentence is not added here; the final
-                                // block is handled after the loop.
-                                if (para < objDocSentenceCount)
+                                // A block closed here is added at once, even on the last sentence;
+                                // a block still open is handled after the loop.
+                                if (para <= objDocSentenceCount)
                                 {
                                     processedHeaders.Add(headingInfo);
                                 }
