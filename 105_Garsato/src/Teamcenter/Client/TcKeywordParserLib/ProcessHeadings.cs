@@ -266,6 +266,7 @@ namespace Teamcenter.Client.TcKeywordParserLib
 
                 TcLogger.getInstance().log("Looping through paragraphs for replacing original headings start.");
                 int k = 0;
+                List<Range> rangesToDelete = new List<Range>();
                 TcLogger.getInstance().log("lastheading is :" + strLastHeading);
                 TcLogger.getInstance().log("Total Paragraph count: " + word.ActiveDocument.Paragraphs.Count.ToString());
                 foreach (Microsoft.Office.Interop.Word.Paragraph para in word.ActiveDocument.Paragraphs)
@@ -317,10 +318,14 @@ namespace Teamcenter.Client.TcKeywordParserLib
                         else
                         {
                             TcLogger.getInstance().log("Inside else");
-                            para.Range.Delete(System.Type.Missing, System.Type.Missing);
+                            rangesToDelete.Add(para.Range);
                         }
                     }
                     k++;
+                }
+                foreach (Range delRange in rangesToDelete)
+                {
+                    delRange.Delete(System.Type.Missing, System.Type.Missing);
                 }
                 TcLogger.getInstance().log("Looping through paragraphs for replacing original headings end.");
                 // Save the document.
