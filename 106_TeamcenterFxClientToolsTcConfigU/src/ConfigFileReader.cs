@@ -91,9 +91,9 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
             List<string> ribbons = new List<string>();
             foreach(XmlNode aNode in fileNodes)
             {
-                // This uses the backing field, not the BasePath property, so it is null unless
-                // BasePath was read or set first; the join then starts with a bare backslash.
-                string ribbonName = BuildRibbonName(_basePath, aNode);
+                // This uses the BasePath property, so the base path is read from the document
+                // on first use if it was not read or set before.
+                string ribbonName = BuildRibbonName(BasePath, aNode);
                 _log.Debug("ribbon file: " + ribbonName);
                 ribbons.Add(ribbonName);
             }
