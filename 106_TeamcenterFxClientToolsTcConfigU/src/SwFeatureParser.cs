@@ -380,8 +380,9 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
         }
 
         /// <summary>
-        /// Depth-first placement: dependencies are added before the feature that needs them. The
-        /// recursion has no guard against a dependency cycle.
+        /// Depth-first placement: dependencies are added before the feature that needs them. A
+        /// feature leaves the pending list before its dependencies are visited, so a dependency
+        /// cycle is reported as an unsatisfied dependency.
         /// </summary>
         private void SortList(List<FeatureInfo> foundList, List<FeatureInfo> orderedList, List<String> orderedListNames, FeatureInfo candidate)
         {
@@ -399,6 +400,7 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
                 }
                 else
                 {
+                    foundList.Remove(candidate);
                     foreach (String dependent in candidate.DependsOnFeatures)
                     {
                         _logger.Debug("Checking dependency " + dependent);
@@ -425,11 +427,10 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
                             else
                             {
                                 // found in the left to process, so pick it off the left list
-                                candidate = nextTodo.First<FeatureInfo>();
-                                // Reassigning candidate here means the code after the loop adds
-                                // the last dependency visited, not the feature this call started
-                                // with.
-                                SortList(foundList, orderedList, orderedListNames, candidate);
+                                FeatureInfo nextCandidate = nextTodo.First<FeatureInfo>();
+                                // The code after the loop adds the feature this call started
+                                // with, once its dependencies are placed.
+                                SortList(foundList, orderedList, orderedListNames, nextCandidate);
                             }
                         }
                         else
