@@ -115,7 +115,11 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
                 //This is a work-around if there is no ribbon file is marked as 'base'.
                 log.Warn("There is no ribbon file set the 'base' attribute to be true. Take the first ribbon as the base.");
                 // Throws ArgumentOutOfRangeException if no file had a ribbon or commands element.
-                XmlDocument aRibbon = Ribbons[0];
+                XmlDocument aRibbon = Ribbons.Find(delegate(XmlDocument r)
+                {
+                    XmlNodeList l = XmlInsertHelper.ReadChildren(r, "ribbon", XmlInsertHelper.GetNamespaceManager(r));
+                    return (l != null) && (l.Count > 0);
+                }) ?? Ribbons[0];
                 BaseRibbon = aRibbon;
                 Ribbons.Remove(aRibbon);
             }
@@ -306,7 +310,7 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
         /// <summary>
         /// Recursive merge: a node with the same id as a base node has its children merged one
         /// level down, otherwise it is added under parentBaseNode. Two nodes that both lack the id
-        /// attribute match each other, since both values are null.
+        /// attribute match each other only when their idMso values are also equal.
         /// </summary>
         private void MatchNodes(XmlDocument finalRibbon, XmlNodeList baseNodes, XmlNode additionalNode, XmlNode parentBaseNode, string idAttributeName)
         {
@@ -325,7 +329,8 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
                 {
                     string idTabValue = XmlInsertHelper.FindAttributeValue(aTabBase, idAttributeName);
 
-                    if (idValue == idTabValue)
+                    if ((idValue == idTabValue) && ((idValue != null) ||
+                        (XmlInsertHelper.FindAttributeValue(additionalNode, "idMso") == XmlInsertHelper.FindAttributeValue(aTabBase, "idMso"))))
                     {
                         // match
                         matched = true;
