@@ -18,8 +18,8 @@ namespace Teamcenter.Net.TcServerProxy.Admin
         private static String QUERY_ENV = "getEnv";
         private static String MAP_URL_TO_ENV = "mapURLtoEnv";
         /// <summary>
-        /// Filled once and then cached; later calls with a different expression still return this
-        /// first list.
+        /// Holds the environments from the most recent load; GetEnvironments and GetEnvironment
+        /// reuse it while it is not empty.
         /// </summary>
         private ArrayList environmentList = new ArrayList();
 
@@ -239,10 +239,8 @@ namespace Teamcenter.Net.TcServerProxy.Admin
         /// 
         public ArrayList GetEnvsForVersion(String expression)
         {
-            if ( environmentList.Count == 0 )
-            {
-                LoadEnvironment(expression);
-            }
+            environmentList = new ArrayList();
+            LoadEnvironment(expression);
             return environmentList;
         }
 
@@ -254,12 +252,10 @@ namespace Teamcenter.Net.TcServerProxy.Admin
 
         public ArrayList GetEnvironmentsForURL(String inURL)
         {
-            if ( environmentList.Count == 0 )
-            {
-                // Sends "mapURLtoEnv::url", so the header value begins with ':' after the first
-                // separator.
-                LoadEnvironment(MAP_URL_TO_ENV + "::" + inURL);
-            }
+            environmentList = new ArrayList();
+            // Sends "mapURLtoEnv::url", so the header value begins with ':' after the first
+            // separator.
+            LoadEnvironment(MAP_URL_TO_ENV + "::" + inURL);
             return environmentList;
         }
     }
