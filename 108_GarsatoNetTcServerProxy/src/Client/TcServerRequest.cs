@@ -391,7 +391,7 @@ namespace Teamcenter.Net.TcServerProxy.Client
                 String sessionId = tspSession.GetSessionId();
                 if ( sessionId != null )
                 {
-                    SetHeader(TcServerRequestWrapper.HEADER_SESSIONID, sessionId);
+                    requestHeaders[TcServerRequestWrapper.HEADER_SESSIONID] = sessionId;
                 }
 
                 // A string body takes precedence over a stream; the string goes in a single send
@@ -584,9 +584,8 @@ namespace Teamcenter.Net.TcServerProxy.Client
             String shutdownHeader = TcServerRequestWrapper.HEADER_SHUTDOWN_SERVER + LINE_SEPARATOR;
 
             String resSessionId = tspSession.GetSessionId();
-            // Throws NullReferenceException when no session id is stored, unlike Execute which
-            // checks for null.
-            if ( resSessionId.Length != 0 )
+            // Sends the session id header only when a non-empty session id is stored.
+            if ( resSessionId != null && resSessionId.Length != 0 )
             {
                 SetHeader(TcServerRequestWrapper.HEADER_SESSIONID, resSessionId);
             }
