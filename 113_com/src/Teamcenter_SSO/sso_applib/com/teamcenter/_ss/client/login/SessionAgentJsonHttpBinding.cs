@@ -186,6 +186,10 @@ namespace Teamcenter_SSO.sso_applib.com.teamcenter._ss.client.login
                 throw new IOException("Cannot read the response received from the Session Agent at "
                     + sessionAgentURL.ToString() + ". " + e.Message + " Please verify that this is the Session Agent URL and not the Login Service URL.");
             }
+            finally
+            {
+                webResponse.Close();
+            }
 
             // An empty body is rejected, because the deserializer would otherwise return null.
             if (inputLine.Length == 0)
