@@ -227,7 +227,10 @@ namespace Teamcenter_SSO.sso_applib.com.teamcenter._ss.server
             }
             // GetResponse runs outside the try, so a WebException, including one for an HTTP error
             // status, reaches the caller without being wrapped.
-            return ReadResponse(webRequest.GetResponse());
+            using (WebResponse webResponse = webRequest.GetResponse())
+            {
+                return ReadResponse(webResponse);
+            }
         }
 
         /**
