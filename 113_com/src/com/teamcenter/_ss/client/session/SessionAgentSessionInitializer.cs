@@ -72,6 +72,8 @@ namespace com.teamcenter._ss.client.session
                     RedirectStandardOutput = true
                 });
                 OsUtil.info("process: " + p.ToString());
+                p.BeginOutputReadLine();
+                p.BeginErrorReadLine();
                 TcpClient socket = null;
                 try
                 {
