@@ -184,7 +184,8 @@ namespace com.teamcenter._ss.client.session
                 {
                     SessionData curr = old[idx];
 
-                    Uri pCurURL = new Uri(curr.getLoginURL());
+                    string currURL = curr.getLoginURL();
+                    Uri pCurURL = new Uri(currURL.EndsWith("/") ? currURL.Substring(0, currURL.Length - 1) : currURL);
 
                     if (pURL.Equals(pCurURL))
                     {
