@@ -97,6 +97,10 @@ namespace com.teamcenter._ss.client.session
 
 			// Read the session sync file (queue) - deleting inactive sessions - while getting the port number
 			// and timestamp for the active session ahead of the one we are adding.
+			System.Threading.Mutex queueLock = lockQueue();
+			TcpListener cci = null;
+			try
+			{
 			IList portList = readSessions();
 			for (int i = 0; i < portList.Count; ++i)
 			{
@@ -122,7 +126,6 @@ namespace com.teamcenter._ss.client.session
 			}
             // Create the listener before writing the queue in case another user is waiting on our port
 
-            TcpListener cci;
             // An empty queue after pruning means nobody holds control, so this process takes it at
             // once and writes port 0.
             if (portList.Count != 0)				//make a TCP listener only if needed and first write to local host
@@ -146,6 +149,11 @@ namespace com.teamcenter._ss.client.session
             // Rewrite the session sync queue - writeSessions also flushes the file buffers
             // this ensures that the queue is available to the next process that opens it
             writeSessions(portList);
+			}
+			finally
+			{
+				unlockQueue(queueLock);
+			}
 
             // IF we had a previous session, wait for timeout seconds or until the notification
             // socket gets data/connection from the previous session in the queue.
@@ -219,8 +227,11 @@ namespace com.teamcenter._ss.client.session
 		public void releaseControl()
 		{
 			// Entry 0 is taken to be the current holder, this process, and is removed on release.
-			IList qe = readSessions();
-            bool foundClient = false;
+			System.Threading.Mutex queueLock = lockQueue();
+			IList qe;
+			try
+			{
+			qe = readSessions();
 			if (qe.Count > 0)
 				qe.RemoveAt(0);
 			else
@@ -228,6 +239,12 @@ namespace com.teamcenter._ss.client.session
 
 			// Rewriting the sessions pushes out all of the inactive queue entries at the start of the queue
 			writeSessions(qe);
+			}
+			finally
+			{
+				unlockQueue(queueLock);
+			}
+            bool foundClient = false;
 
 			/* Now that we have rewritten the queue we will tell the next active process that they now
 			 * have control. Any inactive processes will be ignored.
@@ -251,8 +268,35 @@ namespace com.teamcenter._ss.client.session
 			}
 		}
 
+		/// <summary>
+		/// Takes the lock that guards each read and rewrite of the queue, so two processes cannot
+		/// both read it before either writes it back.
+		/// </summary>
+		private System.Threading.Mutex lockQueue()
+		{
+			System.Threading.Mutex queueLock = new System.Threading.Mutex(false, mCacheFile.FullName.Replace('\\', '/'));
+			try
+			{
+				queueLock.WaitOne();
+			}
+			catch (System.Threading.AbandonedMutexException)
+			{
+				// A holder that exited without releasing still hands ownership to this thread.
+			}
+			return queueLock;
+		}
+
+		private static void unlockQueue(System.Threading.Mutex queueLock)
+		{
+			queueLock.ReleaseMutex();
+			queueLock.Close();
+		}
+
 		private void removeSession(int portNum)
 		{
+			System.Threading.Mutex queueLock = lockQueue();
+			try
+			{
 			IList sessions = readSessions();
 
 			for (int i = 0; i < sessions.Count; ++i)
@@ -266,6 +310,11 @@ namespace com.teamcenter._ss.client.session
 				}
 			}
 			writeSessions(sessions);
+			}
+			finally
+			{
+				unlockQueue(queueLock);
+			}
 		}
 
 		/// <summary>
