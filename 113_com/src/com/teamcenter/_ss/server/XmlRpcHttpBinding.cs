@@ -193,7 +193,7 @@ namespace com.teamcenter._ss.server
 			this.httpTokens = commsTokens;
 
 			// validate server certificates
-			ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+			ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 			ServicePointManager.ServerCertificateValidationCallback = new RemoteCertificateValidationCallback(validateCertificate);
 		}
 
