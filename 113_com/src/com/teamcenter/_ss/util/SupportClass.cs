@@ -94,7 +94,9 @@ namespace com.teamcenter._ss.util
             /// </summary>
             public override Object Clone()
 			{
-				return this.MemberwiseClone();
+				HashSetSupport copy = new HashSetSupport(this.Count);
+				copy.AddRange(this);
+				return copy;
 			}
 		}
 
