@@ -120,5 +120,10 @@ namespace com.teamcenter.ss
 			
 			return false;
 		}
+		
+		public override bool Equals(System.Object obj)
+		{
+			return equals(obj);
+		}
 	}
 }
