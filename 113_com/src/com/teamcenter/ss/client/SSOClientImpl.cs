@@ -33,8 +33,7 @@ namespace com.teamcenter.ss.client
 
             try
             {
-                // With new_session false this can return null, and the wrapper is still created
-                // around that null.
+                // With new_session false this can return null, in which case no wrapper is created.
                 returnValue = mSsoClient.getSSOSession(new_session);
             }
             catch (SSOLoginCancelledException e)
@@ -58,8 +57,11 @@ namespace com.teamcenter.ss.client
                 throw new CSSOException(e);
             }
 
-            // The wrapper is returned even when no session exists, so callers cannot test the
-            // result for null.
+            // When no session exists, null is returned so callers can test the result for null.
+            if (returnValue == null)
+            {
+                return null;
+            }
             return new SSOSessionImpl(returnValue);
         }
     }
