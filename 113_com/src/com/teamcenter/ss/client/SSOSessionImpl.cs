@@ -32,10 +32,8 @@ namespace com.teamcenter.ss.client
 
             try
             {
-                // The cast through object succeeds only if the runtime array really is
-                // SSOTokenImpl[]; a plain SSOToken[] throws InvalidCastException, which no catch
-                // below handles.
-                ISSOToken[] mySSOToken = (SSOTokenImpl[])(object)mSsoSession.generateSSOTokens(appID);
+                // Each token from the inner session is wrapped; a null array stays null.
+                ISSOToken[] mySSOToken = wrapTokens(mSsoSession.generateSSOTokens(appID));
                                   returnValue = mySSOToken;
             }
             catch (SSOConfigurationException e)
@@ -64,7 +62,7 @@ namespace com.teamcenter.ss.client
 
             try
             {
-                ISSOToken[] mySSOToken = (SSOTokenImpl[])(object)mSsoSession.generateSSOTokens(appID, pseudoAppID);
+                ISSOToken[] mySSOToken = wrapTokens(mSsoSession.generateSSOTokens(appID, pseudoAppID));
                     returnValue = mySSOToken;
             }
             catch (SSOConfigurationException e)
@@ -84,6 +82,37 @@ namespace com.teamcenter.ss.client
                 throw new CSSOException(e);
             }
             return returnValue;
+        }
+
+        /// <summary>
+        /// App and cookie tokens are wrapped as generateSSOAppToken and getProxyAuthorizationCookie
+        /// wrap them, so callers can use them through ISSOAppToken and IHttpCookieToken.
+        /// </summary>
+        private static ISSOToken[] wrapTokens(SSOToken[] tokens)
+        {
+            if (tokens == null)
+            {
+                return null;
+            }
+            ISSOToken[] wrapped = new ISSOToken[tokens.Length];
+            for (int xx = 0; xx < tokens.Length; ++xx)
+            {
+                SSOAppToken appToken = tokens[xx] as SSOAppToken;
+                HttpCookieToken cookie = tokens[xx] as HttpCookieToken;
+                if (appToken != null)
+                {
+                    wrapped[xx] = new SSOAppTokenImpl(appToken);
+                }
+                else if (cookie != null)
+                {
+                    wrapped[xx] = new HttpCookieTokenImpl(cookie.getName(), cookie.getValue(), cookie.getPath());
+                }
+                else
+                {
+                    wrapped[xx] = tokens[xx];
+                }
+            }
+            return wrapped;
         }
 
         public ISSOAppToken generateSSOAppToken(string appID)
