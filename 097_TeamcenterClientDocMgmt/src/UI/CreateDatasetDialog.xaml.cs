@@ -63,10 +63,9 @@ namespace Teamcenter.Client.DocMgmt.UI
                 _tableNavFilterType = TYPE_FILTER_FLAG;
                 foreach (ITcTypeMap t in _supportedTypes)
                 {
-                    // Matched by substring, so the first type whose FileType appears in the combo
-                    // text wins. If one FileType is contained in another, the order of
-                    // _supportedTypes decides the match.
-                    if (supportedType.Contains (t.FileType))
+                    // Matched on the whole combo text built from FileType and Extension, so only
+                    // the type that produced the selected item matches.
+                    if (supportedType == t.FileType + " (*." + t.Extension + ")")
                     {
                         foreach (string type in t.SOADatasetTypes)
                         {
@@ -129,7 +128,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                 string supportedType = (string)supportedFileTypes.SelectedItem;
                 foreach (ITcTypeMap type in _supportedTypes)
                 {
-                    if (supportedType.Contains(type.FileType))
+                    if (supportedType == type.FileType + " (*." + type.Extension + ")")
                         return type;
                 }
             }
