@@ -387,7 +387,8 @@ namespace Teamcenter.Client.DocMgmt
         {
             List<TaskAttachment> lstAttachments = new List<TaskAttachment>();
             // A failing attachment is logged and skipped, so one bad item does not empty the list.
-            foreach (TcComponent tc in attachments)
+            // A null list, which GetAttachments gives for a task without such attachments, is empty.
+            foreach (TcComponent tc in attachments ?? new List<TcComponent>())
             {
                 try
                 {
