@@ -179,6 +179,23 @@ namespace Backend.Tests.DocMgmt
         }
 
         [Fact]
+        public void AValueTypedAfterAnEmptySelectionIsValidatedAsAListOfOneValue()
+        {
+            // As the properties page asks to validate a typed value with nothing picked from the list.
+            string json = "{\"propName\":\"object_desc\",\"selectedValue\":\"\",\"userEnteredValue\":\"Bolt\"}";
+            var lovInput = new Teamcenter.Services.Loose.Core._2013_05.LOV.LOVInput();
+            string propName = null, typed = null, lovModelId = null;
+            var uids = new List<string>();
+            var selected = new List<SelectedLovValue>();
+            TcComponent owner = null;
+
+            LovObjectDeserialization.GetValidateLOVInputData(json, "Edit", ref lovInput, ref propName, ref uids, ref selected, ref typed, ref lovModelId, ref owner);
+
+            Assert.Equal(new[] { "Bolt" }, lovInput.PropertyValues["object_desc"]);
+            Assert.Equal("Bolt", typed);
+        }
+
+        [Fact]
         public void DetailsInTheCustomXmlPartCarryTheObjectsHyperlink()
         {
             TcComponent dataset = LoginAndGetDataset("ds/1");
