@@ -148,7 +148,7 @@ namespace Teamcenter.Client.TcWordAddin
                 }
             };
             t.Start("WordDocBeforeSave");
-            Cancel = t.IsCancelled;
+            Cancel = Cancel || t.IsCancelled;
         }
 
         private void Application_DocumentBeforeClose(Word.Document doc, ref bool Cancel)
