@@ -112,11 +112,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
         private static void
             PromoteCanExecuteHandler(object sender, TcMenuCanExecuteEventArgs args)
         {
-            // If the first component is not a TcReqNode, the null dereference on the next line
-            // throws, so nothing here guards against that case.
+            // A null or non-TcReqNode first component makes reqNode null and disables the entry.
             var reqNode = args.Components.FirstOrDefault() as TcReqNode;
 
-            if (reqNode.Parent == null)
+            if (reqNode == null || reqNode.Parent == null)
             {
                 args.CanExArgs.CanExecute = false;
                 return;
