@@ -146,6 +146,27 @@ namespace Backend.Tests.Requirements
         }
 
         [Fact]
+        public void APropertyMissingFromTheNodeCanBeSet()
+        {
+            Workbook workbook = new ApplicationClass().Workbooks.Add();
+            workbook.CustomXMLParts.Add(Part().Replace(" tcHasTraceLink='false'", ""));
+
+            TcReqDocument document = Load(workbook, "missing.xlsx");
+            try
+            {
+                TcReqNode node = document.RequirementStructure.RootNode.Children.Cast<TcReqNode>().First();
+
+                node.SetProperty("tcHasTraceLink", "true");
+
+                Assert.Equal("true", node.GetProperty("tcHasTraceLink").Value);
+            }
+            finally
+            {
+                TcReqWordDocumentService.DisposeDocument("missing.xlsx");
+            }
+        }
+
+        [Fact]
         public void AWorkbookWithoutThePartCannotBeLoaded()
         {
             Workbook workbook = new ApplicationClass().Workbooks.Add();
