@@ -159,9 +159,9 @@ namespace Teamcenter.Client.TcReq_Word
             }
                 
         
-            // Splits on "\n" only, so a trailing "\r" stays on each line until ParseLaunchValues
-            // trims it; blank lines are dropped.
-            string[] dodgyValues = headerOrg.Split(new string[] { "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            // Splits on "\r\n", "\n" or "\r", as Word separates paragraphs with "\r"; blank lines
+            // are dropped.
+            string[] dodgyValues = headerOrg.Split(new string[] { "\r\n", "\n", "\r" }, StringSplitOptions.RemoveEmptyEntries);
             // Launch values come first and file lines after, so for a repeated key the value from
             // the file wins in ParseLaunchValues.
             string[] combined = new string[launchValues.Length + dodgyValues.Length];
