@@ -194,14 +194,11 @@ namespace Teamcenter.Client.TcReq_Model
 
             try
             {
-                // Without a server locale the OEM code page of the UI culture is used as the
-                // encoding name.
-                if (string.IsNullOrEmpty(serverLocale))
-                {
-                    serverLocale = Thread.CurrentThread.CurrentUICulture.TextInfo.OEMCodePage.ToString();         
-                }
-
-                System.Text.Encoding encoding = System.Text.Encoding.GetEncoding(serverLocale);
+                // Without a server locale the OEM code page of the UI culture is used, by its
+                // code page number.
+                System.Text.Encoding encoding = string.IsNullOrEmpty(serverLocale)
+                    ? System.Text.Encoding.GetEncoding(Thread.CurrentThread.CurrentUICulture.TextInfo.OEMCodePage)
+                    : System.Text.Encoding.GetEncoding(serverLocale);
 
                 if (encoding != null)
                 {
