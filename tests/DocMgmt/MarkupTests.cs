@@ -30,11 +30,12 @@ namespace Backend.Tests.DocMgmt
         {
             public readonly List<MarkupTask> Tasks = new List<MarkupTask>();
             public ProtectionType Protection;
+            public XmlNode ObjectIDs;
 
             public XmlNode DoMarkups(ITcAppHost apphost, MarkupTask task, XmlNode xNode)
             {
                 Tasks.Add(task);
-                return task == MarkupTask.GetObjectIDs ? null : xNode;
+                return task == MarkupTask.GetObjectIDs ? ObjectIDs : xNode;
             }
 
             public void SetProtection(ITcAppHost apphost, ProtectionType type, string password) { Protection = type; }
@@ -139,6 +140,21 @@ namespace Backend.Tests.DocMgmt
             bobFile.Load(target + ".bob.mrk");
             Assert.Equal(new[] { "20", "40" }, Starts(bobFile.DocumentElement, mgr.NSManager));
             Assert.Equal("official", Attr(bobFile.DocumentElement.LastChild, "type"));
+        }
+
+        [Fact]
+        public void TheMarkupFilesOfEveryEmbeddedObjectOfADocumentAreLoaded()
+        {
+            Write("obj1.alice.mrk", Comment("alice", "Alice", "al", null, 10));
+            Write("obj2.bob.mrk", Comment("bob", "Bob", "bo", null, 20));
+            XmlDocument ids = new XmlDocument();
+            ids.LoadXml("<ids><id>obj1</id><id>obj2</id></ids>");
+            office.ObjectIDs = ids.DocumentElement;
+            TcMarkupManager mgr = Manager(MarkupMode.Edit);
+
+            Run(mgr, "LoadMarkupFiles", new[] { typeof(string), typeof(MarkupMode) }, dir + "\\spec.docx", MarkupMode.Edit);
+
+            Assert.Equal(new[] { "10", "20" }, Starts(mgr.MarkupXMLDoc.DocumentElement, mgr.NSManager).OrderBy(s => s));
         }
 
         [Fact]
