@@ -91,5 +91,18 @@ namespace Backend.Tests.DocMgmt
             Assert.Equal(0, doc.Comments.Count);
             Assert.Equal("The brake shall stop the car within 40 m.\r", doc.Content.Text);
         }
+
+        [Fact]
+        public void AWordLaunchReadsAMarkupUidWithBracketsAndPaddingWhole()
+        {
+            const string uid = "a90EN1crl4YiBA[mm]3Dadj88[mm]3DCH2[mm]3DAAAMDEyAAAAA=";
+            var handler = new Teamcenter.Client.Markup.Word.MarkupOpenActionHandler();
+
+            var info = (MarkupInitInfo)handler.GetType().GetMethod("ParseMarkupInfo", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(handler, new object[] { "[ControlObject]\nUID=jAaJvg5nl4YiBA\n[Markup]\nUID=" + uid + "\nName=Review\nVersion=1\n" });
+
+            Assert.Equal(uid, info.MarkupList.Single().Uid);
+            Assert.Equal("Review", info.MarkupList.Single().Name);
+        }
     }
 }
