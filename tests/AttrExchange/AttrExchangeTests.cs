@@ -161,6 +161,22 @@ namespace Backend.Tests.AttrExchange
             Assert.Equal("Bracket B", (string)((Office.DocumentProperties)document.BuiltInDocumentProperties)["Title"].Value);
         }
 
+        [Fact]
+        public void AWordPropertyWhoseModifyFailsKeepsItsValue()
+        {
+            object missing = Type.Missing;
+            var document = new Microsoft.Office.Interop.Word.ApplicationClass().Add(ref missing, ref missing, ref missing, ref missing);
+            var handler = new WordAttrExchangeHandler() { AppHost = new OfficeHost(document) };
+            MappingCache weight = Mapping("Weight", PropertySet.Custom, PropertyFormat.Float, MappingDirection.FileToTeamcenter, "weight");
+            handler.CreateOfficeProperty(weight, 2.5);
+
+            // A value the property's type cannot take, so the recreate fails.
+            bool modified = handler.ModifyOfficeProperty(weight, "heavy");
+
+            Assert.False(modified);
+            Assert.Equal(2.5, ((Office.DocumentProperties)document.CustomDocumentProperties)["Weight"].Value);
+        }
+
         /// <summary>A configuration cut into chunks for the dataset property and read back.</summary>
         private class Chunks : InstanceConfigurationAccessor
         {
