@@ -22,6 +22,8 @@ namespace Backend.Tests.Fx
         {
             public string User = "alice";
             public int Asked;
+            /// <summary>How many prompts are answered; later ones are cancelled.</summary>
+            public int Answers = int.MaxValue;
 
             public bool GetInitialCredentials(ConnectionData connectinfo, CredentialTokens tokens)
             {
@@ -30,7 +32,7 @@ namespace Backend.Tests.Fx
                 tokens.Password = "secret";
                 tokens.Group = "dba";
                 tokens.Role = "Engineer";
-                return User != null;
+                return User != null && Asked <= Answers;
             }
 
             public bool GetUpdatedCredentials(ConnectionData connectinfo, CredentialTokens tokens, string message)
@@ -152,6 +154,20 @@ namespace Backend.Tests.Fx
             Assert.Null(session);
             Assert.Equal(2, errors);
             Assert.Equal(2, prompt.Asked);
+        }
+
+        [Fact]
+        public void FailedLoginWithNoErrorHandlerIsNotRetried()
+        {
+            // A second prompt is cancelled, so a retry would end there too.
+            LoginPrompt prompt = new LoginPrompt() { Answers = 1 };
+            TcSessionManager.TheInstance.AuthorizationHandler = prompt;
+            server.Stop();
+
+            TcSession session = fx.OnUi(() => TcSessionManager.TheInstance.GetSession());
+
+            Assert.Null(session);
+            Assert.Equal(1, prompt.Asked);
         }
     }
 }
