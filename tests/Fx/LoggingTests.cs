@@ -28,5 +28,20 @@ namespace Backend.Tests.Fx
                 Assert.Contains("[INF] written " + marker, reader.ReadToEnd());
             }
         }
+
+        [Fact]
+        public void AMessageThatIsNotAStringIsLoggedByItsText()
+        {
+            ILog log = LogManager.GetLogger(typeof(LoggingTests));
+            Guid marker = Guid.NewGuid();
+
+            log.Info(marker);
+
+            string file = Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("APPDATA"), "logs"), "TcFx_*.log").Single();
+            using (StreamReader reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                Assert.Contains("[INF] " + marker, reader.ReadToEnd());
+            }
+        }
     }
 }
