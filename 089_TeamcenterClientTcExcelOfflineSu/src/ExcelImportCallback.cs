@@ -244,6 +244,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				// Ribbon images are loaded from an Images folder beside the add-in, named after
 				// the control id; if that file cannot be read, blank.png is used instead.
 				resource = System.Windows.Application.GetRemoteStream(new Uri("pack://siteoforigin:,,,/Images/" + _myBundleId + "/" + control.Id + ".png", UriKind.Absolute));
+				if (resource == null) throw new System.IO.FileNotFoundException(control.Id);
 			}
 			catch
 			{
