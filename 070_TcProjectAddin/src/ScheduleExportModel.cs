@@ -71,7 +71,10 @@ namespace TcProjectAddin
                 if (sched == null)
                 {
                     MSPPluginUtils.getProject().Application.Visible = true;
-                    caller.Refresh();
+                    if (caller != null)
+                    {
+                        caller.Refresh();
+                    }
 
                     //Get schedule to export into
                     ScheduleSelector selector = new ScheduleSelector(false);
@@ -88,7 +91,10 @@ namespace TcProjectAddin
                     if (selector.cancelled)
                     {
                         MSPPluginUtils.getProject().Application.Visible = true;
-                        caller.Refresh();
+                        if (caller != null)
+                        {
+                            caller.Refresh();
+                        }
                         SOAUtils.closeConnection();
                       
                         return false;
@@ -203,9 +209,8 @@ namespace TcProjectAddin
 
             try
             {
-                // Listeners are off while the plan is read and sent. On this path they are turned
-                // back on only after a successful export, and the finally block does not restore
-                // them.
+                // Listeners are off while the plan is read and sent. The finally block turns them
+                // back on, whether or not the export succeeded.
                 ProjectCache.setListenersActive(false);
                 schedule = MSPPluginUtils.getSchedule();
                 project = MSPPluginUtils.getProject();
@@ -556,6 +561,7 @@ namespace TcProjectAddin
                 // The wait window is disposed again in finally, which also covers the success
                 // path.
                 Utils.disposeWait();
+                ProjectCache.setListenersActive(true);
                 if (waitThread != null && waitThread.IsAlive)
                 {
                     waitThread.Abort();
