@@ -82,5 +82,17 @@ namespace Backend.Tests.AddIns
             Assert.Equal(new[] { "Design", "Build" }, imported.Tasks.Cast<MSProject.Task>().Select(t => t.Name));
             Assert.Equal("Design", imported.Tasks[2].TaskDependencies[1].From.Name);
         }
+
+        [Fact]
+        public void RemovingTheTcInfoOfAPlanNotLinkedToAScheduleKeepsItsNotes()
+        {
+            MSProject.Project project = new MSProject.ApplicationClass().ActiveProject;
+            project.Notes = "Kick-off on Monday";
+            MSPPluginUtils.setProject(project);
+
+            MSPPluginUtils.removeTcInfo();
+
+            Assert.Equal("Kick-off on Monday", project.Notes);
+        }
     }
 }
