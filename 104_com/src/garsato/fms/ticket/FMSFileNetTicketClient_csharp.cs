@@ -763,7 +763,7 @@ namespace com.teamcenter.fms.ticket
                 }
                 else {
                     // With the signature first and removed, no ',' may be put before the new
-                    // signature.
+                    // signature unless other options follow it; the ',' after it is removed too.
                     firstOption = true;
                 }
 
@@ -772,6 +772,10 @@ namespace com.teamcenter.fms.ticket
                 int tailIndex = Options.IndexOf(OPTIONS_SEP_CHAR, headIndex + 1);
                 if (tailIndex == -1) {
                     tailIndex = Options.Length;
+                }
+                else if (headIndex == 0) {
+                    tailIndex++; // include the ',' after the signature
+                    firstOption = false;
                 }
 
                 String sha256Option = Options.Substring(headIndex, tailIndex - headIndex);
