@@ -38,11 +38,10 @@ namespace Backend.Tests.Net
         {
             string url = "http://127.0.0.1:" + Ports.Free() + "/tc";
 
-            TargetInvocationException e = Assert.Throws<TargetInvocationException>(
+            TSPRuntimeException e = Assert.Throws<TSPRuntimeException>(
                 () => TcServerRequestWrapper.TcServerSimpleRequest(url, "{}", "S1", "application/json", "xml"));
 
-            Assert.IsType<TSPConnectionException>(e.InnerException);
-            Assert.Contains(url, e.InnerException.Message);
+            Assert.Contains(url, e.Message);
         }
 
         [Fact]
