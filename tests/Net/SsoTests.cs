@@ -67,6 +67,16 @@ namespace Backend.Tests.Net
         }
 
         [Fact]
+        public void SessionFromTheAgentGivesTokens()
+        {
+            ISSOSession session = NetBindingLoader.GetISSOClientInstance(hosts.IdentityUrl).getSSOSession(false);
+
+            ISSOToken[] tokens = session.generateSSOTokens("app1");
+
+            Assert.Equal("alice", Assert.IsAssignableFrom<ISSOAppToken>(Assert.Single(tokens)).getAppUserId());
+        }
+
+        [Fact]
         public void AppTokenIsValidatedByTheIdentityService()
         {
             ISSOAppToken token = AppToken("app1");
