@@ -46,6 +46,20 @@ namespace Backend.Tests.Net
         }
 
         [Fact]
+        public void Sha256TicketGivenAnOptionAndSignedAgainKeepsBoth()
+        {
+            string encoded = FMSTicketZ100.GenerateSHA256Ticket(Key, "0123456789abcdef0123456789abcdef", "site1", "alice", 60,
+                FMSTicketV1.TICKET_TYPE_WRITE, false, "vol1", "a.txt");
+            FMSTicketV1 ticket = FMSV1TicketFactory.GetTicket(encoded, true);
+            ticket.addTicketOption("mode", "x");
+
+            FMSTicketV1 again = FMSV1TicketFactory.GetTicket(ticket.GenerateSHA256Ticket(Key), true);
+
+            Assert.Equal("x", again.getTicketOption("mode"));
+            Assert.Equal(128, again.getTicketOption(FMSTicketV1.FMS_SHA256_TICKET_SIGNATURE).Length);
+        }
+
+        [Fact]
         public void FileSystemListsComeBackInOrder()
         {
             string encoded = FMSTicketM050.GenerateTicket(Key, FMSTicketV1.TICKET_TYPE_READ, true, "guid-1", true, 5, "system-1",
