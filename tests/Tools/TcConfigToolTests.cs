@@ -96,5 +96,15 @@ namespace Backend.Tests.Tools
             Assert.Equal(-3, Run(Path.Combine(dir, "input.xml")));
             Assert.Contains("unsatisfied dependency: Core", Read("110_TeamcenterFxClientToolsTcConfigT.error"));
         }
+
+        [Fact]
+        public void FeaturesThatDependOnEachOtherAreInvalidInput()
+        {
+            Write("FeatureInfo/Core_swfeature.xml", "<swFeature Id='Core'><dependsOn><add name='Open'/></dependsOn><whichOfficeApp name='all'>"
+                + "<ribbonXmlFiles><output><add name='core.xml'/></output></ribbonXmlFiles></whichOfficeApp></swFeature>");
+
+            Assert.Equal(-3, Run(Path.Combine(dir, "input.xml")));
+            Assert.Contains("unsatisfied dependency", Read("110_TeamcenterFxClientToolsTcConfigT.error"));
+        }
     }
 }
