@@ -102,9 +102,13 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
 
         private static void MarkForReviseCanExecuteHandler(object sender, TcMenuCanExecuteEventArgs args)
         {
-            // With no selection or a non-requirement node, node is null and is still passed to the
-            // helpers below.
+            // With no selection or a non-requirement node, node is null and the entry is disabled.
             TcReqNode node = args.Components.FirstOrDefault() as TcReqNode;
+            if (node == null)
+            {
+                args.CanExArgs.CanExecute = false;
+                return;
+            }
 
             var actionValue = GetTcUnlockAction(node);
 
