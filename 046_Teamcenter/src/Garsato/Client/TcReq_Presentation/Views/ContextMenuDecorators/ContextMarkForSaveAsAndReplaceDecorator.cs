@@ -100,9 +100,14 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
 
         private static void MarkForSaveAsCanExecuteHandler(object sender, TcMenuCanExecuteEventArgs args)
         {
-            // The first selected component drives the whole decision; a null node is passed to the
-            // helpers unchanged.
+            // The first selected component drives the whole decision; with no selection or a
+            // non-requirement node, node is null and the entry is disabled.
             TcReqNode node = args.Components.FirstOrDefault() as TcReqNode;
+            if (node == null)
+            {
+                args.CanExArgs.CanExecute = false;
+                return;
+            }
 
             var actionValue = GetTcUnlockAction(node);
 
