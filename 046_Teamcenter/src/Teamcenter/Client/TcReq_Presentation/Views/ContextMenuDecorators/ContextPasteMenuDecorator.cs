@@ -713,8 +713,8 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                 return;
 
             TcReqNode destNode = args.Components.FirstOrDefault() as TcReqNode;
-            // An element marked for deletion cannot receive a paste.
-            if (IsNodeMarkedForDeletion(destNode))
+            // No target requirement, or an element marked for deletion, cannot receive a paste.
+            if (destNode == null || IsNodeMarkedForDeletion(destNode))
             {
                 args.CanExArgs.CanExecute = false;
                 return;
