@@ -237,8 +237,13 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
             {
                 for (var i = 0; i < args.Components.Count; i++)
                 {
-                    // A component that is not a TcReqNode passes null into these checks.
+                    // A component that is not a TcReqNode disables the command.
                     var node = args.Components[i] as TcReqNode;
+                    if (node == null)
+                    {
+                        args.CanExArgs.CanExecute = false;
+                        return;
+                    }
                     var isNodeMarkedForDeletion = IsNodeMarkedForDeletion(node);
                     var isContextNew = IsNew(node);
                     var isTraceLinkMode = IsTraceLinkMode();
