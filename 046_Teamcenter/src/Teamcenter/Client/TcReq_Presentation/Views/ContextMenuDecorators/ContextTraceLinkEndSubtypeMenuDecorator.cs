@@ -326,6 +326,11 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                 for (int i = 0; i < args.Components.Count; i++)
                 {
                     TcReqNode node = args.Components[i] as TcReqNode;
+                    if (node == null)
+                    {
+                        args.CanExArgs.CanExecute = false;
+                        return;
+                    }
                     bool isMarkedForDelete = IsNodeMarkedForDeletion(node);
                     bool isNew = ReqCtxMenuDefinitionBase.IsNew(node);
                     bool isTraceLinkMode = IsTraceLinkMode();
