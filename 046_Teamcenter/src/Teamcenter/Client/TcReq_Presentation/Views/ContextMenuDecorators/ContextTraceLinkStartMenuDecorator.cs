@@ -91,6 +91,11 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                 for (int i = 0; i < args.Components.Count; i++)
                 {
                     TcReqNode node = args.Components[i] as TcReqNode;
+                    if (node == null)
+                    {
+                        args.CanExArgs.CanExecute = false;
+                        return;
+                    }
                     bool isMarkedForDelete = ReqCtxMenuDefinitionBase.IsNodeMarkedForDeletion(node);
                     bool isNew = ReqCtxMenuDefinitionBase.IsNew(node);
                     bool isTraceLinkMode = ReqCtxMenuDefinitionBase.IsTraceLinkMode();
