@@ -57,10 +57,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
 			if (!args.CanExArgs.CanExecute) return;
             DoNotAllowMultiSelect(sender, args);
             if (!args.CanExArgs.CanExecute) return;
-            // A component that is not a TcReqNode becomes null here and is still passed to IsNew
-            // and IsMarked.
+            // No selection or a component that is not a TcReqNode makes node null and disables
+            // the entry.
             var node = args.Components.FirstOrDefault() as TcReqNode;
-			if (IsNew(node))
+			if (node == null || IsNew(node))
 			{
 				args.CanExArgs.CanExecute = false;
 				return;
