@@ -103,8 +103,9 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
             args.CanExArgs.CanExecute = false;
 
 
-            // Only the first selected component is tested for deletion marking.
-            if (IsNodeMarkedForDeletion(args.Components.FirstOrDefault()))
+            // Only the first selected component is tested for deletion marking; an empty
+            // selection stays disabled.
+            if (args.Components.Count == 0 || IsNodeMarkedForDeletion(args.Components.FirstOrDefault()))
             {
                 args.CanExArgs.CanExecute = false;
                 return;
