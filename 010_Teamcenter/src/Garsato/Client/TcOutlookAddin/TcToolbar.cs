@@ -280,10 +280,10 @@ namespace Teamcenter.Client.TcOutlookAddin
                 {
                     findTasksStartTime = DateTime.Now;
                 }
-                // A null result skips the whole compare-and-update. Existing Outlook tasks are
-                // then neither changed nor deleted.
+                // A null result, or one where no inbox got its tasks, skips the whole
+                // compare-and-update. Existing Outlook tasks are then neither changed nor deleted.
                 ICollection<TcTaskInbox> TcTaskInboxes = WorkflowManager.FindAllTasks(session);
-                if (TcTaskInboxes != null)
+                if (TcTaskInboxes != null && (TcTaskInboxes.Count == 0 || TcTaskInboxes.Any(inbox => inbox.Tasks != null)))
                 {
                     if (_log.IsDebugEnabled)
                     {
@@ -344,6 +344,9 @@ namespace Teamcenter.Client.TcOutlookAddin
             foreach (var TcTaskInbox in TcTaskInboxes)
             {
                 string inboxType = TcTaskInbox.TcTaskInboxDisplayName;
+                // An inbox whose tasks were not loaded (Tasks is null) is skipped.
+                if (TcTaskInbox.Tasks == null)
+                    continue;
                 foreach (TcComponent taskComponent in TcTaskInbox.Tasks)
                 {
                     // A task UID that appears in several inboxes becomes one Outlook task. Each
