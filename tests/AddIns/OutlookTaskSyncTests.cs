@@ -107,6 +107,30 @@ namespace Backend.Tests.AddIns
         }
 
         [Fact]
+        public void AnInboxMissingFromTheRefreshDoesNotStopTheOtherInboxesTasks()
+        {
+            server.Add("User:alice", "User", "user_id", SeededServer.Typed(7, false, "alice"), "subscribed_inboxes", SeededServer.Typed(8, true, "inbox1"));
+            server.Add("inbox1", "TaskInbox", "object_string", "alice", "contents", SeededServer.Typed(8, true, "tasks1", "tasks2"));
+            server.Add("tasks1", "TasksToPerform", "object_string", "Tasks to Perform", "contents", SeededServer.Typed(8, true, "task9"));
+            server.Add("tasks2", "TasksToTrack", "object_string", "Tasks to Track", "contents", SeededServer.Typed(8, true));
+            server.Add("task9", "EPMDoTask", "object_string", SeededServer.Typed(7, false, "Review"), "job_name", SeededServer.Typed(7, false, "ECO-9"),
+                "due_date", SeededServer.Typed(1, false, "2030-01-15T00:00:00"), "last_mod_date", SeededServer.Typed(1, false, "2026-12-01T10:00:00"));
+            server.Results["RefreshObjects"] = JObject.Parse("{'Updated':['tasks1']}");
+            Start();
+
+            fx.OnUi(() =>
+            {
+                TcSessionManager.TheInstance.GetSession();
+                new TcToolbar(addin).SyncTasks(TcToolbar.ToolbarButtonTag.TcSync);
+                return 0;
+            });
+
+            Outlook.Items tasks = office.Outlook.GetNamespace("MAPI").GetDefaultFolder(Outlook.OlDefaultFolders.olFolderTasks).Items;
+            Assert.Equal(1, tasks.Count);
+            Assert.Equal("ECO-9 (Review)", ((Outlook.TaskItem)tasks[1]).Subject);
+        }
+
+        [Fact]
         public void AMailFileOpensInItsOwnWindowAndIsSavedAsAFile()
         {
             Start();
