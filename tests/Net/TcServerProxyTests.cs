@@ -38,11 +38,10 @@ namespace Backend.Tests.Net
         {
             string url = "http://127.0.0.1:" + Ports.Free() + "/tc";
 
-            TargetInvocationException e = Assert.Throws<TargetInvocationException>(
+            TSPRuntimeException e = Assert.Throws<TSPRuntimeException>(
                 () => TcServerRequestWrapper.TcServerSimpleRequest(url, "{}", "S1", "application/json", "xml"));
 
-            Assert.IsType<TSPConnectionException>(e.InnerException);
-            Assert.Contains(url, e.InnerException.Message);
+            Assert.Contains(url, e.Message);
         }
 
         [Fact]
@@ -73,6 +72,21 @@ namespace Backend.Tests.Net
             Assert.Equal("Production", production.GetName());
             Assert.Equal(1, production.GetIndex());
             Assert.Equal("http://127.0.0.1:7002/sso", production.GetService("sso").GetProperty("endpoint"));
+            Assert.Equal("Test", ((Teamcenter.Net.TcServerProxy.Admin.Environment)Assert.Single(forUrl)).GetName());
+        }
+
+        [Fact]
+        public void EnvironmentsForAUrlAfterAllEnvironmentsAreOnlyThoseOfTheUrl()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "Production\n1\n2\ntype=tcserver\nendpoint=http://127.0.0.1:7001/tc\n\n"
+                + "Test\n2\n2\ntype=tcserver\nendpoint=http://127.0.0.1:7003/tc\n\n");
+            System.Environment.SetEnvironmentVariable("TCSERVERBINDING_ENVIRONMENTS", file);
+            EnvironmentInfoWrapper environments = new EnvironmentInfoWrapper();
+
+            Assert.Equal(2, environments.GetEnvironments().Count);
+            ArrayList forUrl = environments.GetEnvironmentsForURL("http://127.0.0.1:7003/tc");
+
             Assert.Equal("Test", ((Teamcenter.Net.TcServerProxy.Admin.Environment)Assert.Single(forUrl)).GetName());
         }
     }
