@@ -43,6 +43,14 @@ namespace Teamcenter.Client.DocMgmt.UI
         #region Setup Functions
 
         /// <summary>
+        /// The combo entry of a type, for example "Word (*.docx)"; a selected entry is matched back
+        /// to its type by this text.
+        /// </summary>
+        internal static string FileTypeItem(ITcTypeMap type) {
+            return type.FileType + " (*." + type.Extension + ")";
+        }
+
+        /// <summary>
         /// For example, extensions doc and txt give an "all types (*.doc,*.txt)" entry when
         /// includeAllTypesOption is set, followed by one entry per type. The selection defaults to
         /// index 0, or moves to the entry whose extension matches currentFileExtension, compared
@@ -51,7 +59,6 @@ namespace Teamcenter.Client.DocMgmt.UI
         protected void SetSupportedTypes(ComboBox supportedTypes, bool includeAllTypesOption, string currentFileExtension) {
             supportedTypes.Items.Clear();
             int index = 0;
-            string sFileTypeOption;
             if (includeAllTypesOption) {
                 string strExtensions = "(";
                 foreach (ITcTypeMap type in _supportedTypes) {
@@ -64,8 +71,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             }
 
             foreach (ITcTypeMap type in _supportedTypes) {
-                sFileTypeOption = " (*." + type.Extension + ")";
-                string psItemName = type.FileType + sFileTypeOption;
+                string psItemName = FileTypeItem(type);
                 supportedTypes.Items.Add(psItemName);
                 if (currentFileExtension != null && string.Compare(currentFileExtension, type.Extension, true) == 0) {
                     index = supportedTypes.Items.IndexOf(psItemName);

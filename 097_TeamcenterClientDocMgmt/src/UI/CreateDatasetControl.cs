@@ -148,7 +148,6 @@ namespace Teamcenter.Client.DocMgmt.UI
         /// <param name="currentFileExtension">The current file extensions.</param>
         public void AddTypesForThisExtentionToCombobox(string currentFileExtension)
         {
-            string itemExt;
             int resultItemIndex = 0;
             supportedFileTypes.SelectionChanged -= FilterSelectionChanged;
             supportedFileTypes.Items.Clear();
@@ -158,9 +157,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             {
                 // Items take the form "FileType (*.ext)", for example "Word (*.docx)";
                 // CreateDatasetName and GetSelectedType both parse this text.
-                itemExt = " (*." + type.Extension + ")";
-
-                string item = type.FileType + itemExt;
+                string item = BaseFileDialog.FileTypeItem(type);
 
                 supportedFileTypes.Items.Add(item);
 
@@ -344,7 +341,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                 string selectedType = supportedFileTypes.SelectedItem as string;
                 foreach (ITcTypeMap type in _supportedFileTypes)
                 {
-                    if (selectedType == type.FileType + " (*." + type.Extension + ")")
+                    if (selectedType == BaseFileDialog.FileTypeItem(type))
                     {
                         return type;
                     }

@@ -65,7 +65,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                 {
                     // Matched on the whole combo text built from FileType and Extension, so only
                     // the type that produced the selected item matches.
-                    if (supportedType == t.FileType + " (*." + t.Extension + ")")
+                    if (supportedType == FileTypeItem(t))
                     {
                         foreach (string type in t.SOADatasetTypes)
                         {
@@ -128,7 +128,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                 string supportedType = (string)supportedFileTypes.SelectedItem;
                 foreach (ITcTypeMap type in _supportedTypes)
                 {
-                    if (supportedType == type.FileType + " (*." + type.Extension + ")")
+                    if (supportedType == FileTypeItem(type))
                         return type;
                 }
             }

@@ -310,7 +310,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                     {
                         // A match on the whole displayed entry, and only the first matching
                         // map is used because of the break.
-                        if (selected == map.FileType + " (*." + map.Extension + ")")
+                        if (selected == FileTypeItem(map))
                         {
                             foreach (string t in map.SOADatasetTypes)
                             {
