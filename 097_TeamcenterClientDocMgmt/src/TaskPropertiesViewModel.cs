@@ -387,8 +387,7 @@ namespace Teamcenter.Client.DocMgmt
         {
             List<TaskAttachment> lstAttachments = new List<TaskAttachment>();
             // A failing attachment is logged and skipped, so one bad item does not empty the list.
-            // A null list, which GetAttachments gives for a task without such attachments, is empty.
-            foreach (TcComponent tc in attachments ?? new List<TcComponent>())
+            foreach (TcComponent tc in attachments)
             {
                 try
                 {

@@ -93,8 +93,8 @@ namespace Teamcenter.Client.DocMgmt.Workflow
         }
 
         /// <summary>
-        /// Always returns two entries, targets first and references second; either entry may be
-        /// null when its property has no value.
+        /// Always returns two entries, targets first and references second; either entry is empty
+        /// when its property has no value.
         /// </summary>
         public static List<List<TcComponent>> GetAttachments(this TcComponent task)
         {
@@ -105,8 +105,8 @@ namespace Teamcenter.Client.DocMgmt.Workflow
             // Loads both properties in one call before they are read one at a time below.
             task.EnsureProperties(properties);
 
-            List<TcComponent> targetAttachments = null;
-            List<TcComponent> referenceAttachments = null;
+            List<TcComponent> targetAttachments = new List<TcComponent>();
+            List<TcComponent> referenceAttachments = new List<TcComponent>();
 
             if (task.GetProperty("root_target_attachments").Value != null)
             {
@@ -153,13 +153,8 @@ namespace Teamcenter.Client.DocMgmt.Workflow
 
             string formType = task.GetFormTypeName();
             List<List<TcComponent>> attachments = task.GetAttachments();
-            // Either attachment list may be null, which GetAttachments allows; null lists are skipped.
             foreach (List<TcComponent> sublist in attachments)
             {
-                if (sublist == null)
-                {
-                    continue;
-                }
                 foreach (TcComponent comp in sublist)
                 {
                     // The comparison ignores case. The break only leaves the inner loop, so a
