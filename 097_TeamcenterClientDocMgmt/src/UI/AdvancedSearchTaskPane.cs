@@ -1898,7 +1898,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             // ran, so Save works on that search's criteria rather than the form's current
             // contents.
             int indx = this.tcAdvanceSearch.Items.IndexOf(this.tcAdvanceSearch.SelectedItem) - 2;
-            this._activeFieldList = new List<FieldEntryDetails>();
+            this._activeFieldList.Clear();
             foreach (SearchResults searchResults in this._searchResults)
             {
                 if (searchResults.ResultsIndex == indx)
