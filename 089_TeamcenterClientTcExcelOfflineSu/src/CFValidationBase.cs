@@ -46,12 +46,12 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         }
 
         /// <summary>
-        /// Counts rows from dataStartRow on that have at least one non-blank cell; it is a count,
-        /// not the index of the last row.
+        /// The last row from dataStartRow on that has at least one non-blank cell, or the row
+        /// before dataStartRow when there is none.
         /// </summary>
-        protected int GetValidRows(Excel.Range range, int dataStartRow)
+        protected int GetLastValidRow(Excel.Range range, int dataStartRow)
         {
-            int rows = 0;
+            int lastRow = dataStartRow - 1;
             string value = string.Empty;
             for (int rowCounter = 1; rowCounter <= range.Rows.Count; rowCounter++)
             {
@@ -63,27 +63,13 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                         value = Convert.ToString(range.Cells[rowCounter, colCounter].Value2);
                         if (value != null && value.Trim() != string.Empty)
                         {
-                            rows++;
+                            lastRow = rowCounter;
                             break;
                         }                        
                     }
                 }
             }
-            return rows;
-        }
-
-        private int GetLastValidRow(Excel.Range range, int dataStartRow)
-        {
-            for (int rowCounter = range.Rows.Count; rowCounter >= Math.Max(dataStartRow, 1); rowCounter--)
-            {
-                for (int colCounter = 1; colCounter <= range.Columns.Count; colCounter++)
-                {
-                    string value = Convert.ToString(range.Cells[rowCounter, colCounter].Value2);
-                    if (value != null && value.Trim() != string.Empty)
-                        return rowCounter;
-                }
-            }
-            return dataStartRow - 1;
+            return lastRow;
         }
 
         protected void PrepareControlFileColumns(Excel.Worksheet xlSheet)
