@@ -22,11 +22,7 @@ namespace Backend.Tests.Fx
 
             log.InfoFormat("written {Marker}", marker);
 
-            string file = Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("APPDATA"), "logs"), "TcFx_*.log").Single();
-            using (StreamReader reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
-            {
-                Assert.Contains("[INF] written " + marker, reader.ReadToEnd());
-            }
+            Assert.Contains("[INF] written " + marker, LogText());
         }
 
         [Fact]
@@ -37,10 +33,16 @@ namespace Backend.Tests.Fx
 
             log.Info(marker);
 
+            Assert.Contains("[INF] " + marker, LogText());
+        }
+
+        /// <summary>The program's log file, read while the logger still holds it open.</summary>
+        private static string LogText()
+        {
             string file = Directory.GetFiles(Path.Combine(Environment.GetEnvironmentVariable("APPDATA"), "logs"), "TcFx_*.log").Single();
             using (StreamReader reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
             {
-                Assert.Contains("[INF] " + marker, reader.ReadToEnd());
+                return reader.ReadToEnd();
             }
         }
     }

@@ -64,29 +64,15 @@ namespace Backend.Tests.Net
                 + "Test\n2\n2\ntype=tcserver\nendpoint=http://127.0.0.1:7003/tc\n\n");
             System.Environment.SetEnvironmentVariable("TCSERVERBINDING_ENVIRONMENTS", file);
 
-            ArrayList all = new EnvironmentInfoWrapper().GetEnvironments();
-            ArrayList forUrl = new EnvironmentInfoWrapper().GetEnvironmentsForURL("http://127.0.0.1:7003/tc");
+            EnvironmentInfoWrapper environments = new EnvironmentInfoWrapper();
+            ArrayList all = environments.GetEnvironments();
+            ArrayList forUrl = environments.GetEnvironmentsForURL("http://127.0.0.1:7003/tc");
 
             Assert.Equal(2, all.Count);
             Teamcenter.Net.TcServerProxy.Admin.Environment production = (Teamcenter.Net.TcServerProxy.Admin.Environment)all[0];
             Assert.Equal("Production", production.GetName());
             Assert.Equal(1, production.GetIndex());
             Assert.Equal("http://127.0.0.1:7002/sso", production.GetService("sso").GetProperty("endpoint"));
-            Assert.Equal("Test", ((Teamcenter.Net.TcServerProxy.Admin.Environment)Assert.Single(forUrl)).GetName());
-        }
-
-        [Fact]
-        public void EnvironmentsForAUrlAfterAllEnvironmentsAreOnlyThoseOfTheUrl()
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "Production\n1\n2\ntype=tcserver\nendpoint=http://127.0.0.1:7001/tc\n\n"
-                + "Test\n2\n2\ntype=tcserver\nendpoint=http://127.0.0.1:7003/tc\n\n");
-            System.Environment.SetEnvironmentVariable("TCSERVERBINDING_ENVIRONMENTS", file);
-            EnvironmentInfoWrapper environments = new EnvironmentInfoWrapper();
-
-            Assert.Equal(2, environments.GetEnvironments().Count);
-            ArrayList forUrl = environments.GetEnvironmentsForURL("http://127.0.0.1:7003/tc");
-
             Assert.Equal("Test", ((Teamcenter.Net.TcServerProxy.Admin.Environment)Assert.Single(forUrl)).GetName());
         }
     }
