@@ -67,7 +67,8 @@ namespace com.teamcenter.ss.util
 			{
                 return null;
 			}
-			int enc = this.mValue.IndexOf('_');
+			System.String val = this.mValue.Replace('-', '_');
+			int enc = val.IndexOf('_');
             
 			// WRONG FORMAT
 			if (enc < 0)
@@ -75,8 +76,8 @@ namespace com.teamcenter.ss.util
 				return null;
 			}
 			
-			System.String lang = this.mValue.Substring(0, (enc) - (0));
-			System.String country = this.mValue.Substring(enc + 1);
+			System.String lang = val.Substring(0, (enc) - (0));
+			System.String country = val.Substring(enc + 1);
 			int var = country.IndexOf('_');
 			if (var >= 0)
 			{
