@@ -51,8 +51,7 @@ namespace Teamcenter.Client.TcAppCommon
             if (_appHandler == null)
             {
                 // Once a handler is cached here, this overload never replaces it, so it keeps
-                // returning whichever handler was stored last, including one set by the named
-                // overload.
+                // returning the first contributed handler it found.
                 _appHandler = (Teamcenter.Client.TcAppCommon.Contracts.IApplicationHandler)ContributionManager.TheInstance.GetExport<Teamcenter.Client.TcAppCommon.Contracts.IApplicationHandler>(null).Value;
             }
         }
@@ -64,14 +63,15 @@ namespace Teamcenter.Client.TcAppCommon
         private static void DoGetAppHandler(string contractName)
         {
             // The result is checked for null before Value is read, so an unknown contract name
-            // leaves the cached handler unchanged.
+            // leaves the named handler null.
             System.Lazy<Contracts.IApplicationHandler> expInstanceName = Teamcenter.Client.TcAppCommon.ContributionManager.TheInstance.GetExport<Contracts.IApplicationHandler>(contractName);
+            _namedAppHandler = null;
             if (expInstanceName != null)
             {
                 
-                // This overwrites the shared cache, so a later GetApplicationHandler() with no
-                // argument returns this named handler too.
-                _appHandler = (Teamcenter.Client.TcAppCommon.Contracts.IApplicationHandler)expInstanceName.Value;
+                // This is stored apart from the default handler, so GetApplicationHandler() with
+                // no argument is not affected.
+                _namedAppHandler = (Teamcenter.Client.TcAppCommon.Contracts.IApplicationHandler)expInstanceName.Value;
             }
         }
         
@@ -106,10 +106,9 @@ namespace Teamcenter.Client.TcAppCommon
         /// <returns>A valid TcAppCommon IApplicationHandler interface object</returns>
         public static Teamcenter.Client.TcAppCommon.Contracts.IApplicationHandler GetApplicationHandler(string contractName)
         {
-            // If contractName matches no export, this returns the handler from an earlier call, or
-            // null if none was ever cached.
+            // If contractName matches no export, this returns null.
             DoGetAppHandler(contractName);
-            return _appHandler;
+            return _namedAppHandler;
         }
 
         /// <summary>
@@ -118,6 +117,7 @@ namespace Teamcenter.Client.TcAppCommon
         /// </summary>
         static Contracts.IDataHandler _dataHandler = null;
         static Contracts.IApplicationHandler _appHandler = null;
+        static Contracts.IApplicationHandler _namedAppHandler = null;
         static ILog _logger = LogManager.GetLogger(typeof(Teamcenter.Client.TcAppCommon.ApplicationFactory));
     }
 }
