@@ -171,9 +171,8 @@ namespace Teamcenter.Client.TcAppCommon
             {
                 foreach (LOVPropDependant eachLovPropDep in _lovPropertyDependants)
                 {
-                    // The loop starts at index 1, so the first entry of each dependant list is
-                    // never linked to the master.
-                    for (int i = 1; i < eachLovPropDep.DependantPropertyDescriptors.Count; i++)
+                    // Every entry of each dependant list is linked to the master.
+                    for (int i = 0; i < eachLovPropDep.DependantPropertyDescriptors.Count; i++)
                     {
                         if (PropertyDescriptors.ContainsKey(eachLovPropDep.DependantPropertyDescriptors[i]))
                         {
@@ -292,8 +291,8 @@ namespace Teamcenter.Client.TcAppCommon
             // _theSession is used without a check.
             SoaType type = _theSession.SoaConnection.ClientMetaModel.GetType(boName, _theSession.SoaConnection);
             // The definition is built from the type's CreateInput constant rather than from
-            // boName, and its name is always empty.
-            return new BOCreateDefinition(type.GetConstant("CreateInput"), string.Empty, renderCompoundObjects);
+            // boName, and its name is boName.
+            return new BOCreateDefinition(type.GetConstant("CreateInput"), boName, renderCompoundObjects);
         }
 
         /// <summary>
@@ -307,8 +306,8 @@ namespace Teamcenter.Client.TcAppCommon
         { 
             BOCreateDefinition newBODef = GetBODefinition(boName, renderCompoundObjects);
             BODefinitionLookup lookup = BODefinitionLookup.Instance;
-            // Because every definition built by GetBODefinition has an empty name, only the first
-            // one rendered is stored, under the empty key, and later calls are dropped.
+            // Only the first definition rendered for a given name is stored, and later calls
+            // with the same name are dropped.
             if (!lookup.MasterBODictionaries.ContainsKey(newBODef.Name))
             {
                 lookup.MasterBODictionaries.Add(newBODef.Name, newBODef);
