@@ -51,11 +51,10 @@ namespace Teamcenter.Client.TcAppCommon
                 var uiThread = false;
                 try
                 {
-                    // Application.Current is null outside a WPF application; this throws, the
-                    // catch treats it as a background thread, and the BeginInvoke below then
-                    // throws too.
-                    uiThread =
-                    System.Windows.Application.Current.Dispatcher.CheckAccess();
+                    // Application.Current is null outside a WPF application; there is no
+                    // dispatcher to marshal to, so the errors are shown on the calling thread.
+                    var app = System.Windows.Application.Current;
+                    uiThread = app == null || app.Dispatcher.CheckAccess();
                 }
                 catch (Exception ex)
                 {
