@@ -47,7 +47,7 @@ namespace Teamcenter.Client.TcAppCommon.UI
                     {
                         controlViewModel = new UnsupportedControlViewModel(propertyDescriptor);
                     }
-                    else if (propertyDescriptor.IsArray)
+                    else if (propertyDescriptor.IsArray && (propertyDescriptor.LovReference.LovInfo != null))
                     {
                         // A list-of-values property that is an array gets a list box.
                         controlViewModel = new ListBoxControlViewModel(propertyDescriptor, propertyDescriptor.LovReference.LovInfo.Values, propertyDescriptor.LovReference.LovInfo);
