@@ -305,7 +305,7 @@ namespace com.teamcenter.fms.servercache.proxy.HTTPCommonsEmulator
                     }
                     else
                     {
-                        this.request.Headers.Add(h.Name);
+                        this.request.Headers.Add(h.Name, String.Empty);
                     }
                 }
             }
