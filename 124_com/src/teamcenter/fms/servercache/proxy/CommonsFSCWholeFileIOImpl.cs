@@ -1644,6 +1644,11 @@ namespace com.teamcenter.fms.servercache.proxy
                     {
                         System.Console.WriteLine(e.Message);
                         System.Console.WriteLine(e.StackTrace);
+                        destination = null;
+                        if (lastFailure == null)
+                        {
+                            lastFailure = GenerateFSCException(e, fscServerURI, get);
+                        }
                     }
                 }
             }
@@ -2327,9 +2332,17 @@ namespace com.teamcenter.fms.servercache.proxy
 
             FSCIterator fscIT = getFSCIterator(fscServerURIs);
             bool continueAttempts = true;
+            long startPosition = downloadStream.CanSeek ? downloadStream.Position : -1;
             while (fscIT.MoveNext() && continueAttempts)
             {
                 string currFSC = fscIT.Current;
+
+                // Discard anything written by a previous server attempt
+                if (startPosition >= 0 && downloadStream.Position != startPosition)
+                {
+                    downloadStream.SetLength(startPosition);
+                    downloadStream.Position = startPosition;
+                }
 
                 authConfig = null;
                 try
