@@ -144,6 +144,7 @@ namespace Teamcenter.Client.Fx.Common.Status
         {
             get
             {
+                lock (this)
                 if(_viewModel == null)
                 {
                     // whether need to create or update, always look up view show preference
@@ -161,8 +162,8 @@ namespace Teamcenter.Client.Fx.Common.Status
         }
 
         /// <summary>
-        /// Returns true when no entry exists, meaning no import or no manager, so do-not-show then
-        /// starts on.
+        /// Returns false when no entry exists, meaning no import or no manager, so do-not-show then
+        /// starts off.
         /// </summary>
         private bool CheckDisplayPref()
         {
@@ -172,7 +173,7 @@ namespace Teamcenter.Client.Fx.Common.Status
                 // A null DontShow counts as false.
                 return (bool)(entry.DontShow == true);
             }
-            return true;
+            return false;
         }
 
         private DontShowPrefEntry FindDisplayPrefEntry()

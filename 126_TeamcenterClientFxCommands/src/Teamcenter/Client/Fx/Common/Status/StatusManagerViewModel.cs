@@ -44,9 +44,8 @@ namespace Teamcenter.Client.Fx.Common.Status
             // constructing this.
             _doNotShowAgain = dontShow;
             _messageHistory = new ObservableCollection<string>();
-            // Captures the constructing thread's dispatcher; history updates run there, so build
-            // this on the UI thread.
-            _owningDispatcher = Dispatcher.CurrentDispatcher;
+            // History updates run on the application's dispatcher, whichever thread builds this.
+            _owningDispatcher = Application.Current != null ? Application.Current.Dispatcher : Dispatcher.CurrentDispatcher;
             CurrentOperation = null;
         }
 
