@@ -55,14 +55,15 @@ namespace Teamcenter.Client.Fx.Common.UI
         /// </summary>
         public BurrowControl()
         {
-            // Created only here. Unloaded disposes it and sets it to null, and nothing recreates
-            // it if the control is loaded again.
+            // Unloaded disposes it and sets it to null; Loaded recreates it if the control is
+            // loaded again.
             _navService = new NavService();
 
             CommandBindings.Add(new CommandBinding(NavCommands.SelectStart, new ExecutedRoutedEventHandler(SelectStart)));
             CommandBindings.Add(new CommandBinding(NavCommands.SelectTrail, new ExecutedRoutedEventHandler(SelectTrail)));
 
             Unloaded += new RoutedEventHandler(BurrowControl_Unloaded);
+            Loaded += new RoutedEventHandler(BurrowControl_Loaded);
 
             this.MouseRightButtonDown += new MouseButtonEventHandler(BurrowControl_MouseRightButtonDown);
         }
@@ -70,6 +71,40 @@ namespace Teamcenter.Client.Fx.Common.UI
         private void BurrowControl_MouseRightButtonDown(object sender, MouseButtonEventArgs e)
         {
             this.Focus();
+        }
+
+        private void BurrowControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (_navService == null)
+            {
+                _navService = new NavService();
+                if (_savedNavigatorProvider != null)
+                {
+                    _navService.NavigatorProvider = _savedNavigatorProvider;
+                }
+
+                if (ItemsSource is List<TcComponent>)
+                {
+                    _navService.SetSource(ItemsSource as List<TcComponent>);
+                }
+                else if (ItemsSource is ObservableCollection<TcComponent>)
+                {
+                    _navService.SetSource(ItemsSource as ObservableCollection<TcComponent>);
+                }
+
+                if (_trailItemsControl != null)
+                {
+                    _trailItemsControl.ItemsSource = _navService.Trail;
+                }
+
+                if (_startItemsControl != null)
+                {
+                    _startItemsControl.DataContext = _navService;
+                    _startItemsControl.ItemsSource = _navService.StartList;
+                }
+
+                this.MouseRightButtonDown += new MouseButtonEventHandler(BurrowControl_MouseRightButtonDown);
+            }
         }
 
         /// <summary>
@@ -81,6 +116,7 @@ namespace Teamcenter.Client.Fx.Common.UI
         {
             if (_navService != null)
             {
+                _savedNavigatorProvider = _navService.NavigatorProvider;
                 _navService.Dispose();
                 _navService = null;
             }
@@ -237,6 +273,7 @@ namespace Teamcenter.Client.Fx.Common.UI
 
         // Various support objects
         NavService _navService;
+        DataNavigatorProvider _savedNavigatorProvider;
         ItemsControl _trailItemsControl;
         ItemsControl _startItemsControl;
     }
