@@ -244,7 +244,10 @@ namespace Teamcenter.Client.Fx.Common.UI
                 if (item.IsExpanded)
                 {
                     ListCollectionView vDataViewExpandedRows = (ListCollectionView)CollectionViewSource.GetDefaultView(item.Children);
+                    Predicate<object> vChildFilter = vDataViewExpandedRows.Filter;
+                    vDataViewExpandedRows.Filter = null;
                     PopulateFlatData(flatDataTreeTableList, vDataViewExpandedRows);
+                    vDataViewExpandedRows.Filter = vChildFilter;
                 }
             }
         }
@@ -448,11 +451,10 @@ namespace Teamcenter.Client.Fx.Common.UI
             foreach (FilterData vFilterData in _filterData)
             {
                 // For the "DisplayName" column the value comes from Component.DisplayName, not
-                // from a property. If Component is null on that path, it throws before FilterText
-                // is reached.
+                // from a property. A row with no Component fails that filter.
                 if (vFilterData.ColumnName.Equals("DisplayName"))
                 {
-                    if (vComponentDO == null || !FilterText(vComponentDO.Component.DisplayName, vFilterData.FilterText, vFilterData.FilterType))
+                    if (vComponentDO == null || vComponentDO.Component == null || !FilterText(vComponentDO.Component.DisplayName, vFilterData.FilterText, vFilterData.FilterType))
                         return false;
                 }
                 else
@@ -1037,7 +1039,8 @@ namespace Teamcenter.Client.Fx.Common.UI
             GridViewColumnHeader vHeaderColumn = c.Header as GridViewColumnHeader;
             // A negative left margin moves the header content left by the hidden amount, so the
             // clipped column shows its right part.
-            vHeaderColumn.Margin = new Thickness(-c.HiddenWidth, vHeaderColumn.Margin.Top, vHeaderColumn.Margin.Right, vHeaderColumn.Margin.Bottom);
+            if (vHeaderColumn != null)
+                vHeaderColumn.Margin = new Thickness(-c.HiddenWidth, vHeaderColumn.Margin.Top, vHeaderColumn.Margin.Right, vHeaderColumn.Margin.Bottom);
         }
 
         private void UpdateColumnLayout(GridViewColumnEx c)
