@@ -76,6 +76,10 @@ namespace Teamcenter.Client.Fx.Common.UI
 		{
 			if (originalItems != null)
 			{
+                if (_observer2 != null)
+                {
+                    _observer2.CollectionChanged -= this.originalItems_CollectionChanged;
+                }
                 originalItems.CollectionChanged += this.originalItems_CollectionChanged;
                 _unHookObserver2 = true;
                 _observer2 = originalItems;
@@ -155,8 +159,11 @@ namespace Teamcenter.Client.Fx.Common.UI
                     }
                     break;
 
-                case NotifyCollectionChangedAction.Move:
                 case NotifyCollectionChangedAction.Reset:
+                    SetSeedObjects(sender as IList<TcComponent>);
+                    break;
+
+                case NotifyCollectionChangedAction.Move:
                 default:
                     break;
             }
