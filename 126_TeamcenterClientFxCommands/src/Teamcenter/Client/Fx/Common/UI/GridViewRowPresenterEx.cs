@@ -171,11 +171,11 @@ namespace Teamcenter.Client.Fx.Common.UI
                 // find owner column
                 GridViewColumnEx ownerColumn = null;
                 // The presenter just added is the last visual child, so its column is the one
-                // whose ActualIndex equals VisualChildrenCount - 1. The cast assumes every column
-                // is a GridViewColumnEx.
-                foreach (GridViewColumnEx c in Columns)
+                // whose ActualIndex equals VisualChildrenCount - 1.
+                foreach (GridViewColumn column in Columns)
                 {
-                    if (c.ActualIndex == VisualChildrenCount - 1)
+                    GridViewColumnEx c = column as GridViewColumnEx;
+                    if (c != null && c.ActualIndex == VisualChildrenCount - 1)
                     {
                         ownerColumn = c;
                         break;
@@ -187,7 +187,7 @@ namespace Teamcenter.Client.Fx.Common.UI
                     // Header.Tag marks a header as already hooked, so each header subscribes to
                     // SizeChanged only once. Tag holds a weak reference to the panel, so the
                     // header does not keep the panel alive.
-                    if (header.Tag == null)
+                    if (header != null && header.Tag == null)
                     {
                         VirtualizingStackPanel parentPanel = FindAncestorByType(this, typeof(VirtualizingStackPanel), false) as VirtualizingStackPanel;
                         if (parentPanel != null) 
