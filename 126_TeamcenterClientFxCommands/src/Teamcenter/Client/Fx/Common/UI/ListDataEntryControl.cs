@@ -239,17 +239,27 @@ namespace Teamcenter.Client.Fx.Common.UI
                 for (int i = 1; i <= _listBox.Items.Count - 1; i++)
                 {
                     // ContainerFromIndex returns null for items without a generated container, as
-                    // in a virtualized list, and the cast then throws.
-                    if (((ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i)).IsSelected)
+                    // in a virtualized list, and such items are treated as not selected.
+                    ListBoxItem current = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i);
+                    if (current != null && current.IsSelected)
                     {
-                        bool selected = ((ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i-1)).IsSelected;
+                        ListBoxItem other = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i-1);
+                        bool selected = other != null && other.IsSelected;
                         // Swaps in DataItems, so the list box is assumed to show DataItems in the
                         // same order.
                         DataEntryItem item = this.DataItems[i - 1];
                         this.DataItems[i - 1] = this.DataItems[i];
                         this.DataItems[i] = item;
-                        ((ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i-1)).IsSelected = true;
-                        ((ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i)).IsSelected = selected;
+                        other = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i-1);
+                        if (other != null)
+                        {
+                            other.IsSelected = true;
+                        }
+                        current = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i);
+                        if (current != null)
+                        {
+                            current.IsSelected = selected;
+                        }
                     }
                 }
                 _listBox.Focus();
@@ -282,14 +292,24 @@ namespace Teamcenter.Client.Fx.Common.UI
             {
                 for (int i = _listBox.Items.Count - 2; i >= 0; i--)
                 {
-                    if (((ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i)).IsSelected)
+                    ListBoxItem current = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i);
+                    if (current != null && current.IsSelected)
                     {
-                        bool selected = ((ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i + 1)).IsSelected;
+                        ListBoxItem other = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i + 1);
+                        bool selected = other != null && other.IsSelected;
                         DataEntryItem item = this.DataItems[i + 1];
                         this.DataItems[i + 1] = this.DataItems[i];
                         this.DataItems[i] = item;
-                        ((ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i + 1)).IsSelected = true;
-                        ((ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i)).IsSelected = selected;
+                        other = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i + 1);
+                        if (other != null)
+                        {
+                            other.IsSelected = true;
+                        }
+                        current = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i);
+                        if (current != null)
+                        {
+                            current.IsSelected = selected;
+                        }
                     }
                 }
                 _listBox.Focus();
