@@ -513,6 +513,10 @@ namespace Teamcenter.Client.Fx.Common.UI
                 // collection is bound to the view.
                 System.Windows.Application.Current.Dispatcher.BeginInvoke(DispatcherPriority.Normal, (ThreadStart)delegate()
                 {
+                    if (_isDisposed)
+                    {
+                        return;
+                    }
                     ObservableCollection<ITcDisplayInstance> newChildren = new ObservableCollection<ITcDisplayInstance>();
                     if (_logger.IsDebugEnabled)
                     {
@@ -627,6 +631,7 @@ namespace Teamcenter.Client.Fx.Common.UI
                                 // remove item from new collection because it already exists
                                 newNodes.Remove(newTcdi);
                                 newTcdi.RemoveMe();
+                                newTcdi.Dispose();
                                 if (_logger.IsDebugEnabled)
                                 {
                                     _logger.Debug("ReConcileChildCollections:ExisitingNodeMatch :" + GetHashCode());
