@@ -44,13 +44,12 @@ namespace Teamcenter.Client.Fx.Common.UI
             }
             String propertyName = parameter as String;
             TcComponent component = null;
-            // With a single bound value, a non-component values[0] leads to an index of values[1]
-            // that throws, because it lies outside the try.
+            // With a single bound value, only values[0] is read.
             if (values[0] is TcComponent)
             {
                 component = values[0] as TcComponent;
             }
-            else if (values[1] is TcComponent)
+            else if (values.Length > 1 && values[1] is TcComponent)
             {
                 component = values[1] as TcComponent;
             }
