@@ -510,9 +510,11 @@ namespace Teamcenter.Client.Fx.Data
         List<ModelObject> objectsToRefresh = new List<ModelObject>();
         foreach(var iDataSetRelatedRevision in _targetRelationsThisLevel)
         {
-          // Every target is dereferenced here, so when a refresh is pending each relation at this
-          // level must have a target.
-          objectsToRefresh.Add((ModelObject) iDataSetRelatedRevision.Target.InnerObject);
+          // Relations without a target have nothing to refresh.
+          if(iDataSetRelatedRevision.Target != null)
+          {
+            objectsToRefresh.Add((ModelObject) iDataSetRelatedRevision.Target.InnerObject);
+          }
         }
         //Before we get the target relations of a given source tc object, we shouldn't have to re-determine the source is legitimate
         RefreshTargetTcComponents(objectsToRefresh);
@@ -522,7 +524,15 @@ namespace Teamcenter.Client.Fx.Data
       {
         // A single chained navigator is reused by setting Source for each target, which resets its
         // state every time; its results from all targets are joined in order.
+        if(target.Target == null)
+        {
+          continue;
+        }
         ChainedNavigator.Source = target.Target;
+        if(_sourceTcComponentsMayNeedRefreshing)
+        {
+          ChainedNavigator._sourceTcComponentsMayNeedRefreshing = true;
+        }
         foreach(Relation chainedRelation in ChainedNavigator.GetTargetRelations())
         {
           chainedNavigatorResult.Add(chainedRelation);
