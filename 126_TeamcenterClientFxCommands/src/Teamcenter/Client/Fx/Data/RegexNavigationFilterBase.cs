@@ -198,8 +198,9 @@ namespace Teamcenter.Client.Fx.Data
                     _unknownFilters.Add(filter);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                _logger.Warn("Invalid DataNavigator filter " + filter, ex);
             }
         }
 
