@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using com.teamcenter._ss.util;
+using com.teamcenter.ss.util;
 using SsoServices;
 using Teamcenter.Net.TcSSProxy.Client;
 using Xunit;
@@ -101,6 +104,16 @@ namespace Backend.Tests.Net
             ISSOAppSession appSession = NetBindingLoader.GetISSOAppSessionInstance("app1", "handle-3", hosts.IdentityUrl);
 
             Assert.ThrowsAny<CSSOException>(() => appSession.validateAppToken(token.getAppUserId(), token.getSSOSessionKey()));
+        }
+
+        [Fact]
+        public void SessionInfoRebuiltFromItsPropertiesKeepsTheLocale()
+        {
+            System.Collections.ArrayList props = new SSOSessionInfo("handle-4", new CultureInfo("de-DE"), null, "alice").getConstructionalProperties();
+
+            SSOSessionInfo rebuilt = new SSOSessionInfo((string)props[0], (ObjectWrapper)props[1], null, (ObjectWrapper)props[3]);
+
+            Assert.Equal(new CultureInfo("de-DE"), rebuilt.getLocale());
         }
     }
 }
