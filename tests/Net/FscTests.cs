@@ -1,5 +1,9 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using com.teamcenter.fms.servercache.proxy;
 using com.teamcenter.fms.ticket;
 using Xunit;
@@ -55,6 +59,50 @@ namespace Backend.Tests.Net
         {
             server.Stop();
             Directory.Delete(Folder, true);
+        }
+    }
+
+    /// <summary>Answers one download with a part of a long body, then sends no more.</summary>
+    internal sealed class CutShort : IDisposable
+    {
+        private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        private readonly ManualResetEvent done = new ManualResetEvent(false);
+        public readonly string Url;
+
+        public CutShort()
+        {
+            listener.Start();
+            Url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
+            new Thread(() =>
+            {
+                try
+                {
+                    using (TcpClient client = listener.AcceptTcpClient())
+                    {
+                        NetworkStream stream = client.GetStream();
+                        string request = "";
+                        int b;
+                        while (!request.EndsWith("\r\n\r\n") && (b = stream.ReadByte()) >= 0)
+                        {
+                            request += (char)b;
+                        }
+                        byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 70000\r\n\r\n");
+                        stream.Write(head, 0, head.Length);
+                        stream.Write(new byte[1000], 0, 1000);
+                        done.WaitOne();
+                    }
+                }
+                catch (Exception)
+                {
+                    // closed
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Dispose()
+        {
+            done.Set();
+            listener.Stop();
         }
     }
 
@@ -116,6 +164,23 @@ namespace Backend.Tests.Net
                     ticket.Substring(0, 64) + "Q999" + ticket.Substring(68), new MemoryStream(new byte[3]), 3));
 
                 Assert.Equal(FSCConstants.ERROR_UNKNOWN_TICKET_TYPE.errorCode, e.ErrorCode);
+            }
+        }
+
+        [Fact]
+        public void StreamDownloadCutShortIsTakenWholeFromTheNextServer()
+        {
+            using (Fsc fsc = new Fsc())
+            using (CutShort first = new CutShort())
+            {
+                string file = fsc.MakeFile();
+                fsc.Client.Upload(null, null, null, null, Fsc.Ticket("guid5", FMSTicketV1.TICKET_TYPE_WRITE), file, null);
+                MemoryStream back = new MemoryStream();
+                fsc.Client.ReadWriteTimeoutMS = 1000;
+
+                fsc.Client.Download(null, new[] { first.Url, fsc.Url }, Fsc.Ticket("guid5", FMSTicketV1.TICKET_TYPE_READ), back);
+
+                Assert.Equal(File.ReadAllBytes(file), back.ToArray());
             }
         }
     }
