@@ -43,7 +43,8 @@ namespace Teamcenter.Client.Fx.Data
             {
                 if (_lovReference != null)
                 {
-                    return new TcLovInfo(_lovReference.LovInfo);
+                    // A list of values that carries no info gives null, which callers test for.
+                    return _lovReference.LovInfo != null ? new TcLovInfo(_lovReference.LovInfo) : null;
                 }
                 throw new ArgumentNullException("_lovReference");
             }
