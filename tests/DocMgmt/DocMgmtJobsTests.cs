@@ -119,6 +119,27 @@ namespace Backend.Tests.DocMgmt
         }
 
         [Fact]
+        public void ARefreshOfAChainOfNavigatorsRefreshesTheObjectsBelowEveryTarget()
+        {
+            using (SeededServer seeded = new SeededServer(fx))
+            {
+                seeded.Add("fl_top", "Folder", "contents", SeededServer.Typed(8, true, "fl_a", "fl_b"));
+                seeded.Add("fl_a", "Folder", "contents", SeededServer.Typed(8, true, "fl_a1"));
+                seeded.Add("fl_b", "Folder", "contents", SeededServer.Typed(8, true, "fl_b1"));
+                seeded.Add("fl_a1", "Folder", "contents", SeededServer.Typed(8, true));
+                seeded.Add("fl_b1", "Folder", "contents", SeededServer.Typed(8, true));
+                var session = fx.OnUi(() => TcAppSessionMgr.TheInstance.GetSession());
+                // Three steps: the folder, its folders, and the folders in those.
+                DataNavigator navigator = fx.OnUi(() => new DataNavigator(session.ComponentFactory.GetComponent("fl_top"), "-direction=down", "-direction=down", "-direction=down"));
+                fx.OnUi(() => navigator.GetTargets());
+
+                fx.OnUi(() => { navigator.SetRefreshRequired(); return navigator.GetTargets(); });
+
+                Assert.Contains(seeded.Log.Split('\n'), line => line.Contains(" RefreshObjects ") && line.Contains("fl_b1"));
+            }
+        }
+
+        [Fact]
         public void AssignProjectSendsTheObjectsWithTheProjectsToAssignAndToRemove()
         {
             TcComponent document = LoginAndGetDataset("ds_prj");
