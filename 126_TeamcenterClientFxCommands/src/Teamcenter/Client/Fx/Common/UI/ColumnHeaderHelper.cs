@@ -888,10 +888,10 @@ namespace Teamcenter.Client.Fx.Common.UI
         {
             GridViewEx vGridViewEx = _lv.View as GridViewEx;
 
-            // The constructor needs the view to be a GridViewEx whose columns are all
-            // GridViewColumnEx; otherwise it throws here.
-            foreach (GridViewColumnEx vColumn in vGridViewEx.Columns)
+            // The constructor needs the view to be a GridViewEx; plain columns in it are skipped.
+            foreach (GridViewColumn vCol in vGridViewEx.Columns)
             {
+                GridViewColumnEx vColumn = vCol as GridViewColumnEx;
                 if (vColumn != null)
                 {
                     GridViewColumnHeader vHeader = vColumn.Header as GridViewColumnHeader;
@@ -1068,8 +1068,9 @@ namespace Teamcenter.Client.Fx.Common.UI
                         if (headerClicked != null)
                         {
                             string vColumnName = (headerClicked.Column as GridViewColumnEx).ColumnName;
-                            foreach (GridViewColumnEx vColumn in vGridViewEx.Columns)
+                            foreach (GridViewColumn vCol in vGridViewEx.Columns)
                             {
+                                GridViewColumnEx vColumn = vCol as GridViewColumnEx;
                                 if ((vColumn != null) && vColumn.ColumnName.Equals(vColumnName))
                                 {
                                     _lastFrozenColumn = vColumn;
@@ -1101,8 +1102,9 @@ namespace Teamcenter.Client.Fx.Common.UI
             _ignoreScroll = true;
 
             GridViewEx vGridViewEx = _lv.View as GridViewEx;
-            foreach (GridViewColumnEx vColumn in vGridViewEx.Columns)
+            foreach (GridViewColumn vCol in vGridViewEx.Columns)
             {
+                GridViewColumnEx vColumn = vCol as GridViewColumnEx;
                 if (vColumn != null)
                 {
                     vColumn.Width = _columnWidths[vColumn.ColumnName];
