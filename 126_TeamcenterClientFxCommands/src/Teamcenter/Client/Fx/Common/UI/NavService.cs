@@ -52,6 +52,7 @@ namespace Teamcenter.Client.Fx.Common.UI
         /// </summary>
         protected override void SetSeedObjects(IList<TcComponent> originalItems)
         {
+            _displayInstances.CollectionChanged -= new NotifyCollectionChangedEventHandler(_displayInstances_CollectionChanged);
             _rootItems = originalItems;
             base.SetSeedObjects(originalItems);
             SetupRoot();
