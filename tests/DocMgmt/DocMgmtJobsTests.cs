@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading;
 using Xunit;
@@ -137,6 +138,26 @@ namespace Backend.Tests.DocMgmt
 
                 Assert.Contains(seeded.Log.Split('\n'), line => line.Contains(" RefreshObjects ") && line.Contains("fl_b1"));
             }
+        }
+
+        [Fact]
+        public void ATreeOverAWatchedListFollowsOnlyItsLatestListAndItsClearing()
+        {
+            // As a pane's tree over the observable list its roots arrive in: the Fx library's display factory.
+            System.Type type = typeof(TcComponentDisplayInstance).Assembly.GetType("Teamcenter.Client.Fx.Common.UI.DisplayInstanceFactoryBase");
+            object factory = System.Activator.CreateInstance(type);
+            var shown = (ObservableCollection<ITcDisplayInstance>)type.GetProperty("DisplayInstances").GetValue(factory);
+            var setSource = type.GetMethod("SetSource", new[] { typeof(ObservableCollection<TcComponent>) });
+            var first = new ObservableCollection<TcComponent> { new TcAmbiguousMoniker(null) { Uid = "fl_a" } };
+            var second = new ObservableCollection<TcComponent> { new TcAmbiguousMoniker(null) { Uid = "fl_b" } };
+
+            setSource.Invoke(factory, new object[] { first });
+            setSource.Invoke(factory, new object[] { second });
+            first.Add(new TcAmbiguousMoniker(null) { Uid = "fl_c" });
+
+            Assert.Equal(new[] { "fl_b" }, shown.Select(i => ((TcComponentDisplayInstance)i).Component.Uid));
+            second.Clear();
+            Assert.Empty(shown);
         }
 
         [Fact]
