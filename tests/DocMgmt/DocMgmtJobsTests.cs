@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading;
 using Xunit;
@@ -116,6 +117,47 @@ namespace Backend.Tests.DocMgmt
                 Assert.Equal(new[] { "inbox1" }, inboxes.Select(i => i.Uid));
                 Assert.Equal(new[] { "perform1", "track1" }, folders.Select(f => f.Uid));
             }
+        }
+
+        [Fact]
+        public void ARefreshOfAChainOfNavigatorsRefreshesTheObjectsBelowEveryTarget()
+        {
+            using (SeededServer seeded = new SeededServer(fx))
+            {
+                seeded.Add("fl_top", "Folder", "contents", SeededServer.Typed(8, true, "fl_a", "fl_b"));
+                seeded.Add("fl_a", "Folder", "contents", SeededServer.Typed(8, true, "fl_a1"));
+                seeded.Add("fl_b", "Folder", "contents", SeededServer.Typed(8, true, "fl_b1"));
+                seeded.Add("fl_a1", "Folder", "contents", SeededServer.Typed(8, true));
+                seeded.Add("fl_b1", "Folder", "contents", SeededServer.Typed(8, true));
+                var session = fx.OnUi(() => TcAppSessionMgr.TheInstance.GetSession());
+                // Three steps: the folder, its folders, and the folders in those.
+                DataNavigator navigator = fx.OnUi(() => new DataNavigator(session.ComponentFactory.GetComponent("fl_top"), "-direction=down", "-direction=down", "-direction=down"));
+                fx.OnUi(() => navigator.GetTargets());
+
+                fx.OnUi(() => { navigator.SetRefreshRequired(); return navigator.GetTargets(); });
+
+                Assert.Contains(seeded.Log.Split('\n'), line => line.Contains(" RefreshObjects ") && line.Contains("fl_b1"));
+            }
+        }
+
+        [Fact]
+        public void ATreeOverAWatchedListFollowsOnlyItsLatestListAndItsClearing()
+        {
+            // As a pane's tree over the observable list its roots arrive in: the Fx library's display factory.
+            System.Type type = typeof(TcComponentDisplayInstance).Assembly.GetType("Teamcenter.Client.Fx.Common.UI.DisplayInstanceFactoryBase");
+            object factory = System.Activator.CreateInstance(type);
+            var shown = (ObservableCollection<ITcDisplayInstance>)type.GetProperty("DisplayInstances").GetValue(factory);
+            var setSource = type.GetMethod("SetSource", new[] { typeof(ObservableCollection<TcComponent>) });
+            var first = new ObservableCollection<TcComponent> { new TcAmbiguousMoniker(null) { Uid = "fl_a" } };
+            var second = new ObservableCollection<TcComponent> { new TcAmbiguousMoniker(null) { Uid = "fl_b" } };
+
+            setSource.Invoke(factory, new object[] { first });
+            setSource.Invoke(factory, new object[] { second });
+            first.Add(new TcAmbiguousMoniker(null) { Uid = "fl_c" });
+
+            Assert.Equal(new[] { "fl_b" }, shown.Select(i => ((TcComponentDisplayInstance)i).Component.Uid));
+            second.Clear();
+            Assert.Empty(shown);
         }
 
         [Fact]
