@@ -238,28 +238,16 @@ namespace Teamcenter.Client.Fx.Common.UI
             {
                 for (int i = 1; i <= _listBox.Items.Count - 1; i++)
                 {
-                    // ContainerFromIndex returns null for items without a generated container, as
-                    // in a virtualized list, and such items are treated as not selected.
-                    ListBoxItem current = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i);
-                    if (current != null && current.IsSelected)
+                    if (IsItemSelected(i))
                     {
-                        ListBoxItem other = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i-1);
-                        bool selected = other != null && other.IsSelected;
+                        bool selected = IsItemSelected(i-1);
                         // Swaps in DataItems, so the list box is assumed to show DataItems in the
                         // same order.
                         DataEntryItem item = this.DataItems[i - 1];
                         this.DataItems[i - 1] = this.DataItems[i];
                         this.DataItems[i] = item;
-                        other = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i-1);
-                        if (other != null)
-                        {
-                            other.IsSelected = true;
-                        }
-                        current = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i);
-                        if (current != null)
-                        {
-                            current.IsSelected = selected;
-                        }
+                        SetItemSelected(i-1, true);
+                        SetItemSelected(i, selected);
                     }
                 }
                 _listBox.Focus();
@@ -292,27 +280,36 @@ namespace Teamcenter.Client.Fx.Common.UI
             {
                 for (int i = _listBox.Items.Count - 2; i >= 0; i--)
                 {
-                    ListBoxItem current = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i);
-                    if (current != null && current.IsSelected)
+                    if (IsItemSelected(i))
                     {
-                        ListBoxItem other = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i + 1);
-                        bool selected = other != null && other.IsSelected;
+                        bool selected = IsItemSelected(i + 1);
                         DataEntryItem item = this.DataItems[i + 1];
                         this.DataItems[i + 1] = this.DataItems[i];
                         this.DataItems[i] = item;
-                        other = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i + 1);
-                        if (other != null)
-                        {
-                            other.IsSelected = true;
-                        }
-                        current = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(i);
-                        if (current != null)
-                        {
-                            current.IsSelected = selected;
-                        }
+                        SetItemSelected(i + 1, true);
+                        SetItemSelected(i, selected);
                     }
                 }
                 _listBox.Focus();
+            }
+        }
+
+        /// <summary>
+        /// ContainerFromIndex returns null for items without a generated container, as in a
+        /// virtualized list; such items count as not selected, and selecting them does nothing.
+        /// </summary>
+        private bool IsItemSelected(int index)
+        {
+            ListBoxItem item = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(index);
+            return item != null && item.IsSelected;
+        }
+
+        private void SetItemSelected(int index, bool selected)
+        {
+            ListBoxItem item = (ListBoxItem)_listBox.ItemContainerGenerator.ContainerFromIndex(index);
+            if (item != null)
+            {
+                item.IsSelected = selected;
             }
         }
 
