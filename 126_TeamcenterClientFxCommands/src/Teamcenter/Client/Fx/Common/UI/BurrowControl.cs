@@ -82,27 +82,8 @@ namespace Teamcenter.Client.Fx.Common.UI
                 {
                     _navService.NavigatorProvider = _savedNavigatorProvider;
                 }
-
-                if (ItemsSource is List<TcComponent>)
-                {
-                    _navService.SetSource(ItemsSource as List<TcComponent>);
-                }
-                else if (ItemsSource is ObservableCollection<TcComponent>)
-                {
-                    _navService.SetSource(ItemsSource as ObservableCollection<TcComponent>);
-                }
-
-                if (_trailItemsControl != null)
-                {
-                    _trailItemsControl.ItemsSource = _navService.Trail;
-                }
-
-                if (_startItemsControl != null)
-                {
-                    _startItemsControl.DataContext = _navService;
-                    _startItemsControl.ItemsSource = _navService.StartList;
-                }
-
+                SetNavSource(ItemsSource);
+                BindTemplateParts();
                 this.MouseRightButtonDown += new MouseButtonEventHandler(BurrowControl_MouseRightButtonDown);
             }
         }
@@ -160,16 +141,20 @@ namespace Teamcenter.Client.Fx.Common.UI
         protected override void OnItemsSourceChanged(System.Collections.IEnumerable oldValue, System.Collections.IEnumerable newValue) 
         {
  	        base.OnItemsSourceChanged(oldValue, newValue);
+            SetNavSource(newValue);
+        }
 
+        void SetNavSource(System.Collections.IEnumerable source)
+        {
             // Only these two collection types reach the nav service; any other source is shown by
             // the base ItemsControl but not navigated.
-            if (newValue is List<TcComponent>)
+            if (source is List<TcComponent>)
             {
-                _navService.SetSource(newValue as List<TcComponent>);
+                _navService.SetSource(source as List<TcComponent>);
             }
-            else if (newValue is ObservableCollection<TcComponent>)
+            else if (source is ObservableCollection<TcComponent>)
             {
-                _navService.SetSource(newValue as ObservableCollection<TcComponent>);
+                _navService.SetSource(source as ObservableCollection<TcComponent>);
             }
         }
 
@@ -178,20 +163,26 @@ namespace Teamcenter.Client.Fx.Common.UI
             base.OnApplyTemplate();
 
             _trailItemsControl = GetTemplateChild("PART_StartTrail") as ItemsControl;
+            _startItemsControl = GetTemplateChild("PART_StartComponents") as ItemsControl;
+            BindTemplateParts();
 
+            if (_startItemsControl != null)
+            {
+                _startItemsControl.ItemContainerGenerator.StatusChanged += new EventHandler(ItemContainerGenerator_StatusChanged);
+            }
+        }
+
+        void BindTemplateParts()
+        {
             if (_trailItemsControl != null)
             {
                 _trailItemsControl.ItemsSource = _navService.Trail;
             }
 
-            _startItemsControl = GetTemplateChild("PART_StartComponents") as ItemsControl;
-
             if (_startItemsControl != null)
             {
                 _startItemsControl.DataContext = _navService;
                 _startItemsControl.ItemsSource = _navService.StartList;
-
-                _startItemsControl.ItemContainerGenerator.StatusChanged += new EventHandler(ItemContainerGenerator_StatusChanged);
             }
         }
 
