@@ -59,42 +59,27 @@ namespace Teamcenter.Client.Logging {
         /// </summary>
         /// <param name="typeName"></param>
         public TcFxLog(string typeName) {
-            // Double-checked lookup: the outer check is taken under the lock because Dictionary is
-            // not safe to read during an Add; the inner one stops two threads adding the same key,
-            // since Dictionary.Add throws on a duplicate.
-            bool known;
+            // One lock covers the lookup and the add, because Dictionary is not safe to read
+            // during an Add, and Add throws on a duplicate.
             lock (_loggerLock) {
-                known = _loggers.ContainsKey(typeName);
-            }
-            if (!known) {
-                lock (_loggerLock) {
-                    if (!_loggers.ContainsKey(typeName)) {
-                        var current = System.Diagnostics.Process.GetCurrentProcess();
-                        string addinName = this.GetAddinName(current.ProcessName);
-                        // The per-add-in file path is built here, but sinks and levels come only
-                        // from the appSettings read below.
-                        var tmp = Path.Combine(LogManager.GetLoggerRepository(), $"{addinName}_.log");
-                        // Enrichers are registered before ReadFrom.AppSettings, so configured
-                        // enrichers are added after these; each name gets its own logger pipeline.
-                        _logger = new LoggerConfiguration()
-                            .Enrich.FromLogContext().Enrich.With(_enricher)
-                            .ReadFrom.AppSettings()
-                            .CreateLogger()
-                            .ForContext("SourceContext", typeName);
-                        _loggers.Add(typeName, _logger);
-                    } else {
-                        _loggers.TryGetValue(typeName, out var existingLogger);
-                        _logger = existingLogger;
-                    }
+                if (!_loggers.ContainsKey(typeName)) {
+                    var current = System.Diagnostics.Process.GetCurrentProcess();
+                    string addinName = this.GetAddinName(current.ProcessName);
+                    // The per-add-in file path is built here, but sinks and levels come only
+                    // from the appSettings read below.
+                    var tmp = Path.Combine(LogManager.GetLoggerRepository(), $"{addinName}_.log");
+                    // Enrichers are registered before ReadFrom.AppSettings, so configured
+                    // enrichers are added after these; each name gets its own logger pipeline.
+                    _logger = new LoggerConfiguration()
+                        .Enrich.FromLogContext().Enrich.With(_enricher)
+                        .ReadFrom.AppSettings()
+                        .CreateLogger()
+                        .ForContext("SourceContext", typeName);
+                    _loggers.Add(typeName, _logger);
+                } else {
+                    _loggers.TryGetValue(typeName, out var existingLogger);
+                    _logger = existingLogger;
                 }
-            } else {
-                // The read is taken under the lock so it cannot race with an Add on another thread.
-                try {
-                    lock (_loggerLock) {
-                        _loggers.TryGetValue(typeName, out var tmplogger);
-                        _logger = tmplogger;
-                    }
-                } catch { }
             }
         }
 
