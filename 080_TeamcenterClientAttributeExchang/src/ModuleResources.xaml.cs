@@ -226,20 +226,10 @@ namespace Teamcenter.Client.AttributeExchange.Word
                 // nothing. Callers must use CreateOfficeProperty for new names.
                 if (originProp != null)
                 {
-                    bool origLinked = originProp.LinkToContent;
-                    Microsoft.Office.Core.MsoDocProperties origType = originProp.Type;
-                    object origValue = origLinked ? System.Type.Missing : originProp.Value;
-                    object origSource = origLinked ? (object)originProp.LinkSource : System.Type.Missing;
-                    originProp.Delete();
                     // The property is deleted and then recreated so that its type and its bookmark
                     // link can change as well as its value. If the recreate fails, the original
                     // property is added back.
-                    if (CreateOfficeProperty(cache, defaultOfficeVal))
-                    {
-                        return true;
-                    }
-                    officePropSet.Add(cache.TheMapping.OfficeProperty.name, origLinked, origType, origValue, origSource);
-                    return false;
+                    return AttributeExchangeCommon.RecreateOfficeProperty(officePropSet, originProp, () => CreateOfficeProperty(cache, defaultOfficeVal));
                 }
             }
             catch (Exception cause)

@@ -255,6 +255,27 @@ namespace Teamcenter.Client.AttributeExchange
 
             return isThereMaster;
         }
+
+        /// <summary>
+        /// Deletes the property and runs recreate, so that its type and its bookmark link can
+        /// change as well as its value. If recreate fails, the old property, with its type and its
+        /// value or link, is added back and false is returned.
+        /// </summary>
+        public static bool RecreateOfficeProperty(Microsoft.Office.Core.DocumentProperties propSet, Microsoft.Office.Core.DocumentProperty oldProp, Func<bool> recreate)
+        {
+            string name = oldProp.Name;
+            bool oldLinked = oldProp.LinkToContent;
+            Microsoft.Office.Core.MsoDocProperties oldType = oldProp.Type;
+            object oldValue = oldLinked ? Type.Missing : oldProp.Value;
+            object oldSource = oldLinked ? (object)oldProp.LinkSource : Type.Missing;
+            oldProp.Delete();
+            if (recreate())
+            {
+                return true;
+            }
+            propSet.Add(name, oldLinked, oldType, oldValue, oldSource);
+            return false;
+        }
         #endregion
 
         #region protected constructors

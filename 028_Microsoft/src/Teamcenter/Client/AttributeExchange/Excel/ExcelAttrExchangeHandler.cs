@@ -166,20 +166,8 @@ namespace Teamcenter.Client.AttributeExchange.Excel
                     Office.MsoDocProperties propType = ConvertTypeFormatMso(cache.TheMapping.OfficeProperty.format);
 
                     //now delete it and call CreateOfficeProperty
-                    Office.DocumentProperty oldProp = propSet[cache.TheMapping.OfficeProperty.name];
-                    bool oldLinked = oldProp.LinkToContent;
-                    Office.MsoDocProperties oldType = oldProp.Type;
-                    object oldValue = oldLinked ? System.Type.Missing : oldProp.Value;
-                    object oldSource = oldLinked ? (object)oldProp.LinkSource : System.Type.Missing;
-                    oldProp.Delete();
-
                     // A failed recreate adds the old property back and returns false.
-                    if (CreateOfficeProperty(cache, defaultOfficeVal))
-                    {
-                        return true;
-                    }
-                    propSet.Add(cache.TheMapping.OfficeProperty.name, oldLinked, oldType, oldValue, oldSource);
-                    return false;
+                    return AttributeExchangeCommon.RecreateOfficeProperty(propSet, propSet[cache.TheMapping.OfficeProperty.name], () => CreateOfficeProperty(cache, defaultOfficeVal));
                 }
                 else
                 {

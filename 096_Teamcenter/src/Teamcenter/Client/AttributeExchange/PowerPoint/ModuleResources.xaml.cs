@@ -176,22 +176,10 @@ namespace Teamcenter.Client.AttributeExchange.PowerPoint
                     Office.MsoDocProperties MSOfficeFormat = ConvertTypeFormatMso(cache.TheMapping.OfficeProperty.format);
 
                     // Delete property
-                    Office.DocumentProperty oldProp = OfficeProperties[cache.TheMapping.OfficeProperty.name];
-                    bool oldLinked = oldProp.LinkToContent;
-                    Office.MsoDocProperties oldType = oldProp.Type;
-                    object oldValue = oldLinked ? Type.Missing : oldProp.Value;
-                    object oldSource = oldLinked ? (object)oldProp.LinkSource : Type.Missing;
-                    oldProp.Delete();
-
                     // The delete runs before the create, so if the create fails the old property
                     // is added back and the method returns false. The create re-resolves
                     // the active presentation and property set.
-                    if (CreateOfficeProperty(cache, defaultOfficeVal))
-                    {
-                        return true;
-                    }
-                    OfficeProperties.Add(cache.TheMapping.OfficeProperty.name, oldLinked, oldType, oldValue, oldSource);
-                    return false;
+                    return AttributeExchangeCommon.RecreateOfficeProperty(OfficeProperties, OfficeProperties[cache.TheMapping.OfficeProperty.name], () => CreateOfficeProperty(cache, defaultOfficeVal));
                 }
                 else
                 {
