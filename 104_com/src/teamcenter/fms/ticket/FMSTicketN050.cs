@@ -471,23 +471,23 @@ namespace com.teamcenter.fms.ticket
             setTicketOptions(ticketFieldOptions);
 
             string nf = ExtractFixedField(NUM_FILE_SYSTEMS_FIELD_NAME, NUM_FILE_SYSTEMS_SIZE);
-            int num = 0;
+            int fileSystemCount = 0;
             try
             {
-                // int.TryParse does not throw on bad text; it leaves num at 0, so an unreadable
-                // count reads as an empty file-system list.
-                int.TryParse(nf, out num);
+                // int.TryParse does not throw on bad text; it leaves fileSystemCount at 0, so an
+                // unreadable count reads as an empty file-system list.
+                int.TryParse(nf, out fileSystemCount);
             }
             catch (Exception)
             {
-                num = 0;
+                fileSystemCount = 0;
             }
 
             string fs;
             List<string> fileSystemList = new List<string>();
-	        // Exactly num fixed-width entries are consumed; a count larger than the entries
-	        // actually present shifts RelativePath and the reads after it.
-	        for(int nfsIx=0; nfsIx<num; nfsIx++)
+	        // Exactly fileSystemCount fixed-width entries are consumed; a count larger than the
+	        // entries actually present shifts RelativePath and the reads after it.
+	        for(int nfsIx=0; nfsIx<fileSystemCount; nfsIx++)
 	        {
 	            fs = ExtractFixedField(FILE_SYSTEMS_FIELD_NAME, FILE_SYSTEM_SIZE);
 	            fileSystemList.Add(fs);
