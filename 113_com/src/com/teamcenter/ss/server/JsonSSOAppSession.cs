@@ -61,15 +61,15 @@ namespace com.teamcenter.ss.server
                 else
                 {
                     this.mappHandle = sessionHandle;
-                    string string_ = this.GetMapping(this.mappId, this.mappHandle);
-                    if (string_ == null)
+                    string mappedSessionHandle = this.GetMapping(this.mappId, this.mappHandle);
+                    if (mappedSessionHandle == null)
                     {
                         this.msessionHandle = sessionHandle;
                         this.mhandleType = 0;
                     }
                     else
                     {
-                        this.msessionHandle = string_;
+                        this.msessionHandle = mappedSessionHandle;
                         this.mhandleType = 2;
                     }
                 }
@@ -111,9 +111,9 @@ namespace com.teamcenter.ss.server
                 }
                 // The handle type is saved before invoke, because a reply with session info
                 // updates the cache with binding enabled, and that can alter the session state.
-                int num = this.mhandleType;
+                int savedHandleType = this.mhandleType;
                 string name = AppSessionMethods.Authenticate.GetName();
-                Dictionary<string, object> dictionary = new Dictionary<string, object>
+                Dictionary<string, object> request = new Dictionary<string, object>
                 {
                     {
                         AbstractSSOAppSession.METHOD,
@@ -134,23 +134,23 @@ namespace com.teamcenter.ss.server
                 };
                 // The binding flag is true here and in validateAppToken only. Every other call
                 // passes WILL_NOT_BIND.
-                Dictionary<string, object> dictionary2 = this.invoke(dictionary, true);
-                if (dictionary2 == null)
+                Dictionary<string, object> response = this.invoke(request, true);
+                if (response == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service: empty response in " + name + ".");
                 }
-                object obj;
-                if (!dictionary2.TryGetValue(AbstractSSOAppSession.SSO_LOGIN_STATUS, out obj) || !(obj is SSOLoginStatus))
+                object loginStatus;
+                if (!response.TryGetValue(AbstractSSOAppSession.SSO_LOGIN_STATUS, out loginStatus) || !(loginStatus is SSOLoginStatus))
                 {
                     throw new SSOSystemException("No valid " + AbstractSSOAppSession.SSO_LOGIN_STATUS + " found in response");
                 }
-                SSOLoginStatus ssologinStatus = (SSOLoginStatus)obj;
+                SSOLoginStatus ssologinStatus = (SSOLoginStatus)loginStatus;
                 // A rejected login discards whatever the reply cached and restores the handle type
                 // seen before the call, so a failed attempt leaves the session as it was.
                 if (!ssologinStatus.userIsAuthenticated())
                 {
                     this.ClearCache();
-                    this.mhandleType = num;
+                    this.mhandleType = savedHandleType;
                 }
                 return ssologinStatus;
             }
@@ -168,7 +168,7 @@ namespace com.teamcenter.ss.server
                     throw new System.SystemException("The user must first be authenticated for this session through a call to 'authenticate' or 'validateAppToken'. ");
                 }
                 string name = AppSessionMethods.AppLogout.GetName();
-                Dictionary<string, object> dictionary = new Dictionary<string, object>
+                Dictionary<string, object> request = new Dictionary<string, object>
                 {
                     {
                         AbstractSSOAppSession.METHOD,
@@ -183,10 +183,10 @@ namespace com.teamcenter.ss.server
                         this.msessionHandle
                     }
                 };
-                Dictionary<string, object> dictionary2 = null;
+                Dictionary<string, object> response = null;
                 try
                 {
-                    dictionary2 = this.invoke(dictionary, AbstractSSOAppSession.WILL_NOT_BIND);
+                    response = this.invoke(request, AbstractSSOAppSession.WILL_NOT_BIND);
                 }
                 catch (SSOInvalidSessionException)
                 {
@@ -197,7 +197,7 @@ namespace com.teamcenter.ss.server
                 }
                 // Logout must return no payload. Any extra key in the reply is treated as a
                 // protocol error.
-                if (dictionary2 != null)
+                if (response != null)
                 {
                     throw new SSOSystemException("Unexpected return parameter from SSO Service " + name + ".");
                 }
@@ -228,7 +228,7 @@ namespace com.teamcenter.ss.server
                 else
                 {
                     string name = AppSessionMethods.ResetSessionHandle.GetName();
-                    Dictionary<string, object> dictionary = new Dictionary<string, object>
+                    Dictionary<string, object> request = new Dictionary<string, object>
                     {
                         {
                             AbstractSSOAppSession.METHOD,
@@ -247,10 +247,10 @@ namespace com.teamcenter.ss.server
                             newSessionHandle
                         }
                     };
-                    Dictionary<string, object> dictionary2 = null;
+                    Dictionary<string, object> response = null;
                     try
                     {
-                        dictionary2 = this.invoke(dictionary, AbstractSSOAppSession.WILL_NOT_BIND);
+                        response = this.invoke(request, AbstractSSOAppSession.WILL_NOT_BIND);
                     }
                     catch (SSOInvalidSessionException)
                     {
@@ -260,7 +260,7 @@ namespace com.teamcenter.ss.server
                         return;
                     }
                     object value;
-                    if (dictionary2 == null || !dictionary2.TryGetValue(AbstractSSOAppSession.SESSION_HANDLE, out value) || !(value is string))
+                    if (response == null || !response.TryGetValue(AbstractSSOAppSession.SESSION_HANDLE, out value) || !(value is string))
                     {
                         throw new SSOSystemException("No valid " + AbstractSSOAppSession.SESSION_HANDLE + " was found in response");
                     }
@@ -301,34 +301,34 @@ namespace com.teamcenter.ss.server
         /// </summary>
         private SSOToken[] generateTokens(Dictionary<string, object> input)
         {
-            Dictionary<string, object> dictionary = this.invoke(input, AbstractSSOAppSession.WILL_NOT_BIND);
-            if (dictionary == null)
+            Dictionary<string, object> response = this.invoke(input, AbstractSSOAppSession.WILL_NOT_BIND);
+            if (response == null)
             {
                 throw new SSOSystemException("Communication failure with the SSO service");
             }
-            List<SSOToken> list = new List<SSOToken>();
-            object c;
+            List<SSOToken> tokens = new List<SSOToken>();
+            object appTokenValue;
             SSOAppToken ssoappToken;
-            if (!dictionary.TryGetValue("SSOAppToken", out c) || (ssoappToken = (c as SSOAppToken)) == null)
+            if (!response.TryGetValue("SSOAppToken", out appTokenValue) || (ssoappToken = (appTokenValue as SSOAppToken)) == null)
             {
                 throw new SSOSystemException("No valid SSOAppToken found in response");
             }
-            list.Add(ssoappToken);
-            object d;
-            List<HttpCookieToken> list2;
+            tokens.Add(ssoappToken);
+            object cookieTokensValue;
+            List<HttpCookieToken> cookieTokens;
             // Cookie and header token lists are optional. They are added only when the value is
             // already a typed list, so any other shape is silently skipped.
-            if (dictionary.TryGetValue("HttpCookieTokens", out d) && (list2 = (d as List<HttpCookieToken>)) != null)
+            if (response.TryGetValue("HttpCookieTokens", out cookieTokensValue) && (cookieTokens = (cookieTokensValue as List<HttpCookieToken>)) != null)
             {
-                list.AddRange(list2);
+                tokens.AddRange(cookieTokens);
             }
-            object e;
-            List<HttpHeaderToken> list3;
-            if (dictionary.TryGetValue("HttpHeaderTokens", out e) && (list3 = (e as List<HttpHeaderToken>)) != null)
+            object headerTokensValue;
+            List<HttpHeaderToken> headerTokens;
+            if (response.TryGetValue("HttpHeaderTokens", out headerTokensValue) && (headerTokens = (headerTokensValue as List<HttpHeaderToken>)) != null)
             {
-                list.AddRange(list3);
+                tokens.AddRange(headerTokens);
             }
-            return list.ToArray();
+            return tokens.ToArray();
         }
         
         public SSOToken[] generateSSOTokens(string targetAppId, string pseudoAppId)
@@ -346,12 +346,12 @@ namespace com.teamcenter.ss.server
                 }
                 // Supplying a pseudo application ID switches the request to the trusted-token
                 // method and adds that ID to the request.
-                string text = (pseudoAppId == null) ? AppSessionMethods.GenerateTokens.GetName() : AppSessionMethods.GenerateTrustedTokens.GetName();
-                Dictionary<string, object> dictionary = new Dictionary<string, object>
+                string methodName = (pseudoAppId == null) ? AppSessionMethods.GenerateTokens.GetName() : AppSessionMethods.GenerateTrustedTokens.GetName();
+                Dictionary<string, object> request = new Dictionary<string, object>
                 {
                     {
                         AbstractSSOAppSession.METHOD,
-                        text
+                        methodName
                     },
                     {
                         AbstractSSOAppSession.APP_ID,
@@ -368,9 +368,9 @@ namespace com.teamcenter.ss.server
                 };
                 if (pseudoAppId != null)
                 {
-                    dictionary.Add(AbstractSSOAppSession.PSEUDO_APP_ID, pseudoAppId);
+                    request.Add(AbstractSSOAppSession.PSEUDO_APP_ID, pseudoAppId);
                 }
-                return this.generateTokens(dictionary);
+                return this.generateTokens(request);
             }
         }
         
@@ -391,8 +391,8 @@ namespace com.teamcenter.ss.server
                 {
                     throw new System.ArgumentException("Null or empty targetAppId. ");
                 }
-                string text = AppSessionMethods.GenerateTokens.GetName();
-                Dictionary<string, object> dictionary = new Dictionary<string, object>
+                string methodName = AppSessionMethods.GenerateTokens.GetName();
+                Dictionary<string, object> request = new Dictionary<string, object>
                 {
                     {
                         AbstractSSOAppSession.APP_ID,
@@ -409,13 +409,13 @@ namespace com.teamcenter.ss.server
                 };
                 if (pseudoAppId != null)
                 {
-                    text = AppSessionMethods.GenerateAsyncTrustedTokens.GetName();
-                    dictionary.Add(AbstractSSOAppSession.PSEUDO_APP_ID, pseudoAppId);
+                    methodName = AppSessionMethods.GenerateAsyncTrustedTokens.GetName();
+                    request.Add(AbstractSSOAppSession.PSEUDO_APP_ID, pseudoAppId);
                 }
                 // The method key is added last once it is known. Keys are looked up by name, so
                 // their order in the request does not matter.
-                dictionary.Add(AbstractSSOAppSession.METHOD, text);
-                return this.generateTokens(dictionary);
+                request.Add(AbstractSSOAppSession.METHOD, methodName);
+                return this.generateTokens(request);
             }
         }
         
@@ -456,7 +456,7 @@ namespace com.teamcenter.ss.server
                     throw new System.ArgumentException("Null credentials. ");
                 }
                 string name = AppSessionMethods.Reauthenticate.GetName();
-                Dictionary<string, object> dictionary = new Dictionary<string, object>
+                Dictionary<string, object> request = new Dictionary<string, object>
                 {
                     {
                         AbstractSSOAppSession.METHOD,
@@ -477,17 +477,17 @@ namespace com.teamcenter.ss.server
                 };
                 // Unlike authenticate, a rejected reauthentication leaves the cache and handle
                 // type as they are.
-                Dictionary<string, object> dictionary2 = this.invoke(dictionary, AbstractSSOAppSession.WILL_NOT_BIND);
-                if (dictionary2 == null)
+                Dictionary<string, object> response = this.invoke(request, AbstractSSOAppSession.WILL_NOT_BIND);
+                if (response == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service: empty response in " + name + ".");
                 }
-                object obj;
-                if (!dictionary2.TryGetValue(AbstractSSOAppSession.SSO_LOGIN_STATUS, out obj) || !(obj is SSOLoginStatus))
+                object loginStatus;
+                if (!response.TryGetValue(AbstractSSOAppSession.SSO_LOGIN_STATUS, out loginStatus) || !(loginStatus is SSOLoginStatus))
                 {
                     throw new SSOSystemException("No valid " + AbstractSSOAppSession.SSO_LOGIN_STATUS + " found in response");
                 }
-                return (SSOLoginStatus)obj;
+                return (SSOLoginStatus)loginStatus;
             }
         }
         
@@ -508,7 +508,7 @@ namespace com.teamcenter.ss.server
                     throw new System.ArgumentException("Null or empty session key. ");
                 }
                 string name = AppSessionMethods.ValidateAppToken.GetName();
-                Dictionary<string, object> dictionary = new Dictionary<string, object>
+                Dictionary<string, object> request = new Dictionary<string, object>
                 {
                     {
                         AbstractSSOAppSession.METHOD,
@@ -531,7 +531,7 @@ namespace com.teamcenter.ss.server
                         sessionKey
                     }
                 };
-                if (this.invoke(dictionary, true) != null)
+                if (this.invoke(request, true) != null)
                 {
                     throw new SSOSystemException("Unexpected return parameter from SSO Service " + name + ".");
                 }
@@ -553,11 +553,11 @@ namespace com.teamcenter.ss.server
                     return new SSOStringHashtable();
                 }
                 new ArrayList(0);
-                string[] user_ATTRS = (from attr in userAttributes
+                string[] requestedAttributes = (from attr in userAttributes
                                        where !string.IsNullOrEmpty(attr)
                                        select attr).ToArray<string>();
                 string name = AppSessionMethods.GetUserAttributes.GetName();
-                Dictionary<string, object> dictionary = new Dictionary<string, object>
+                Dictionary<string, object> request = new Dictionary<string, object>
                 {
                     {
                         AbstractSSOAppSession.METHOD,
@@ -573,26 +573,26 @@ namespace com.teamcenter.ss.server
                     },
                     {
                         AbstractSSOAppSession.USER_ATTRS,
-                        user_ATTRS
+                        requestedAttributes
                     }
                 };
-                Dictionary<string, object> dictionary2 = null;
+                Dictionary<string, object> response = null;
                 try
                 {
-                    dictionary2 = this.invoke(dictionary, AbstractSSOAppSession.WILL_NOT_BIND);
+                    response = this.invoke(request, AbstractSSOAppSession.WILL_NOT_BIND);
                 }
                 catch (SSOConfigurationException)
                 {
                     throw new System.SystemException("The user must first be authenticated for this session through a call to 'authenticate' or 'validateAppToken'. ");
                 }
-                object obj;
+                object attributes;
                 // The attributes must arrive as a JSON object, which is then converted to the
                 // string table.
-                if (dictionary2 == null || !dictionary2.TryGetValue(AbstractSSOAppSession.USER_ATTRIBUTES, out obj) || !(obj is JObject))
+                if (response == null || !response.TryGetValue(AbstractSSOAppSession.USER_ATTRIBUTES, out attributes) || !(attributes is JObject))
                 {
                     throw new SSOSystemException("No valid " + AbstractSSOAppSession.USER_ATTRIBUTES + " found in response");
                 }
-                return ((JObject)obj).ToObject<SSOStringHashtable>();
+                return ((JObject)attributes).ToObject<SSOStringHashtable>();
             }
         }
         
@@ -610,7 +610,7 @@ namespace com.teamcenter.ss.server
                     return new SSOStringHashtable();
                 }
                 string name = AppSessionMethods.GetAppInfo.GetName();
-                Dictionary<string, object> dictionary = new Dictionary<string, object>
+                Dictionary<string, object> request = new Dictionary<string, object>
                 {
                     {
                         AbstractSSOAppSession.METHOD,
@@ -629,14 +629,14 @@ namespace com.teamcenter.ss.server
                         targetAppid
                     }
                 };
-                Dictionary<string, object> dictionary2 = this.invoke(dictionary, AbstractSSOAppSession.WILL_NOT_BIND);
-                object obj;
+                Dictionary<string, object> response = this.invoke(request, AbstractSSOAppSession.WILL_NOT_BIND);
+                object appInfo;
                 // The application info is read from the "appUrl" key and must be a JSON object.
-                if (dictionary2 == null || !dictionary2.TryGetValue("appUrl", out obj) || !(obj is JObject))
+                if (response == null || !response.TryGetValue("appUrl", out appInfo) || !(appInfo is JObject))
                 {
                     throw new SSOSystemException("No valid appUrl found in response");
                 }
-                return ((JObject)obj).ToObject<SSOStringHashtable>();
+                return ((JObject)appInfo).ToObject<SSOStringHashtable>();
             }
         }
         
@@ -649,7 +649,7 @@ namespace com.teamcenter.ss.server
                 if (this.msessionHandle == null || this.msessionHandle.Length == 0)
                 {
                     string name = AppSessionMethods.GetSessionHandle.GetName();
-                    Dictionary<string, object> dictionary = new Dictionary<string, object>
+                    Dictionary<string, object> request = new Dictionary<string, object>
                     {
                         {
                             AbstractSSOAppSession.METHOD,
@@ -664,11 +664,11 @@ namespace com.teamcenter.ss.server
                             this.msessionHandle
                         }
                     };
-                    Dictionary<string, object> dictionary2 = this.invoke(dictionary, AbstractSSOAppSession.WILL_NOT_BIND);
+                    Dictionary<string, object> response = this.invoke(request, AbstractSSOAppSession.WILL_NOT_BIND);
                     object value;
                     // A missing value here would throw NullReferenceException rather than the
                     // SSOSystemException below.
-                    if (dictionary2 == null || !dictionary2.TryGetValue(AbstractSSOAppSession.SESSION_HANDLE, out value) || value.GetType() != typeof(string))
+                    if (response == null || !response.TryGetValue(AbstractSSOAppSession.SESSION_HANDLE, out value) || value.GetType() != typeof(string))
                     {
                         throw new SSOSystemException("No valid " + AbstractSSOAppSession.SESSION_HANDLE + " was found in response");
                     }
@@ -725,7 +725,7 @@ namespace com.teamcenter.ss.server
                         throw new System.SystemException("The user must first be authenticated for this session through a call to 'authenticate' or 'validateAppToken'. ");
                     }
                     string name = AppSessionMethods.GetSessionInfo.GetName();
-                    Dictionary<string, object> dictionary = new Dictionary<string, object>
+                    Dictionary<string, object> request = new Dictionary<string, object>
                     {
                         {
                             AbstractSSOAppSession.METHOD,
@@ -740,16 +740,16 @@ namespace com.teamcenter.ss.server
                             this.msessionHandle
                         }
                     };
-                    Dictionary<string, object> dictionary2 = null;
+                    Dictionary<string, object> response = null;
                     try
                     {
-                        dictionary2 = this.invoke(dictionary, AbstractSSOAppSession.WILL_NOT_BIND);
+                        response = this.invoke(request, AbstractSSOAppSession.WILL_NOT_BIND);
                     }
                     catch (SSOConfigurationException)
                     {
                         throw new System.SystemException("The user must first be authenticated for this session through a call to 'authenticate' or 'validateAppToken'. ");
                     }
-                    if (dictionary2 != null)
+                    if (response != null)
                     {
                         throw new SSOSystemException("Unexpected return parameter from SSO Service.");
                     }
@@ -768,50 +768,50 @@ namespace com.teamcenter.ss.server
             {
                 // The binding flag is not used to build the request; it only reaches UpdateCache
                 // when the reply carries session info.
-                Dictionary<string, object> dictionary = this.mssoService.SendRequest(reqData);
-                if (dictionary == null)
+                Dictionary<string, object> response = this.mssoService.SendRequest(reqData);
+                if (response == null)
                 {
                     throw new SSOException("Communication failure with SSO Service.");
                 }
-                object c;
+                object status;
                 // The status must be present and exactly a string. A missing or non-string status
                 // is reported as a generic SSOException, not as a failed call.
-                if (!dictionary.TryGetValue(AbstractSSOAppSession.KEY_STATUS, out c) || c.GetType() != typeof(string))
+                if (!response.TryGetValue(AbstractSSOAppSession.KEY_STATUS, out status) || status.GetType() != typeof(string))
                 {
                     throw new SSOException("No valid " + AbstractSSOAppSession.KEY_STATUS + " was found in response");
                 }
-                object c2;
-                if (((string)c).Equals(AbstractSSOAppSession.FAILED_STATUS))
+                object message;
+                if (((string)status).Equals(AbstractSSOAppSession.FAILED_STATUS))
                 {
-                    string text = AbstractSSOAppSession.KEY_STATUS + ":" + AbstractSSOAppSession.FAILED_STATUS + ", but no valid " + AbstractSSOAppSession.KEY_MESSAGE + " was found in response";
+                    string errorMessage = AbstractSSOAppSession.KEY_STATUS + ":" + AbstractSSOAppSession.FAILED_STATUS + ", but no valid " + AbstractSSOAppSession.KEY_MESSAGE + " was found in response";
                     // Without a usable message the generic text built above is thrown. With one,
                     // the request's method name is prefixed when present, e.g. "method:
                     // Authenticate FAILED - reason", taking those constant values as examples.
-                    if (dictionary.TryGetValue(AbstractSSOAppSession.KEY_MESSAGE, out c2) && c2 is string)
+                    if (response.TryGetValue(AbstractSSOAppSession.KEY_MESSAGE, out message) && message is string)
                     {
-                        object c3;
-                        string text2 = reqData.TryGetValue(AbstractSSOAppSession.METHOD, out c3) ? (AbstractSSOAppSession.METHOD + ": " + (string)c3 + " ") : "";
-                        text = string.Format("{0}{1} - {2}", text2, AbstractSSOAppSession.FAILED_STATUS, c2);
+                        object method;
+                        string methodPrefix = reqData.TryGetValue(AbstractSSOAppSession.METHOD, out method) ? (AbstractSSOAppSession.METHOD + ": " + (string)method + " ") : "";
+                        errorMessage = string.Format("{0}{1} - {2}", methodPrefix, AbstractSSOAppSession.FAILED_STATUS, message);
                     }
-                    throw new SSOException(text);
+                    throw new SSOException(errorMessage);
                 }
                 // The status is removed before the count check below, so a reply holding only
                 // status yields null.
-                dictionary.Remove(AbstractSSOAppSession.KEY_STATUS);
-                object c4;
+                response.Remove(AbstractSSOAppSession.KEY_STATUS);
+                object sessionInfoValue;
                 // The session info is cast directly, so anything other than an SSOSessionInfo
                 // under this key throws InvalidCastException. It is removed after caching so it
                 // never counts as a payload key.
-                if (dictionary.TryGetValue(AbstractSSOAppSession.SSO_SESSION_INFO, out c4))
+                if (response.TryGetValue(AbstractSSOAppSession.SSO_SESSION_INFO, out sessionInfoValue))
                 {
-                    SSOSessionInfo sessionInfo = (SSOSessionInfo)c4;
+                    SSOSessionInfo sessionInfo = (SSOSessionInfo)sessionInfoValue;
                     this.UpdateCache(sessionInfo, binding);
-                    dictionary.Remove(AbstractSSOAppSession.SSO_SESSION_INFO);
+                    response.Remove(AbstractSSOAppSession.SSO_SESSION_INFO);
                 }
                 // An empty remainder returns null, never an empty dictionary.
-                if (dictionary.Count != 0)
+                if (response.Count != 0)
                 {
-                    return dictionary;
+                    return response;
                 }
                 return null;
             }
