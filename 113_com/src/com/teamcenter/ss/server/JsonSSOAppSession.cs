@@ -56,7 +56,7 @@ namespace com.teamcenter.ss.server
                 {
                     this.msessionHandle = null;
                     this.mappHandle = null;
-                    this.mhandleType = 1;
+                    this.mhandleType = AbstractSSOAppSession.HANDLE_TYPE_UNMAPPED;
                 }
                 else
                 {
@@ -65,12 +65,12 @@ namespace com.teamcenter.ss.server
                     if (mappedSessionHandle == null)
                     {
                         this.msessionHandle = sessionHandle;
-                        this.mhandleType = 0;
+                        this.mhandleType = AbstractSSOAppSession.HANDLE_TYPE_UNKNOWN;
                     }
                     else
                     {
                         this.msessionHandle = mappedSessionHandle;
-                        this.mhandleType = 2;
+                        this.mhandleType = AbstractSSOAppSession.HANDLE_TYPE_MAPPED;
                     }
                 }
                 // The service path always ends in "json/" after exactly one separator. For
@@ -132,9 +132,9 @@ namespace com.teamcenter.ss.server
                         credentials
                     }
                 };
-                // The binding flag is true here and in validateAppToken only. Every other call
-                // passes WILL_NOT_BIND.
-                Dictionary<string, object> response = this.invoke(request, true);
+                // WILL_BIND is passed here and in validateAppToken only. Every other call passes
+                // WILL_NOT_BIND.
+                Dictionary<string, object> response = this.invoke(request, AbstractSSOAppSession.WILL_BIND);
                 if (response == null)
                 {
                     throw new SSOSystemException("Communication failure with SSO Service: empty response in " + name + ".");
@@ -274,7 +274,7 @@ namespace com.teamcenter.ss.server
                     // handle resolves to the service's handle.
                     if (this.mappHandle != null && !this.mappHandle.Equals(this.msessionHandle))
                     {
-                        this.mhandleType = 2;
+                        this.mhandleType = AbstractSSOAppSession.HANDLE_TYPE_MAPPED;
                         this.PutMapping();
                     }
                 }
@@ -531,7 +531,7 @@ namespace com.teamcenter.ss.server
                         sessionKey
                     }
                 };
-                if (this.invoke(request, true) != null)
+                if (this.invoke(request, AbstractSSOAppSession.WILL_BIND) != null)
                 {
                     throw new SSOSystemException("Unexpected return parameter from SSO Service " + name + ".");
                 }
@@ -625,14 +625,14 @@ namespace com.teamcenter.ss.server
                         this.msessionHandle
                     },
                     {
-                        "requestedAppID",
+                        AbstractSSOAppSession.REQUESTED_APP_ID,
                         targetAppid
                     }
                 };
                 Dictionary<string, object> response = this.invoke(request, AbstractSSOAppSession.WILL_NOT_BIND);
                 object appInfo;
                 // The application info is read from the "appUrl" key and must be a JSON object.
-                if (response == null || !response.TryGetValue("appUrl", out appInfo) || !(appInfo is JObject))
+                if (response == null || !response.TryGetValue(AbstractSSOAppSession.APP_URL, out appInfo) || !(appInfo is JObject))
                 {
                     throw new SSOSystemException("No valid appUrl found in response");
                 }

@@ -32,7 +32,7 @@ namespace Teamcenter_SSO.sso_applib.com.teamcenter.ss.server
         /// Handle type: 0 means unknown and is resolved on the next UpdateCache, 1 means unmapped
         /// and 2 means mapped. It starts as unmapped.
         /// </summary>
-        protected int mhandleType = 1;
+        protected int mhandleType = HANDLE_TYPE_UNMAPPED;
         protected bool freshCache;
         protected long mTimeMilliseconds;
         protected CultureInfo mlocale;
