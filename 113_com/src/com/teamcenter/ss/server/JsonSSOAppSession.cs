@@ -96,7 +96,7 @@ namespace com.teamcenter.ss.server
                 }
                 catch (UriFormatException ex)
                 {
-                    throw new SSOConfigurationException("Invalid URL: " + ssoServiceURL, ex as Exception);
+                    throw new SSOConfigurationException("Invalid URL: " + ssoServiceURL, ex);
                 }
             }
         }
@@ -552,7 +552,6 @@ namespace com.teamcenter.ss.server
                 {
                     return new SSOStringHashtable();
                 }
-                new ArrayList(0);
                 string[] requestedAttributes = (from attr in userAttributes
                                        where !string.IsNullOrEmpty(attr)
                                        select attr).ToArray<string>();

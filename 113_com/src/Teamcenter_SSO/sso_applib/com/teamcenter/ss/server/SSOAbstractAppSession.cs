@@ -120,7 +120,7 @@ namespace Teamcenter_SSO.sso_applib.com.teamcenter.ss.server
             {
                 lock (handleMap.SyncRoot)
                 {
-                    if ((object)handleMap is SSOStringHashtable || (object)handleMap is SSOLoginInput)
+                    if (handleMap is SSOStringHashtable || handleMap is SSOLoginInput)
                     {
                         //Call put
                         SupportClass.InvokeMethodAsVirtual(handleMap, "put", new object[] { mappId + mappHandle, msessionHandle });
