@@ -147,7 +147,7 @@ namespace com.teamcenter._ss.util.xml
 				System.Int32 l = ((System.Array) arrayObj).Length;
 				// Example: a string array of 2 elements produces <array type="System.String"
 				// length="2"> followed by two encoded elements.
-				buf.Append("<array type=\"").Append(encodedType).Append("\" length=\"").Append((System.Int32) l).Append("\">");
+				buf.Append("<array type=\"").Append(encodedType).Append("\" length=\"").Append(l).Append("\">");
 				for (System.Int32 i = 0; i < l; i++)
 				{
 					System.Object obji = ((System.Array) arrayObj).GetValue(i);
