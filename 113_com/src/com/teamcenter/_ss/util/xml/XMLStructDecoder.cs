@@ -58,7 +58,7 @@ namespace com.teamcenter._ss.util.xml
 
 		protected internal static object newInstance(string className, System.Collections.ArrayList initArgs)
 		{
-			object obj = null;
+			object instance = null;
 			System.Reflection.ConstructorInfo[] ca = getSortedConstructors(Type.GetType(className));
 			object[] args = new object[initArgs.Count];
 			for (int i = 0; i < ca.Length; i++)
@@ -104,12 +104,12 @@ namespace com.teamcenter._ss.util.xml
 					}
 					if (j == paramTypes.Length)
 					{
-						obj = ca[i].Invoke(args);
+						instance = ca[i].Invoke(args);
 						break;
 					}
 				}
 			}
-			return obj;
+			return instance;
 		}
 	}
 }
