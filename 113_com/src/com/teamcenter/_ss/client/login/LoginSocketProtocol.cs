@@ -81,7 +81,7 @@ namespace com.teamcenter._ss.client.login
                 Stream readStream = null;
                 try
                 {
-                    int text = LOGIN_FAILED;
+                    int loginStatus = LOGIN_FAILED;
                     do
                     {
                         // await connection event (with time limit).
@@ -93,7 +93,7 @@ namespace com.teamcenter._ss.client.login
                             thrownEx = new SSOSystemException("Timeout occurred during the login attempt. " + "\n" + "If the login page appeared, check the Java console. " + "\n" + "If a browser appeared but no login page, verify the Login Service URL. " + "\n" + "If a browser did not appear, verify the following browser launch command: " + "\n" + OsUtil.getBrowserLaunchCmd());
                             // Setting success here only ends the loop; the timeout exception
                             // already stored is still thrown below.
-                            text = LOGIN_SUCCEEDED;
+                            loginStatus = LOGIN_SUCCEEDED;
                         }
                         else
                         {
@@ -101,29 +101,29 @@ namespace com.teamcenter._ss.client.login
                             readStream = peerConnection.GetStream();
                             // ReadByte returns -1 when the peer closes without writing, which is
                             // reported as a cancel.
-                            text = readStream.ReadByte();
+                            loginStatus = readStream.ReadByte();
                             // A user interaction report is followed by the next status byte on the same connection.
-                            if (text == BEGIN_USER_INTERACTION)
+                            if (loginStatus == BEGIN_USER_INTERACTION)
                             {
-                                text = readStream.ReadByte();
+                                loginStatus = readStream.ReadByte();
                             }
                             readStream.Close();
                             readStream = null;
                             peerConnection.Close();
                             peerConnection = null;
                         }
-                    } while (text == END_USER_INTERACTION);
-                    if (text != LOGIN_SUCCEEDED)
+                    } while (loginStatus == END_USER_INTERACTION);
+                    if (loginStatus != LOGIN_SUCCEEDED)
                     {
-                        if (text == LOGIN_FAILED)
+                        if (loginStatus == LOGIN_FAILED)
                         {
                             thrownEx = new SSOLoginFailureException("The SSO login failed.");
                         }
-                        else if (text == SESSION_AGENT_DISABLED)
+                        else if (loginStatus == SESSION_AGENT_DISABLED)
                         {
                             thrownEx = new SSOConfigurationException("The SSO Session Agent is disabled.");
                         }
-                        else if (text == SESSION_AGENT_FAILED)
+                        else if (loginStatus == SESSION_AGENT_FAILED)
                         {
                             thrownEx = new SSOSystemException("The SSO Session Agent failed.");
                         }

@@ -77,7 +77,7 @@ namespace com.teamcenter._ss.client.login
             Dictionary<string, object> resDataMap = JsonConvert.DeserializeObject<Dictionary<string, object>>(jsonResponse);
             // Only a status containing "Failed" together with a string Message becomes an
             // exception; other failures pass through as data.
-            if (resDataMap.TryGetValue("Status", out var r1) && r1 != null && r1 is string && ((string)r1).Contains("Failed") && resDataMap.TryGetValue("Message", out var msgMap) && msgMap != null)
+            if (resDataMap.TryGetValue("Status", out var status) && status != null && status is string && ((string)status).Contains("Failed") && resDataMap.TryGetValue("Message", out var msgMap) && msgMap != null)
             {
                 string message = msgMap as string;
                 if (message != null)

@@ -50,14 +50,14 @@ namespace com.teamcenter._ss.client.session
 
 			Dictionary<string, object> resMap = TccsUtil.invokeTccs(mTccsLoginURL, reqData);
 
-			if (resMap.TryGetValue("Locale", out var r1) && r1 != null && r1 is CultureInfo)
+			if (resMap.TryGetValue("Locale", out var locale) && locale != null && locale is CultureInfo)
 			{
-				mUserLocale = (CultureInfo)r1;
+				mUserLocale = (CultureInfo)locale;
 			}
-			if (resMap.TryGetValue("csrf_token", out var r2) && r2 != null && r2 is string)
+			if (resMap.TryGetValue("csrf_token", out var csrfToken) && csrfToken != null && csrfToken is string)
 			{
 				// The csrf token from each response is kept and sent with the next token request.
-				mCsrfToken = (string)r2;
+				mCsrfToken = (string)csrfToken;
 			}
 
 			return mUserLocale;
@@ -85,13 +85,13 @@ namespace com.teamcenter._ss.client.session
 				Dictionary<string, object> resMap = TccsUtil.invokeTccs(mTccsLoginURL, reqData);
 
                 // A missing or differently typed token yields null rather than an exception.
-                if (resMap.TryGetValue("SSOAppToken", out var r) && r is SSOAppToken)
+                if (resMap.TryGetValue("SSOAppToken", out var appToken) && appToken is SSOAppToken)
 				{
-					ssoAppToken = (SSOAppToken)r;
+					ssoAppToken = (SSOAppToken)appToken;
 				}
-                if (resMap.TryGetValue("csrf_token", out var r2) && r2 is string)
+                if (resMap.TryGetValue("csrf_token", out var csrfToken) && csrfToken is string)
                 {
-                    mCsrfToken = (string)r2;
+                    mCsrfToken = (string)csrfToken;
                 }
             }
 			catch (IOException ioe)
@@ -127,33 +127,33 @@ namespace com.teamcenter._ss.client.session
 
                 // Tokens are collected in the order app token, trusted token, cookie tokens,
                 // header tokens.
-                if (resMap.TryGetValue("SSOAppToken", out var r1) && r1 is SSOAppToken)
+                if (resMap.TryGetValue("SSOAppToken", out var appToken) && appToken is SSOAppToken)
 				{
-					ssoTokens.Add((SSOAppToken)r1);
+					ssoTokens.Add((SSOAppToken)appToken);
 				}
-                if (resMap.TryGetValue("trustedAppToken", out var r2) && r2 is SSOAppToken)
+                if (resMap.TryGetValue("trustedAppToken", out var trustedAppToken) && trustedAppToken is SSOAppToken)
 				{
-					ssoTokens.Add((SSOAppToken)r2);
+					ssoTokens.Add((SSOAppToken)trustedAppToken);
 				}
-                if (resMap.TryGetValue("HttpCookieTokens", out var r3) && r3 is ArrayList)
+                if (resMap.TryGetValue("HttpCookieTokens", out var cookieTokens) && cookieTokens is ArrayList)
 				{
 					// The foreach casts each element; an element of another type throws
 					// InvalidCastException, which the IOException handler does not catch.
-					foreach (HttpCookieToken aMap in (ArrayList)r3)
+					foreach (HttpCookieToken cookieToken in (ArrayList)cookieTokens)
 					{
-						ssoTokens.Add(aMap);
+						ssoTokens.Add(cookieToken);
 					}
 				}
-                if (resMap.TryGetValue("HttpHeaderTokens", out var r4) && r4 is ArrayList)
+                if (resMap.TryGetValue("HttpHeaderTokens", out var headerTokens) && headerTokens is ArrayList)
 				{
-					foreach (SSOToken aMap in (ArrayList)r4)
+					foreach (SSOToken headerToken in (ArrayList)headerTokens)
 					{
-						ssoTokens.Add(aMap);
+						ssoTokens.Add(headerToken);
 					}
 				}
-                if (resMap.TryGetValue("csrf_token", out var r5) && r5 is string)
+                if (resMap.TryGetValue("csrf_token", out var csrfToken) && csrfToken is string)
                 {
-                    mCsrfToken = (string)r5;
+                    mCsrfToken = (string)csrfToken;
                 }
                 // ToArray with typeof(SSOToken) requires every collected element to be an
                 // SSOToken.
