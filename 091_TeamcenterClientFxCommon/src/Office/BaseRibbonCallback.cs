@@ -86,8 +86,7 @@ namespace Teamcenter.Client.Fx.Common.Office
             // Text keys are the control id plus a suffix, e.g. control "btnOpen" reads
             // "btnOpen_Description".
             var descKey = control.Id + "_Description";
-            var retval = GetRibbonText(descKey);
-            return retval;
+            return GetRibbonText(descKey);
         }
 
         public virtual bool GetEnabled(IRibbonControl control)
@@ -121,15 +120,13 @@ namespace Teamcenter.Client.Fx.Common.Office
         public virtual string GetLabel(IRibbonControl control)
         {
             var labelKey = control.Id + "_Label";
-            var retval = GetRibbonText(labelKey);
-            return retval;
+            return GetRibbonText(labelKey);
         }
 
         public virtual string GetKeytip(IRibbonControl control)
         {
             var keytipKey = control.Id + "_KeyTip";
-            var retval = GetRibbonText(keytipKey);
-            return retval;
+            return GetRibbonText(keytipKey);
         }
 
         public virtual RibbonControlSize GetSize(IRibbonControl control)
@@ -144,15 +141,13 @@ namespace Teamcenter.Client.Fx.Common.Office
         public virtual string GetScreenTip(IRibbonControl control)
         {
             var screenTipKey = control.Id + "_ScreenTip";
-            var retval = GetRibbonText(screenTipKey);
-            return retval;
+            return GetRibbonText(screenTipKey);
         }
 
         public virtual string GetSuperTip(IRibbonControl control)
         {
             var superTipKey = control.Id + "_SuperTip";
-            var retval = GetRibbonText(superTipKey);
-            return retval;
+            return GetRibbonText(superTipKey);
         }
 
         public virtual bool GetVisible(IRibbonControl control)
