@@ -200,8 +200,7 @@ namespace Teamcenter.Client.Fx.Data
         /// <returns>The TcModelMoniker instance backing the component</returns>
         public override TcMoniker CreateMoniker()
         {
-            TcMoniker instance = new TcModelMoniker(this);
-            return instance;
+            return new TcModelMoniker(this);
         }
         #endregion
 
@@ -288,8 +287,7 @@ namespace Teamcenter.Client.Fx.Data
 
             get
             {
-                string rtnVal = ObjectTypeName;
-                return rtnVal;
+                return ObjectTypeName;
             }
         }
         #endregion
