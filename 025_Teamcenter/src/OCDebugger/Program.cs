@@ -166,8 +166,7 @@ namespace OCDebugger
 
         private static string[] ReadTextFile(string filepath)
         {
-            string[] lines = File.ReadAllLines(filepath);
-            return lines;
+            return File.ReadAllLines(filepath);
         }
 
         private static void WriteTextFile(string filepath, string[] lines)
