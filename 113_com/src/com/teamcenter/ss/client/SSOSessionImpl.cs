@@ -212,8 +212,7 @@ namespace com.teamcenter.ss.client
                         tempToken.getPath());
                 }
             }
-            IHttpCookieToken[] cookiesReturn = cookies;
-            return cookiesReturn;
+            return cookies;
         }
     }
 }
