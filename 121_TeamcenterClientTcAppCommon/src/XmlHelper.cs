@@ -17,15 +17,13 @@ namespace Teamcenter.Client.TcAppCommon
         static string UTF8ByteArrayToString(byte[] characters)
         {
             UTF8Encoding encoding = new UTF8Encoding();
-            string constructedString = encoding.GetString(characters);
-            return (constructedString);
+            return encoding.GetString(characters);
         }
 
         static byte[] StringToUTF8ByteArray(string pXmlString)
         {
             UTF8Encoding encoding = new UTF8Encoding();
-            byte[] byteArray = encoding.GetBytes(pXmlString);
-            return byteArray;
+            return encoding.GetBytes(pXmlString);
         }
 
         public static object DeserializeObject(string pXmlizedString, Type type)
@@ -59,8 +57,7 @@ namespace Teamcenter.Client.TcAppCommon
                 // begin with a BOM character.
                 XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, new UTF8Encoding(false));
                 xs.Serialize(xmlTextWriter, ObjectToSerialize);
-                string Xmlizedstring = UTF8ByteArrayToString((((MemoryStream)xmlTextWriter.BaseStream)).ToArray());
-                return Xmlizedstring;
+                return UTF8ByteArrayToString(((MemoryStream)xmlTextWriter.BaseStream).ToArray());
             }
 
             catch (Exception e)
