@@ -76,7 +76,7 @@ namespace com.teamcenter.ss
 				return false;
 			}
 			
-			if ((System.Object) this == obj)
+			if (this == obj)
 			{
 				return true;
 			}
