@@ -68,7 +68,7 @@ namespace com.teamcenter.ss
                 System.Collections.IEnumerator mapIter = map.Keys.GetEnumerator();
                 while (mapIter.MoveNext())
                 {
-                    System.Object key = (System.Object)mapIter.Current;
+                    System.Object key = mapIter.Current;
 
                     if (!(key is System.String))
                         throw new System.ArgumentException("SSOLoginStatus: map key not a String");

@@ -109,7 +109,7 @@ namespace com.teamcenter._ss.util.xml
 		public static System.String encodeInt(System.Int32 i)
 		{
 			System.Text.StringBuilder buf = new System.Text.StringBuilder();
-			buf.Append("<int>").Append((System.Int32) i).Append("</int>");
+			buf.Append("<int>").Append(i).Append("</int>");
 			return buf.ToString();
 		}
 		
@@ -121,7 +121,7 @@ namespace com.teamcenter._ss.util.xml
 		public static System.String encodeBoolean(System.Boolean b)
 		{
 			System.Text.StringBuilder buf = new System.Text.StringBuilder();
-			buf.Append("<boolean>").Append((System.Boolean) b).Append("</boolean>");
+			buf.Append("<boolean>").Append(b).Append("</boolean>");
 			return buf.ToString();
 		}
 		
