@@ -67,13 +67,13 @@ namespace com.teamcenter.ss
 			return result;
 		}
 		
-		public HttpCookieToken(System.String name, System.String value_Renamed)
+		public HttpCookieToken(System.String name, System.String value)
 		{
 			this.mCookieName = name;
-			this.mCookieValue = value_Renamed;
+			this.mCookieValue = value;
 		}
 		
-		public HttpCookieToken(System.String name, System.String value_Renamed, System.String path):this(name, value_Renamed)
+		public HttpCookieToken(System.String name, System.String value, System.String path):this(name, value)
 		{
 			this.mCookiePath = path;
 		}

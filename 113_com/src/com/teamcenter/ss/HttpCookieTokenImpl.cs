@@ -17,11 +17,11 @@ namespace com.teamcenter.ss
 	{
 		/* ********** CONSTRUCTORS ********** */
 		
-		public HttpCookieTokenImpl(System.String name, System.String value_Renamed):base(name, value_Renamed)
+		public HttpCookieTokenImpl(System.String name, System.String value):base(name, value)
 		{
 		}
 		
-		public HttpCookieTokenImpl(System.String name, System.String value_Renamed, System.String path):base(name, value_Renamed, path)
+		public HttpCookieTokenImpl(System.String name, System.String value, System.String path):base(name, value, path)
 		{
 		}
 		

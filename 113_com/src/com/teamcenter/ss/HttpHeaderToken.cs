@@ -52,10 +52,10 @@ namespace com.teamcenter.ss
 		
 		/* ********** CONSTRUCTORS ********** */
 		
-		public HttpHeaderToken(System.String name, System.String value_Renamed)
+		public HttpHeaderToken(System.String name, System.String value)
 		{
 			this.mHeaderName = name;
-			this.mHeaderValue = value_Renamed;
+			this.mHeaderValue = value;
 		}
 		
 		public HttpHeaderToken(System.String name, ObjectWrapper value)

@@ -96,11 +96,11 @@ namespace com.teamcenter.ss.util
 		}
 		
 		/// <summary> Constructs an ObjectWrapper using the provided value and type</summary>
-		public ObjectWrapper(System.Type valueClass, System.Object value_Renamed)
+		public ObjectWrapper(System.Type valueClass, System.Object value)
 		{
 			if (valueClass == null)
 				throw new System.ArgumentException("Internal error: Null valueClass in ObjectWrapper constructor. ");
-			if (value_Renamed == null)
+			if (value == null)
 			{
 				this.mValue = DUMMYSTR; // Doesn't matter for null value - just encode something to avoid NPE.
 				this.mValueIndicator = IS_NULL;
@@ -109,11 +109,11 @@ namespace com.teamcenter.ss.util
 			if (valueClass.Equals(typeof(System.String)))
 			{
 				this.mClass = JAVA_STRING_CLASS_NAME;
-				if (value_Renamed != null)
+				if (value != null)
 				{
-					if (!value_Renamed.GetType().Equals(typeof(System.String)))
+					if (!value.GetType().Equals(typeof(System.String)))
 						throw new System.ArgumentException("Internal error: Invalid String value in ObjectWrapper constructor. ");
-					this.mValue = (System.String) value_Renamed;
+					this.mValue = (System.String) value;
 					if (this.mValue.Length == 0)
 					{
 						this.mValue = DUMMYSTR;
@@ -125,11 +125,11 @@ namespace com.teamcenter.ss.util
 			else if (valueClass.Equals(typeof(System.Globalization.CultureInfo)))
 			{
 				this.mClass = JAVA_LOCALE_CLASS_NAME;
-				if (value_Renamed != null)
+				if (value != null)
 				{
-					if (!value_Renamed.GetType().Equals(typeof(System.Globalization.CultureInfo)))
+					if (!value.GetType().Equals(typeof(System.Globalization.CultureInfo)))
 						throw new System.ArgumentException("Internal error: Invalid Locale value in ObjectWrapper constructor. ");
-					this.mValue = ((System.Globalization.CultureInfo) value_Renamed).ToString();
+					this.mValue = ((System.Globalization.CultureInfo) value).ToString();
 				}
 			}
 			else
@@ -139,10 +139,10 @@ namespace com.teamcenter.ss.util
 		}
 	
 		/// <summary> Constructs an ObjectWrapper using the provided value and type and indicator</summary>
-		public ObjectWrapper(System.String valueClass, System.String value_Renamed, int key)
+		public ObjectWrapper(System.String valueClass, System.String value, int key)
 		{			
 			this.mClass = valueClass;
-			this.mValue = value_Renamed;
+			this.mValue = value;
 			this.mValueIndicator = key;
 			
 			if (this.mClass != JAVA_LOCALE_CLASS_NAME)

@@ -182,13 +182,13 @@ namespace com.teamcenter._ss.util.xml
 			}
 		}
 		
-		public void  text(System.String value_Renamed)
+		public void  text(System.String value)
 		{
 			AbstractXMLDecoder decoder = getChildTagDecoder();
 			if (decoder != null)
 			{
 				// the chain already initiated, pass the call immediately
-				decoder.text(value_Renamed);
+				decoder.text(value);
 				return ;
 			}
 			
@@ -200,10 +200,10 @@ namespace com.teamcenter._ss.util.xml
 			}
 			if (xmlTag == null || xmlTag.Length < 1)
 			{
-				throw new XMLDecodeException("missing tag for text: [" + value_Renamed + "]");
+				throw new XMLDecodeException("missing tag for text: [" + value + "]");
 			}
 			
-			this.doText(xmlTag, value_Renamed);
+			this.doText(xmlTag, value);
 		}
 		
 		public virtual AbstractXMLDecoder getTagDecoder(System.String tag)

@@ -67,10 +67,10 @@ namespace com.teamcenter._ss.util.xml
 		{
 			if (RpcRequestDecoder.METHOD_CALL_TAG.Equals(tag))
 			{
-				System.Collections.ArrayList params_Renamed = getDecodedElements();
+				System.Collections.ArrayList parameters = getDecodedElements();
 				// The parameters are the values that child decoders decoded inside params, in
 				// document order. The method name stays null if no methodName text arrived.
-				mDecodedRpcCall = new XmlRpcRequest(mMethodName, params_Renamed);
+				mDecodedRpcCall = new XmlRpcRequest(mMethodName, parameters);
 			}
 		}
 		

@@ -77,32 +77,32 @@ namespace com.teamcenter._ss.util.xml
 			}
 			else if (METHOD_RESPONSE_TAG.Equals(tag))
 			{
-				System.Collections.ArrayList params_Renamed = getDecodedElements();
+				System.Collections.ArrayList parameters = getDecodedElements();
 				if (mIsFault)
 				{
-					if (params_Renamed == null || params_Renamed.Count == 0)
+					if (parameters == null || parameters.Count == 0)
 					{
 						throw new XMLDecodeException("missing tag 'fault'");
 					}
-					else if (params_Renamed.Count > 1)
+					else if (parameters.Count > 1)
 					{
 						throw new XMLDecodeException("multiple faults in tag 'fault'");
 					}
                     // The cast assumes that the single child decoded to an Exception; any other
                     // type throws InvalidCastException here.
-                    Exception fault = (Exception) params_Renamed[0];
+                    Exception fault = (Exception) parameters[0];
 					mDecodedRpcResponse = new XmlRpcResponse(fault);
 				}
 				else
 				{
 					// An empty params list is given to the response as null, so callers see null
 					// rather than an empty list.
-					if (params_Renamed != null && params_Renamed.Count == 0)
+					if (parameters != null && parameters.Count == 0)
 					{
-						params_Renamed = null;
+						parameters = null;
 					}
                     
-					mDecodedRpcResponse = new XmlRpcResponse(params_Renamed, mProtocolMismatch);
+					mDecodedRpcResponse = new XmlRpcResponse(parameters, mProtocolMismatch);
 				}
 			}
 		}

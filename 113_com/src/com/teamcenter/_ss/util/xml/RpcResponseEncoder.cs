@@ -50,19 +50,19 @@ namespace com.teamcenter._ss.util.xml
 			{
 				result.Append("   <" + RpcResponseDecoder.PARAMS_TAG + ">" + "\n");
 				
-				System.Collections.ArrayList params_Renamed = response.getReturnParameters();
+				System.Collections.ArrayList parameters = response.getReturnParameters();
 				
 				System.Int32 paramsLength = 0;
 				// Null return parameters produce an empty params element, which the decoder reads
 				// back as null.
-				if (params_Renamed != null)
+				if (parameters != null)
 				{
-					paramsLength = params_Renamed.Count;
+					paramsLength = parameters.Count;
 				}
 				
 				for (System.Int32 i = 0; i < paramsLength; i++)
 				{
-					System.Object p = params_Renamed[i];
+					System.Object p = parameters[i];
 					result.Append("      ");
 					result.Append(XMLEncoderUtil.objectToXML(p)).Append("\n");
 				}
