@@ -43,13 +43,13 @@ namespace com.teamcenter.fms.ticket.ticketinternal
 		///
 		/// </summary>
 		/// <param name = "textId"> for unencoded message, like "ERROR_EXECUTING_SQL" </param>
-		/// <param name = "params_Renamed"> array of values to be cast to string form and added one time </param>
+		/// <param name = "msgParams"> array of values to be cast to string form and added one time </param>
 		/// <returns> encoded string ready for later decoding
 		/// </returns>
-		public static string PlaceMsgParams(string textId, string[] params_Renamed)
+		public static string PlaceMsgParams(string textId, string[] msgParams)
 		{
 			// A null array yields the bare text ID. An empty array gives the same result.
-			if (params_Renamed == null)
+			if (msgParams == null)
 			{
 				return textId;
 			}
@@ -57,9 +57,9 @@ namespace com.teamcenter.fms.ticket.ticketinternal
 			System.Text.StringBuilder result = new System.Text.StringBuilder(255);
 			result.Append(textId);
 
-			for (int i = 0; i < params_Renamed.Length; i++)
+			for (int i = 0; i < msgParams.Length; i++)
 			{
-				result.Append(LocalizableMessage.PARAM_START_CHAR).Append(params_Renamed[i]).Append(LocalizableMessage.PARAM_STOP_CHAR);
+				result.Append(LocalizableMessage.PARAM_START_CHAR).Append(msgParams[i]).Append(LocalizableMessage.PARAM_STOP_CHAR);
 			}
 			return result.ToString();
 		}
