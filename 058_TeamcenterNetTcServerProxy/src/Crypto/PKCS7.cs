@@ -91,12 +91,12 @@ namespace Teamcenter.Net.TcServerProxy.Crypto
         /// @return </parameter>
         public string sign(byte[] message)
         {
-            Object[] objArray = sign(new byte[][] {message});
-            if (objArray != null)
+            Object[] signatures = sign(new byte[][] {message});
+            if (signatures != null)
             {
                 // The single-message path never sees a TSPException element, because parseResponse
                 // throws when there is only one result.
-                return (string)objArray[0];
+                return (string)signatures[0];
             }
             return null;
         }
@@ -115,15 +115,15 @@ namespace Teamcenter.Net.TcServerProxy.Crypto
                 return null;
             }
             String encMessage = prepareRequest(messages);
-            TcServerRequestWrapper _tcServerRequest = new TcServerRequestWrapper(new TSPSession());
+            TcServerRequestWrapper tcServerRequest = new TcServerRequestWrapper(new TSPSession());
             // Init runs on every signing call, and any exception it raises is passed on to the
             // caller.
             TcServerRequestWrapper.Init();
             // This header with an empty value marks the request as a signing request, and the body
             // carries the encoded batch.
-            _tcServerRequest.SetHeader(TcServerRequestWrapper.HEADER_GEN_PKCS7_SIGS, "");
-            _tcServerRequest.SetBody(new MemoryStream(System.Text.Encoding.ASCII.GetBytes(encMessage)));
-            return parseResponse(_tcServerRequest.Execute());
+            tcServerRequest.SetHeader(TcServerRequestWrapper.HEADER_GEN_PKCS7_SIGS, "");
+            tcServerRequest.SetBody(new MemoryStream(System.Text.Encoding.ASCII.GetBytes(encMessage)));
+            return parseResponse(tcServerRequest.Execute());
         }
 
         /// <summary>
