@@ -91,7 +91,7 @@ namespace CustomAction
         {
             try
             {
-                RegisgerDLL();
+                RegisterDLL();
                 createZWConfig();
                 removeZwmVaultPackage();
 
@@ -147,39 +147,39 @@ namespace CustomAction
             {
             }
         }
-        public void RegisgerDLL()
+        public void RegisterDLL()
         {
             try
             {
-                RegisgerCom("ZWBasCalc.dll");
-                RegisgerCom("ZWMWordLib.dll");
-                RegisgerCom("ZwmPEBridgePlugins.dll");
-                RegisgerCom("ZwmPEBridgePlugins1.dll");
-                RegisgerCom("ZwmPEBridgePlugins2.dll");
-                RegisgerCom("ZwmPartSrv.dll");
-                RegisgerCom("ZwmPartCore.dll");
-                RegisgerCom("ZwmPartDBEngine.dll");
-                RegisgerCom("ZwmPartTransfer.dll");
-                RegisgerCom("ZwmPartCalc.dll");
-                RegisgerCom("ZwmPicView.ocx");
-                RegisgerCom("ZwmPartTree.ocx");
-                RegisgerCom("ZwmPartShow.ocx");
-                RegisgerCom("ZwmPartOut.ocx");
-                RegisgerCom("ZwmPartDraw.ocx");
-                RegisgerCom("ZWPathService.dll");
-                RegisgerCom("ZwmQueryTool.dll");
+                RegisterCom("ZWBasCalc.dll");
+                RegisterCom("ZWMWordLib.dll");
+                RegisterCom("ZwmPEBridgePlugins.dll");
+                RegisterCom("ZwmPEBridgePlugins1.dll");
+                RegisterCom("ZwmPEBridgePlugins2.dll");
+                RegisterCom("ZwmPartSrv.dll");
+                RegisterCom("ZwmPartCore.dll");
+                RegisterCom("ZwmPartDBEngine.dll");
+                RegisterCom("ZwmPartTransfer.dll");
+                RegisterCom("ZwmPartCalc.dll");
+                RegisterCom("ZwmPicView.ocx");
+                RegisterCom("ZwmPartTree.ocx");
+                RegisterCom("ZwmPartShow.ocx");
+                RegisterCom("ZwmPartOut.ocx");
+                RegisterCom("ZwmPartDraw.ocx");
+                RegisterCom("ZWPathService.dll");
+                RegisterCom("ZwmQueryTool.dll");
 
-                RegisgerCom("x86\\ZwmPicView.ocx", true, true);
-                RegisgerCom("x86\\ZWPathService.dll", true, true);
-                RegisgerCom("x86\\ZWBasCalc.dll", true, true);
+                RegisterCom("x86\\ZwmPicView.ocx", true, true);
+                RegisterCom("x86\\ZWPathService.dll", true, true);
+                RegisterCom("x86\\ZWBasCalc.dll", true, true);
 
-                RegisgerAsm("ZWCalcCtrl.dll");
+                RegisterAsm("ZWCalcCtrl.dll");
             }
             catch (System.Exception e)
             {
             }
         }
-        private void RegisgerCom(string strFile, bool bReg = true, bool bX86 = false)
+        private void RegisterCom(string strFile, bool bReg = true, bool bX86 = false)
         {
             try
             {
@@ -213,7 +213,7 @@ namespace CustomAction
             }
         }
 
-        private void RegisgerAsm(string strFile, bool bReg = true)
+        private void RegisterAsm(string strFile, bool bReg = true)
         {
             try
             {
@@ -232,31 +232,31 @@ namespace CustomAction
             {
             }
         }
-        public void UnRegisgerDLL()
+        public void UnRegisterDLL()
         {
             try
             {
-                RegisgerCom("ZWBasCalc.dll", false);
-                RegisgerCom("ZWMWordLib.dll", false);
-                RegisgerCom("ZwmPEBridgePlugins.dll", false);
-                RegisgerCom("ZwmPEBridgePlugins1.dll", false);
-                RegisgerCom("ZwmPEBridgePlugins2.dll", false);
-                RegisgerCom("ZwmPartSrv.dll", false);
-                RegisgerCom("ZwmPartCore.dll", false);
-                RegisgerCom("ZwmPartDBEngine.dll", false);
-                RegisgerCom("ZwmPartTransfer.dll", false);
-                RegisgerCom("ZwmPartCalc.dll", false);
-                RegisgerCom("ZwmPicView.ocx", false);
-                RegisgerCom("ZwmPartTree.ocx", false);
-                RegisgerCom("ZwmPartShow.ocx", false);
-                RegisgerCom("ZwmPartOut.ocx", false);
-                RegisgerCom("ZwmPartDraw.ocx", false);
-                RegisgerCom("ZWPathService.dll", false);
-                RegisgerCom("ZwmQueryTool.dll", false);
+                RegisterCom("ZWBasCalc.dll", false);
+                RegisterCom("ZWMWordLib.dll", false);
+                RegisterCom("ZwmPEBridgePlugins.dll", false);
+                RegisterCom("ZwmPEBridgePlugins1.dll", false);
+                RegisterCom("ZwmPEBridgePlugins2.dll", false);
+                RegisterCom("ZwmPartSrv.dll", false);
+                RegisterCom("ZwmPartCore.dll", false);
+                RegisterCom("ZwmPartDBEngine.dll", false);
+                RegisterCom("ZwmPartTransfer.dll", false);
+                RegisterCom("ZwmPartCalc.dll", false);
+                RegisterCom("ZwmPicView.ocx", false);
+                RegisterCom("ZwmPartTree.ocx", false);
+                RegisterCom("ZwmPartShow.ocx", false);
+                RegisterCom("ZwmPartOut.ocx", false);
+                RegisterCom("ZwmPartDraw.ocx", false);
+                RegisterCom("ZWPathService.dll", false);
+                RegisterCom("ZwmQueryTool.dll", false);
 
-                RegisgerCom("x86\\ZwmPicView.ocx", false, true);
-                RegisgerCom("x86\\ZWPathService.dll", false, true);
-                RegisgerCom("x86\\ZWBasCalc.dll", false, true);
+                RegisterCom("x86\\ZwmPicView.ocx", false, true);
+                RegisterCom("x86\\ZWPathService.dll", false, true);
+                RegisterCom("x86\\ZWBasCalc.dll", false, true);
             }
             catch (System.Exception e)
             {
@@ -280,7 +280,7 @@ namespace CustomAction
                     }
                 }
 
-                UnRegisgerDLL();
+                UnRegisterDLL();
 
                 //删除注册表
                 string TargetDir = this.Context.Parameters["TargetDir"];
