@@ -300,8 +300,8 @@ namespace CustomAction
                 }
 
 
-                string localAppdata = System.Environment.GetEnvironmentVariable("appdata");
-                string tempZwDir = localAppdata.Trim() + @"\ZWSOFT\zwcadm\" + info.strZwcadVer + "\\" + ZwcadLanguage;
+                string roamingAppData = System.Environment.GetEnvironmentVariable("appdata");
+                string tempZwDir = roamingAppData.Trim() + @"\ZWSOFT\zwcadm\" + info.strZwcadVer + "\\" + ZwcadLanguage;
 
                 if (Directory.Exists(tempZwDir))
                 {
