@@ -78,7 +78,7 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
         {
             XDocument contents = null;
             
-            string fullPathToFile = Path.Combine(Path.Combine(BaseDirectoryPath, "FeatureInfo"), fileName);
+            string fullPathToFile = Path.Combine(Path.Combine(BaseDirectoryPath, Constants.STR_INPUTFILE_SUBDIR), fileName);
             _logger.Debug("Loading file " + fullPathToFile);
             try
             {

@@ -73,7 +73,7 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
         public void ReadAllRibbons(List<string> names)
         {
             // load up xml
-            string featureInfoDir = Path.Combine(_baseDirectoryPath, "FeatureInfo");
+            string featureInfoDir = Path.Combine(_baseDirectoryPath, Constants.STR_INPUTFILE_SUBDIR);
             foreach (string ribbonFileName in names)
             {
                 XmlDocument doc = new XmlDocument();
@@ -137,10 +137,10 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
                 return rc;
             }
 
-            string baseValue = XmlInsertHelper.FindAttributeValue(ribbon, "base");
+            string baseValue = XmlInsertHelper.FindAttributeValue(ribbon, Constants.STR_BASE);
             if ((baseValue != null) && (baseValue.ToLower() == "true"))
             {
-                XmlInsertHelper.RemoveAttribute(ribbon, "base");
+                XmlInsertHelper.RemoveAttribute(ribbon, Constants.STR_BASE);
                 BaseRibbon = doc;
                 rc = true;
             }
@@ -378,11 +378,11 @@ namespace Teamcenter.Fx.Client.Tools.TcConfigUtil
         /// </summary>
         private void AddNewNode(XmlDocument finalRibbon, XmlNode parentNode, XmlNode additionalChild)
         {
-            string additionLocation = XmlInsertHelper.FindAttributeValue(additionalChild, "location");
-            string bundleId = XmlInsertHelper.FindAttributeValue(additionalChild, "bundleId");
+            string additionLocation = XmlInsertHelper.FindAttributeValue(additionalChild, Constants.STR_LOCATION);
+            string bundleId = XmlInsertHelper.FindAttributeValue(additionalChild, Constants.STR_BUNDLEID);
             //We don't want to write the attributes to the file. 
-            XmlInsertHelper.RemoveAttribute(additionalChild, "location");
-            XmlInsertHelper.RemoveAttribute(additionalChild, "bundleId");
+            XmlInsertHelper.RemoveAttribute(additionalChild, Constants.STR_LOCATION);
+            XmlInsertHelper.RemoveAttribute(additionalChild, Constants.STR_BUNDLEID);
 
             AddNewNode newNodeProcess = new AddNewNode(finalRibbon);
             if (!string.IsNullOrEmpty(bundleId))
