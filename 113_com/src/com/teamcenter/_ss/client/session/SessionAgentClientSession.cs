@@ -75,7 +75,7 @@ namespace com.teamcenter._ss.client.session
         /// </summary>
         public virtual bool getSession()
         {
-            bool getSession = false;
+            bool sessionFound = false;
             try
             {
                 OsUtil.info("calling getSession");
@@ -85,21 +85,21 @@ namespace com.teamcenter._ss.client.session
                     ["serverKey"] = mSessionInfo.getServerKey(),
                     ["loginURL"] = mSessionInfo.getLoginURL()
                 };
-                object loginReferenceRes;
+                object sessionKey;
                 // A successful reply without "sessionKey" means no logged-in session for this
                 // login URL and yields false, not an error.
-                if (Invoke(dataObj).TryGetValue("sessionKey", out loginReferenceRes))
+                if (Invoke(dataObj).TryGetValue("sessionKey", out sessionKey))
                 {
-                    mSessionInfo.setSessionKey((string)loginReferenceRes);
-                    getSession = true;
+                    mSessionInfo.setSessionKey((string)sessionKey);
+                    sessionFound = true;
                 }
             }
             catch (IOException e)
             {
                 throw new SSOSystemException(e);
             }
-            OsUtil.info("getSession value is " + getSession);
-            return getSession;
+            OsUtil.info("getSession value is " + sessionFound);
+            return sessionFound;
         }
 
         /// <summary>
@@ -121,8 +121,8 @@ namespace com.teamcenter._ss.client.session
                     ["serverKey"] = mSessionInfo.getServerKey(),
                     ["sessionKey"] = mSessionInfo.getSessionKey()
                 };
-                if (Invoke(requestData).TryGetValue("locale", out object isValid)
-                    && isValid != null && isValid is CultureInfo culInfo)
+                if (Invoke(requestData).TryGetValue("locale", out object localeValue)
+                    && localeValue != null && localeValue is CultureInfo culInfo)
                 {
                     mUserLocale = culInfo;
                 }
@@ -160,33 +160,33 @@ namespace com.teamcenter._ss.client.session
                     ["TCSSOPSEUDOAPPID"] = pseudoAppID
                 };
                 Dictionary<string, dynamic> res = Invoke(dataObj);
-                if (res.TryGetValue("SSOAppToken", out object outObj) && outObj != null && outObj is SSOAppToken)
+                if (res.TryGetValue("SSOAppToken", out object appToken) && appToken != null && appToken is SSOAppToken)
                 {
-                    tokens.Add((SSOAppToken)outObj);
+                    tokens.Add((SSOAppToken)appToken);
                 }
-                if (res.TryGetValue("trustedAppToken", out object outObj2) && outObj2 != null && outObj2 is SSOAppToken)
+                if (res.TryGetValue("trustedAppToken", out object trustedAppToken) && trustedAppToken != null && trustedAppToken is SSOAppToken)
                 {
-                    tokens.Add((SSOAppToken)outObj2);
+                    tokens.Add((SSOAppToken)trustedAppToken);
                 }
-                if (res.TryGetValue("HttpCookieTokens", out object outObj3) && outObj3 != null
-                    && outObj3 is ArrayList tokenList)
+                if (res.TryGetValue("HttpCookieTokens", out object cookieTokensValue) && cookieTokensValue != null
+                    && cookieTokensValue is ArrayList cookieTokens)
                 {
                     // The foreach casts each element, so a list holding any other type throws
                     // InvalidCastException, which the IOException handler does not catch.
-                    foreach (HttpCookieToken o in tokenList)
+                    foreach (HttpCookieToken cookieToken in cookieTokens)
                     {
-                        tokens.Add(o);
+                        tokens.Add(cookieToken);
                     }
                 }
                 if (
-                    res.TryGetValue("HttpHeaderTokens", out object outObj4)
-                    && outObj4 != null
-                    && outObj4 is ArrayList tokenList2
+                    res.TryGetValue("HttpHeaderTokens", out object headerTokensValue)
+                    && headerTokensValue != null
+                    && headerTokensValue is ArrayList headerTokens
                 )
                 {
-                    foreach (SSOToken o in tokenList2)
+                    foreach (SSOToken headerToken in headerTokens)
                     {
-                        tokens.Add(o);
+                        tokens.Add(headerToken);
                     }
                 }
                 genToken = (SSOToken[])tokens.ToArray(typeof(SSOToken));
@@ -218,11 +218,11 @@ namespace com.teamcenter._ss.client.session
                     ["TCSSOAPPID"] = AppID,
                     ["TCSSOPSEUDOAPPID"] = pseudoAppID
                 };
-                object outObj;
-                if (Invoke(dataObj).TryGetValue("SSOAppToken", out outObj) && outObj != null
-                    && outObj is SSOAppToken)
+                object appToken;
+                if (Invoke(dataObj).TryGetValue("SSOAppToken", out appToken) && appToken != null
+                    && appToken is SSOAppToken)
                 {
-                    genToken = (SSOAppToken)outObj;
+                    genToken = (SSOAppToken)appToken;
                 }
             }
             catch (IOException ex)
@@ -248,15 +248,15 @@ namespace com.teamcenter._ss.client.session
                     ["sessionKey"] = mSessionInfo.getSessionKey(),
                     ["TCSSOAPPID"] = appID
                 };
-                if (Invoke(dataObj).TryGetValue("HttpCookieTokens", out object outObj) && outObj != null)
+                if (Invoke(dataObj).TryGetValue("HttpCookieTokens", out object cookieTokensValue) && cookieTokensValue != null)
                 {
                     // "as" yields null for any other collection type, which leaves the empty array
                     // in place rather than reaching the InvalidCastException handler.
-                    List<HttpCookieToken> myCook = outObj as List<HttpCookieToken>;
-                    if (myCook != null)
+                    List<HttpCookieToken> cookieTokens = cookieTokensValue as List<HttpCookieToken>;
+                    if (cookieTokens != null)
                     {
-                        Console.WriteLine("Type: " + outObj.GetType().ToString());
-                        cookieTokenArray = myCook.ToArray();
+                        Console.WriteLine("Type: " + cookieTokensValue.GetType().ToString());
+                        cookieTokenArray = cookieTokens.ToArray();
                     }
                 }
             }
