@@ -63,11 +63,11 @@ namespace Teamcenter.Client.Logging {
             // during an Add, and Add throws on a duplicate.
             lock (_loggerLock) {
                 if (!_loggers.ContainsKey(typeName)) {
-                    var current = System.Diagnostics.Process.GetCurrentProcess();
-                    string addinName = this.GetAddinName(current.ProcessName);
+                    var currentProcess = System.Diagnostics.Process.GetCurrentProcess();
+                    string addinName = this.GetAddinName(currentProcess.ProcessName);
                     // The per-add-in file path is built here, but sinks and levels come only
                     // from the appSettings read below.
-                    var tmp = Path.Combine(LogManager.GetLoggerRepository(), $"{addinName}_.log");
+                    var logFilePath = Path.Combine(LogManager.GetLoggerRepository(), $"{addinName}_.log");
                     // Enrichers are registered before ReadFrom.AppSettings, so configured
                     // enrichers are added after these; each name gets its own logger pipeline.
                     _logger = new LoggerConfiguration()
