@@ -210,7 +210,6 @@ namespace com.teamcenter.fms.servercache.proxy
                 }
                 else if (bootstrapFSCURIs != null && bootstrapFSCURIs.Length > 0)
                 {
-                    var sw2 = Stopwatch.StartNew();
                     result = InitViaBootstrap(clientIPAddress, bootstrapFSCURIs);
                 }
                 else
