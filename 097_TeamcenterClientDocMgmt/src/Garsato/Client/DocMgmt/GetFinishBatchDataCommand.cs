@@ -85,9 +85,9 @@ namespace Teamcenter.Client.DocMgmt
                 // Source holds comma-separated paths, and each path is dot-separated, e.g.
                 // "rel.Type,prop.Type" gives two paths of two items each.
                 string[] paths = request.Source.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                foreach (string str in paths)
+                foreach (string pathText in paths)
                 {
-                    string[] pathItems = !string.IsNullOrEmpty(str) ? str.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries) : null;
+                    string[] pathItems = !string.IsNullOrEmpty(pathText) ? pathText.Split(new[] { '.' }, StringSplitOptions.RemoveEmptyEntries) : null;
                     if (pathItems != null)
                     {
                         // RemoveEmptyEntries leaves this branch reachable only for input such as
@@ -98,12 +98,12 @@ namespace Teamcenter.Client.DocMgmt
                         }
                         else
                         {
-                            var temp = new List<string>();
+                            var pathItemList = new List<string>();
                             foreach (string item in pathItems)
                             {
-                                temp.Add(item);
+                                pathItemList.Add(item);
                             }
-                            navigationPaths.Add(temp);
+                            navigationPaths.Add(pathItemList);
                         }
                     }
                     else
@@ -118,7 +118,7 @@ namespace Teamcenter.Client.DocMgmt
                     ModelObjects = new List<TcModelObjectVMData>()
                 };
 
-                var dictionary = new Dictionary<string, string>();
+                var columnNameDictionary = new Dictionary<string, string>();
                 var keyValuePairProps = new List<KeyValuePair<string, string>>();
                 var colNames = new string[request.ColumnNames.Count];
 
@@ -132,13 +132,13 @@ namespace Teamcenter.Client.DocMgmt
 
                     //Condition to check if the 1st Item is a property name
                     //if it isnt, the object set navigation is via relation.
-                    bool flag = component.MetaTypeInfo.AllDescriptors.Contains(path.First());
+                    bool isPropertyPath = component.MetaTypeInfo.AllDescriptors.Contains(path.First());
                     // The same column name array is copied again for every path, so the last copy
                     // holds the request's column names.
                     request.ColumnNames.CopyTo(colNames);
-                    if (!flag)
+                    if (!isPropertyPath)
                     {
-                        HandleRelation(component, objectSetData, colNames, path, ref dictionary);
+                        HandleRelation(component, objectSetData, colNames, path, ref columnNameDictionary);
                     }
                     else
                     {
@@ -150,7 +150,7 @@ namespace Teamcenter.Client.DocMgmt
                 // properties are loaded in one call.
                 if (keyValuePairProps.Count > 0)
                 {
-                    HandleProperties(component, objectSetData, keyValuePairProps, colNames, ref dictionary);
+                    HandleProperties(component, objectSetData, keyValuePairProps, colNames, ref columnNameDictionary);
                 }
                 // An object set that found no model objects is left out of the result.
                 if (objectSetData.ModelObjects.Count > 0)
@@ -187,17 +187,17 @@ namespace Teamcenter.Client.DocMgmt
                     {
                         if (components.Count > 0)
                         {
-                            foreach (TcComponent component2 in components)
+                            foreach (TcComponent listedComponent in components)
                             {
                                 // Component lists are filtered by class name, case-insensitively,
                                 // or by subtype; a single component is passed on without this
                                 // check.
-                                if (pair.Value == null || (string.Compare(component2.MetaTypeInfo.ClassName, pair.Value, true) == 0) || component2.MetaTypeInfo.IsSubTypeOf(pair.Value))
+                                if (pair.Value == null || (string.Compare(listedComponent.MetaTypeInfo.ClassName, pair.Value, true) == 0) || listedComponent.MetaTypeInfo.IsSubTypeOf(pair.Value))
                                 {
                                     // The owning component is passed as the target so that a
                                     // missing column can be filled from the relation between the
                                     // two.
-                                    BuildMOVMData(requestedCols, objectSetData, component2, ref columnNameDictionary, component);
+                                    BuildMOVMData(requestedCols, objectSetData, listedComponent, ref columnNameDictionary, component);
                                 }
                             }
                         }
@@ -223,12 +223,12 @@ namespace Teamcenter.Client.DocMgmt
         {
             // The path becomes a navigator filter, e.g. ["Rel", "Item"] gives "-relationtype=Rel,
             // -type=Item"; paths with more than two items use only the first.
-            string text = "-relationtype=" + navPath.First();
+            string navigationFilter = "-relationtype=" + navPath.First();
             if (navPath.Count == 2)
             {
-                text += ", -type=" + navPath[1];
+                navigationFilter += ", -type=" + navPath[1];
             }
-            var navigator = new DataNavigator(component, text);
+            var navigator = new DataNavigator(component, navigationFilter);
             List<TcComponent> comps = navigator.GetTargets();
             foreach (TcComponent comp in comps)
             {
@@ -253,7 +253,7 @@ namespace Teamcenter.Client.DocMgmt
                 source.EnsureProperties(new List<string>(propertiesToEnsure));
                 var tcModelObjectVMData = new TcModelObjectVMData(source);
                 var unknownDisplayStrings = new List<DisplayString>();
-                var dictionary = new Dictionary<string, string>();
+                var newColumnTitles = new Dictionary<string, string>();
                 foreach (string propName in propertiesToEnsure)
                 {
                     ITcProperty property = source.GetProperty(propName);
@@ -264,7 +264,7 @@ namespace Teamcenter.Client.DocMgmt
                         if (!columnNameDictionary.ContainsKey(propName))
                         {
                             columnNameDictionary.Add(propName, value.DisplayName);
-                            dictionary.Add(propName, value.DisplayName);
+                            newColumnTitles.Add(propName, value.DisplayName);
                         }
                     }
                     else
@@ -273,14 +273,14 @@ namespace Teamcenter.Client.DocMgmt
                         // relation from the source up to the target supplies its name, type and
                         // display name.
                         var grmSecondaryDataNavigator = new GRMSecondaryDataNavigator(source, target);
-                        var r = grmSecondaryDataNavigator.GetRelation();
-                        if (r != null)
+                        var relation = grmSecondaryDataNavigator.GetRelation();
+                        if (relation != null)
                         {
                             var prop = new TcPropertyVMData();
-                            prop.Name = r.Category.ToString();
-                            prop.DisplayName = r.RelationType;
-                            prop.Value = r.RelationDisplayName;
-                            prop.RealValue = r.RelationDisplayName;
+                            prop.Name = relation.Category.ToString();
+                            prop.DisplayName = relation.RelationType;
+                            prop.Value = relation.RelationDisplayName;
+                            prop.RealValue = relation.RelationDisplayName;
                             tcModelObjectVMData.Properties.Add(propName, prop);
                         }
                         else
@@ -306,7 +306,7 @@ namespace Teamcenter.Client.DocMgmt
                         if (item.Value != null && item.Value != string.Empty)
                         {
                             columnNameDictionary.Add(item.Key, item.Value);
-                            dictionary.Add(item.Key, item.Value);
+                            newColumnTitles.Add(item.Key, item.Value);
                         }
                         else
                         {
@@ -315,19 +315,19 @@ namespace Teamcenter.Client.DocMgmt
                                 TcCommandBase._logger.Debug(string.Format("The Display value for {0} didn't return any results from SOA call. Hence setting the internal value as the Column Title", item.Key));
                             }
                             columnNameDictionary.Add(item.Key, item.Key);
-                            dictionary.Add(item.Key, item.Key);
+                            newColumnTitles.Add(item.Key, item.Key);
                         }
                     }
                 }
                 // Titles are added in requested column order, and only for columns first seen on
                 // this object, so the titles end up in the order the columns first appear.
-                if (dictionary.Count != 0)
+                if (newColumnTitles.Count != 0)
                 {
-                    foreach (var item2 in propertiesToEnsure)
+                    foreach (var columnName in propertiesToEnsure)
                     {
-                        if (dictionary.ContainsKey(item2))
+                        if (newColumnTitles.ContainsKey(columnName))
                         {
-                            objectSetData.PropertyTitles.Add(dictionary[item2]);
+                            objectSetData.PropertyTitles.Add(newColumnTitles[columnName]);
                         }
                     }
                 }
