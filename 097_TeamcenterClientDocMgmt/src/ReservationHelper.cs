@@ -269,7 +269,7 @@ namespace Teamcenter.Client.DocMgmt
             // earlier in this process.
             if (checkoutDlgDisplay == false || _doNotShowCOConfDlg == true)
             {
-                checkoutSucceeded = CheckoutDatset2(tcDatasets, reason, changeId);
+                checkoutSucceeded = CheckoutDatasets(tcDatasets, reason, changeId);
             }
             else // open check out dialog
             {
@@ -342,11 +342,11 @@ namespace Teamcenter.Client.DocMgmt
                 // choice.
                 _doNotShowCOConfDlg = checkoutDlg.DoNotShowAgain;
 
-                return CheckoutDatset2(tcDatasets, reason, changeId);
+                return CheckoutDatasets(tcDatasets, reason, changeId);
             }
         }
 
-        private static bool CheckoutDatset2(IList<ITcComponent> tcDatasets, string reason, string changeid)
+        private static bool CheckoutDatasets(IList<ITcComponent> tcDatasets, string reason, string changeid)
         {
             bool checkoutSucceeded = false;
 
@@ -480,8 +480,8 @@ namespace Teamcenter.Client.DocMgmt
                     MessageBoxResult result = MsgBox.Show(message, L10NExtension.Lookup("file_confirmcheckin", "TcDocMgmt"), MessageBoxButton.YesNo);
                     if (result == MessageBoxResult.Yes)
                     {
-                        var datasetsToCheckout = new List<ITcComponent> { comp };
-                        checkinSucceeded = ReservationPreferenceCheckAndCheckin(datasetsToCheckout);
+                        var datasetsToCheckin = new List<ITcComponent> { comp };
+                        checkinSucceeded = ReservationPreferenceCheckAndCheckin(datasetsToCheckin);
                     }
                 }
                 else
@@ -848,13 +848,13 @@ namespace Teamcenter.Client.DocMgmt
         /// <param name="datasets">List of datasets</param>
         public static void RefreshObjects(List<ITcComponent> datasets)
         {
-            var res = new List<ModelObject>();
+            var modelObjects = new List<ModelObject>();
             foreach (var dataset in datasets)
             {
-                res.Add(dataset.InnerObject as ModelObject);
+                modelObjects.Add(dataset.InnerObject as ModelObject);
             }
 
-            using (var refreshCmd = Fx.Commands.Core.DataManagementService.RefreshObjects(res))
+            using (var refreshCmd = Fx.Commands.Core.DataManagementService.RefreshObjects(modelObjects))
             {
                 var resp = refreshCmd.ExecuteSync();
                 if (resp.Error != null)
