@@ -155,14 +155,14 @@ namespace Teamcenter.Client.DocMgmt
         [MethodImpl(MethodImplOptions.Synchronized)]
         public static SaveSearchManager GetSaveSearchManager()
         {
-            SaveSearchManager subscriptionManager = null;
+            SaveSearchManager saveSearchManager = null;
             // TryFindResource also searches system resources and returns null when nothing
             // matches, so a missing entry takes the create path below.
-            object obj = Application.Current.TryFindResource(RESOURCE_LOOKUP_KEY);
-            if(obj == null)
+            object resource = Application.Current.TryFindResource(RESOURCE_LOOKUP_KEY);
+            if(resource == null)
             {
-                subscriptionManager = new SaveSearchManager();
-                Application.Current.Resources.Add(RESOURCE_LOOKUP_KEY, subscriptionManager);
+                saveSearchManager = new SaveSearchManager();
+                Application.Current.Resources.Add(RESOURCE_LOOKUP_KEY, saveSearchManager);
 
                 //Clear the SaveSaearchManager once the user is logged out of Teamcenter
                 Teamcenter.Client.Fx.Session.TcSession session = TcAppSessionMgr.TheInstance.GetOrRequestSession();
@@ -175,16 +175,16 @@ namespace Teamcenter.Client.DocMgmt
             }
             else
             {
-                subscriptionManager = obj as SaveSearchManager;
+                saveSearchManager = resource as SaveSearchManager;
                 // When another type occupies the key, null is returned and callers must handle it.
-                if(subscriptionManager == null)
+                if(saveSearchManager == null)
                 {
                     _log.Warn("Incompatible object type in dictionary under key: " + RESOURCE_LOOKUP_KEY);
-                    _log.Warn("Actual object type is " + obj.GetType().ToString());
+                    _log.Warn("Actual object type is " + resource.GetType().ToString());
                 }
             }
 
-            return subscriptionManager;
+            return saveSearchManager;
         }
 
         private static void session_SessionClosed(object sender, EventArgs e)

@@ -75,10 +75,10 @@ namespace Teamcenter.Client.DocMgmt
             bValid = false;
             // The lookup text is a format string: {0} gets a newline and {1} gets a newline plus
             // the folder name.
-            string text = string.Format(L10NExtension.Lookup("validlocationerror2", "TcDocMgmt"),
+            string message = string.Format(L10NExtension.Lookup("validlocationerror2", "TcDocMgmt"),
                 Environment.NewLine,
                 (Environment.NewLine + folderloc.DisplayName));
-            ShowUser.MsgBox.Show(text,
+            ShowUser.MsgBox.Show(message,
                        L10NExtension.Lookup("warning", "TcDocMgmt")
                    , MessageBoxButton.OK, MessageBoxImage.Warning);
 

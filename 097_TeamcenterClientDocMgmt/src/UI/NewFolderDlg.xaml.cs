@@ -151,11 +151,11 @@ namespace Teamcenter.Client.DocMgmt.UI
         
         void treeCtrl_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            object obj = treeCtrl.SelectedItem;
+            object selectedItem = treeCtrl.SelectedItem;
             // Picking a tree node replaces the target location, and so switches between folder and
             // task mode.
-            if (obj != null)
-                Location = (obj as TcComponentDisplayInstance).Component;
+            if (selectedItem != null)
+                Location = (selectedItem as TcComponentDisplayInstance).Component;
         }
 
         private void FolderName_TextChanged(object sender, TextChangedEventArgs e)
