@@ -179,7 +179,7 @@ namespace Teamcenter.Client.DocMgmt
                     IBOCreateDefinition ondefinitionType = input.GetCreateDefinition();
 
                     // For most cases, input.CreateDef will be reference equal to createDef its trying to match against.
-                    if ((object)ondefinitionType == (object)createDef)
+                    if (ondefinitionType == createDef)
                     {
                         lstInput.Add(input);
                     }

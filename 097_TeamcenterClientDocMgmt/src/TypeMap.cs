@@ -584,7 +584,7 @@ namespace Teamcenter.Client.DocMgmt
                         {
                             doc.Load(CurrentFile.FullName);
 
-                            _dsFile = (DisplayStringFile) (object) XmlHelper.DeserializeObject(doc.OuterXml,
+                            _dsFile = (DisplayStringFile) XmlHelper.DeserializeObject(doc.OuterXml,
                                                                                                typeof (
                                                                                                        DisplayStringFile));
                         }

@@ -771,7 +771,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                 // The credential manager's current discriminator is passed to the client as
                 // HOST_DISCRIMINATOR. This requires an active session when the client asks for
                 // configuration.
-                string hostDiscriminator = ((TcCredentialManager)(object)TcSessionManager.TheInstance.CurrentSession.SoaConnection.CredentialManager).CurrentDiscriminator;
+                string hostDiscriminator = ((TcCredentialManager)TcSessionManager.TheInstance.CurrentSession.SoaConnection.CredentialManager).CurrentDiscriminator;
                 response.Settings = new List<Pair>();
                 response.Settings.Add(new Pair("AllowGoHome", "false"));
                 response.Settings.Add(new Pair("AllowThemeChange", "false"));

@@ -352,7 +352,7 @@ namespace Teamcenter.Client.DocMgmt.UI
         {
             // Passing true expands every node except roles, so roles stay collapsed after a role
             // search.
-            expandTree((object)true);
+            expandTree(true);
         }
 
         private void expandTree(object criteria)
@@ -472,7 +472,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                         RefreshTree(filteredCurrentOrgData, false);
                         // False expands every node including roles, so the matched users are
                         // visible.
-                        expandTree((object)false);
+                        expandTree(false);
                     }
                 }
             }
