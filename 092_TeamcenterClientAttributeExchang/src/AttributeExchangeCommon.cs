@@ -267,7 +267,7 @@ namespace Teamcenter.Client.AttributeExchange
             bool oldLinked = oldProp.LinkToContent;
             Microsoft.Office.Core.MsoDocProperties oldType = oldProp.Type;
             object oldValue = oldLinked ? Type.Missing : oldProp.Value;
-            object oldSource = oldLinked ? (object)oldProp.LinkSource : Type.Missing;
+            object oldSource = oldLinked ? oldProp.LinkSource : Type.Missing;
             oldProp.Delete();
             if (recreate())
             {

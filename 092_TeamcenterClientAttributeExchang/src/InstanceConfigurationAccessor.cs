@@ -171,7 +171,7 @@ namespace Teamcenter.Client.AttributeExchange
                     }
 
                     configs.AddRange(value);
-                    _log.Debug(string.Format("dataset has the new prop, value = {0}", (object)((object)localProp.Value).ToString()));
+                    _log.Debug(string.Format("dataset has the new prop, value = {0}", localProp.Value.ToString()));
                 }
             }
             catch (Exception e)
