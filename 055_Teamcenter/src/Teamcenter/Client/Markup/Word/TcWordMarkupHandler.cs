@@ -86,7 +86,7 @@ namespace Teamcenter.Client.Markup.Word
                     object missing_obj = Type.Missing;
                     // NoReset false lets Word reset form fields when protection is applied.
                     object noresetpass = false;
-                    object passObject = password != null ? (object)password : missing_obj;
+                    object passObject = password != null ? password : missing_obj;
                     m_activeDocument.Protect((WinWord.WdProtectionType)type, ref noresetpass,
                         ref passObject, ref missing_obj, ref missing_obj);
                     resetReadonlyFileSavedflag();
