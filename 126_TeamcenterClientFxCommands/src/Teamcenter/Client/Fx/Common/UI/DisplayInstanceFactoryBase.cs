@@ -44,8 +44,8 @@ namespace Teamcenter.Client.Fx.Common.UI
                     if (observable != null)
                     {
                         observable.CollectionChanged += this.originalItems_CollectionChanged;
-                        _unHookObserver1 = true;
-                        _observer1 = observable;
+                        _unhookConstructorSource = true;
+                        _constructorSource = observable;
                     }
                 }
                 SetSeedObjects(originalItems);
@@ -76,13 +76,13 @@ namespace Teamcenter.Client.Fx.Common.UI
 		{
 			if (originalItems != null)
 			{
-                if (_observer2 != null)
+                if (_setSource != null)
                 {
-                    _observer2.CollectionChanged -= this.originalItems_CollectionChanged;
+                    _setSource.CollectionChanged -= this.originalItems_CollectionChanged;
                 }
                 originalItems.CollectionChanged += this.originalItems_CollectionChanged;
-                _unHookObserver2 = true;
-                _observer2 = originalItems;
+                _unhookSetSource = true;
+                _setSource = originalItems;
 				SetSeedObjects(originalItems);
 			}
 		}
@@ -269,10 +269,10 @@ namespace Teamcenter.Client.Fx.Common.UI
 		}
 
         #region Observable Control
-        private bool _unHookObserver1 = false;
-        private INotifyCollectionChanged _observer1 = null;
-        private bool _unHookObserver2 = false;
-        private INotifyCollectionChanged _observer2 = null;
+        private bool _unhookConstructorSource = false;
+        private INotifyCollectionChanged _constructorSource = null;
+        private bool _unhookSetSource = false;
+        private INotifyCollectionChanged _setSource = null;
 
         #region IDisposable Members
 
@@ -285,23 +285,23 @@ namespace Teamcenter.Client.Fx.Common.UI
         {
             if(disposing)
             {
-                if(_unHookObserver1)
+                if(_unhookConstructorSource)
                 {
-                    if(_observer1 != null)
+                    if(_constructorSource != null)
                     {
-                        _observer1.CollectionChanged -= this.originalItems_CollectionChanged;
+                        _constructorSource.CollectionChanged -= this.originalItems_CollectionChanged;
                     }
-                    _unHookObserver1 = false;
-                    _observer1 = null;
+                    _unhookConstructorSource = false;
+                    _constructorSource = null;
                 }
-                if (_unHookObserver2)
+                if (_unhookSetSource)
                 {
-                    if(_observer2 != null)
+                    if(_setSource != null)
                     {
-                        _observer2.CollectionChanged -= this.originalItems_CollectionChanged;
+                        _setSource.CollectionChanged -= this.originalItems_CollectionChanged;
                     }
-                    _unHookObserver2 = false;
-                    _observer2 = null;
+                    _unhookSetSource = false;
+                    _setSource = null;
                 }
 
                 if(_displayInstances != null)

@@ -59,8 +59,8 @@ namespace Teamcenter.Client.Fx.Common.UI
 
             _displayInstances.CollectionChanged += new NotifyCollectionChangedEventHandler(_displayInstances_CollectionChanged);
             // Remembers which collection was hooked so Dispose can unhook the same one.
-            _unHookObserver1 = true;
-            _observer1 = _displayInstances;
+            _unhookDisplayInstances = true;
+            _observedDisplayInstances = _displayInstances;
         }
 
         public void CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
@@ -246,8 +246,8 @@ namespace Teamcenter.Client.Fx.Common.UI
         private BulkObservableCollection<ITcDisplayInstance> _startList;
         private TcComponentDisplayInstance _startDispInstance;
         private IList<TcComponent> _rootItems;
-        private bool _unHookObserver1 = false;
-        private INotifyCollectionChanged _observer1 = null;
+        private bool _unhookDisplayInstances = false;
+        private INotifyCollectionChanged _observedDisplayInstances = null;
         protected ITcDisplayInstance _currentFocus = null;
         public event PropertyChangedEventHandler PropertyChanged;
 
@@ -261,14 +261,14 @@ namespace Teamcenter.Client.Fx.Common.UI
         {
             if (disposing)
             {
-                if (_unHookObserver1)
+                if (_unhookDisplayInstances)
                 {
-                    if (_observer1 != null)
+                    if (_observedDisplayInstances != null)
                     {
-                        _observer1.CollectionChanged -= new NotifyCollectionChangedEventHandler(_displayInstances_CollectionChanged);
+                        _observedDisplayInstances.CollectionChanged -= new NotifyCollectionChangedEventHandler(_displayInstances_CollectionChanged);
                     }
-                    _unHookObserver1 = false;
-                    _observer1 = null;
+                    _unhookDisplayInstances = false;
+                    _observedDisplayInstances = null;
                 }
 
                 if (_currentFocus != null)
