@@ -574,14 +574,14 @@ namespace Teamcenter.Client.Markup
                 }
 
                 // On a first commit m:disptext does not exist yet, so it is created here.
-                XmlNode xDisptextNode2 = xNode.SelectSingleNode("m:disptext", nsManager);
-                if (xDisptextNode2 == null)
+                XmlNode xCommittedDisptextNode = xNode.SelectSingleNode("m:disptext", nsManager);
+                if (xCommittedDisptextNode == null)
                 {
-                    xDisptextNode2 = xNode.OwnerDocument.CreateElement("m:disptext", TcMarkupManager.TcMarkup2009Str);
-                    xNode.AppendChild(xDisptextNode2);
+                    xCommittedDisptextNode = xNode.OwnerDocument.CreateElement("m:disptext", TcMarkupManager.TcMarkup2009Str);
+                    xNode.AppendChild(xCommittedDisptextNode);
                 }
 
-                xDisptextNode2.InnerText = xNewDisptextNode.InnerText;
+                xCommittedDisptextNode.InnerText = xNewDisptextNode.InnerText;
 
                 // The date is reset to the commit time. m:dispdate must exist, which
                 // PrepareNewDisposition ensures; if it is missing, the exception is caught and

@@ -93,8 +93,8 @@ namespace Teamcenter.Client.Markup.Commands
             // Integer division spreads 90 percent over the datasets; with 7 datasets each step is
             // 12, so progress ends at 94, not 100.
             Int32 chunk = 90 / _datasetList.Count;
-            String msg2 = L10NExtension.Lookup("markup_download_files", "TcMarkup");
-            ReportProgress(startVal, msg2);
+            String progressMessage = L10NExtension.Lookup("markup_download_files", "TcMarkup");
+            ReportProgress(startVal, progressMessage);
 
 
             List<ModelObject> objList = new List<ModelObject>();
@@ -116,7 +116,7 @@ namespace Teamcenter.Client.Markup.Commands
             {
                 DownloadOneFile(dataset);
                 startVal += chunk;
-                ReportProgress(startVal, msg2);
+                ReportProgress(startVal, progressMessage);
             }
 
             // Distinct removes repeated paths, such as two markups whose original file names give

@@ -142,14 +142,14 @@ namespace Teamcenter.Client.Markup.Commands
             // For 4 files each step is 22, so progress ends at 98; files done before a failure
             // stay uploaded and signed.
             Int32 chunk = 90 / _pathList.Count;
-            String msg2 = L10NExtension.Lookup("sign_upload_files", "TcMarkup");
-            ReportProgress(startVal, msg2);
+            String progressMessage = L10NExtension.Lookup("sign_upload_files", "TcMarkup");
+            ReportProgress(startVal, progressMessage);
 
             foreach (String path in _pathList)
             {
                 UploadOneFile(path);
                 startVal += chunk;
-                ReportProgress(startVal, msg2);
+                ReportProgress(startVal, progressMessage);
             }
 
             e.Result = _doneList;

@@ -41,48 +41,48 @@ namespace Teamcenter.Client.Markup.UI
             {
                 // Both arguments are expected to be markup XmlNodes; a null node makes the field
                 // lookups below throw, which is caught and treated as equal.
-                XmlNode xm1 = x as XmlNode;
-                XmlNode xm2 = y as XmlNode;
+                XmlNode markupA = x as XmlNode;
+                XmlNode markupB = y as XmlNode;
 
                 // An unrecognised sortBy leaves result at 0, so every pair compares equal.
                 if (sortBy == "menuOrder")
                 {
-                    int orderA = getOrderValue(xm1);
-                    int orderB = getOrderValue(xm2);
+                    int orderA = getOrderValue(markupA);
+                    int orderB = getOrderValue(markupB);
                     // Subtraction is safe for type values 0 to 3, but order values near the int
                     // limits could overflow and reverse the sign.
                     result = orderA - orderB;
                 }
                 else if (sortBy == "menuName")
                 {
-                    string author = xm1.SelectSingleNode("m:author", nsManager).InnerText;
-                    string author1 = xm2.SelectSingleNode("m:author", nsManager).InnerText;
-                    result = author.CompareTo(author1);
+                    string authorA = markupA.SelectSingleNode("m:author", nsManager).InnerText;
+                    string authorB = markupB.SelectSingleNode("m:author", nsManager).InnerText;
+                    result = authorA.CompareTo(authorB);
                 }
                 else if (sortBy == "menuUserID")
                 {
-                    string userid = xm1.SelectSingleNode("m:initial", nsManager).InnerText;
-                    string userid1 = xm2.SelectSingleNode("m:initial", nsManager).InnerText;
-                    result = userid.CompareTo(userid1);
+                    string initialA = markupA.SelectSingleNode("m:initial", nsManager).InnerText;
+                    string initialB = markupB.SelectSingleNode("m:initial", nsManager).InnerText;
+                    result = initialA.CompareTo(initialB);
                 }
                 else if (sortBy == "menuDate")
                 {
-                    string dateA = xm1.SelectSingleNode("m:date", nsManager).InnerText;
-                    string dateB = xm2.SelectSingleNode("m:date", nsManager).InnerText;
+                    string dateA = markupA.SelectSingleNode("m:date", nsManager).InnerText;
+                    string dateB = markupB.SelectSingleNode("m:date", nsManager).InnerText;
                     // DateTime.Parse uses the current culture, so a date text in another format
                     // throws and the pair is treated as equal.
                     result = DateTime.Parse(dateA).CompareTo(DateTime.Parse(dateB));
                 }
                 else if (sortBy == "menuComment")
                 {
-                    string strA = xm1.SelectSingleNode("m:text", nsManager).InnerText;
-                    string strB = xm2.SelectSingleNode("m:text", nsManager).InnerText;
-                    result = strA.CompareTo(strB);
+                    string commentA = markupA.SelectSingleNode("m:text", nsManager).InnerText;
+                    string commentB = markupB.SelectSingleNode("m:text", nsManager).InnerText;
+                    result = commentA.CompareTo(commentB);
                 }
                 else if (sortBy == "menuType")
                 {
-                    int typeA = getTypeValue(xm1);
-                    int typeB = getTypeValue(xm2);
+                    int typeA = getTypeValue(markupA);
+                    int typeB = getTypeValue(markupB);
                     result = typeA - typeB;
                 }
 
