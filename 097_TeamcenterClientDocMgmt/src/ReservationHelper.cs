@@ -888,23 +888,23 @@ namespace Teamcenter.Client.DocMgmt
                 foreach (var stale in staleDatasets)
                 {
                     string caption    = L10NExtension.Lookup("warning", "TcFxCommon");
-                    string msg        = string.Empty;
-                    string msg2       = string.Empty;
+                    string notMostRecentText = string.Empty;
+                    string getNewerVersionText = string.Empty;
 
                     if (openReadOnly)
                     {
                         // The read-only variants of the texts are used when the file is to be
                         // reopened read-only.
-                        msg =  L10NExtension.Lookup("reservation_notmostrecent2", "TcDocMgmt");
-                        msg2 = L10NExtension.Lookup("reservation_getnewerversion2", "TcDocMgmt");
+                        notMostRecentText = L10NExtension.Lookup("reservation_notmostrecent2", "TcDocMgmt");
+                        getNewerVersionText = L10NExtension.Lookup("reservation_getnewerversion2", "TcDocMgmt");
                     }
                     else
                     {
-                        msg =  L10NExtension.Lookup("reservation_notmostrecent", "TcDocMgmt");
-                        msg2 = L10NExtension.Lookup("reservation_getnewerversion", "TcDocMgmt");
+                        notMostRecentText = L10NExtension.Lookup("reservation_notmostrecent", "TcDocMgmt");
+                        getNewerVersionText = L10NExtension.Lookup("reservation_getnewerversion", "TcDocMgmt");
                     }
 
-                    string message = msg + System.Environment.NewLine + System.Environment.NewLine + msg2;
+                    string message = notMostRecentText + System.Environment.NewLine + System.Environment.NewLine + getNewerVersionText;
 
                     MessageBoxResult result = MsgBox.Show(message, caption, MessageBoxButton.YesNo);
 

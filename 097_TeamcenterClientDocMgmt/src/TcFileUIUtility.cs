@@ -1544,8 +1544,8 @@ namespace Teamcenter.Client.DocMgmt
                     bool isSiblingMatch = false;
                     foreach (TcComponent itemRevision in newItems)
                     {
-                        ITcProperty itemIDProp2 = itemRevision.GetProperty("item_id");
-                        if (itemIDProp2 != null && itemIDProp2.UiValue.Equals(itemIDProp.UiValue))
+                        ITcProperty newItemIDProp = itemRevision.GetProperty("item_id");
+                        if (newItemIDProp != null && newItemIDProp.UiValue.Equals(itemIDProp.UiValue))
                         {
                             isSiblingMatch = true;
                             break;

@@ -543,16 +543,16 @@ namespace Teamcenter.Client.DocMgmt
         private static TcComponent MatchResourcePool(string groupFullName, string role, TcComponent aSignoff)
         {
             TcComponent matchedSignoff = null;
-            // The display name has the form "Group - Role/Member"; idx1 points just past " - ".
-            // With "G.1 - Person/ED1", idx1 = 6 and idx2 = 12, so the group is "Person" and the
+            // The display name has the form "Group - Role/Member"; groupStart points just past " - ".
+            // With "G.1 - Person/ED1", groupStart = 6 and slashIndex = 12, so the group is "Person" and the
             // role is "ED1".
-            int idx1 = aSignoff.DisplayName.IndexOf(" - ")
+            int groupStart = aSignoff.DisplayName.IndexOf(" - ")
                 + 3;
-            int idx2 = aSignoff.DisplayName.IndexOf("/");
+            int slashIndex = aSignoff.DisplayName.IndexOf("/");
             // If " - " or "/" is missing, the substring bounds are invalid and this throws;
             // FindSignoff catches that and skips the signoff.
-            string sgroup = aSignoff.DisplayName.Substring(idx1, idx2 - idx1);
-            string srole = aSignoff.DisplayName.Substring(idx2 + 1);
+            string sgroup = aSignoff.DisplayName.Substring(groupStart, slashIndex - groupStart);
+            string srole = aSignoff.DisplayName.Substring(slashIndex + 1);
 
             if (TaskViewModelUtils.IsMatchedGroupRole(groupFullName, role, sgroup, srole))
             {

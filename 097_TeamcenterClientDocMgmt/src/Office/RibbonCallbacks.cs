@@ -305,9 +305,9 @@ namespace Teamcenter.Client.DocMgmt.Office
                 case PROPERTIES_RBN:
                 case SAVEDATASET_RBN:
                 case NEWITEM_WITH_DATASET_RBN:
-                   InvokeTcSessionCommand cmd2 = new InvokeTcSessionCommand(control){PerformHandshake = true};
-                    cmd2.CommandCompleted += GetTcSession_CommandCompleted; //Register for when this command completes.
-                    cmd2.ExecuteAsync(true);
+                   InvokeTcSessionCommand handshakeCommand = new InvokeTcSessionCommand(control){PerformHandshake = true};
+                    handshakeCommand.CommandCompleted += GetTcSession_CommandCompleted; //Register for when this command completes.
+                    handshakeCommand.ExecuteAsync(true);
                     break;
                 default:
                     PostSessionOnButton(control);
@@ -580,11 +580,11 @@ namespace Teamcenter.Client.DocMgmt.Office
                         }
  
                         //update to the latest task/worflow for the selection
-                        SelectionDataContext datacontext2 =
+                        SelectionDataContext activeDocumentContext =
                             _associatedAddin.GetDocumentContext(_associatedAddin.ActiveDocumentId);
                         if (taskpane != null)
                         {
-                            TaskViewModelUtils.SetupWorkflowViewModels(taskpane, datacontext2.PrimaryObject,
+                            TaskViewModelUtils.SetupWorkflowViewModels(taskpane, activeDocumentContext.PrimaryObject,
                                 taskpane.AppHost);
                         }
                     }

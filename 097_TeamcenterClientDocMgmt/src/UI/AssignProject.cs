@@ -199,10 +199,10 @@ namespace Teamcenter.Client.DocMgmt.UI
             protected void OnPropertyChanged(string name)
             {
                 PropertyChangedEventHandler handler = PropertyChanged;
-                var e1 = new PropertyChangedEventArgs(name);
+                var args = new PropertyChangedEventArgs(name);
                 if (handler != null)
                 {
-                    handler(this, e1);
+                    handler(this, args);
                 }
             }
             #endregion // End of INotifyPropertyChanged Implementation

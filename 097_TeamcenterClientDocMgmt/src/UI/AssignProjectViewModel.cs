@@ -744,14 +744,14 @@ namespace Teamcenter.Client.DocMgmt.UI
                 {
                     children.Add(obj as TcComponent);
 
-                    IList<ITcComponent> col1 = new List<ITcComponent>(CalculateChildrenHelper.GetChildComponents(
+                    IList<ITcComponent> folderChildren = new List<ITcComponent>(CalculateChildrenHelper.GetChildComponents(
                                                             new DataNavigator(obj), obj));
 
-                    IList<ITcComponent> col2 = RetrieveAllChildren(col1);
+                    IList<ITcComponent> descendants = RetrieveAllChildren(folderChildren);
                     
-                    if(col2 != null)
+                    if(descendants != null)
                     {
-                        foreach(ITcComponent o in col2)
+                        foreach(ITcComponent o in descendants)
                         {
                             children.Add(o as TcComponent);
                         }

@@ -193,9 +193,9 @@ namespace Teamcenter.Client.DocMgmt.UI
                     _dataNav = new DataNavigator(homeFolder);
                 }
 
-                var converter2 = new TcCompToTreeDataManagerConverter();
+                var tableConverter = new TcCompToTreeDataManagerConverter();
                 _currentTableItems = new ObservableCollection<TcComponent>(_dataNav.GetTargets());
-                section = converter2.Convert(_currentTableItems, null, null, null);
+                section = tableConverter.Convert(_currentTableItems, null, null, null);
                 tableControl.ItemsSource = (section as System.Collections.ObjectModel.ObservableCollection<ITcDisplayInstance>);
                 tableControl.SelectionMode = System.Windows.Controls.SelectionMode.Single;
             }

@@ -276,13 +276,13 @@ namespace Teamcenter.Client.DocMgmt.UI
                 using (CreateInstanceCommand comm = Teamcenter.Client.Fx.Commands.Workflow.WorkflowService.CreateInstance(
                         true, "", name, name, this.processDesc.Text, contextData))
                 {
-                    Teamcenter.Client.Fx.Commands.TcCommand<InstanceInfo>.TcCommandCompletedEventArgs e1 = comm.ExecuteSync();
-                    if (e1.Error == null)
+                    Teamcenter.Client.Fx.Commands.TcCommand<InstanceInfo>.TcCommandCompletedEventArgs createResult = comm.ExecuteSync();
+                    if (createResult.Error == null)
                     {
                         // Success is reported only when the call was not cancelled, returned
                         // service data, and HandleServiceData accepted that data.
-                        if (!e1.Cancelled && e1.Result != null && e1.Result.ServiceData != null &&
-                            SoaCommandHandler.HandleServiceData(e1.Result.ServiceData, "CreateInstance"))
+                        if (!createResult.Cancelled && createResult.Result != null && createResult.Result.ServiceData != null &&
+                            SoaCommandHandler.HandleServiceData(createResult.Result.ServiceData, "CreateInstance"))
                         {
                             Fx.Common.UI.ShowUser.MsgWin.Show(
                                 L10NExtension.Lookup("newproc_createsuccess", "TcDocMgmt") +
@@ -292,14 +292,14 @@ namespace Teamcenter.Client.DocMgmt.UI
                             HostRefreshProxy hrf = new HostRefreshProxy();
                             // The host is refreshed from the returned service data so the new
                             // process shows up.
-                            hrf.RefreshAfterCreate(e1.Result.ServiceData);
+                            hrf.RefreshAfterCreate(createResult.Result.ServiceData);
                         }
                     }
                     else
                     {
                         if (_log.IsDebugEnabled)
                         {
-                            _log.Debug(string.Format("Failed to create new process.Error={0}", e1.Error.Message));
+                            _log.Debug(string.Format("Failed to create new process.Error={0}", createResult.Error.Message));
                         }
                     }
                 }
