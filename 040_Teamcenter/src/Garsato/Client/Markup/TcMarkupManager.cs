@@ -1422,9 +1422,9 @@ namespace Teamcenter.Client.Markup
             // For example, "C:\t\a.docx" deletes files such as "C:\t\a.docx.u1.mrk" and
             // "C:\t\a.docx.extracted.mrk". The path must contain a backslash.
             String dir = path.Substring(0, path.LastIndexOf('\\'));
-            String obj = path.Substring(path.LastIndexOf('\\') + 1);
+            String fileName = path.Substring(path.LastIndexOf('\\') + 1);
 
-            foreach (String file in Directory.GetFiles(dir, obj + ".*.mrk"))
+            foreach (String file in Directory.GetFiles(dir, fileName + ".*.mrk"))
             {
                 File.Delete(file);
             }
@@ -1433,7 +1433,7 @@ namespace Teamcenter.Client.Markup
         void LoadMarkupFiles(String path, MarkupMode mode)
         {
             String dir = path.Substring(0, path.LastIndexOf('\\'));
-            String obj = path.Substring(path.LastIndexOf('\\') + 1);
+            String fileName = path.Substring(path.LastIndexOf('\\') + 1);
 
             List<String> objIDs = new List<String>();
             {
@@ -1449,7 +1449,7 @@ namespace Teamcenter.Client.Markup
                 }
                 else
                 {
-                    objIDs.Add(obj);
+                    objIDs.Add(fileName);
                 }
             }
 

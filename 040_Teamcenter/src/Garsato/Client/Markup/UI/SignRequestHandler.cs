@@ -80,8 +80,8 @@ namespace Teamcenter.Client.Markup.UI
                 {
                     // A control object is linked only when a UID is present and the name is not
                     // DMAPP_ORIGINATED_ID.
-                    TcComponent obj = session.ComponentFactory.GetComponent(controlObjUid);
-                    cmd.ControlObj = obj;
+                    TcComponent controlObject = session.ComponentFactory.GetComponent(controlObjUid);
+                    cmd.ControlObj = controlObject;
                 }
 
                 //Execute the save sign command
