@@ -69,14 +69,14 @@ namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
             // A missing flag counts as false; only a true flag creates InstancePermissions, so
             // otherwise _permissions stays null and any permission check that reaches it will
             // throw.
-            object flag = ContextManager.GetDataContext("AttrEx_Flag_UseInstance", _context);
-            if (flag == null)
+            object useInstanceValue = ContextManager.GetDataContext("AttrEx_Flag_UseInstance", _context);
+            if (useInstanceValue == null)
             {
                 useInstance = false;
             }
             else
             {
-                useInstance = (bool)flag;
+                useInstance = (bool)useInstanceValue;
             }
 
             if (useInstance)
