@@ -515,8 +515,8 @@ namespace Teamcenter.Client.DocMgmt.Office
                 }
                 else if (control.Id == TRANSFERCHECKOUT_RBN)
                 {
-                    var obj = (TcComponent)GetTarget();
-                    CheckoutTransferViewModel cotVM = new CheckoutTransferViewModel(obj);
+                    var target = (TcComponent)GetTarget();
+                    CheckoutTransferViewModel cotVM = new CheckoutTransferViewModel(target);
                     CheckoutTransfer cotDialog = new CheckoutTransfer();
                     EventHandler handle = null;
                     handle = delegate
@@ -530,8 +530,8 @@ namespace Teamcenter.Client.DocMgmt.Office
                 }
                 else if (control.Id == CHECKOUTHISTORY_RBN)
                 {
-                    var obj = (TcComponent)GetTarget();
-                    CheckoutHistoryViewModel cohVM = new CheckoutHistoryViewModel(obj);
+                    var target = (TcComponent)GetTarget();
+                    CheckoutHistoryViewModel cohVM = new CheckoutHistoryViewModel(target);
                     CheckoutHistory cohDialog = new CheckoutHistory();
                     EventHandler handle = null;
                     handle = delegate

@@ -159,7 +159,7 @@ namespace Teamcenter.Client.DocMgmt.Office
                         if (attrName == "WebClientURL")
                         {
                             object url = LinkUrlConstruct.GetLinkUrl(obj);
-                            object text = obj.DisplayName;
+                            object displayText = obj.DisplayName;
                             if (url == null)
                             {
                                 // Reported once after all rows are filled.
@@ -167,7 +167,7 @@ namespace Teamcenter.Client.DocMgmt.Office
                                 cell.Text = "Insert_notset".Lookup("TcDocMgmt");
                                 continue;
                             }
-                            activeDocument.Hyperlinks.Add(cell, ref url, ref oMissing, ref oMissing, ref text, ref oMissing);
+                            activeDocument.Hyperlinks.Add(cell, ref url, ref oMissing, ref oMissing, ref displayText, ref oMissing);
                         }
                         else if (obj.GetProperty(attrName) == null)
                         {
