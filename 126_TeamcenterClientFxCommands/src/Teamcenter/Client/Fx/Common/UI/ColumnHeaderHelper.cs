@@ -951,10 +951,10 @@ namespace Teamcenter.Client.Fx.Common.UI
                 _ignoreWidthChanged = true;
 
                 GridViewEx vGridViewEx = _lv.View as GridViewEx;
-                TranslateTransform vTT1 = _lv.FindName("tr1") as TranslateTransform;
+                TranslateTransform vTableTransform = _lv.FindName("tr1") as TranslateTransform;
 
-                if (vTT1 != null)
-                    vTT1.X += e.HorizontalChange;
+                if (vTableTransform != null)
+                    vTableTransform.X += e.HorizontalChange;
 
                 int lastFrozenColumnIndex = vGridViewEx.Columns.IndexOf(_lastFrozenColumn);
                 double _horizontalChange = e.HorizontalChange;
@@ -1113,9 +1113,9 @@ namespace Teamcenter.Client.Fx.Common.UI
                 }
             }
 
-            TranslateTransform vTT1 = _lv.FindName("tr1") as TranslateTransform;
-            if (vTT1 != null)
-                vTT1.X = 0;
+            TranslateTransform vTableTransform = _lv.FindName("tr1") as TranslateTransform;
+            if (vTableTransform != null)
+                vTableTransform.X = 0;
 
             // Widths are restored before the offset is reset, so the view goes back to the left
             // edge with every column at full width.
