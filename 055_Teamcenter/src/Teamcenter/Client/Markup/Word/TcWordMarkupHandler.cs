@@ -730,7 +730,7 @@ namespace Teamcenter.Client.Markup.Word
         {
             bool isReqMgmt = false;
 
-            object docid = ((ThisAddIn)(object)(apphost)).ActiveDocumentId;
+            object docid = ((ThisAddIn)apphost).ActiveDocumentId;
             LaunchContextData lnchData = null;
             if (docid != null)
             {
