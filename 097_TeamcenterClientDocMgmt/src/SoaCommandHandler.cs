@@ -552,8 +552,7 @@ namespace Teamcenter.Client.DocMgmt
             {
                 return null;
             }
-            Hashtable thumbnailFileTicketsMap = e.Result.ThumbnailFileTicketsMap;
-            return thumbnailFileTicketsMap;
+            return e.Result.ThumbnailFileTicketsMap;
         }
 
         /// <summary>

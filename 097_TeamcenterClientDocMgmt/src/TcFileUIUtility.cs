@@ -146,8 +146,7 @@ namespace Teamcenter.Client.DocMgmt
                     // HandleFilesReceived later know which file to open.
                     _selectedNamedReference = dlg.SelectedNamedReference;
 
-                    TcComponent f = dlg.SelectedFile as TcComponent;
-                    return f;
+                    return dlg.SelectedFile as TcComponent;
                 }
             }
             catch (Exception e)
@@ -1346,8 +1345,7 @@ namespace Teamcenter.Client.DocMgmt
         public bool FileSaveAsDataset()
         {
             _log.Debug("FileSaveAsDataset...");
-            bool getCheckinState = DoFileSaveAsDataset(null, string.Empty, string.Empty, null, string.Empty, null);
-            return getCheckinState;
+            return DoFileSaveAsDataset(null, string.Empty, string.Empty, null, string.Empty, null);
         }
 
         public bool DoFileSaveAsDataset(TcComponent tcDatasetParent, string datasetName, string datasetDescription, ITcTypeMap datasetType, string relationName, IDatasetTypeInfo tcDatasetTypeInfo)

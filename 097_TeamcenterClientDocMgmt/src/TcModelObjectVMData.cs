@@ -146,8 +146,7 @@ namespace Teamcenter.Client.DocMgmt
         {
             // Built by hand so only the uid and the property list are sent. The uid is inserted
             // without JSON escaping, so it must not contain quotes or backslashes.
-            string jsonPayload = "{\"uid\":\"" + this.Uid + "\", \"properties\":" + JsonConvert.SerializeObject(this.PropertyList) + "}";
-            return jsonPayload;
+            return "{\"uid\":\"" + this.Uid + "\", \"properties\":" + JsonConvert.SerializeObject(this.PropertyList) + "}";
         }
     }
 }

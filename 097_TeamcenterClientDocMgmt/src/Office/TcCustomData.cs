@@ -136,8 +136,7 @@ namespace Teamcenter.Client.DocMgmt.Office
                 // The descendant search returns the first element with this name at any depth, not
                 // only under a category.
                 String xpath = @"//i:" + unit;
-                CustomXMLNode unitNode = _plmPart.SelectSingleNode(xpath);
-                return unitNode;
+                return _plmPart.SelectSingleNode(xpath);
             }
             return null;
         }

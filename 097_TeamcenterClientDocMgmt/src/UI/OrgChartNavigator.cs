@@ -365,8 +365,7 @@ namespace Teamcenter.Client.DocMgmt.UI
 
         public static GroupMoniker NewInstance()
         {
-            GroupMoniker instance = new GroupMoniker();
-            return instance;
+            return new GroupMoniker();
         }
     }
 
@@ -401,8 +400,7 @@ namespace Teamcenter.Client.DocMgmt.UI
 
         public static RoleMoniker NewInstance()
         {
-            RoleMoniker instance = new RoleMoniker();
-            return instance;
+            return new RoleMoniker();
         }
     }
 

@@ -44,8 +44,7 @@ namespace Teamcenter.Client.DocMgmt.UI
         /// <param name="visualInfo">place to dock the element</param> 
         public IUIPart LoadPane(Type paneType, UIPartVisualInfo visualInfo)
         {
-            IUIPart uiPart = UIPartUtils.LoadOrOpenUIPart(paneType, visualInfo, _appHost, _selectionContext, _windowID);
-            return uiPart;
+            return UIPartUtils.LoadOrOpenUIPart(paneType, visualInfo, _appHost, _selectionContext, _windowID);
         }
 
         /// <summary>
