@@ -269,7 +269,7 @@ namespace Teamcenter.Client.DocMgmt
             // earlier in this process.
             if (checkoutDlgDisplay == false || _doNotShowCOConfDlg == true)
             {
-                checkoutSucceeded = CheckoutDatset2(tcDatasets, reason, changeId);
+                checkoutSucceeded = CheckoutDatasets(tcDatasets, reason, changeId);
             }
             else // open check out dialog
             {
@@ -342,11 +342,11 @@ namespace Teamcenter.Client.DocMgmt
                 // choice.
                 _doNotShowCOConfDlg = checkoutDlg.DoNotShowAgain;
 
-                return CheckoutDatset2(tcDatasets, reason, changeId);
+                return CheckoutDatasets(tcDatasets, reason, changeId);
             }
         }
 
-        private static bool CheckoutDatset2(IList<ITcComponent> tcDatasets, string reason, string changeid)
+        private static bool CheckoutDatasets(IList<ITcComponent> tcDatasets, string reason, string changeid)
         {
             bool checkoutSucceeded = false;
 
@@ -480,8 +480,8 @@ namespace Teamcenter.Client.DocMgmt
                     MessageBoxResult result = MsgBox.Show(message, L10NExtension.Lookup("file_confirmcheckin", "TcDocMgmt"), MessageBoxButton.YesNo);
                     if (result == MessageBoxResult.Yes)
                     {
-                        var datasetsToCheckout = new List<ITcComponent> { comp };
-                        checkinSucceeded = ReservationPreferenceCheckAndCheckin(datasetsToCheckout);
+                        var datasetsToCheckin = new List<ITcComponent> { comp };
+                        checkinSucceeded = ReservationPreferenceCheckAndCheckin(datasetsToCheckin);
                     }
                 }
                 else
@@ -848,13 +848,13 @@ namespace Teamcenter.Client.DocMgmt
         /// <param name="datasets">List of datasets</param>
         public static void RefreshObjects(List<ITcComponent> datasets)
         {
-            var res = new List<ModelObject>();
+            var modelObjects = new List<ModelObject>();
             foreach (var dataset in datasets)
             {
-                res.Add(dataset.InnerObject as ModelObject);
+                modelObjects.Add(dataset.InnerObject as ModelObject);
             }
 
-            using (var refreshCmd = Fx.Commands.Core.DataManagementService.RefreshObjects(res))
+            using (var refreshCmd = Fx.Commands.Core.DataManagementService.RefreshObjects(modelObjects))
             {
                 var resp = refreshCmd.ExecuteSync();
                 if (resp.Error != null)
@@ -888,23 +888,23 @@ namespace Teamcenter.Client.DocMgmt
                 foreach (var stale in staleDatasets)
                 {
                     string caption    = L10NExtension.Lookup("warning", "TcFxCommon");
-                    string msg        = string.Empty;
-                    string msg2       = string.Empty;
+                    string notMostRecentText = string.Empty;
+                    string getNewerVersionText = string.Empty;
 
                     if (openReadOnly)
                     {
                         // The read-only variants of the texts are used when the file is to be
                         // reopened read-only.
-                        msg =  L10NExtension.Lookup("reservation_notmostrecent2", "TcDocMgmt");
-                        msg2 = L10NExtension.Lookup("reservation_getnewerversion2", "TcDocMgmt");
+                        notMostRecentText = L10NExtension.Lookup("reservation_notmostrecent2", "TcDocMgmt");
+                        getNewerVersionText = L10NExtension.Lookup("reservation_getnewerversion2", "TcDocMgmt");
                     }
                     else
                     {
-                        msg =  L10NExtension.Lookup("reservation_notmostrecent", "TcDocMgmt");
-                        msg2 = L10NExtension.Lookup("reservation_getnewerversion", "TcDocMgmt");
+                        notMostRecentText = L10NExtension.Lookup("reservation_notmostrecent", "TcDocMgmt");
+                        getNewerVersionText = L10NExtension.Lookup("reservation_getnewerversion", "TcDocMgmt");
                     }
 
-                    string message = msg + System.Environment.NewLine + System.Environment.NewLine + msg2;
+                    string message = notMostRecentText + System.Environment.NewLine + System.Environment.NewLine + getNewerVersionText;
 
                     MessageBoxResult result = MsgBox.Show(message, caption, MessageBoxButton.YesNo);
 

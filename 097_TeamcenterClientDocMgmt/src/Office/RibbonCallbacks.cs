@@ -305,9 +305,9 @@ namespace Teamcenter.Client.DocMgmt.Office
                 case PROPERTIES_RBN:
                 case SAVEDATASET_RBN:
                 case NEWITEM_WITH_DATASET_RBN:
-                   InvokeTcSessionCommand cmd2 = new InvokeTcSessionCommand(control){PerformHandshake = true};
-                    cmd2.CommandCompleted += GetTcSession_CommandCompleted; //Register for when this command completes.
-                    cmd2.ExecuteAsync(true);
+                   InvokeTcSessionCommand handshakeCommand = new InvokeTcSessionCommand(control){PerformHandshake = true};
+                    handshakeCommand.CommandCompleted += GetTcSession_CommandCompleted; //Register for when this command completes.
+                    handshakeCommand.ExecuteAsync(true);
                     break;
                 default:
                     PostSessionOnButton(control);
@@ -515,8 +515,8 @@ namespace Teamcenter.Client.DocMgmt.Office
                 }
                 else if (control.Id == TRANSFERCHECKOUT_RBN)
                 {
-                    var obj = (TcComponent)GetTarget();
-                    CheckoutTransferViewModel cotVM = new CheckoutTransferViewModel(obj);
+                    var target = (TcComponent)GetTarget();
+                    CheckoutTransferViewModel cotVM = new CheckoutTransferViewModel(target);
                     CheckoutTransfer cotDialog = new CheckoutTransfer();
                     EventHandler handle = null;
                     handle = delegate
@@ -530,8 +530,8 @@ namespace Teamcenter.Client.DocMgmt.Office
                 }
                 else if (control.Id == CHECKOUTHISTORY_RBN)
                 {
-                    var obj = (TcComponent)GetTarget();
-                    CheckoutHistoryViewModel cohVM = new CheckoutHistoryViewModel(obj);
+                    var target = (TcComponent)GetTarget();
+                    CheckoutHistoryViewModel cohVM = new CheckoutHistoryViewModel(target);
                     CheckoutHistory cohDialog = new CheckoutHistory();
                     EventHandler handle = null;
                     handle = delegate
@@ -580,11 +580,11 @@ namespace Teamcenter.Client.DocMgmt.Office
                         }
  
                         //update to the latest task/worflow for the selection
-                        SelectionDataContext datacontext2 =
+                        SelectionDataContext activeDocumentContext =
                             _associatedAddin.GetDocumentContext(_associatedAddin.ActiveDocumentId);
                         if (taskpane != null)
                         {
-                            TaskViewModelUtils.SetupWorkflowViewModels(taskpane, datacontext2.PrimaryObject,
+                            TaskViewModelUtils.SetupWorkflowViewModels(taskpane, activeDocumentContext.PrimaryObject,
                                 taskpane.AppHost);
                         }
                     }
