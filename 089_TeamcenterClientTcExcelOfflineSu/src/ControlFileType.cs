@@ -39,8 +39,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         {
             Logger.WriteToLog("Entering ProbeInitRows()in ControlFile.cs...", LoggingLevels.Advanced.ToString());
 
-            int num = 0;
-            bool flag = true;
+            int firstFilledRow = 0;
+            bool keepScanning = true;
 
             try
             {
@@ -50,43 +50,43 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                     // here match only later UsedRange lookups, not Cells lookups.
                     for (int i = 1; i <= this._xlSheet.UsedRange.Rows.Count; i++)
                     {
-                        if (!flag)
+                        if (!keepScanning)
                         {
                             break;
                         }
 
                         for (int j = 1; j <= this._xlSheet.UsedRange.Columns.Count; j++)
                         {
-                            string text = (string)((Excel.Range)this._xlSheet.UsedRange[i, j]).Text;
+                            string cellText = (string)((Excel.Range)this._xlSheet.UsedRange[i, j]).Text;
 
-                            if (text != string.Empty)
+                            if (cellText != string.Empty)
                             {
-                                if (num == 0)
+                                if (firstFilledRow == 0)
                                 {
-                                    num = i;
+                                    firstFilledRow = i;
                                 }
                                 
-                                if (text.Equals("generic context", StringComparison.InvariantCultureIgnoreCase))
+                                if (cellText.Equals("generic context", StringComparison.InvariantCultureIgnoreCase))
                                 {
                                     this._contextStartRow = i;
                                     this._contextStartCol = j;
                                     break;
                                 }
 
-                                if (text.StartsWith("exclude type", StringComparison.InvariantCultureIgnoreCase))
+                                if (cellText.StartsWith("exclude type", StringComparison.InvariantCultureIgnoreCase))
                                 {
                                     this._contextEndRow = i;
                                     break;
                                 }
 
-                                if (text.StartsWith("ignored", StringComparison.InvariantCultureIgnoreCase) || text.StartsWith("implied", StringComparison.InvariantCultureIgnoreCase) || text.StartsWith("active", StringComparison.InvariantCultureIgnoreCase))
+                                if (cellText.StartsWith("ignored", StringComparison.InvariantCultureIgnoreCase) || cellText.StartsWith("implied", StringComparison.InvariantCultureIgnoreCase) || cellText.StartsWith("active", StringComparison.InvariantCultureIgnoreCase))
                                 {
                                     this._colSettingsRow = i;
                                     this._colSettingsCol = j;
                                     this._fieldsRow = this._colSettingsRow + 1;
                                     this._dataStartRow = this._colSettingsRow + 2;
                                     this._dataEndRow = this._xlSheet.UsedRange.Rows.Count;
-                                    flag = false;
+                                    keepScanning = false;
                                     break;
                                 }
                             }
@@ -238,100 +238,98 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 
             Logger.WriteToLog("Entering PFillContextInfo())in ControlFile.cs...", LoggingLevels.Advanced.ToString());
 
-            int num = 0;
+            int row = 0;
             // Values sit one column right of the labels.
             int column = this._contextStartCol + 1;
 
             if (this._xlSheet != null && this._contextStartRow > 0 && this._contextEndRow > 0)
             {
-                num = this._contextStartRow;
+                row = this._contextStartRow;
 
-                while (num <= this._contextEndRow)
+                while (row <= this._contextEndRow)
                 {
-                    string cellStr1 = string.Empty;
+                    string label = (string)((Excel.Range)this._xlSheet.UsedRange[row, this._contextStartCol]).Value2;
 
-                    cellStr1 = (string)((Excel.Range)this._xlSheet.UsedRange[num, this._contextStartCol]).Value2;
-
-                    if (cellStr1 == null)
+                    if (label == null)
                     {
-                        cellStr1 = string.Empty;
+                        label = string.Empty;
                     }
 
-                    if (cellStr1.Equals("generic context", StringComparison.InvariantCultureIgnoreCase))
+                    if (label.Equals("generic context", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        this._contextInfo.GenericContext = (string)((Excel.Range)this._xlSheet.UsedRange[num, column]).Value2;
+                        this._contextInfo.GenericContext = (string)((Excel.Range)this._xlSheet.UsedRange[row, column]).Value2;
                     }
 
-                    if (cellStr1.StartsWith("specific context type", StringComparison.InvariantCultureIgnoreCase))
+                    if (label.StartsWith("specific context type", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        int num2 = 0;
-                        bool flag = false;
+                        int lastInvalidCol = 0;
+                        bool nextCellEmpty = false;
 
                         // Names are read along this row and column letters along the row below.
                         // The scan stops at the first empty name cell.
-                        for (int i = column; !flag && i <= this._xlSheet.UsedRange.Columns.Count; i++)
+                        for (int i = column; !nextCellEmpty && i <= this._xlSheet.UsedRange.Columns.Count; i++)
                         {
-                            string cellStr2 = (string)((Excel.Range)this._xlSheet.UsedRange[num, i]).Value2;
-                            string cellStr3 = Convert.ToString(((Excel.Range)this._xlSheet.UsedRange[num + 1, i]).Value2);
+                            string contextName = (string)((Excel.Range)this._xlSheet.UsedRange[row, i]).Value2;
+                            string contextColumn = Convert.ToString(((Excel.Range)this._xlSheet.UsedRange[row + 1, i]).Value2);
 
-                            if (cellStr2 != null && cellStr3 != null && cellStr2 != string.Empty && cellStr3 != string.Empty)
+                            if (contextName != null && contextColumn != null && contextName != string.Empty && contextColumn != string.Empty)
                             {
                                 try
                                 {
                                     // Turns a column letter into a number by resolving
                                     // "<letter>1". For example, "C" gives 3. An invalid letter
                                     // throws, and the cell is then flagged.
-                                    cellStr3 = this._xlSheet.UsedRange.get_Range("" + cellStr3 + "1", Type.Missing).Column.ToString();
+                                    contextColumn = this._xlSheet.UsedRange.get_Range("" + contextColumn + "1", Type.Missing).Column.ToString();
 
-                                    this._contextInfo.AddSpecificContext(cellStr2, cellStr3);
+                                    this._contextInfo.AddSpecificContext(contextName, contextColumn);
                                 }
                                 catch
                                 {
-                                    ((Excel.Range)this._xlSheet.Cells[num + 1, i]).Interior.ColorIndex = 22;
+                                    ((Excel.Range)this._xlSheet.Cells[row + 1, i]).Interior.ColorIndex = 22;
 
-                                    ((Excel.Range)this._xlSheet.Cells[num + 1, i]).AddComment("Specific context " + cellStr3 + " is invalid.");
+                                    ((Excel.Range)this._xlSheet.Cells[row + 1, i]).AddComment("Specific context " + contextColumn + " is invalid.");
 
-                                    num2 = i;
+                                    lastInvalidCol = i;
 
                                     result = false;
                                 }
                             }
                             
-                            cellStr2 = (string)((Excel.Range)this._xlSheet.UsedRange[num, i + 1]).Value2;
+                            contextName = (string)((Excel.Range)this._xlSheet.UsedRange[row, i + 1]).Value2;
                             
-                            flag = (cellStr2 == null);
+                            nextCellEmpty = (contextName == null);
                         }
 
                         // Only the last invalid cell's comment is made visible.
-                        if (num2 > 0)
+                        if (lastInvalidCol > 0)
                         {
-                            ((Excel.Range)this._xlSheet.Cells[num + 1, num2]).Comment.Visible = true;
+                            ((Excel.Range)this._xlSheet.Cells[row + 1, lastInvalidCol]).Comment.Visible = true;
                         }
 
                         // The letter row below has been consumed, so it is skipped.
-                        num++;
+                        row++;
                     }
 
-                    if (cellStr1.StartsWith("exclude type", StringComparison.InvariantCultureIgnoreCase))
+                    if (label.StartsWith("exclude type", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        bool flag = false;
+                        bool nextCellEmpty = false;
 
-                        for (int i = column; !flag && i <= this._xlSheet.UsedRange.Columns.Count; i++)
+                        for (int i = column; !nextCellEmpty && i <= this._xlSheet.UsedRange.Columns.Count; i++)
                         {
-                            string cellStr2 = (string)((Excel.Range)this._xlSheet.UsedRange[num, i]).Value2;
+                            string excludedType = (string)((Excel.Range)this._xlSheet.UsedRange[row, i]).Value2;
 
-                            if (cellStr2 != null && cellStr2 != string.Empty)
+                            if (excludedType != null && excludedType != string.Empty)
                             {
-                                this._contextInfo.AddExcludedType(cellStr2);
+                                this._contextInfo.AddExcludedType(excludedType);
                             }
 
-                            cellStr2 = (string)((Excel.Range)this._xlSheet.UsedRange[num, i + 1]).Value2;
+                            excludedType = (string)((Excel.Range)this._xlSheet.UsedRange[row, i + 1]).Value2;
 
-                            flag = (cellStr2 == null);
+                            nextCellEmpty = (excludedType == null);
                         }
                     }
 
-                    num++;
+                    row++;
                 }
             }
             
@@ -344,74 +342,74 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         /// </summary>
         private int DetectControlFileType(bool useDefaultSetting)
         {
-            int num = -1;
-            int num2 = 0;
+            int cfType = -1;
+            int objectTypeCount = 0;
 
             if (this._xlSheet != null)
             {
                 try
                 {
-                    int num3 = 0;
-                    int num4 = 0;
-                    bool flag = false;
+                    int objectTypeCol = 0;
+                    int firstValueRow = 0;
+                    bool headerFound = false;
 
                     for (int i = 1; i <= this._xlSheet.UsedRange.Rows.Count; i++)
                     {
                         for (int j = 1; j <= this._xlSheet.UsedRange.Columns.Count; j++)
                         {
-                            string text = (string)(this._xlSheet.UsedRange[i, j] as Excel.Range).Text;
+                            string cellText = (string)(this._xlSheet.UsedRange[i, j] as Excel.Range).Text;
 
-                            if (text != null && text != string.Empty && text.Trim().Equals("objecttype", StringComparison.InvariantCultureIgnoreCase))
+                            if (cellText != null && cellText != string.Empty && cellText.Trim().Equals("objecttype", StringComparison.InvariantCultureIgnoreCase))
                             {
-                                num3 = j;
-                                num4 = i + 1;
-                                flag = true;
+                                objectTypeCol = j;
+                                firstValueRow = i + 1;
+                                headerFound = true;
                                 break;
                             }
                         }
 
-                        if (flag)
+                        if (headerFound)
                         {
                             break;
                         }
                     }
 
-                    if (num3 > 0)
+                    if (objectTypeCol > 0)
                     {
-                        for (int k = num4; k <= this._xlSheet.UsedRange.Rows.Count; k++)
+                        for (int k = firstValueRow; k <= this._xlSheet.UsedRange.Rows.Count; k++)
                         {
-                            string text2 = (string)(this._xlSheet.UsedRange[k, num3] as Excel.Range).Text;
+                            string valueText = (string)(this._xlSheet.UsedRange[k, objectTypeCol] as Excel.Range).Text;
 
-                            if (text2 != null && text2.Trim() != string.Empty)
+                            if (valueText != null && valueText.Trim() != string.Empty)
                             {
-                                num2++;
+                                objectTypeCount++;
                             }
                         }
                     }
 
-                    if (num2 == 1)
+                    if (objectTypeCount == 1)
                     {
-                        num = 1;
+                        cfType = 1;
                     }
-                    else if (num2 > 1)
+                    else if (objectTypeCount > 1)
                     {
-                        num = 2;
+                        cfType = 2;
                     }
                 }
                 catch (Exception ex)
                 {
                     Logger.WriteToLog(ex, LoggingLevels.Advanced.ToString());
 
-                    return num;
+                    return cfType;
                 }
             }
             
-            if (num == -1 && useDefaultSetting)
+            if (cfType == -1 && useDefaultSetting)
             {
-                num = 1;
+                cfType = 1;
             }
 
-            return num;
+            return cfType;
         }
 
         protected override void Dispose(bool disposing)
