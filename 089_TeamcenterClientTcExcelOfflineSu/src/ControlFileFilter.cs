@@ -317,9 +317,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         {
             if (columns != null && columns.Length != 0)
             {
-                SOAConnection sOAConnection = new SOAConnection();
+                SOAConnection connection = new SOAConnection();
 
-                sOAConnection.GetDatatypeforColumns(ref columns);
+                connection.GetDatatypeforColumns(ref columns);
             }
         }
 
@@ -332,28 +332,28 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         {
             try
             {
-                Hashtable hashtable = new Hashtable();
-                hashtable.Clear();
+                Hashtable dataSheetContext = new Hashtable();
+                dataSheetContext.Clear();
 
                 if (this._controlFileType.Contextinfo != null && this._controlFileType.Contextinfo.SpecificContext != null && this._controlFileType.Contextinfo.SpecificContext.Count > 0)
                 {
                     foreach (string key in this._controlFileType.Contextinfo.SpecificContext.Keys)
                     {
-                        hashtable.Add(key, this._controlFileType.Contextinfo.SpecificContext[key]);
+                        dataSheetContext.Add(key, this._controlFileType.Contextinfo.SpecificContext[key]);
 
-                        int num = Convert.ToInt32(this._controlFileType.Contextinfo.SpecificContext[key]);
+                        int controlSheetCol = Convert.ToInt32(this._controlFileType.Contextinfo.SpecificContext[key]);
 
                         for (int i = 0; i < cols.Length; i++)
                         {
-                            if (cols[i].ControlFileCol == num)
+                            if (cols[i].ControlFileCol == controlSheetCol)
                             {
-                                hashtable[key] = cols[i].ExcelFileCol;
+                                dataSheetContext[key] = cols[i].ExcelFileCol;
                                 break;
                             }
                         }
                     }
 
-                    this._controlFileType.Contextinfo.SpecificContext = hashtable;
+                    this._controlFileType.Contextinfo.SpecificContext = dataSheetContext;
                 }
             }
             catch
@@ -371,7 +371,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         {
             if (cols != null && cols.Length != 0)
             {
-                string text = string.Empty;
+                string previousActiveType = string.Empty;
 
                 for (int i = 0; i < cols.Length; i++)
                 {
@@ -392,21 +392,21 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 
                         if (cols[i].AssociatedType != null)
                         {
-                            if (cols[i].AssociatedType != text)
+                            if (cols[i].AssociatedType != previousActiveType)
                             {
                                 cols[i].IsStartCol = true;
                             }
 
-                            // When i is 0, text is empty, so this comparison only reaches cols[i -
-                            // 1] after an earlier Active column. It can still look at a non-Active
-                            // entry, which is the intent of this Implied check.
-                            if (cols[i].AssociatedType.Equals(text) && cols[i - 1].Descriptor == ColDescriptor.Implied)
+                            // When i is 0, previousActiveType is empty, so this comparison only
+                            // reaches cols[i - 1] after an earlier Active column. It can still look
+                            // at a non-Active entry, which is the intent of this Implied check.
+                            if (cols[i].AssociatedType.Equals(previousActiveType) && cols[i - 1].Descriptor == ColDescriptor.Implied)
                             {
                                 cols[i].IsStartCol = true;
                             }
                         }
 
-                        text = cols[i].AssociatedType;
+                        previousActiveType = cols[i].AssociatedType;
                     }
                 }
             }
@@ -424,8 +424,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
         /// </summary>
         private void AddColumn(ColType colType, string descriptor, string associatedType, string attributeName, string attributeValue, bool isStartCol, bool hasImpliedData, int controlFileCol, ref int excelFileCol, ref ArrayList colInfo)
         {
-            ColumnInfo column = null;
-            column = new ColumnInfo();
+            ColumnInfo column = new ColumnInfo();
 
             if (associatedType != null)
                 associatedType = associatedType.Trim();
