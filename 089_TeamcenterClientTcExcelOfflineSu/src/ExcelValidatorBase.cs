@@ -49,65 +49,64 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			ControlFileData instance = ControlFileData.getInstance();
 			DataFileParseResponse dataFileParseResponse = new DataFileParseResponse();
 			int percent = 0;
-			bool flag = true;
-			dataFileParseResponse.Success = flag;
+			bool success = true;
+			dataFileParseResponse.Success = success;
 			int dataStartRow = Utilities.DataStartRow;
 			_ = Utilities.DataHeaderRow;
 			int validColumns = GetValidColumns(xlSheet.UsedRange);
-			int num = xlSheet.UsedRange.Rows.Count;
-			int num2 = 0;
-			int num3 = 0;
+			int rowCount = xlSheet.UsedRange.Rows.Count;
+			int row = 0;
+			int col = 0;
 			ControlFileData instance2 = ControlFileData.getInstance();
 			TcObject tcObject = null;
 			TcRelation tcRelation = null;
 			idMap = new Hashtable();
-			Hashtable hashtable = new Hashtable();
+			Hashtable childInputsByParent = new Hashtable();
 			ReferenceDesignatorChildInfoInput referenceDesignatorChildInfoInput = null;
-			int num4 = 0;
-			int num5 = 0;
+			int qty = 0;
+			int qtyCol = 0;
 			string findNo = string.Empty;
 			int findNoCol = 0;
-			int num6 = 0;
 			int lastParentIDCol = 0;
 			ParseErrorManager parseErrorManager = new ParseErrorManager();
-			ArrayList arrayList = new ArrayList();
-			int num7 = num * validColumns;
-			int num8 = 0;
+			ArrayList validObjects = new ArrayList();
+			int totalCells = rowCount * validColumns;
+			int visitedCells = 0;
 			if (instance.ExcelColumnCount != validColumns)
 			{
 				_errorManager.LogError(0, 0, L10NExtension.Lookup("valbase_cb_col_num_mismatch", bundleId));
 				MessageBox.Show(L10NExtension.Lookup("valbase_cb_col_num_mismatch", bundleId));
-				flag = false;
+				success = false;
 			}
-			bool flag2 = false;
-			if (flag)
+			bool batchLimitReached = false;
+			if (success)
 			{
 				List<string> missingProperties = new List<string>();
 				ColumnInfo columnInfo = null;
-				for (num2 = dataStartRow; num2 <= num; num2++)
+				for (row = dataStartRow; row <= rowCount; row++)
 				{
-					PreprocessRow(xlSheet, num2);
-					for (num3 = 1; num3 <= validColumns; num3++)
+					PreprocessRow(xlSheet, row);
+					for (col = 1; col <= validColumns; col++)
 					{
 						try
 						{
 							// Stops scanning once the shared error list reaches
 							// Utilities.BatchSize; the break only leaves the column loop, and the
-							// flag2 check after it ends the row loop and shows the batch-size
-							// warning.
+							// batchLimitReached check after it ends the row loop and shows the
+							// batch-size warning.
 							if (_errorManager.Errors.Length >= Utilities.BatchSize)
 							{
-								flag2 = true;
+								batchLimitReached = true;
 								break;
 							}
-							ColumnInfo[] columnInfo2 = instance2.GetColumnInfo(num3);
-							if (columnInfo2 == null)
+							ColumnInfo[] columnDefs = instance2.GetColumnInfo(col);
+							if (columnDefs == null)
 							{
 								continue;
 							}
-							if (columnInfo2.Length >= 1)
+							if (columnDefs.Length >= 1)
 							{
-								columnInfo = columnInfo2[0];
+								columnInfo = columnDefs[0];
 							}
 							if (columnInfo.Descriptor == ColDescriptor.Implied || columnInfo.Descriptor == ColDescriptor.Ignored)
 							{
@@ -124,7 +123,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 								// itself has no cell of its own.
 								if (tcRelation != null && tcRelation.Attributes != null && tcRelation.Attributes.Length > 0 && tcRelation.ParentID == null)
 								{
-									parseErrorManager.LogError(num2, lastParentIDCol, L10NExtension.Lookup("dfval_base_relparentmiss", bundleId));
+									parseErrorManager.LogError(row, lastParentIDCol, L10NExtension.Lookup("dfval_base_relparentmiss", bundleId));
 								}
 								if (columnInfo.BaseType.ToLower().Equals("type") && tcObject != null)
 								{
@@ -144,26 +143,26 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 										{
 											referenceDesignatorChildInfoInput.FindNumber = findNo;
 											referenceDesignatorChildInfoInput.FindNoCol = findNoCol;
-											referenceDesignatorChildInfoInput.Quantity = num4;
-											referenceDesignatorChildInfoInput.QtyCol = num5;
+											referenceDesignatorChildInfoInput.Quantity = qty;
+											referenceDesignatorChildInfoInput.QtyCol = qtyCol;
 											if (tcRelation != null && tcRelation.ParentID != null)
 											{
-												if (hashtable[tcRelation.ParentID] != null)
+												if (childInputsByParent[tcRelation.ParentID] != null)
 												{
-													((ArrayList)hashtable[tcRelation.ParentID]).Add(referenceDesignatorChildInfoInput);
+													((ArrayList)childInputsByParent[tcRelation.ParentID]).Add(referenceDesignatorChildInfoInput);
 												}
 												else
 												{
-													hashtable.Add(tcRelation.ParentID, new ArrayList());
-													((ArrayList)hashtable[tcRelation.ParentID]).Add(referenceDesignatorChildInfoInput);
+													childInputsByParent.Add(tcRelation.ParentID, new ArrayList());
+													((ArrayList)childInputsByParent[tcRelation.ParentID]).Add(referenceDesignatorChildInfoInput);
 												}
 											}
 										}
-										arrayList.Add(tcObject);
+										validObjects.Add(tcObject);
 									}
 									else if (tcObject.Id != null && !(tcObject.Id == string.Empty))
 									{
-										flag = false;
+										success = false;
 										for (int i = 0; i < parseErrorManager.Errors.Length; i++)
 										{
 											AddErrorToValidator(parseErrorManager.Errors[i]);
@@ -171,7 +170,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 									}
 									else if (tcObject.Attributes != null && tcObject.Attributes.Length > 0)
 									{
-										flag = false;
+										success = false;
 										for (int j = 0; j < parseErrorManager.Errors.Length; j++)
 										{
 											AddErrorToValidator(parseErrorManager.Errors[j]);
@@ -199,10 +198,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 									// Quantity, find number and reference designator state belong
 									// to one relation, so they are reset whenever a new relation
 									// block begins.
-									num6 = 0;
 									referenceDesignatorChildInfoInput = null;
-									num4 = 0;
-									num5 = 0;
+									qty = 0;
+									qtyCol = 0;
 									findNo = string.Empty;
 									findNoCol = 0;
 									break;
@@ -214,97 +212,97 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 							// or else straight from the sheet's ObjectType column for this row. A
 							// non-empty cell with no matching definition is reported as unmapped
 							// data.
-							if (columnInfo2.Length > 1)
+							if (columnDefs.Length > 1)
 							{
-								string text = string.Empty;
-								if (columnInfo2[0].BaseType.Equals("type", StringComparison.InvariantCultureIgnoreCase))
+								string associatedType = string.Empty;
+								if (columnDefs[0].BaseType.Equals("type", StringComparison.InvariantCultureIgnoreCase))
 								{
 									if (tcObject != null && tcObject.Type != null && tcObject.Type != string.Empty)
 									{
-										text = tcObject.Type;
+										associatedType = tcObject.Type;
 									}
 									if (tcObject != null && (tcObject.Type == null || tcObject.Type == string.Empty))
 									{
-										int num9 = -1;
+										int objectTypeCol = -1;
 										if (instance2.Columns.Length > 0)
 										{
 											for (int k = 0; k < instance2.Columns.Length; k++)
 											{
 												if (instance2.Columns[k].Type == ColType.ObjectType)
 												{
-													num9 = instance2.Columns[k].ExcelFileCol;
+													objectTypeCol = instance2.Columns[k].ExcelFileCol;
 													break;
 												}
 											}
 										}
-										if (num9 != -1)
+										if (objectTypeCol != -1)
 										{
-											object value = xlSheet.UsedRange[num2, num9].Value2;
-											if (value != null)
+											object objectTypeValue = xlSheet.UsedRange[row, objectTypeCol].Value2;
+											if (objectTypeValue != null)
 											{
-												text = Convert.ToString(value);
+												associatedType = Convert.ToString(objectTypeValue);
 											}
 										}
 									}
 								}
-								if (columnInfo2[0].BaseType.Equals("relation", StringComparison.InvariantCultureIgnoreCase) && tcRelation != null && tcRelation.Name != null && tcRelation.Name != string.Empty)
+								if (columnDefs[0].BaseType.Equals("relation", StringComparison.InvariantCultureIgnoreCase) && tcRelation != null && tcRelation.Name != null && tcRelation.Name != string.Empty)
 								{
-									text = tcRelation.Name;
+									associatedType = tcRelation.Name;
 								}
-								if (text != string.Empty)
+								if (associatedType != string.Empty)
 								{
-									bool flag3 = false;
+									bool definitionMatched = false;
 									// No break is used, so if more than one definition matches,
 									// the last match wins.
-									for (int l = 0; l < columnInfo2.Length; l++)
+									for (int l = 0; l < columnDefs.Length; l++)
 									{
-										if (columnInfo2[l].AssociatedType.Equals(text.Trim(), StringComparison.InvariantCultureIgnoreCase))
+										if (columnDefs[l].AssociatedType.Equals(associatedType.Trim(), StringComparison.InvariantCultureIgnoreCase))
 										{
-											columnInfo = columnInfo2[l];
-											flag3 = true;
+											columnInfo = columnDefs[l];
+											definitionMatched = true;
 										}
 									}
-									if (!flag3)
+									if (!definitionMatched)
 									{
-										object value2 = xlSheet.UsedRange[num2, num3].Value2;
-										if (value2 != null && Convert.ToString(value2) != string.Empty && parseErrorManager != null)
+										object unmappedValue = xlSheet.UsedRange[row, col].Value2;
+										if (unmappedValue != null && Convert.ToString(unmappedValue) != string.Empty && parseErrorManager != null)
 										{
-											parseErrorManager.LogError(num2, num3, L10NExtension.Lookup("valbase_cb_errors_data_unmapped", bundleId));
+											parseErrorManager.LogError(row, col, L10NExtension.Lookup("valbase_cb_errors_data_unmapped", bundleId));
 										}
 									}
 								}
 							}
 							string currVal = string.Empty;
-							object value3 = xlSheet.UsedRange[num2, num3].Value2;
-							if (value3 != null)
+							object cellValue = xlSheet.UsedRange[row, col].Value2;
+							if (cellValue != null)
 							{
-								currVal = Convert.ToString(value3);
+								currVal = Convert.ToString(cellValue);
 							}
 							switch (columnInfo.Type)
 							{
 							case ColType.ObjectType:
-								ValidateObjectType(columnInfo, currVal, columnInfo2, num2, num3, ref tcObject, ref parseErrorManager);
+								ValidateObjectType(columnInfo, currVal, columnDefs, row, col, ref tcObject, ref parseErrorManager);
 								break;
 							case ColType.ObjectID:
-								ValidateObjectID(columnInfo, currVal, columnInfo2, num2, num3, ref tcObject, ref parseErrorManager);
+								ValidateObjectID(columnInfo, currVal, columnDefs, row, col, ref tcObject, ref parseErrorManager);
 								break;
 							case ColType.ObjectName:
-								ValidateObjectName(columnInfo, currVal, columnInfo2, num2, num3, ref tcObject, ref parseErrorManager);
+								ValidateObjectName(columnInfo, currVal, columnDefs, row, col, ref tcObject, ref parseErrorManager);
 								break;
 							case ColType.ObjectAttribute:
-								ValidateObjectAttribute(columnInfo, currVal, columnInfo2, num2, num3, ref tcObject, ref parseErrorManager);
+								ValidateObjectAttribute(columnInfo, currVal, columnDefs, row, col, ref tcObject, ref parseErrorManager);
 								break;
 							case ColType.RelationshipType:
-								ValidateRelationType(columnInfo, currVal, columnInfo2, num2, num3, ref tcRelation, ref parseErrorManager);
+								ValidateRelationType(columnInfo, currVal, columnDefs, row, col, ref tcRelation, ref parseErrorManager);
 								break;
 							case ColType.RelationStartObjectID:
-								ValidateRelationStartID(columnInfo, currVal, idMap, num2, num3, tcObject, ref tcRelation, ref parseErrorManager, ref lastParentIDCol);
+								ValidateRelationStartID(columnInfo, currVal, idMap, row, col, tcObject, ref tcRelation, ref parseErrorManager, ref lastParentIDCol);
 								break;
 							case ColType.RelationEndObjectID:
-								ValidateRelationEndID(columnInfo, currVal, idMap, num2, num3, tcObject, ref tcRelation, ref parseErrorManager);
+								ValidateRelationEndID(columnInfo, currVal, idMap, row, col, tcObject, ref tcRelation, ref parseErrorManager);
 								break;
 							case ColType.RelationAttribute:
-								ValidateRelationAttribute(columnInfo, currVal, num2, num3, ref num5, ref num4, ref findNoCol, ref findNo, ref tcRelation, ref referenceDesignatorChildInfoInput, ref parseErrorManager);
+								ValidateRelationAttribute(columnInfo, currVal, row, col, ref qtyCol, ref qty, ref findNoCol, ref findNo, ref tcRelation, ref referenceDesignatorChildInfoInput, ref parseErrorManager);
 								break;
 							}
 							// A column with implied data sets the type without a type cell.
@@ -332,16 +330,16 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 						catch (Exception ex)
 						{
 							Logger.WriteToLog(ex, "Advanced");
-							_errorManager.LogError(num2, num3, ex.Message);
-							flag = false;
+							_errorManager.LogError(row, col, ex.Message);
+							success = false;
 						}
-						num8++;
+						visitedCells++;
 						// Progress counts every cell visited, including skipped ones, against the
 						// used-range rows times valid columns. Rows above dataStartRow are never
 						// visited, so progress stays under 100 until it is forced to 100 on
 						// success. For example, 10 rows by 5 columns is 50 cells, so the 20th cell
 						// reports 40%.
-						percent = Convert.ToInt32((double)num8 / (double)num7 * 100.0);
+						percent = Convert.ToInt32((double)visitedCells / (double)totalCells * 100.0);
 						if (percent > 100)
 						{
 							percent = 100;
@@ -351,7 +349,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 						// UI events can be handled in the middle of validation.
 						System.Windows.Forms.Application.DoEvents();
 					}
-					if (flag2)
+					if (batchLimitReached)
 					{
 						MessageBox.Show(L10NExtension.Lookup("valbase_cb_erros_exceed_batch_sz", bundleId), L10NExtension.Lookup("common_message_header", bundleId), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						break;
@@ -366,7 +364,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 					if (dialogResult != DialogResult.Yes)
 					{
 						parseErrorManager.LogError(0, 0, L10NExtension.Lookup("valbase_cb_error_user_abort", bundleId));
-						flag = false;
+						success = false;
 					}
 					_showActiveWarning = false;
 				}
@@ -374,7 +372,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				// close it, so it is finished here with the same steps as in the loop.
 				if (tcRelation != null && tcRelation.Attributes != null && tcRelation.Attributes.Length > 0 && tcRelation.ParentID == null)
 				{
-					parseErrorManager.LogError(num2, lastParentIDCol, L10NExtension.Lookup("dfval_base_relparentmiss", bundleId));
+					parseErrorManager.LogError(row, lastParentIDCol, L10NExtension.Lookup("dfval_base_relparentmiss", bundleId));
 				}
 				if (tcObject != null)
 				{
@@ -389,26 +387,26 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 						{
 							referenceDesignatorChildInfoInput.FindNumber = findNo;
 							referenceDesignatorChildInfoInput.FindNoCol = findNoCol;
-							referenceDesignatorChildInfoInput.Quantity = num4;
-							referenceDesignatorChildInfoInput.QtyCol = num5;
+							referenceDesignatorChildInfoInput.Quantity = qty;
+							referenceDesignatorChildInfoInput.QtyCol = qtyCol;
 							if (tcRelation != null && tcRelation.ParentID != null)
 							{
-								if (hashtable[tcRelation.ParentID] != null)
+								if (childInputsByParent[tcRelation.ParentID] != null)
 								{
-									((ArrayList)hashtable[tcRelation.ParentID]).Add(referenceDesignatorChildInfoInput);
+									((ArrayList)childInputsByParent[tcRelation.ParentID]).Add(referenceDesignatorChildInfoInput);
 								}
 								else
 								{
-									hashtable.Add(tcRelation.ParentID, new ArrayList());
-									((ArrayList)hashtable[tcRelation.ParentID]).Add(referenceDesignatorChildInfoInput);
+									childInputsByParent.Add(tcRelation.ParentID, new ArrayList());
+									((ArrayList)childInputsByParent[tcRelation.ParentID]).Add(referenceDesignatorChildInfoInput);
 								}
 							}
 						}
-						arrayList.Add(tcObject);
+						validObjects.Add(tcObject);
 					}
 					else if (tcObject.Id != null && !(tcObject.Id == string.Empty))
 					{
-						flag = false;
+						success = false;
 						for (int m = 0; m < parseErrorManager.Errors.Length; m++)
 						{
 							AddErrorToValidator(parseErrorManager.Errors[m]);
@@ -416,7 +414,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 					}
 					else if (tcObject.Attributes != null && tcObject.Attributes.Length > 0)
 					{
-						flag = false;
+						success = false;
 						for (int n = 0; n < parseErrorManager.Errors.Length; n++)
 						{
 							AddErrorToValidator(parseErrorManager.Errors[n]);
@@ -427,32 +425,32 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 					parseErrorManager = null;
 				}
 				Logger.WriteToLog("Validating the excel worksheet done.", "Advanced");
-				if (hashtable.Count > 0)
+				if (childInputsByParent.Count > 0)
 				{
 					Logger.WriteToLog("Validating reference designator data...", "Advanced");
 					OnValidationProgress(percent, L10NExtension.Lookup("valbase_cb_rd_val_pct_complete", bundleId));
 					// Reference designators are checked per parent across all collected children.
 					// Any failure fails the whole run, and its errors are added subject to the
 					// batch limit.
-					foreach (string key in hashtable.Keys)
+					foreach (string key in childInputsByParent.Keys)
 					{
 						RefDesValidate refDesValidate = new RefDesValidate();
-						ArrayList arrayList2 = (ArrayList)hashtable[key];
-						if (arrayList2.Count <= 0)
+						ArrayList childInputList = (ArrayList)childInputsByParent[key];
+						if (childInputList.Count <= 0)
 						{
 							continue;
 						}
-						ReferenceDesignatorChildInfoInput[] array = new ReferenceDesignatorChildInfoInput[arrayList2.Count];
-						arrayList2.CopyTo(array);
-						ReferenceDesignatorResponse referenceDesignatorResponse = refDesValidate.Validate(array);
+						ReferenceDesignatorChildInfoInput[] childInputs = new ReferenceDesignatorChildInfoInput[childInputList.Count];
+						childInputList.CopyTo(childInputs);
+						ReferenceDesignatorResponse referenceDesignatorResponse = refDesValidate.Validate(childInputs);
 						if (!referenceDesignatorResponse.Success)
 						{
-							flag = false;
+							success = false;
 							if (referenceDesignatorResponse.ParseErrors != null)
 							{
-								for (int num10 = 0; num10 < referenceDesignatorResponse.ParseErrors.Length; num10++)
+								for (int errorIndex = 0; errorIndex < referenceDesignatorResponse.ParseErrors.Length; errorIndex++)
 								{
-									AddErrorToValidator(referenceDesignatorResponse.ParseErrors[num10]);
+									AddErrorToValidator(referenceDesignatorResponse.ParseErrors[errorIndex]);
 								}
 							}
 						}
@@ -462,7 +460,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			}
 			// Progress is forced to 100% only on success. The returned errors are always the
 			// shared _errorManager list, never the per-object managers.
-			if (flag)
+			if (success)
 			{
 				if (percent < 100)
 				{
@@ -475,7 +473,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			{
 				dataFileParseResponse.ParseErrors = _errorManager.Errors;
 			}
-			dataFileParseResponse.Success = flag;
+			dataFileParseResponse.Success = success;
 			Logger.WriteToLog("Leaving ExcelParser:ValidateExcelData() in ExcelParser.cs...", "Advanced");
 			return dataFileParseResponse;
 		}
@@ -512,7 +510,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				currentobjErrMgr.LogError(row, col, L10NExtension.Lookup("dfval_base_objecttypeabs", bundleId));
 				return;
 			}
-			bool flag = false;
+			bool typeFound = false;
 			// The type must match one of the column definitions that share this column, compared
 			// without regard to case. The type is stored even when it does not match, so later
 			// columns can still resolve by it.
@@ -520,11 +518,11 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			{
 				if (columnInfo[i].AssociatedType.Equals(cellValue.Trim(), StringComparison.InvariantCultureIgnoreCase))
 				{
-					flag = true;
+					typeFound = true;
 					currentColumn = columnInfo[i];
 				}
 			}
-			if (!flag)
+			if (!typeFound)
 			{
 				currentobjErrMgr.LogError(row, col, L10NExtension.Lookup("dfval_base_typeabscf", bundleId));
 			}
@@ -556,17 +554,17 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			{
 				return;
 			}
-			DateTime result;
+			DateTime parsedDate;
 			// ColDataType 2 is treated as a date. A value passes if DateTime.TryParse accepts it,
 			// or if it is a number that DateTime.FromOADate accepts as an Excel serial date;
 			// anything else is logged as an invalid date.
-			if (currentColumn.ColDataType == 2 && !string.IsNullOrEmpty(cellValue) && !DateTime.TryParse(cellValue, out result))
+			if (currentColumn.ColDataType == 2 && !string.IsNullOrEmpty(cellValue) && !DateTime.TryParse(cellValue, out parsedDate))
 			{
-				if (double.TryParse(cellValue, out var result2))
+				if (double.TryParse(cellValue, out var oaDate))
 				{
 					try
 					{
-						DateTime.FromOADate(result2);
+						DateTime.FromOADate(oaDate);
 					}
 					catch (ArgumentException ex)
 					{
@@ -610,15 +608,15 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				ValidateRelationEmpty(currentColumn, row, col, ref currentobjErrMgr);
 				return;
 			}
-			bool flag = false;
+			bool relationTypeFound = false;
 			for (int i = 0; i < columnInfo.Length; i++)
 			{
 				if (columnInfo[i].AssociatedType.Equals(cellValue.Trim(), StringComparison.InvariantCultureIgnoreCase))
 				{
-					flag = true;
+					relationTypeFound = true;
 				}
 			}
-			if (!flag)
+			if (!relationTypeFound)
 			{
 				currentobjErrMgr.LogError(row, col, L10NExtension.Lookup("dfval_base_reltypeabscf", bundleId));
 				return;
@@ -691,14 +689,14 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			{
 				return;
 			}
-			DateTime result;
-			if (!string.IsNullOrEmpty(cellValue) && cellValue.Trim() != string.Empty && currentColumn.ColDataType == 2 && !string.IsNullOrEmpty(cellValue) && !DateTime.TryParse(cellValue, out result))
+			DateTime parsedDate;
+			if (!string.IsNullOrEmpty(cellValue) && cellValue.Trim() != string.Empty && currentColumn.ColDataType == 2 && !string.IsNullOrEmpty(cellValue) && !DateTime.TryParse(cellValue, out parsedDate))
 			{
-				if (double.TryParse(cellValue, out var result2))
+				if (double.TryParse(cellValue, out var oaDate))
 				{
 					try
 					{
-						DateTime.FromOADate(result2);
+						DateTime.FromOADate(oaDate);
 					}
 					catch (ArgumentException ex)
 					{
@@ -813,21 +811,21 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 		protected int GetValidColumns(Microsoft.Office.Interop.Excel.Range range)
 		{
 			Logger.WriteToLog("Getting valid columns for excel spreadsheet validation...", "Advanced");
-			int num = 0;
-			string text = string.Empty;
+			int validColumns = 0;
+			string cellText = string.Empty;
 			for (int i = 1; i <= range.Columns.Count; i++)
 			{
 				for (int j = 1; j <= range.Rows.Count; j++)
 				{
-					text = Convert.ToString(range[j, i].Value2);
-					if (text != null && text.Trim() != string.Empty)
+					cellText = Convert.ToString(range[j, i].Value2);
+					if (cellText != null && cellText.Trim() != string.Empty)
 					{
-						num++;
+						validColumns++;
 						break;
 					}
 				}
 			}
-			return num;
+			return validColumns;
 		}
 
 		protected void HighlightCells(Worksheet xlControlSheet, ParseErrorManager parseLogger)
@@ -874,24 +872,24 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			List<string> invalidMFKPropertiesList = null;
 			if (!ValidateMFKOnObject(currObject, ref missingPropertiesList, ref notMarkedMFKPropertiesList, ref invalidMFKPropertiesList))
 			{
-				string str = PreparePropertiesString(missingPropertiesList);
-				string str2 = PreparePropertiesString(notMarkedMFKPropertiesList);
-				string str3 = PreparePropertiesString(invalidMFKPropertiesList);
+				string missingProps = PreparePropertiesString(missingPropertiesList);
+				string notMarkedProps = PreparePropertiesString(notMarkedMFKPropertiesList);
+				string invalidProps = PreparePropertiesString(invalidMFKPropertiesList);
 				if (!validatedMFKTypes.Contains(currObject.Type))
 				{
-					if (!string.IsNullOrEmpty(str))
+					if (!string.IsNullOrEmpty(missingProps))
 					{
-						string message = string.Format(L10NExtension.Lookup("mfk_prop_not_available", bundleId), currObject.Type, str);
+						string message = string.Format(L10NExtension.Lookup("mfk_prop_not_available", bundleId), currObject.Type, missingProps);
 						currentobjErrMgr.LogError(0, 0, message);
 					}
-					if (!string.IsNullOrEmpty(str2))
+					if (!string.IsNullOrEmpty(notMarkedProps))
 					{
-						string message = string.Format(L10NExtension.Lookup("mfk_prop_not_marked", bundleId), currObject.Type, str2);
+						string message = string.Format(L10NExtension.Lookup("mfk_prop_not_marked", bundleId), currObject.Type, notMarkedProps);
 						currentobjErrMgr.LogError(0, 0, message);
 					}
-					if (!string.IsNullOrEmpty(str3))
+					if (!string.IsNullOrEmpty(invalidProps))
 					{
-						string message = string.Format(L10NExtension.Lookup("mfk_prop_not_valid", bundleId), currObject.Type, str3);
+						string message = string.Format(L10NExtension.Lookup("mfk_prop_not_valid", bundleId), currObject.Type, invalidProps);
 						currentobjErrMgr.LogError(0, 0, message);
 					}
 					validatedMFKTypes.Add(currObject.Type);
@@ -926,8 +924,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 					{
 						if (!propName.Equals("item_id") && !propName.Equals("object_type"))
 						{
-							ColumnInfo columnInfo = mFKPropertiesList.Find((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.Equals(propName + "*"));
-							if (columnInfo == null)
+							ColumnInfo markedColumn = mFKPropertiesList.Find((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.Equals(propName + "*"));
+							if (markedColumn == null)
 							{
 								if (missingProperties == null)
 								{
@@ -935,8 +933,8 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 								}
 								missingProperties.Add(propName);
 							}
-							ColumnInfo columnInfo2 = mFKPropertiesList.Find((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.Equals(propName));
-							if (columnInfo == null && columnInfo2 != null)
+							ColumnInfo unmarkedColumn = mFKPropertiesList.Find((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.Equals(propName));
+							if (markedColumn == null && unmarkedColumn != null)
 							{
 								if (notMarkedMFKProperties == null)
 								{
@@ -946,10 +944,10 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 							}
 						}
 					}
-					List<ColumnInfo> list = mFKPropertiesList.FindAll((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.EndsWith("*"));
-					if (list != null && list.Count > 0)
+					List<ColumnInfo> starredColumns = mFKPropertiesList.FindAll((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.EndsWith("*"));
+					if (starredColumns != null && starredColumns.Count > 0)
 					{
-						foreach (ColumnInfo item in list)
+						foreach (ColumnInfo item in starredColumns)
 						{
 							if (!mFKPropertiesForObject.Contains(item.AttributeName.Replace("*", "")))
 							{
@@ -983,29 +981,29 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				{
 					return _mfkProps[_excelMFKTypes[currentObject.Type]];
 				}
-				string text = string.Empty;
+				string typeName = string.Empty;
 				List<string> mFKProperties = null;
 				TcMFKPropertyCommandResponse tcMFKPropertyCommandResponse = ExecuteMFKPropertyCommand(currentObject.Id, string.Empty);
 				if (tcMFKPropertyCommandResponse != null)
 				{
-					text = tcMFKPropertyCommandResponse.TypeName;
+					typeName = tcMFKPropertyCommandResponse.TypeName;
 					mFKProperties = tcMFKPropertyCommandResponse.MFKProperties;
 				}
-				if (string.IsNullOrEmpty(text))
+				if (string.IsNullOrEmpty(typeName))
 				{
-					text = currentObject.Type;
-					tcMFKPropertyCommandResponse = ExecuteMFKPropertyCommand(currentObject.Id, text);
+					typeName = currentObject.Type;
+					tcMFKPropertyCommandResponse = ExecuteMFKPropertyCommand(currentObject.Id, typeName);
 					if (tcMFKPropertyCommandResponse != null)
 					{
-						text = tcMFKPropertyCommandResponse.TypeName;
+						typeName = tcMFKPropertyCommandResponse.TypeName;
 						mFKProperties = tcMFKPropertyCommandResponse.MFKProperties;
 					}
 				}
-				if (!_mfkProps.ContainsKey(text))
+				if (!_mfkProps.ContainsKey(typeName))
 				{
-					_mfkProps.Add(text, mFKProperties);
+					_mfkProps.Add(typeName, mFKProperties);
 				}
-				_excelMFKTypes.Add(currentObject.Type, text);
+				_excelMFKTypes.Add(currentObject.Type, typeName);
 				return mFKProperties;
 			}
 			return null;
@@ -1023,22 +1021,22 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 
 		private string PreparePropertiesString(List<string> allProperties)
 		{
-			string text = string.Empty;
+			string joined = string.Empty;
 			if (allProperties != null && allProperties.Count > 0)
 			{
 				foreach (string item in allProperties)
 				{
-					text += item;
+					joined += item;
 					// A comma is added after every item that differs from the last one. With
 					// duplicate names equal to the last item, the separators can be lost:
 					// ["a","b","a"] gives "a,ba".
 					if (!allProperties[allProperties.Count - 1].Equals(item))
 					{
-						text += ",";
+						joined += ",";
 					}
 				}
 			}
-			return text;
+			return joined;
 		}
 
 		private void AddErrorToValidator(ParseError errorToLog)
