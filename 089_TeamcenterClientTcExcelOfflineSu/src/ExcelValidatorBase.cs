@@ -555,10 +555,10 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				return;
 			}
 			DateTime parsedDate;
-			// ColDataType 2 is treated as a date. A value passes if DateTime.TryParse accepts it,
+			// A PROP_date column is treated as a date. A value passes if DateTime.TryParse accepts it,
 			// or if it is a number that DateTime.FromOADate accepts as an Excel serial date;
 			// anything else is logged as an invalid date.
-			if (currentColumn.ColDataType == 2 && !string.IsNullOrEmpty(cellValue) && !DateTime.TryParse(cellValue, out parsedDate))
+			if (currentColumn.ColDataType == (int)PropertyValueTypes.PROP_date && !string.IsNullOrEmpty(cellValue) && !DateTime.TryParse(cellValue, out parsedDate))
 			{
 				if (double.TryParse(cellValue, out var oaDate))
 				{
@@ -690,7 +690,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				return;
 			}
 			DateTime parsedDate;
-			if (!string.IsNullOrEmpty(cellValue) && cellValue.Trim() != string.Empty && currentColumn.ColDataType == 2 && !string.IsNullOrEmpty(cellValue) && !DateTime.TryParse(cellValue, out parsedDate))
+			if (!string.IsNullOrEmpty(cellValue) && cellValue.Trim() != string.Empty && currentColumn.ColDataType == (int)PropertyValueTypes.PROP_date && !string.IsNullOrEmpty(cellValue) && !DateTime.TryParse(cellValue, out parsedDate))
 			{
 				if (double.TryParse(cellValue, out var oaDate))
 				{
