@@ -1213,11 +1213,11 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
             // throws.
             if (response != null && response.ItemData.Length > 0)
             {
-                Teamcenter.Services.Internal.Loose.Vendormanagement._2008_05.VendorManagement.ItemIDData obj =
+                Teamcenter.Services.Internal.Loose.Vendormanagement._2008_05.VendorManagement.ItemIDData itemData =
                     response.ItemData[0];
-                if (obj.ItemID != null)
+                if (itemData.ItemID != null)
                 {
-                    retId1 = obj.ItemID;
+                    retId1 = itemData.ItemID;
                 }
 
             }
