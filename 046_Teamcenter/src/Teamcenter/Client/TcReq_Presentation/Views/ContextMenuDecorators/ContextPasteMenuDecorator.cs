@@ -633,10 +633,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                             _logger.Debug("Paste As New Context Menu Execute");
                             DependencyObject treeCtrl = sender as DependencyObject;
                             RMTaskPane taskPane = VisualTreeHelperEx.FindAncestorByType(treeCtrl, typeof(BaseTaskPane), false) as RMTaskPane; 
-                            var obj = Clipboard.GetDataObject().GetData(typeof(ClipboardDataContainer));
-                            if (obj != null)
+                            var clipboardData = Clipboard.GetDataObject().GetData(typeof(ClipboardDataContainer));
+                            if (clipboardData != null)
                             {
-                                List<TcReqNodeContainer> theNodeContainers = (obj as ClipboardDataContainer).DataObjects;
+                                List<TcReqNodeContainer> theNodeContainers = (clipboardData as ClipboardDataContainer).DataObjects;
                                 string docKey = GetDocumentFullPath(sender);
                                 List<TcReqNode> destNodes = new List<TcReqNode>();
                                 string errMsg = string.Empty;
@@ -908,15 +908,12 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
         /// <param name="target"></param>
         private static bool IsTargetNodeInHierarchy(TcReqNode cutnode, TcReqNode target)
         {
-            bool flag = false;
-
             if (cutnode.Uid == target.Uid)
                 return true;
 
             foreach (TcReqNode child in cutnode.Children)
             {
-                flag = IsTargetNodeInHierarchy(child as TcReqNode, target);
-                if (flag)
+                if (IsTargetNodeInHierarchy(child as TcReqNode, target))
                     return true;
             }
             return false;
@@ -929,10 +926,9 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
         /// <param name="target"></param>
         private static bool IsParentSame(TcReqNode cutnode, TcReqNode target)
         {
-            bool flag = false;
             if (cutnode.Parent.Key == target.Key)
                 return true;
-            return flag;
+            return false;
         }
 
         /// <summary>
