@@ -1060,8 +1060,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
             // The document's view model is found by the document key and its RandWord method is
             // called by reflection, so a missing key throws and a renamed method fails only at run
             // time. The returned value becomes the id attribute of the new propsdt.
-            object obj = ((IDictionary<string, object>)TcReqUserSession.Instance.ReqDocViewModels)[_docKey];
-            object retVal = obj.GetType().InvokeMember("RandWord", BindingFlags.InvokeMethod, null, obj, null);
+            object docViewModel = TcReqUserSession.Instance.ReqDocViewModels[_docKey];
+            object retVal = docViewModel.GetType().InvokeMember("RandWord", BindingFlags.InvokeMethod, null, docViewModel, null);
 
             propsdt = new XElement(rt + "propsdt", new XAttribute("id", retVal.ToString()));
 

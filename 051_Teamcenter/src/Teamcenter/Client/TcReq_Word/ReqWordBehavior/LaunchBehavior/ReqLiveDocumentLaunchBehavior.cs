@@ -51,7 +51,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.LaunchBehavior
             Microsoft.Office.Interop.Word.Document wordApp = officeDoc as Microsoft.Office.Interop.Word.Document;
             // The view model is found by the document's FullName, so the lookup depends on the
             // path under which the document was registered. The indexer throws if no entry exists.
-            TcReqWordDocViewModel docViewModel = ((IDictionary<string, object>)TcReqUserSession.Instance.ReqDocViewModels)[wordApp.FullName] as TcReqWordDocViewModel;
+            TcReqWordDocViewModel docViewModel = TcReqUserSession.Instance.ReqDocViewModels[wordApp.FullName] as TcReqWordDocViewModel;
             if (docViewModel == null)
             {
                 return;
