@@ -1062,7 +1062,6 @@ namespace Teamcenter.Client.TcReq_Word
                 var stPos = ((object)itemrnginfo.StartPos);
                 var endPos = ((object)itemrnginfo.EndPos);
                 var controlRange = _wordDocument.Range(ref stPos, ref endPos);
-                rangeObject = new object();
                 rangeObject = controlRange;
                 rangeObjects.Add(rangeObject);
             }
