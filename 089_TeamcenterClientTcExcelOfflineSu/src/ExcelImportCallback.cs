@@ -87,7 +87,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				if (string.IsNullOrEmpty(Utilities.ExportLocale) && string.IsNullOrEmpty(isReImportSheet))
 				{
 					ActiveCulture culture = ActiveCulture.AddAsResource();
-					if ((object)culture != null && culture.CultureInfo != null && culture.CultureInfo.Name != string.Empty)
+					if (culture != null && culture.CultureInfo != null && culture.CultureInfo.Name != string.Empty)
 					{
 						Utilities.ExportLocale = culture.CultureInfo.Name.Replace("-", "_");
 					}
@@ -102,11 +102,11 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			{
 				// Login is attempted once; the loop below keeps retrying until a session exists or
 				// the user answers No.
-				if ((object)TcSessionManager.TheInstance.CurrentSession == null)
+				if (TcSessionManager.TheInstance.CurrentSession == null)
 				{
 					TcSessionManager.TheInstance.GetSession();
 				}
-				while ((object)TcSessionManager.TheInstance.CurrentSession == null)
+				while (TcSessionManager.TheInstance.CurrentSession == null)
 				{
 					if (MessageBox.Show(L10NExtension.Lookup("Login_Failed_Retry", BundleName), L10NExtension.Lookup("common_message_header", BundleName), MessageBoxButtons.YesNo) == DialogResult.No)
 					{
@@ -122,7 +122,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 				if (string.IsNullOrEmpty(Utilities.ExportLocale) && string.IsNullOrEmpty(isReImportSheet))
 				{
 					ActiveCulture culture = ActiveCulture.AddAsResource();
-					if ((object)culture != null && culture.CultureInfo != null && culture.CultureInfo.Name != string.Empty)
+					if (culture != null && culture.CultureInfo != null && culture.CultureInfo.Name != string.Empty)
 					{
 						Utilities.ExportLocale = culture.CultureInfo.Name.Replace("-", "_");
 					}
@@ -229,7 +229,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 		protected override void DoInit()
 		{
 			base.DoInit();
-			Addin = (object)_associatedAddin as Teamcenter.Client.TcExcelAddin.ThisAddIn;
+			Addin = _associatedAddin as Teamcenter.Client.TcExcelAddin.ThisAddIn;
 			// Change tracking always starts off, matching the checkbox state when the ribbon
 			// loads.
 			Utilities.ChangeTrackingMode = 0;
