@@ -138,14 +138,14 @@ namespace Teamcenter.Client.TcKeywordParserLib
 
                         if (isHeadingsFound)
                         {
-                            string text = (String)wordApp.ActiveDocument.Sentences[(int)para].Text;
+                            string sentenceText = wordApp.ActiveDocument.Sentences[(int)para].Text;
                             toRange = para;
                             if (para < objDocSentenceCount)
                             {
                                 // A trailing paragraph mark means the heading paragraph ends here;
                                 // if the next paragraph is also a heading, this block closes now
                                 // so each heading paragraph becomes its own entry.
-                                if (text.Substring(text.Length - 1).Equals("\r"))
+                                if (sentenceText.Substring(sentenceText.Length - 1).Equals("\r"))
                                 {
                                     // Reads sentence para + 1, which exists because para < Count
                                     // is checked above.
