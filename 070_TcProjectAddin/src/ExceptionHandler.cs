@@ -15,8 +15,8 @@ namespace TcProjectAddin
         public static void handleException(string className, string method, string message, int level, Exception e)
         {
             Logger.log(className, method, message + " " + e, level);
-            string text = level < Logger.ERROR ? e.Message : message + Environment.NewLine + e.Message;
-            Show(text, level);
+            string shownMessage = level < Logger.ERROR ? e.Message : message + Environment.NewLine + e.Message;
+            Show(shownMessage, level);
         }
 
         public static void logError(string className, string method, string message)
