@@ -1759,8 +1759,8 @@ namespace Teamcenter.Client.TcReq_Infrastructure.Helpers {
                     for (var j = 0; j < result.ArrayOfResults[i].ObjectUIDS.Length; j++)
                     {
                         var uid = result.ArrayOfResults[i].ObjectUIDS[j];
-                        var obj = (ModelObject)TcSessionManager.TheInstance.CurrentSession.ComponentFactory.GetComponent(uid).InnerObject;
-                        modelObjects.Add(obj);
+                        var modelObject = (ModelObject)TcSessionManager.TheInstance.CurrentSession.ComponentFactory.GetComponent(uid).InnerObject;
+                        modelObjects.Add(modelObject);
                     }
                 }
                 if (modelObjects != null && modelObjects.Count > 0)
