@@ -254,7 +254,6 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
         /// </summary>
         static public string GetPreference(string preferenceName)
         {
-            string val = string.Empty;
             return Connection.GetPreference(preferenceName, "user");
         }
 
@@ -263,7 +262,6 @@ namespace Teamcenter.Client.TcExcelOfflineSupport.TcConnect
         /// </summary>
         static public string GetPreference(string preferenceName, string scope)
         {
-            string val = string.Empty;
             return Connection.GetPreference(preferenceName, scope);
         }
 
