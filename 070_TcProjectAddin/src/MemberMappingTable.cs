@@ -455,8 +455,7 @@ namespace TcProjectAddin
             // The stored list is returned as a copy, and is not changed.
             if (tcMemberList != null)
             {
-                ArrayList list = new ArrayList(tcMemberList);
-                return list;
+                return new ArrayList(tcMemberList);
             }
             else
                 return null;
