@@ -37,10 +37,10 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
             int i = 0;
             string rd;
             int qty;
-            ArrayList list = new ArrayList();
-            ArrayList ar = new ArrayList();
-            ArrayList rArray = new ArrayList();
-            ArrayList rdArray = new ArrayList();
+            ArrayList findNumbers = new ArrayList();
+            ArrayList rowDesignatorLists = new ArrayList();
+            ArrayList allDesignators = new ArrayList();
+            ArrayList allDesignatorRows = new ArrayList();
             string referenceDesignatorSettings = TcConnect.Utilities.GetPreference("PS_Reference_Designator_Validation");
             // Only the exact string "true" turns on each check; any other value, not just "false",
             // skips it.
@@ -178,13 +178,14 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                         {
                             for (int i2 = 0; i2 < _rdList.Length; i2++)
                             {
-                                rArray.Add(_rdList[i2]);
-                                rdArray.Add(_rowNumber);
+                                allDesignators.Add(_rdList[i2]);
+                                allDesignatorRows.Add(_rowNumber);
                             }
-                            ar.Add(_rdList);
-                            // Indexing ar[i] works because i only advances when an entry is added
-                            // to ar, so it always points at the row just added.
-                            if ((((string[])ar[i]).Length) != qty)
+                            rowDesignatorLists.Add(_rdList);
+                            // Indexing rowDesignatorLists[i] works because i only advances when
+                            // an entry is added to rowDesignatorLists, so it always points at the
+                            // row just added.
+                            if ((((string[])rowDesignatorLists[i]).Length) != qty)
                             {
                                 response.Success = false;
                                 _refDesErrMgr.LogError(_rowNumber, _qtyColumn, "Quantity doesn't match the number of unpacked reference designator values");
@@ -201,21 +202,21 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                     }
                 }
                 _allRdArray = new string[1];
-                _allRdArray = (string[])rArray.ToArray(typeof(string));
+                _allRdArray = (string[])allDesignators.ToArray(typeof(string));
                 _allRowArray = new int[1];
-                _allRowArray = (int[])rdArray.ToArray(typeof(int));
+                _allRowArray = (int[])allDesignatorRows.ToArray(typeof(int));
                 int collectiveLen = 0;
-                for (int i3 = 0; i3 < ar.Count; i3++)
+                for (int i3 = 0; i3 < rowDesignatorLists.Count; i3++)
                 {
-                    collectiveLen = collectiveLen + ((string[])ar[i3]).Length;
+                    collectiveLen = collectiveLen + ((string[])rowDesignatorLists[i3]).Length;
                 }
                 _allChildRdValues = new string[collectiveLen];
                 int j1 = 0;
-                for (int i4 = 0; i4 < ar.Count; i4++)
+                for (int i4 = 0; i4 < rowDesignatorLists.Count; i4++)
                 {
-                    for (int j2 = 0; j2 < ((string[])ar[i4]).Length; j2++)
+                    for (int j2 = 0; j2 < ((string[])rowDesignatorLists[i4]).Length; j2++)
                     {
-                        _allChildRdValues[j1] = ((string[])ar[i4])[j2];
+                        _allChildRdValues[j1] = ((string[])rowDesignatorLists[i4])[j2];
                         j1++;
                     }
                 }
@@ -267,12 +268,12 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                             response.Success = false;
                             _refDesErrMgr.LogError(input[j].Row, _findNumColumn, "Duplicate Find Number found against multiple occurences of the same child.");
                         }
-                        list.Add(findNumberValue.ToString());
+                        findNumbers.Add(findNumberValue.ToString());
                         rowArray.Add(input[j].Row);
                     }
                 }
                 int[] fNrowArray = (int[])rowArray.ToArray(typeof(int));
-                string[] findNumArray = (string[])list.ToArray(typeof(string));
+                string[] findNumArray = (string[])findNumbers.ToArray(typeof(string));
                 if (j == input.Length)
                 {
                     UniqueValidation(findNumArray, fNrowArray, _findNumColumn, "Duplicate Find numbers found.");
