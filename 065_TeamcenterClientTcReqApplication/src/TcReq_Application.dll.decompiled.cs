@@ -171,16 +171,16 @@ namespace Teamcenter.Client.TcReq_Application
 		/// </summary>
 		public object GetCachedObjectByKey(object key)
 		{
-			object result = null;
-			if (_dataCache != null && _dataCache.Count > 0 && _dataCache.TryGetValue(key, out result))
+			object cached = null;
+			if (_dataCache != null && _dataCache.Count > 0 && _dataCache.TryGetValue(key, out cached))
 			{
-				return result;
+				return cached;
 			}
 			if (_logger.IsDebugEnabled)
 			{
 				_logger.Debug("Unable to find cached object for key - " + key);
 			}
-			return result;
+			return cached;
 		}
 	}
 	public static class TcSoaCommunicationService
@@ -215,10 +215,10 @@ namespace Teamcenter.Client.TcReq_Application
 		public static IList<TcMetadataProperty> GetRequiredProperties(List<string> boTypes)
 		{
 			return (from p in ((ITcSoaValueFactory)new TcSoaValueFactory()).ConvertTcCreateDescriptor(TcSoaCommunicationHelper.GetRequiredProperties(boTypes)).Descendants("tcObjectRequiredProperties")
-				select p.Elements("RequiredProperties").Aggregate(new List<TcMetadataProperty>(), (List<TcMetadataProperty> list, XElement mp) =>
+				select p.Elements("RequiredProperties").Aggregate(new List<TcMetadataProperty>(), (List<TcMetadataProperty> nodeProperties, XElement mp) =>
 				{
-					list.Add(TcMetadataPropertyFactory.BuildTcMetadataPropertiesPlain(mp));
-					return list;
+					nodeProperties.Add(TcMetadataPropertyFactory.BuildTcMetadataPropertiesPlain(mp));
+					return nodeProperties;
 				})).Aggregate(new List<TcMetadataProperty>(), (List<TcMetadataProperty> outerList, List<TcMetadataProperty> lst) =>
 				{
 					outerList.AddRange(lst);
@@ -475,7 +475,7 @@ namespace Teamcenter.Client.TcReq_Application
 			{
 				throw new ArgumentNullException("propDescOutput");
 			}
-			List<TcReqPropDescInfo> list = new List<TcReqPropDescInfo>();
+			List<TcReqPropDescInfo> propInfos = new List<TcReqPropDescInfo>();
 			foreach (PropDescOutput2 propDesc in propDescOutput)
 			{
 				TcReqPropDescInfo propInfo = new TcReqPropDescInfo();
@@ -486,9 +486,9 @@ namespace Teamcenter.Client.TcReq_Application
 				{
 					propInfo.LovValues = propDesc.PropertyDesc.Lov.GetPropertyDisplayableValues(propDesc.PropName).ToList();
 				}
-				list.Add(propInfo);
+				propInfos.Add(propInfo);
 			}
-			return list;
+			return propInfos;
 		}
 
 		/// <summary>
