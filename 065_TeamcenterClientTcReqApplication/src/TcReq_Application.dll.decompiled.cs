@@ -214,7 +214,7 @@ namespace Teamcenter.Client.TcReq_Application
 		/// </summary>
 		public static IList<TcMetadataProperty> GetRequiredProperties(List<string> boTypes)
 		{
-			return (from p in ((ITcSoaValueFactory)new TcSoaValueFactory()).ConvertTcCreateDescriptor(TcSoaCommunicationHelper.GetRequiredProperties(boTypes)).Descendants("tcObjectRequiredProperties")
+			return (from p in new TcSoaValueFactory().ConvertTcCreateDescriptor(TcSoaCommunicationHelper.GetRequiredProperties(boTypes)).Descendants("tcObjectRequiredProperties")
 				select p.Elements("RequiredProperties").Aggregate(new List<TcMetadataProperty>(), (List<TcMetadataProperty> nodeProperties, XElement mp) =>
 				{
 					nodeProperties.Add(TcMetadataPropertyFactory.BuildTcMetadataPropertiesPlain(mp));
@@ -352,7 +352,7 @@ namespace Teamcenter.Client.TcReq_Application
 			Dictionary<string, string> createdObjects = TcSoaCommunicationHelper.CreateSpecification(specName, specBOType);
 			if (createdObjects != null && createdObjects.Count > 0)
 			{
-				((Dictionary<string, object>)response.SOAObjects).Add("UID", createdObjects["UID"]);
+				response.SOAObjects.Add("UID", createdObjects["UID"]);
 				response.Success = true;
 			}
 			return response;
@@ -380,14 +380,14 @@ namespace Teamcenter.Client.TcReq_Application
 				TcSoaValueFactory valueFactory = new TcSoaValueFactory();
 				response.SOAObjects = new Dictionary<string, object>();
 				Dictionary<string, Hashtable> hashTableProperties = new Dictionary<string, Hashtable>();
-				((ITcSoaValueFactory)valueFactory).ConvertRequiredPropsToSOACompat(requiredProperties, hashTableProperties);
+				valueFactory.ConvertRequiredPropsToSOACompat(requiredProperties, hashTableProperties);
 				string traceLinkUid = TcSoaCommunicationHelper.CreateTraceLink(primaryUIDs, secondaryUIDs, subTypeName, hashTableProperties);
 				// Success is set to true even when no UID comes back. In that case SOAObjects is
 				// empty, so callers must check for "TraceLinkUID" rather than rely on Success
 				// alone.
 				if (!string.IsNullOrEmpty(traceLinkUid))
 				{
-					((Dictionary<string, object>)response.SOAObjects).Add("TraceLinkUID", traceLinkUid);
+					response.SOAObjects.Add("TraceLinkUID", traceLinkUid);
 				}
 				response.Success = true;
 				return response;
