@@ -313,7 +313,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                 
                 // Each value is either a string array of ID, data and item ID, or a string that
                 // already holds them separated by commas.
-                foreach (object item in ((Dictionary<object, object>)output).Values)
+                foreach (object item in output.Values)
                 {
                     string value = string.Empty;
                     string[] parts = null;
