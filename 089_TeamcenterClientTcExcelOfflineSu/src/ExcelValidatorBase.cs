@@ -571,9 +571,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 						currentobjErrMgr.LogError(row, col, L10NExtension.Lookup("dfval_base_invdate", bundleId));
 						Logger.WriteToLog(ex, "Advanced");
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						Logger.WriteToLog(ex2, "Advanced");
+						Logger.WriteToLog(ex, "Advanced");
 					}
 				}
 				else
@@ -703,9 +703,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 						currentobjErrMgr.LogError(row, col, L10NExtension.Lookup("dfval_base_invdate", bundleId));
 						Logger.WriteToLog(ex, "Advanced");
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						Logger.WriteToLog(ex2, "Advanced");
+						Logger.WriteToLog(ex, "Advanced");
 					}
 				}
 				else
