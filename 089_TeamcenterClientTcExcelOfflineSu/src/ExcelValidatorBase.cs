@@ -916,15 +916,15 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 						throw new NullReferenceException("Control File Data is null.");
 					}
 				}
-				List<ColumnInfo> mFKPropertiesList = new List<ColumnInfo>(_cfData.Columns);
-				List<string> mFKPropertiesForObject = GetMFKPropertiesForObject(currentObject);
-				if (mFKPropertiesForObject != null)
+				List<ColumnInfo> allColumns = new List<ColumnInfo>(_cfData.Columns);
+				List<string> mfkProperties = GetMFKPropertiesForObject(currentObject);
+				if (mfkProperties != null)
 				{
-					foreach (string propName in mFKPropertiesForObject)
+					foreach (string propName in mfkProperties)
 					{
 						if (!propName.Equals("item_id") && !propName.Equals("object_type"))
 						{
-							ColumnInfo markedColumn = mFKPropertiesList.Find((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.Equals(propName + "*"));
+							ColumnInfo markedColumn = allColumns.Find((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.Equals(propName + "*"));
 							if (markedColumn == null)
 							{
 								if (missingProperties == null)
@@ -933,7 +933,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 								}
 								missingProperties.Add(propName);
 							}
-							ColumnInfo unmarkedColumn = mFKPropertiesList.Find((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.Equals(propName));
+							ColumnInfo unmarkedColumn = allColumns.Find((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.Equals(propName));
 							if (markedColumn == null && unmarkedColumn != null)
 							{
 								if (notMarkedMFKProperties == null)
@@ -944,12 +944,12 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 							}
 						}
 					}
-					List<ColumnInfo> starredColumns = mFKPropertiesList.FindAll((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.EndsWith("*"));
+					List<ColumnInfo> starredColumns = allColumns.FindAll((ColumnInfo v) => v.AssociatedType.Equals(currentObject.Type) && v.AttributeName.EndsWith("*"));
 					if (starredColumns != null && starredColumns.Count > 0)
 					{
 						foreach (ColumnInfo item in starredColumns)
 						{
-							if (!mFKPropertiesForObject.Contains(item.AttributeName.Replace("*", "")))
+							if (!mfkProperties.Contains(item.AttributeName.Replace("*", "")))
 							{
 								if (inValidMFKProperties == null)
 								{
@@ -982,41 +982,41 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 					return _mfkProps[_excelMFKTypes[currentObject.Type]];
 				}
 				string typeName = string.Empty;
-				List<string> mFKProperties = null;
-				TcMFKPropertyCommandResponse tcMFKPropertyCommandResponse = ExecuteMFKPropertyCommand(currentObject.Id, string.Empty);
-				if (tcMFKPropertyCommandResponse != null)
+				List<string> mfkProperties = null;
+				TcMFKPropertyCommandResponse response = ExecuteMFKPropertyCommand(currentObject.Id, string.Empty);
+				if (response != null)
 				{
-					typeName = tcMFKPropertyCommandResponse.TypeName;
-					mFKProperties = tcMFKPropertyCommandResponse.MFKProperties;
+					typeName = response.TypeName;
+					mfkProperties = response.MFKProperties;
 				}
 				if (string.IsNullOrEmpty(typeName))
 				{
 					typeName = currentObject.Type;
-					tcMFKPropertyCommandResponse = ExecuteMFKPropertyCommand(currentObject.Id, typeName);
-					if (tcMFKPropertyCommandResponse != null)
+					response = ExecuteMFKPropertyCommand(currentObject.Id, typeName);
+					if (response != null)
 					{
-						typeName = tcMFKPropertyCommandResponse.TypeName;
-						mFKProperties = tcMFKPropertyCommandResponse.MFKProperties;
+						typeName = response.TypeName;
+						mfkProperties = response.MFKProperties;
 					}
 				}
 				if (!_mfkProps.ContainsKey(typeName))
 				{
-					_mfkProps.Add(typeName, mFKProperties);
+					_mfkProps.Add(typeName, mfkProperties);
 				}
 				_excelMFKTypes.Add(currentObject.Type, typeName);
-				return mFKProperties;
+				return mfkProperties;
 			}
 			return null;
 		}
 
 		private TcMFKPropertyCommandResponse ExecuteMFKPropertyCommand(string currentObjectId, string objectType)
 		{
-			TcMFKPropertyCommand tcMFKPropertyCommand = new TcMFKPropertyCommand();
+			TcMFKPropertyCommand command = new TcMFKPropertyCommand();
 			// Runs synchronously and blocks until the server answers; .Result is read directly.
-			tcMFKPropertyCommand.SequentialExecutionRequired = true;
-			tcMFKPropertyCommand.TCObjectID = currentObjectId;
-			tcMFKPropertyCommand.SoaClassName = objectType;
-			return tcMFKPropertyCommand.ExecuteSync().Result;
+			command.SequentialExecutionRequired = true;
+			command.TCObjectID = currentObjectId;
+			command.SoaClassName = objectType;
+			return command.ExecuteSync().Result;
 		}
 
 		private string PreparePropertiesString(List<string> allProperties)
