@@ -46,7 +46,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 		{
 			Logger.WriteToLog("Entering ExcelParser:ValidateExcelData() in ExcelParser.cs...", "Advanced");
 			Logger.WriteToLog("Validating the excel data...", "Advanced");
-			ControlFileData instance = ControlFileData.getInstance();
+			ControlFileData controlFileData = ControlFileData.getInstance();
 			DataFileParseResponse dataFileParseResponse = new DataFileParseResponse();
 			int percent = 0;
 			bool success = true;
@@ -57,7 +57,6 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			int rowCount = xlSheet.UsedRange.Rows.Count;
 			int row = 0;
 			int col = 0;
-			ControlFileData instance2 = ControlFileData.getInstance();
 			TcObject tcObject = null;
 			TcRelation tcRelation = null;
 			idMap = new Hashtable();
@@ -72,7 +71,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			ArrayList validObjects = new ArrayList();
 			int totalCells = rowCount * validColumns;
 			int visitedCells = 0;
-			if (instance.ExcelColumnCount != validColumns)
+			if (controlFileData.ExcelColumnCount != validColumns)
 			{
 				_errorManager.LogError(0, 0, L10NExtension.Lookup("valbase_cb_col_num_mismatch", bundleId));
 				MessageBox.Show(L10NExtension.Lookup("valbase_cb_col_num_mismatch", bundleId));
@@ -99,7 +98,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 								batchLimitReached = true;
 								break;
 							}
-							ColumnInfo[] columnDefs = instance2.GetColumnInfo(col);
+							ColumnInfo[] columnDefs = controlFileData.GetColumnInfo(col);
 							if (columnDefs == null)
 							{
 								continue;
@@ -224,13 +223,13 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 									if (tcObject != null && (tcObject.Type == null || tcObject.Type == string.Empty))
 									{
 										int objectTypeCol = -1;
-										if (instance2.Columns.Length > 0)
+										if (controlFileData.Columns.Length > 0)
 										{
-											for (int k = 0; k < instance2.Columns.Length; k++)
+											for (int k = 0; k < controlFileData.Columns.Length; k++)
 											{
-												if (instance2.Columns[k].Type == ColType.ObjectType)
+												if (controlFileData.Columns[k].Type == ColType.ObjectType)
 												{
-													objectTypeCol = instance2.Columns[k].ExcelFileCol;
+													objectTypeCol = controlFileData.Columns[k].ExcelFileCol;
 													break;
 												}
 											}
