@@ -165,9 +165,9 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 
             response.Success = false;
 
-            ControlFileData instance = ControlFileData.getInstance();
+            ControlFileData controlFileData = ControlFileData.getInstance();
 
-            instance.CtlFileType = this._controlFileType;
+            controlFileData.CtlFileType = this._controlFileType;
 
             Logger.WriteToLog("Parsing control file...", "");
 
@@ -298,7 +298,7 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 
             response.ParsingErrors = this._parseLogger.Errors;
 
-            instance.Columns = columns;
+            controlFileData.Columns = columns;
 
             // This runs after the columns are finalised, because it translates control-sheet
             // column numbers into data-sheet column numbers.
