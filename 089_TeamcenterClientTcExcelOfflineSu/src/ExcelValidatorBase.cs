@@ -52,7 +52,6 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
 			bool success = true;
 			dataFileParseResponse.Success = success;
 			int dataStartRow = Utilities.DataStartRow;
-			_ = Utilities.DataHeaderRow;
 			int validColumns = GetValidColumns(xlSheet.UsedRange);
 			int rowCount = xlSheet.UsedRange.Rows.Count;
 			int row = 0;
