@@ -277,12 +277,12 @@ namespace Teamcenter.Client.TcExcelOfflineSupport
                 List<ColumnInfo> columns = new List<ColumnInfo>(data.Columns);
                 if (columns != null)
                 {
-                    List<ColumnInfo> list = columns.FindAll(v => v.Type == ColType.ObjectType);
-                    if (list != null && list.Count > 1)
+                    List<ColumnInfo> objectTypeColumns = columns.FindAll(v => v.Type == ColType.ObjectType);
+                    if (objectTypeColumns != null && objectTypeColumns.Count > 1)
                     {
-                        if (list[0].ControlFileCol == list[1].ControlFileCol)
+                        if (objectTypeColumns[0].ControlFileCol == objectTypeColumns[1].ControlFileCol)
                         {
-                            string objTypeForCurRow = (string)xlSheet.UsedRange[iRow, list[0].ExcelFileCol].Value2;
+                            string objTypeForCurRow = (string)xlSheet.UsedRange[iRow, objectTypeColumns[0].ExcelFileCol].Value2;
                             if (!string.IsNullOrEmpty(objTypeForCurRow))
                             {
                                 return objTypeForCurRow;
