@@ -84,8 +84,7 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentOpenBehavior
 
         public override bool SwitchToOnlineMode()
         {
-            var resp = base.SwitchToOnlineMode();
-            return resp;
+            return base.SwitchToOnlineMode();
         }
     }
 }
