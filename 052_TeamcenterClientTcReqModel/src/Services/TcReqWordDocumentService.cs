@@ -134,8 +134,7 @@ namespace Teamcenter.Client.TcReq_Model.Services
             TcReqNode node = _nodesRepositories[docKey].FindBy(nodeKey);
             if (null != node)
             {
-                bool sResult = node.ValidateNodePropType(propValue, propKey, serverLocale);
-                return sResult;
+                return node.ValidateNodePropType(propValue, propKey, serverLocale);
             }
             _logger.Debug("End Validate properties.");
             return false;
