@@ -171,16 +171,16 @@ namespace Teamcenter.Client.TcReq_Application
 		/// </summary>
 		public object GetCachedObjectByKey(object key)
 		{
-			object result = null;
-			if (_dataCache != null && _dataCache.Count > 0 && _dataCache.TryGetValue(key, out result))
+			object cached = null;
+			if (_dataCache != null && _dataCache.Count > 0 && _dataCache.TryGetValue(key, out cached))
 			{
-				return result;
+				return cached;
 			}
 			if (_logger.IsDebugEnabled)
 			{
 				_logger.Debug("Unable to find cached object for key - " + key);
 			}
-			return result;
+			return cached;
 		}
 	}
 	public static class TcSoaCommunicationService
@@ -214,11 +214,11 @@ namespace Teamcenter.Client.TcReq_Application
 		/// </summary>
 		public static IList<TcMetadataProperty> GetRequiredProperties(List<string> boTypes)
 		{
-			return (from p in ((ITcSoaValueFactory)new TcSoaValueFactory()).ConvertTcCreateDescriptor(TcSoaCommunicationHelper.GetRequiredProperties(boTypes)).Descendants("tcObjectRequiredProperties")
-				select p.Elements("RequiredProperties").Aggregate(new List<TcMetadataProperty>(), (List<TcMetadataProperty> list, XElement mp) =>
+			return (from p in new TcSoaValueFactory().ConvertTcCreateDescriptor(TcSoaCommunicationHelper.GetRequiredProperties(boTypes)).Descendants("tcObjectRequiredProperties")
+				select p.Elements("RequiredProperties").Aggregate(new List<TcMetadataProperty>(), (List<TcMetadataProperty> nodeProperties, XElement mp) =>
 				{
-					list.Add(TcMetadataPropertyFactory.BuildTcMetadataPropertiesPlain(mp));
-					return list;
+					nodeProperties.Add(TcMetadataPropertyFactory.BuildTcMetadataPropertiesPlain(mp));
+					return nodeProperties;
 				})).Aggregate(new List<TcMetadataProperty>(), (List<TcMetadataProperty> outerList, List<TcMetadataProperty> lst) =>
 				{
 					outerList.AddRange(lst);
@@ -352,7 +352,7 @@ namespace Teamcenter.Client.TcReq_Application
 			Dictionary<string, string> createdObjects = TcSoaCommunicationHelper.CreateSpecification(specName, specBOType);
 			if (createdObjects != null && createdObjects.Count > 0)
 			{
-				((Dictionary<string, object>)response.SOAObjects).Add("UID", createdObjects["UID"]);
+				response.SOAObjects.Add("UID", createdObjects["UID"]);
 				response.Success = true;
 			}
 			return response;
@@ -380,14 +380,14 @@ namespace Teamcenter.Client.TcReq_Application
 				TcSoaValueFactory valueFactory = new TcSoaValueFactory();
 				response.SOAObjects = new Dictionary<string, object>();
 				Dictionary<string, Hashtable> hashTableProperties = new Dictionary<string, Hashtable>();
-				((ITcSoaValueFactory)valueFactory).ConvertRequiredPropsToSOACompat(requiredProperties, hashTableProperties);
+				valueFactory.ConvertRequiredPropsToSOACompat(requiredProperties, hashTableProperties);
 				string traceLinkUid = TcSoaCommunicationHelper.CreateTraceLink(primaryUIDs, secondaryUIDs, subTypeName, hashTableProperties);
 				// Success is set to true even when no UID comes back. In that case SOAObjects is
 				// empty, so callers must check for "TraceLinkUID" rather than rely on Success
 				// alone.
 				if (!string.IsNullOrEmpty(traceLinkUid))
 				{
-					((Dictionary<string, object>)response.SOAObjects).Add("TraceLinkUID", traceLinkUid);
+					response.SOAObjects.Add("TraceLinkUID", traceLinkUid);
 				}
 				response.Success = true;
 				return response;
@@ -475,7 +475,7 @@ namespace Teamcenter.Client.TcReq_Application
 			{
 				throw new ArgumentNullException("propDescOutput");
 			}
-			List<TcReqPropDescInfo> list = new List<TcReqPropDescInfo>();
+			List<TcReqPropDescInfo> propInfos = new List<TcReqPropDescInfo>();
 			foreach (PropDescOutput2 propDesc in propDescOutput)
 			{
 				TcReqPropDescInfo propInfo = new TcReqPropDescInfo();
@@ -486,9 +486,9 @@ namespace Teamcenter.Client.TcReq_Application
 				{
 					propInfo.LovValues = propDesc.PropertyDesc.Lov.GetPropertyDisplayableValues(propDesc.PropName).ToList();
 				}
-				list.Add(propInfo);
+				propInfos.Add(propInfo);
 			}
-			return list;
+			return propInfos;
 		}
 
 		/// <summary>
