@@ -80,8 +80,8 @@ namespace Teamcenter.Services.Loose.Cad
 				// The array is passed positionally, so its order must match the parameter order of
 				// the interface operation. Here that is just the input array.
 				object[] paArr = new object[]{Info};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "CreateBOMWindows", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
-				return (cad200701smc.CreateBOMWindowsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "CreateBOMWindows", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				return (cad200701smc.CreateBOMWindowsResponse)response;
 			}
 			finally
 			{
@@ -103,13 +103,13 @@ namespace Teamcenter.Services.Loose.Cad
 				// signature. Swapping the two middle values would not be caught at compile time,
 				// because the array holds plain objects.
 				object[] paArr = new object[]{Info,BomViewTypeName,Complete,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "CreateOrUpdateAbsoluteStructure", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "CreateOrUpdateAbsoluteStructure", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
 				// Invoke2 can hand back a ServiceException as its result value instead of throwing
 				// it. This check rethrows it with its own type so callers can catch it. Without
 				// the check, the cast on the next line would raise an InvalidCastException and the
 				// server's error details would be lost.
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.CreateOrUpdateAbsoluteStructureResponse)obj;
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.CreateOrUpdateAbsoluteStructureResponse)response;
 			}
 			finally
 			{
@@ -128,9 +128,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Inputs,BomViewTypeName,Complete,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.CreateOrUpdateRelativeStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.CreateOrUpdateRelativeStructureResponse)response;
 			}
 			finally
 			{
@@ -149,9 +149,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Info,BomViewTypeName};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "DeleteAssemblyArrangements", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.DeleteAssemblyArrangementsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "DeleteAssemblyArrangements", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.DeleteAssemblyArrangementsResponse)response;
 			}
 			finally
 			{
@@ -170,9 +170,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Inputs,BomViewTypeName,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "DeleteRelativeStructure", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.DeleteRelativeStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "DeleteRelativeStructure", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.DeleteRelativeStructureResponse)response;
 			}
 			finally
 			{
@@ -190,8 +190,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Input,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "ExpandPSAllLevels", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
-				return (cad200701smc.ExpandPSAllLevelsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "ExpandPSAllLevels", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				return (cad200701smc.ExpandPSAllLevelsResponse)response;
 			}
 			finally
 			{
@@ -208,8 +208,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Input,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "ExpandPSOneLevel", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
-				return (cad200701smc.ExpandPSOneLevelResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "ExpandPSOneLevel", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				return (cad200701smc.ExpandPSOneLevelResponse)response;
 			}
 			finally
 			{
@@ -228,9 +228,9 @@ namespace Teamcenter.Services.Loose.Cad
 				restSender.PushRequestId();
 				// This operation takes no arguments, so an empty array is sent rather than null.
 				object[] paArr = new object[]{};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "GetRevisionRules", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.GetRevisionRulesResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "GetRevisionRules", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.GetRevisionRulesResponse)response;
 			}
 			finally
 			{
@@ -247,8 +247,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{BomWindows};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "CloseBOMWindows", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
-				return (cad200701smc.CloseBOMWindowsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "CloseBOMWindows", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				return (cad200701smc.CloseBOMWindowsResponse)response;
 			}
 			finally
 			{
@@ -266,9 +266,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{ItemRevs};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "GetVariantRules", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.GetVariantRulesResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200701_PORT_NAME, "GetVariantRules", STRUCTUREMANAGEMENT_200701_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.GetVariantRulesResponse)response;
 			}
 			finally
 			{
@@ -285,8 +285,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Inputs};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "GetConfiguredItemRevision", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
-				return (cad200706smc.GetConfiguredItemRevisionResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "GetConfiguredItemRevision", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
+				return (cad200706smc.GetConfiguredItemRevisionResponse)response;
 			}
 			finally
 			{
@@ -304,8 +304,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{InputObjects};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "CreateOrUpdateClassicOptions", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
-				return (Teamcenter.Soa.Client.Model.ServiceData)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "CreateOrUpdateClassicOptions", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
+				return (Teamcenter.Soa.Client.Model.ServiceData)response;
 			}
 			finally
 			{
@@ -324,8 +324,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{InputObjects};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "CreateOrUpdateVariantConditions", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
-				return (Teamcenter.Soa.Client.Model.ServiceData)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "CreateOrUpdateVariantConditions", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
+				return (Teamcenter.Soa.Client.Model.ServiceData)response;
 			}
 			finally
 			{
@@ -342,8 +342,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{InputObjects};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "DeleteClassicOptions", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
-				return (Teamcenter.Soa.Client.Model.ServiceData)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "DeleteClassicOptions", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
+				return (Teamcenter.Soa.Client.Model.ServiceData)response;
 			}
 			finally
 			{
@@ -360,8 +360,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{InputObjects};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "DeleteVariantConditions", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
-				return (Teamcenter.Soa.Client.Model.ServiceData)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200706_PORT_NAME, "DeleteVariantConditions", STRUCTUREMANAGEMENT_200706_INTERFACE, paArr);
+				return (Teamcenter.Soa.Client.Model.ServiceData)response;
 			}
 			finally
 			{
@@ -379,8 +379,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{InputObjects};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200709_PORT_NAME, "CreateOrUpdateVariantConditions2", STRUCTUREMANAGEMENT_200709_INTERFACE, paArr);
-				return (Teamcenter.Soa.Client.Model.ServiceData)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200709_PORT_NAME, "CreateOrUpdateVariantConditions2", STRUCTUREMANAGEMENT_200709_INTERFACE, paArr);
+				return (Teamcenter.Soa.Client.Model.ServiceData)response;
 			}
 			finally
 			{
@@ -402,9 +402,9 @@ namespace Teamcenter.Services.Loose.Cad
 				// The operation name is the same as in the 2007_01 overload. Only the port name
 				// decides which server version handles the call, so the port constant and the
 				// argument types must change together.
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "CreateOrUpdateAbsoluteStructure", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.CreateOrUpdateAbsoluteStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "CreateOrUpdateAbsoluteStructure", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.CreateOrUpdateAbsoluteStructureResponse)response;
 			}
 			finally
 			{
@@ -422,9 +422,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Inputs,BomViewTypeName,Complete,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.CreateOrUpdateRelativeStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.CreateOrUpdateRelativeStructureResponse)response;
 			}
 			finally
 			{
@@ -442,9 +442,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Info,BomViewTypeName,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "DeleteAssemblyArrangements", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.DeleteAssemblyArrangementsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "DeleteAssemblyArrangements", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.DeleteAssemblyArrangementsResponse)response;
 			}
 			finally
 			{
@@ -462,9 +462,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Inputs,BomViewTypeName,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "DeleteRelativeStructure", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.DeleteRelativeStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "DeleteRelativeStructure", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.DeleteRelativeStructureResponse)response;
 			}
 			finally
 			{
@@ -481,8 +481,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{InputRevisions};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "QueryClassicOptions", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
-				return (cad200712smc.ClassicOptionsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "QueryClassicOptions", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
+				return (cad200712smc.ClassicOptionsResponse)response;
 			}
 			finally
 			{
@@ -499,8 +499,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{InputBomLines};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "QueryVariantConditions", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
-				return (cad200712smc.VariantConditionResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200712_PORT_NAME, "QueryVariantConditions", STRUCTUREMANAGEMENT_200712_INTERFACE, paArr);
+				return (cad200712smc.VariantConditionResponse)response;
 			}
 			finally
 			{
@@ -518,8 +518,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Input};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200803_PORT_NAME, "AskChildPathBOMLines", STRUCTUREMANAGEMENT_200803_INTERFACE, paArr);
-				return (cad200803smc.AskChildPathBOMLinesResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200803_PORT_NAME, "AskChildPathBOMLines", STRUCTUREMANAGEMENT_200803_INTERFACE, paArr);
+				return (cad200803smc.AskChildPathBOMLinesResponse)response;
 			}
 			finally
 			{
@@ -537,9 +537,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{AbsOccInfos,BomViewTypeName,Complete,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "CreateOrUpdateAbsoluteStructure", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200806smc.CreateOrUpdateAbsoluteStructureResponse2)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "CreateOrUpdateAbsoluteStructure", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200806smc.CreateOrUpdateAbsoluteStructureResponse2)response;
 			}
 			finally
 			{
@@ -556,9 +556,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Inputs,BomViewTypeName,Complete,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.CreateOrUpdateRelativeStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.CreateOrUpdateRelativeStructureResponse)response;
 			}
 			finally
 			{
@@ -576,9 +576,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Inputs,BomViewTypeName,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "DeleteRelativeStructure", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200701smc.DeleteRelativeStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "DeleteRelativeStructure", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200701smc.DeleteRelativeStructureResponse)response;
 			}
 			finally
 			{
@@ -595,8 +595,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Info,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "ExpandPSAllLevels", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
-				return (cad200806smc.ExpandPSAllLevelsResponse2)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "ExpandPSAllLevels", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
+				return (cad200806smc.ExpandPSAllLevelsResponse2)response;
 			}
 			finally
 			{
@@ -613,8 +613,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Info,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "ExpandPSOneLevel", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
-				return (cad200806smc.ExpandPSOneLevelResponse2)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "ExpandPSOneLevel", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
+				return (cad200806smc.ExpandPSOneLevelResponse2)response;
 			}
 			finally
 			{
@@ -631,8 +631,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{AbsOccDataQualInfos,AbsOccDataPref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "GetAbsoluteStructureData", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
-				return (cad200806smc.GetAbsoluteStructureDataResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "GetAbsoluteStructureData", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
+				return (cad200806smc.GetAbsoluteStructureDataResponse)response;
 			}
 			finally
 			{
@@ -646,8 +646,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Input};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "CreateVariantRules", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
-				return (cad200806smc.CreateVariantRulesResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "CreateVariantRules", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
+				return (cad200806smc.CreateVariantRulesResponse)response;
 			}
 			finally
 			{
@@ -664,8 +664,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Info};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "ReconfigureBOMWindows", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
-				return (cad200806smc.ReconfigureBOMWindowsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "ReconfigureBOMWindows", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
+				return (cad200806smc.ReconfigureBOMWindowsResponse)response;
 			}
 			finally
 			{
@@ -682,8 +682,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{BomWindows};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "SaveBOMWindows", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
-				return (cad200806smc.SaveBOMWindowsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200806_PORT_NAME, "SaveBOMWindows", STRUCTUREMANAGEMENT_200806_INTERFACE, paArr);
+				return (cad200806smc.SaveBOMWindowsResponse)response;
 			}
 			finally
 			{
@@ -702,8 +702,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Inputs,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_200904_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_200904_INTERFACE, paArr);
-				return (cad200904smc.CreateOrUpdateRelativeStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_200904_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_200904_INTERFACE, paArr);
+				return (cad200904smc.CreateOrUpdateRelativeStructureResponse)response;
 			}
 			finally
 			{
@@ -721,8 +721,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Input};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201305_PORT_NAME, "AskChildPathBOMLines2", STRUCTUREMANAGEMENT_201305_INTERFACE, paArr);
-				return (cad201305smc.AskChildPathBOMLinesResponse2)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201305_PORT_NAME, "AskChildPathBOMLines2", STRUCTUREMANAGEMENT_201305_INTERFACE, paArr);
+				return (cad201305smc.AskChildPathBOMLinesResponse2)response;
 			}
 			finally
 			{
@@ -741,9 +741,9 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Inputs,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201305_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_201305_INTERFACE, paArr);
-				if (obj is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)obj;
-				return (cad200904smc.CreateOrUpdateRelativeStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201305_PORT_NAME, "CreateOrUpdateRelativeStructure", STRUCTUREMANAGEMENT_201305_INTERFACE, paArr);
+				if (response is Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException) throw (Teamcenter.Schemas.Soa._2006_03.Exceptions.ServiceException)response;
+				return (cad200904smc.CreateOrUpdateRelativeStructureResponse)response;
 			}
 			finally
 			{
@@ -761,8 +761,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Info};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201305_PORT_NAME, "CreateBOMWindows2", STRUCTUREMANAGEMENT_201305_INTERFACE, paArr);
-				return (cad200701smc.CreateBOMWindowsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201305_PORT_NAME, "CreateBOMWindows2", STRUCTUREMANAGEMENT_201305_INTERFACE, paArr);
+				return (cad200701smc.CreateBOMWindowsResponse)response;
 			}
 			finally
 			{
@@ -780,8 +780,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Disclosure,StructureScope,ConfigurationContext,WithDisclosureIntent,Options};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201603_PORT_NAME, "FindModelViewsInStructure", STRUCTUREMANAGEMENT_201603_INTERFACE, paArr);
-				return (cad201603smc.FindModelViewsInStructureResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201603_PORT_NAME, "FindModelViewsInStructure", STRUCTUREMANAGEMENT_201603_INTERFACE, paArr);
+				return (cad201603smc.FindModelViewsInStructureResponse)response;
 			}
 			finally
 			{
@@ -798,8 +798,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{SearchID,StopFind};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201609_PORT_NAME, "ContinueFindModelViews", STRUCTUREMANAGEMENT_201609_INTERFACE, paArr);
-				return (cad201609smc.FindModelViewsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201609_PORT_NAME, "ContinueFindModelViews", STRUCTUREMANAGEMENT_201609_INTERFACE, paArr);
+				return (cad201609smc.FindModelViewsResponse)response;
 			}
 			finally
 			{
@@ -816,8 +816,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{ReconcilePaletteInput};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201609_PORT_NAME, "ContinueReconcilePalette", STRUCTUREMANAGEMENT_201609_INTERFACE, paArr);
-				return (cad201609smc.ReconcilePaletteResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201609_PORT_NAME, "ContinueReconcilePalette", STRUCTUREMANAGEMENT_201609_INTERFACE, paArr);
+				return (cad201609smc.ReconcilePaletteResponse)response;
 			}
 			finally
 			{
@@ -835,8 +835,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{FindInput};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201609_PORT_NAME, "StartFindModelViews", STRUCTUREMANAGEMENT_201609_INTERFACE, paArr);
-				return (cad201609smc.FindModelViewsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201609_PORT_NAME, "StartFindModelViews", STRUCTUREMANAGEMENT_201609_INTERFACE, paArr);
+				return (cad201609smc.FindModelViewsResponse)response;
 			}
 			finally
 			{
@@ -854,8 +854,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{ReconcilePaletteInput};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201609_PORT_NAME, "StartReconcilePalette", STRUCTUREMANAGEMENT_201609_INTERFACE, paArr);
-				return (cad201609smc.ReconcilePaletteResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201609_PORT_NAME, "StartReconcilePalette", STRUCTUREMANAGEMENT_201609_INTERFACE, paArr);
+				return (cad201609smc.ReconcilePaletteResponse)response;
 			}
 			finally
 			{
@@ -872,8 +872,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{BomWindow,OptionSetName};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201806_PORT_NAME, "WriteAssemblyConfigurationDetails", STRUCTUREMANAGEMENT_201806_INTERFACE, paArr);
-				return (cad201806smc.AssemblyConfigurationResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201806_PORT_NAME, "WriteAssemblyConfigurationDetails", STRUCTUREMANAGEMENT_201806_INTERFACE, paArr);
+				return (cad201806smc.AssemblyConfigurationResponse)response;
 			}
 			finally
 			{
@@ -887,8 +887,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Info};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_201906_PORT_NAME, "CreateOrReConfigureBOMWindows", STRUCTUREMANAGEMENT_201906_INTERFACE, paArr);
-				return (cad200701smc.CreateBOMWindowsResponse)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_201906_PORT_NAME, "CreateOrReConfigureBOMWindows", STRUCTUREMANAGEMENT_201906_INTERFACE, paArr);
+				return (cad200701smc.CreateBOMWindowsResponse)response;
 			}
 			finally
 			{
@@ -902,8 +902,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{Info,Prefs};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_202306_PORT_NAME, "ExpandPSOneLevel2", STRUCTUREMANAGEMENT_202306_INTERFACE, paArr);
-				return (cad200806smc.ExpandPSOneLevelResponse2)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_202306_PORT_NAME, "ExpandPSOneLevel2", STRUCTUREMANAGEMENT_202306_INTERFACE, paArr);
+				return (cad200806smc.ExpandPSOneLevelResponse2)response;
 			}
 			finally
 			{
@@ -917,8 +917,8 @@ namespace Teamcenter.Services.Loose.Cad
 			{
 				restSender.PushRequestId();
 				object[] paArr = new object[]{AbsOccInfos,BomViewTypeName,Pref};
-				object obj = restSender.Invoke2(STRUCTUREMANAGEMENT_202312_PORT_NAME, "CreateOrUpdateAbsoluteStructure", STRUCTUREMANAGEMENT_202312_INTERFACE, paArr);
-				return (cad200806smc.CreateOrUpdateAbsoluteStructureResponse2)obj;
+				object response = restSender.Invoke2(STRUCTUREMANAGEMENT_202312_PORT_NAME, "CreateOrUpdateAbsoluteStructure", STRUCTUREMANAGEMENT_202312_INTERFACE, paArr);
+				return (cad200806smc.CreateOrUpdateAbsoluteStructureResponse2)response;
 			}
 			finally
 			{
