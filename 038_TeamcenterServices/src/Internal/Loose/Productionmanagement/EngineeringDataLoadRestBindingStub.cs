@@ -36,7 +36,7 @@ namespace Teamcenter.Services.Internal.Loose.Productionmanagement
 			restSender = connection.Sender;
 			// The cast assumes the connection's model manager implements PopulateModel and throws
 			// InvalidCastException at construction if it does not.
-			modelManager = ((Teamcenter.Soa.Internal.Client.Model.PopulateModel)(object)connection.ModelManager);
+			modelManager = ((Teamcenter.Soa.Internal.Client.Model.PopulateModel)connection.ModelManager);
 		}
 
 		public override Teamcenter.Soa.Client.Model.ServiceData UpdateEngineeringExcel(string RoutineID, string RoutineRev, Teamcenter.Services.Internal.Loose.Productionmanagement._2020_01.EngineeringDataLoad.Features[] FeatureRows)
@@ -50,8 +50,7 @@ namespace Teamcenter.Services.Internal.Loose.Productionmanagement
 				// The array order follows the operation's parameter order (id, revision, rows);
 				// reordering it would pass values to the wrong server parameters.
 				System.Object[] inputValue = new System.Object[]{RoutineID, RoutineRev, FeatureRows};
-				Teamcenter.Soa.Client.Model.ServiceData ret = ((Teamcenter.Soa.Client.Model.ServiceData)restSender.Invoke2(ENGINEERINGDATALOAD_202001_PORT_NAME, "UpdateEngineeringExcel", ENGINEERINGDATALOAD_202001_INTERFACE, inputValue));
-				return ret;
+				return (Teamcenter.Soa.Client.Model.ServiceData)restSender.Invoke2(ENGINEERINGDATALOAD_202001_PORT_NAME, "UpdateEngineeringExcel", ENGINEERINGDATALOAD_202001_INTERFACE, inputValue);
 			}
 			finally
 			{
@@ -72,8 +71,7 @@ namespace Teamcenter.Services.Internal.Loose.Productionmanagement
 			{
 				restSender.PushRequestId();
 				System.Object[] inputValue = new System.Object[]{RoutineID, RoutineRev, FeatureRows};
-				Teamcenter.Services.Internal.Loose.Productionmanagement._2020_12.EngineeringDataLoad.UpdateEngineeringWorkbookResponse ret = ((Teamcenter.Services.Internal.Loose.Productionmanagement._2020_12.EngineeringDataLoad.UpdateEngineeringWorkbookResponse)restSender.Invoke2(ENGINEERINGDATALOAD_202012_PORT_NAME, "UpdateEngineeringWorkbook", ENGINEERINGDATALOAD_202012_INTERFACE, inputValue));
-				return ret;
+				return (Teamcenter.Services.Internal.Loose.Productionmanagement._2020_12.EngineeringDataLoad.UpdateEngineeringWorkbookResponse)restSender.Invoke2(ENGINEERINGDATALOAD_202012_PORT_NAME, "UpdateEngineeringWorkbook", ENGINEERINGDATALOAD_202012_INTERFACE, inputValue);
 			}
 			finally
 			{
@@ -90,8 +88,7 @@ namespace Teamcenter.Services.Internal.Loose.Productionmanagement
 			{
 				restSender.PushRequestId();
 				System.Object[] inputValue = new System.Object[]{RoutineID, RoutineRev};
-				Teamcenter.Services.Internal.Loose.Productionmanagement._2021_12.EngineeringDataLoad.GetFNPFieldsSheetInfoResponse ret = ((Teamcenter.Services.Internal.Loose.Productionmanagement._2021_12.EngineeringDataLoad.GetFNPFieldsSheetInfoResponse)restSender.Invoke2(ENGINEERINGDATALOAD_202112_PORT_NAME, "GetFNPFieldsSheetInfo", ENGINEERINGDATALOAD_202112_INTERFACE, inputValue));
-				return ret;
+				return (Teamcenter.Services.Internal.Loose.Productionmanagement._2021_12.EngineeringDataLoad.GetFNPFieldsSheetInfoResponse)restSender.Invoke2(ENGINEERINGDATALOAD_202112_PORT_NAME, "GetFNPFieldsSheetInfo", ENGINEERINGDATALOAD_202112_INTERFACE, inputValue);
 			}
 			finally
 			{
@@ -110,8 +107,7 @@ namespace Teamcenter.Services.Internal.Loose.Productionmanagement
 			{
 				restSender.PushRequestId();
 				System.Object[] inputValue = new System.Object[]{RoutineID, RoutineRev, FeatureRows, FeatureParamSheetData};
-				Teamcenter.Services.Internal.Loose.Productionmanagement._2020_12.EngineeringDataLoad.UpdateEngineeringWorkbookResponse ret = ((Teamcenter.Services.Internal.Loose.Productionmanagement._2020_12.EngineeringDataLoad.UpdateEngineeringWorkbookResponse)restSender.Invoke2(ENGINEERINGDATALOAD_202112_PORT_NAME, "UpdateEngineeringWorkbook2", ENGINEERINGDATALOAD_202112_INTERFACE, inputValue));
-				return ret;
+				return (Teamcenter.Services.Internal.Loose.Productionmanagement._2020_12.EngineeringDataLoad.UpdateEngineeringWorkbookResponse)restSender.Invoke2(ENGINEERINGDATALOAD_202112_PORT_NAME, "UpdateEngineeringWorkbook2", ENGINEERINGDATALOAD_202112_INTERFACE, inputValue);
 			}
 			finally
 			{

@@ -38,7 +38,7 @@ namespace Teamcenter.Services.Internal.Loose.Cad
             this.restSender = connection.Sender;
             // The model manager is cast through object to reach its concrete type. An
             // InvalidCastException is thrown here if the connection's manager is of another type.
-            this.modelManager = (PopulateModel)(object)connection.ModelManager;
+            this.modelManager = (PopulateModel)connection.ModelManager;
         }
 
         //******** SOA Operations ********
