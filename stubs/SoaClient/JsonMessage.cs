@@ -55,12 +55,12 @@ namespace Teamcenter.Soa.Internal.Client.Serialization
                 }
                 return items;
             }
-            JObject obj = new JObject();
+            JObject jsonObject = new JObject();
             foreach (MemberInfo member in Members(value.GetType()))
             {
-                obj.Add(member.Name, Write(member is FieldInfo ? ((FieldInfo)member).GetValue(value) : ((PropertyInfo)member).GetValue(value, null)));
+                jsonObject.Add(member.Name, Write(member is FieldInfo ? ((FieldInfo)member).GetValue(value) : ((PropertyInfo)member).GetValue(value, null)));
             }
-            return obj;
+            return jsonObject;
         }
 
         /// <summary>Turns a JSON value into the given type; types names the key and value types of a Hashtable.</summary>
@@ -117,11 +117,11 @@ namespace Teamcenter.Soa.Internal.Client.Serialization
                 return table;
             }
             object result = Activator.CreateInstance(type);
-            JObject obj = (JObject)token;
+            JObject jsonObject = (JObject)token;
             foreach (MemberInfo member in Members(type))
             {
                 Type memberType = member is FieldInfo ? ((FieldInfo)member).FieldType : ((PropertyInfo)member).PropertyType;
-                JToken value = obj[member.Name];
+                JToken value = jsonObject[member.Name];
                 if (value == null && memberType != typeof(ServiceData))
                 {
                     continue;

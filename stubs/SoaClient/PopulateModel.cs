@@ -22,8 +22,8 @@ namespace Teamcenter.Soa.Internal.Client.Model
         {
             lock (objects)
             {
-                ModelObject obj;
-                return uid != null && objects.TryGetValue(uid, out obj) ? obj : null;
+                ModelObject modelObject;
+                return uid != null && objects.TryGetValue(uid, out modelObject) ? modelObject : null;
             }
         }
 
@@ -104,8 +104,8 @@ namespace Teamcenter.Soa.Internal.Client.Model
                 foreach (JObject entry in modelObjects)
                 {
                     string uid = (string)entry["Uid"];
-                    ModelObject obj;
-                    if (!objects.TryGetValue(uid, out obj))
+                    ModelObject modelObject;
+                    if (!objects.TryGetValue(uid, out modelObject))
                     {
                         string typeName = (string)entry["Type"] ?? "";
                         SoaType type;
@@ -114,10 +114,10 @@ namespace Teamcenter.Soa.Internal.Client.Model
                             type = new SoaTypeImpl(typeName, null);
                             types[typeName] = type;
                         }
-                        obj = Create(type, uid);
-                        objects[uid] = obj;
+                        modelObject = Create(type, uid);
+                        objects[uid] = modelObject;
                     }
-                    touched.Add(obj);
+                    touched.Add(modelObject);
                     JObject properties = entry["Properties"] as JObject;
                     if (properties == null)
                     {
@@ -129,9 +129,9 @@ namespace Teamcenter.Soa.Internal.Client.Model
                         {
                             // Where the answer names the value type (the framework's DescriptorDataType numbers), the
                             // property gets the runtime's full description.
-                            obj.SoaType.PropDescs[property.Name] = new PropertyDescriptionImpl(property.Name) { Type = (int)property.Value["Type"], Array = (bool?)property.Value["Array"] ?? false };
+                            modelObject.SoaType.PropDescs[property.Name] = new PropertyDescriptionImpl(property.Name) { Type = (int)property.Value["Type"], Array = (bool?)property.Value["Array"] ?? false };
                         }
-                        obj.SetProperty(new Property(property.Name, Strings(property.Value["Values"]), Strings(property.Value["UiValues"]), this, (bool?)property.Value["Array"] ?? false));
+                        modelObject.SetProperty(new Property(property.Name, Strings(property.Value["Values"]), Strings(property.Value["UiValues"]), this, (bool?)property.Value["Array"] ?? false));
                     }
                 }
             }
