@@ -1,39 +1,25 @@
-using System;
-using Teamcenter.Soa.Client;
-using Teamcenter.Soa.Client.Model;
-using Teamcenter.Soa.Exceptions;
-using Teamcenter.Schemas.Soa._2006_03.Exceptions;
-// Version header script version number : 1020
-namespace Teamcenter.Services.Internal.Loose.Cad._2010_04.DataManagement {
-/// <summary>
-/// This interface defines the operations that may be performed on or through this service.
-/// </summary>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("Soa Code Generator", "13.0")]
-public interface DataManagement {
+namespace Teamcenter.Services.Internal.Loose.Cad._2010_04.DataManagement 
+{
+    using Teamcenter.Soa.Internal.Client;
+    using Teamcenter.Soa.Internal.Client.Parse;
+	/// <summary>
+	/// Internal 2010-04 contract. Both operations take arrays of inputs, one entry per object to
+	/// revise or save as new, and return a single response for the whole batch.
+	/// </summary>
+	[XMLNamespaceAttribute("http://teamcenter.com/Schemas/Internal/Cad/2010-04/DataManagement")]
+   public interface DataManagement 
+   {
+        /// <summary>
+        /// This operation is internal only.
+        /// </summary>
+        /// <returns>Output object <c>ReviseResponse</c> contains updated Items, ItemRev objects and service data.</returns>
+        ReviseResponse Revise( ReviseInfo[] Info );
 
-/**
-   * This operation revises an Item Revision and related objects.
-   * @param Info The input set of default options for the new Item Revision. * Specificaly note the behavior of the revise operation. It copies some Item Rev properties by default and provides the opportunity to * deep copy rule built specifically for revising an existing Item Revision. * Use this operation to add a new Item Revision of the expected     Item Type that you would like to deep copy from.
-   * @return This contains a map of Client ID's to the revise operation results. 
- * @exception ServiceException
- *                  Indicates that the service invocation failed
-   */
-ReviseResponse Revise(
-    ReviseInfo[] Info)
-  ;
+        /// <summary>
+        /// This operation creates new Item and revision with specified configuration and separate datasets.
+        /// </summary>
+        /// <returns>Output object <c>SaveAsNewItemResponse</c> contains new Item along with ItemRev and service data.</returns>
+        SaveAsNewItemResponse SaveAsNewItem( SaveAsNewItemInfo[] Info );
 
-/**
-   * This operation allows you to create a new item from the passed in Item Revision.  * It operates much the same as the Rev operation but allows you to pass in an Item Type. * It also provides the means to copy the Item and Revision master properties.
-   * @param Info A collection of new items to be made.
-   * @return This contains a map of Client ID's to the revise operation results. 
- * @exception ServiceException
- *                  Indicates that the service invocation failed
-   */
-SaveAsNewItemResponse SaveAsNewItem(
-    SaveAsNewItemInfo[] Info)
-  ;
-
+   }
 }
-
-
-} // end of namespace

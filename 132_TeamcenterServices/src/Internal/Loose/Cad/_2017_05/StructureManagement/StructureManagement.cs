@@ -1,29 +1,18 @@
-using System;
-using Teamcenter.Soa.Client;
-using Teamcenter.Soa.Client.Model;
-using Teamcenter.Soa.Exceptions;
-using Teamcenter.Schemas.Soa._2006_03.Exceptions;
-// Version header script version number : 1020
-namespace Teamcenter.Services.Internal.Loose.Cad._2017_05.StructureManagement {
-/// <summary>
-/// This interface defines the operations that may be performed on or through this service.
-/// </summary>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("Soa Code Generator", "13.0")]
-public interface StructureManagement {
+namespace Teamcenter.Services.Internal.Loose.Cad._2017_05.StructureManagement 
+{
+    using Teamcenter.Soa.Internal.Client;
+    using Teamcenter.Soa.Internal.Client.Parse;
+	/// <summary>
+	/// Internal 2017-05 structure management contract, bound to its own schema namespace.
+	/// </summary>
+	[XMLNamespaceAttribute("http://teamcenter.com/Schemas/Internal/Cad/2017-05/StructureManagement")]
+   public interface StructureManagement 
+   {
+        /// <summary>
+        /// Takes one input entry per product structure whose arrangements are wanted, and returns
+        /// the results for all of them in a single response.
+        /// </summary>
+        GetProductStructureArrangementsResp GetProductStructureArrangements( ProductStructureArrangementInput[] PsArrInput );
 
-/**
-   * Returns product structure arragements per Bvr root. Only arrangements with   pss wanted of the root will be returned with service data and partial   failures.   In   addition to the specific errors listed below, the operation could   also result in one of the exceptions listed in the topic   Exceptions   Thrown by Service Operations.   SOA_STRUCTUREMANAGEMENT_FAILED_TO_COMPOSE_SWS_RULE       *
-   * 700220
-   * @param PsArrInput Array per root BOM line to obtain the product structure arrangement.
-   * @return per BVR Product Structure Array data.
- * @exception ServiceException
- *                  Indicates that the service invocation failed
-   */
-GetProductStructureArrangementsResp GetProductStructureArrangements(
-    ProductStructureArrangementInput[] PsArrInput)
-  ;
-
+   }
 }
-
-
-} // end of namespace
