@@ -51,7 +51,7 @@ namespace Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon
         public override bool GetEnabled(IRibbonControl control)
         {
             string docName = this.GetDocumentFullPath();
-            object previewHanlder = null;
+            object previewHandler = null;
 
             // Excel flat-file controls look up their handler by the active document object rather
             // than by path.
@@ -67,7 +67,7 @@ namespace Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon
             {
                 // For every other control a Word preview handler is fetched, which can be null
                 // when none is registered for the active document.
-                previewHanlder = this.RunPreviewHandler("TcReqWordPreviewHandler");
+                previewHandler = this.RunPreviewHandler("TcReqWordPreviewHandler");
             }
 
             if (control.Id == "SHOWRMPANEL")
@@ -88,16 +88,16 @@ namespace Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon
             {
                 if (TcReqUserSession.Instance.ReqDocuments.ContainsKey(docName))
                 {
-                    if (previewHanlder != null && ((ITcReqWordPreviewHandler)previewHanlder).Enabled() == false)
+                    if (previewHandler != null && ((ITcReqWordPreviewHandler)previewHandler).Enabled() == false)
                     {
                     }
                 }
             }
             else if (control.Id == "PREVIEW")
             {
-                if (previewHanlder != null)
+                if (previewHandler != null)
                 {
-                    ((ITcReqWordPreviewHandler)previewHanlder).Enabled();
+                    ((ITcReqWordPreviewHandler)previewHandler).Enabled();
                 }
             }
 
@@ -886,25 +886,25 @@ namespace Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon
         /// </summary>
         private void Preview()
         {
-            ITcReqWordPreviewHandler previewHanlder = this.RunPreviewHandler("TcReqWordPreviewHandler");
+            ITcReqWordPreviewHandler previewHandler = this.RunPreviewHandler("TcReqWordPreviewHandler");
 
             // error message title
             string captionMessage = L10NExtension.Lookup("preview_error_title", "TcReqMgmt");
 
-            if (previewHanlder == null)
+            if (previewHandler == null)
             {
                 MessageBox.Show(L10NExtension.Lookup("preview_no_handler", "TcReqMgmt"), captionMessage);
                 return;
             }
 
             // Documents that contain linked object content cannot be previewed.
-            if (previewHanlder.HasLinkObjectContentInDoc())
+            if (previewHandler.HasLinkObjectContentInDoc())
             {
                 MessageBox.Show(L10NExtension.Lookup("preview_object_content", "TcReqMgmt"), captionMessage);
                 return;
             }
 
-            if (previewHanlder.Enabled())
+            if (previewHandler.Enabled())
             {
                 RMImportSpecDialog importSpecDialog = new RMImportSpecDialog(true);
 
@@ -933,7 +933,7 @@ namespace Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon
                         selectedKeyword = string.Empty;
                     }
 
-                    previewHanlder.ProcessDocument(selectedSpecType, selectedSpecSubType, selectedKeyword);
+                    previewHandler.ProcessDocument(selectedSpecType, selectedSpecSubType, selectedKeyword);
                 }
             }
             else
