@@ -270,7 +270,7 @@ namespace Teamcenter.Client.TcPowerPointAddin
                              }
                              else if (obj.GetProperty(attrName) == null)
                              {
-                                 string value = string.Empty;   // TCDC-612 - Some types fail on GetProperty("Type") so just go with "" in that case
+                                 string value = string.Empty;   // Some types fail on GetProperty("Type") so just go with "" in that case
 
                                  if (attrName == "uid")	// Special type supported by GetProperty but not in props collection
                                  {

@@ -400,7 +400,7 @@ namespace Teamcenter.Client.DocMgmt
             List<Teamcenter.Services.Loose.Core._2014_10.DataManagement.ChildrenInputData> childrenInputData = new List<Teamcenter.Services.Loose.Core._2014_10.DataManagement.ChildrenInputData>();
             var cutCopyClipboard = CutCopyClipboard.Instance;
 
-            // BP-91420 | paste operation to multiple attachment properties is not happening properly.  
+            // Paste operation to multiple attachment properties is not happening properly.  
             foreach (var parentDisplayInstance in parentDisplayInstances)
             {
                 if (parentDisplayInstance.Component != null && parentDisplayInstance.Component.InnerObject != null)

@@ -2021,7 +2021,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                 }
             }
 
-            // Condition checking below added for PR: 1950320
+            // Condition checking below:
             // method CreateFields() will be called from this method on selectionChanged event of lbQueryName object.
             // Calling CreateFields() in if case, if no change is occurred resulted into population of pick lists twice.
             if (selectedIndex > -1)

@@ -48,7 +48,7 @@ namespace Teamcenter.Net.TcServerProxy.Admin
             envHeader.Append(System.Environment.NewLine);
             envHeader.Append(System.Environment.NewLine);
 
-            //Bug 5402188 : WINDOWS mode crash. We need to add NULL character at the end of
+            //WINDOWS mode crash. We need to add NULL character at the end of
             //header string, to let TcServerProxy know that we are submitting all of the headers.
             envHeader.Append('\0');
 
@@ -81,7 +81,7 @@ namespace Teamcenter.Net.TcServerProxy.Admin
             ResponseStream respStream = new ResponseStream();
             // Must hold the largest chunk the receive call returns; a smaller array makes
             // Marshal.Copy throw.
-            byte[] resData = new byte[16384]; //Bug4829611 : Increased resData buffer size to 16384 as per TSP buffer size
+            byte[] resData = new byte[16384]; //Increased resData buffer size to 16384 as per TSP buffer size
             String responseStr = "";
 
             bool endOfStream = false;
@@ -99,7 +99,7 @@ namespace Teamcenter.Net.TcServerProxy.Admin
                 }
                 else
                 {
-                    //Bug4829611 : Decode with UTF-8 to avoid corrupted server envs information.
+                    //Decode with UTF-8 to avoid corrupted server envs information.
                     UTF8Encoding utf8Encoder = new UTF8Encoding();
                     try
                     {

@@ -65,7 +65,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                         TcReqNode dispNode = disp.Component as TcReqNode;
                         string desParentObjectID = Convert.ToString(dispNode.GetProperty("tcObjId").Value);
 
-                        //BVR Integration - TCRM-10592 - Restrict Paste for Locked BVR or Released Element without BVR
+                        //BVR Integration - Restrict Paste for Locked BVR or Released Element without BVR
                         if (IsBVRLocked(dispNode))
                         {
                             MessageBox.Show(string.Format(L10NExtension.Lookup("bvr_locked_message", "TcReqMgmt"), dispNode.DisplayName, dispNode.DisplayName), L10NExtension.Lookup("Error", "TcReqMgmt"), MessageBoxButton.OK, MessageBoxImage.Hand);
@@ -323,7 +323,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                             }
                         }
                     }
-                    //TCRM-8464 - Validate Objecttemplates of different TRs are mapped to same requirement spec, if not deny paste operation
+                    //Validate Objecttemplates of different TRs are mapped to same requirement spec, if not deny paste operation
                     else if (_pastedNodeTypes.Contains(sourceObjectTemplate.ObjectType) && (!destObjectTemplate.TemplateName.Equals(sourceObjectTemplate.TemplateName)))
                     {
                         successFullModification = false;
@@ -412,11 +412,11 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                 {
                     TcReqStructure destStructure = destDoc.RequirementStructure;
                     TcReqStructure sourceStructure = sourceDoc.RequirementStructure;
-                    //RevQA: TCRM-9242: resolution of child crash during paste into same delivery document.
+                    //RevQA: resolution of child crash during paste into same delivery document.
                     TcReqNode destChild = GetLastChild(destination);
                     foreach (TcReqNode sourceNode in sourceNodes)
                     {
-                        //RevQA: TCRM-9242: resolution of child crash during paste into same delivery document.
+                        //RevQA: resolution of child crash during paste into same delivery document.
                         TcReqNode parentNode = TcReqStructureService.Paste(destStructure, sourceNode, destination, isRandWordNum, mode.ToString(), isAcrossDocument);
                         if (mode == ClipboardMode.Cut)
                         {
@@ -428,7 +428,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                             }
                         }
 
-                        //RevQA: TCRM-9242: resolution of child crash during paste into same delivery document.
+                        //RevQA: resolution of child crash during paste into same delivery document.
                         ViewModelCommunicationPasteEventArgs args = new ViewModelCommunicationPasteEventArgs(sourceNode, parentNode, destChild, isRandWordNum);
                         destination.OnViewModelCommunication(args);
                     }                    
@@ -641,7 +641,7 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                                 List<TcReqNode> destNodes = new List<TcReqNode>();
                                 string errMsg = string.Empty;
 
-                                //BVR Integration - TCRM-10592 - Restrict from paste as new into a locked BVR
+                                //BVR Integration - Restrict from paste as new into a locked BVR
                                 foreach (ITcComponentDisplayInstance dispInst in args.DisplayInstances)
                                 {
                                     TcReqNode destNode = dispInst.Component as TcReqNode;
@@ -947,10 +947,10 @@ namespace Teamcenter.Client.TcReq_Presentation.Views.ContextMenuDecorators
                     TcReqStructure structure = doc.RequirementStructure;
                     TcReqRMNewItemViewModel viewmodel = new TcReqRMNewItemViewModel(doc);
                     
-                    //TCRM-9242: resolution of copy paste failure of multiple selections.
+                    //resolution of copy paste failure of multiple selections.
                     if (destinationNodes == null)
                         return;
-                    //TCRM-9242: resolution of copy paste failure of multiple selections.
+                    //resolution of copy paste failure of multiple selections.
                     foreach (var srcObj in sourceNodes)
                     {
                         string objname = string.Empty;
