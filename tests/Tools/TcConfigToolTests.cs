@@ -43,7 +43,7 @@ namespace Backend.Tests.Tools
         /// <summary>Runs the tool as its own program in the test folder; returns its exit code (negative codes as the process shows them).</summary>
         private int Run(string input)
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "110_TeamcenterFxClientToolsTcConfigT.exe") + "\" \"" + input + "\"")
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Teamcenter.Fx.Client.Tools.TcConfigTool.exe") + "\" \"" + input + "\"")
             {
                 WorkingDirectory = dir,
                 UseShellExecute = false
@@ -83,7 +83,7 @@ namespace Backend.Tests.Tools
             Write("bad.xml", "<config><basepath>" + dir + "</basepath><feature id='WordId'><subfeature id='Nothing'/></feature></config>");
 
             Assert.Equal(-2, Run(Path.Combine(dir, "bad.xml")));
-            Assert.Contains("Nothing_busfeature.xml", Read("110_TeamcenterFxClientToolsTcConfigT.error"));
+            Assert.Contains("Nothing_busfeature.xml", Read("Teamcenter.Fx.Client.Tools.TcConfigTool.error"));
             Assert.False(File.Exists(Path.Combine(dir, "TcRibbon_Word.xml")));
         }
 
@@ -94,7 +94,7 @@ namespace Backend.Tests.Tools
             Write("FeatureInfo/Docs_busfeature.xml", "<busFeature id='Docs'><swFeatures><add id='Open'/></swFeatures></busFeature>");
 
             Assert.Equal(-3, Run(Path.Combine(dir, "input.xml")));
-            Assert.Contains("unsatisfied dependency: Core", Read("110_TeamcenterFxClientToolsTcConfigT.error"));
+            Assert.Contains("unsatisfied dependency: Core", Read("Teamcenter.Fx.Client.Tools.TcConfigTool.error"));
         }
 
         [Fact]
@@ -104,7 +104,7 @@ namespace Backend.Tests.Tools
                 + "<ribbonXmlFiles><output><add name='core.xml'/></output></ribbonXmlFiles></whichOfficeApp></swFeature>");
 
             Assert.Equal(-3, Run(Path.Combine(dir, "input.xml")));
-            Assert.Contains("unsatisfied dependency", Read("110_TeamcenterFxClientToolsTcConfigT.error"));
+            Assert.Contains("unsatisfied dependency", Read("Teamcenter.Fx.Client.Tools.TcConfigTool.error"));
         }
     }
 }
