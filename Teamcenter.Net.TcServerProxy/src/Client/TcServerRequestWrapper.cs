@@ -128,18 +128,8 @@ namespace Teamcenter.Net.TcServerProxy.Client
         {
             Type type = NetBindingLoader.GetTcServerRequestType();
             System.Reflection.MethodInfo mi = type.GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
-            try
-            {
-                // Every failure here is passed on, so the caller learns that initialisation
-                // failed.
-                mi.Invoke(null, null);
-            }
-            catch (Exception e)
-            {
-                String msg = e.Message;
-                String source = e.Source;
-                throw;
-            }
+            // Every failure here is passed on, so the caller learns that initialisation failed.
+            mi.Invoke(null, null);
         }
         /// <summary>
         /// This is a convenience method used by almost all the classes to access the TcServer
