@@ -205,15 +205,12 @@ namespace Teamcenter.Client.Markup.Word
             }
             // The custom XML node is looked up again for the current document on every call.
             m_customXmlPart = null;
-            if ((m_customXmlPart) == null)
+            MSOWord.CustomXMLParts xmlparts = m_activeDocument.CustomXMLParts.SelectByNamespace("http://requirements.example/tc/requirements/word/2010");
+            if ((xmlparts != null) && (xmlparts.Count > 0))
             {
-                MSOWord.CustomXMLParts xmlparts = m_activeDocument.CustomXMLParts.SelectByNamespace("http://requirements.example/tc/requirements/word/2010");
-                if ((xmlparts != null) && (xmlparts.Count > 0))
-                {
-                    MSOWord.CustomXMLPart xmlpart = xmlparts[1];
-                    xmlpart.NamespaceManager.AddNamespace("tc", "http://requirements.example/tc/requirements/word/2010");
-                    m_customXmlPart = xmlpart.SelectSingleNode("/tc:teamcenter[1]");
-                }
+                MSOWord.CustomXMLPart xmlpart = xmlparts[1];
+                xmlpart.NamespaceManager.AddNamespace("tc", "http://requirements.example/tc/requirements/word/2010");
+                m_customXmlPart = xmlpart.SelectSingleNode("/tc:teamcenter[1]");
             }
         }
 
