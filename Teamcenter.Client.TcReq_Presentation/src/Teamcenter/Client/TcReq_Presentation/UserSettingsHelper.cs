@@ -46,15 +46,7 @@ namespace Teamcenter.Client.TcReq_Presentation
 			// use; with no session, it starts empty.
 			if (_settings.TcReqUserSettings != null)
 			{
-				List<MRUSpecObject> msl = GetMruSpecList();
-
-				if (msl != null)
-				{
-					foreach (MRUSpecObject mso in msl)
-					{
-						_mruReqSpec.Add(mso.UID, mso);
-					}
-				}
+				SyncMruList(GetSessionKey());
 			}
 			else
 			{
