@@ -562,7 +562,7 @@ namespace Teamcenter.Client.TcReq_Word
 
             for (int i = 0; i < arr.Length; i++)
             {
-                byte[] byteArr = (String.IsNullOrEmpty(serverEncoding) ? Encoding.GetEncoding(Thread.CurrentThread.CurrentUICulture.TextInfo.OEMCodePage) : Encoding.GetEncoding(serverEncoding)).GetBytes(new char[] { arr[i] });
+                byte[] byteArr = GetServerEncoding(serverEncoding).GetBytes(new char[] { arr[i] });
 
                 totalByteCount += byteArr.Length;
 
@@ -579,22 +579,21 @@ namespace Teamcenter.Client.TcReq_Word
         }
 
 
+        /// <summary>
+        /// With no server encoding, the OEM code page of the current UI culture is used, passed as
+        /// its code page number.
+        /// </summary>
+        private static Encoding GetServerEncoding(String serverEncoding)
+        {
+            return String.IsNullOrEmpty(serverEncoding) ? Encoding.GetEncoding(Thread.CurrentThread.CurrentUICulture.TextInfo.OEMCodePage) : Encoding.GetEncoding(serverEncoding);
+        }
+
         private int GetLengthInBytes(String propValue, String serverLocale)
         {
             int byteCount = 0;
             try
             {
-                Encoding enc;
-                if (String.IsNullOrEmpty(serverLocale))
-                {
-                    // With no server encoding, the OEM code page of the current UI culture is
-                    // used, passed as its code page number.
-                    enc = Encoding.GetEncoding(Thread.CurrentThread.CurrentUICulture.TextInfo.OEMCodePage);
-                }
-                else
-                {
-                    enc = Encoding.GetEncoding(serverLocale);
-                }
+                Encoding enc = GetServerEncoding(serverLocale);
 
                 if (enc != null)
                 {
