@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Threading;
+using System.Windows.Threading;
 using Xunit;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Session;
@@ -143,6 +144,22 @@ namespace Backend.Tests.Fx
             Assert.Equal(1, fx.OnUi(() => completions));
             Assert.Null(error);
             Assert.Null(queued.Error);
+            Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
+        }
+
+        [Fact]
+        public void CommandQueuedOnTheUiThreadWhileItsDirectRunIsBusyRunsAfterIt()
+        {
+            BlockedCommand command = new BlockedCommand(session);
+            int completions = 0;
+            ManualResetEvent done = new ManualResetEvent(false);
+            command.CommandCompleted += (sender, e) => { if (++completions == 2) done.Set(); };
+            fx.OnUi(() => { command.ExecuteAsync((object)null); return 0; });
+            fx.Ui.BeginInvoke(DispatcherPriority.Normal, new Func<ScheduledCommand>(() => command.ExecuteAsync()));
+
+            command.Release.Set();
+
+            Assert.True(done.WaitOne(10000), "the queued run did not end");
             Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
         }
 
