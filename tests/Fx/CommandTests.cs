@@ -148,6 +148,30 @@ namespace Backend.Tests.Fx
         }
 
         [Fact]
+        public void CommandsOfTwoSessionsDoNotWaitForEachOther()
+        {
+            BlockedCommand running = new BlockedCommand(session);
+            // No session: the scheduler of "no session"; its run ends in an error, which is an end too.
+            SessionInfoCommand other = new SessionInfoCommand(null);
+            ManualResetEvent otherDone = new ManualResetEvent(false), runningDone = new ManualResetEvent(false);
+            other.CommandCompleted += (sender, e) => otherDone.Set();
+            running.CommandCompleted += (sender, e) => runningDone.Set();
+            try
+            {
+                int queued = fx.OnUi(() => { running.ExecuteAsync(); other.ExecuteAsync(); return TcCommandScheduler.TheInstance.NumCommandsQueued; });
+
+                Assert.Equal(2, queued);
+                Assert.True(otherDone.WaitOne(10000), "the command waited for another session's");
+            }
+            finally
+            {
+                running.Release.Set();
+            }
+            Assert.True(runningDone.WaitOne(10000), "no completion");
+            Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
+        }
+
+        [Fact]
         public void CommandQueuedOnTheUiThreadWhileItsDirectRunIsBusyRunsAfterIt()
         {
             BlockedCommand command = new BlockedCommand(session);

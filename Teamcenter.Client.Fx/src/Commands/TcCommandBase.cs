@@ -668,7 +668,7 @@ namespace Teamcenter.Client.Fx.Commands
         #region Members
         private TcCommandScheduler _parentScheduler;
         protected static ILog _logger = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
-        private static Queue<ScheduledCommand> _soaQueue = new Queue<ScheduledCommand>();
+        private Queue<ScheduledCommand> _soaQueue = new Queue<ScheduledCommand>();
         #endregion
         #region ActiveCommands
         /// <summary>
