@@ -4,6 +4,7 @@ using System.Threading;
 using Backend.Tests.Fx;
 using Xunit;
 using Teamcenter.Client.Fx.Commands;
+using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
 using Core = Teamcenter.Client.Fx.Commands.Core;
@@ -77,6 +78,18 @@ namespace Backend.Tests.Commands
             Assert.IsType<ServiceException>(info.Error);
             Assert.Contains("no session", info.Error.Message);
             Assert.Null(info.Result);
+        }
+
+        [Fact]
+        public void AnOrFilterWithNoChainedFiltersMatchesByItsOwnExpressions()
+        {
+            Relation contents = new Relation(NavigationPathBase.NavigationPathCategory_e.Property, "contents", null, null, Relation.Direction_e.Down);
+            RegexNavigationFilter chain = new RegexNavigationFilter("-relationtype=contents");
+            chain.AddAnOrExpression("-direction=Down");
+
+            Assert.True(new RegexNavigationFilterOr(new List<string> { "-relationtype=contents" }).Match(contents));
+            Assert.False(new RegexNavigationFilterOr(new List<string> { "-relationtype=revision_list" }).Match(contents));
+            Assert.True(chain.Match(contents));
         }
 
         [Fact]

@@ -236,8 +236,8 @@ namespace Teamcenter.Client.Fx.Data
 
         /// <summary>
         /// And: this level must match and every chained filter must match. Or: this level must
-        /// match and at least one chained filter must match, so an Or with no chained filters never
-        /// matches. Any other value: the result equals this level's result.
+        /// match and at least one chained filter, if it has any, must match. Any other value: the
+        /// result equals this level's result.
         /// </summary>
         public bool Match(Relation r, bool eveluateRelationType=true)
         {
@@ -265,7 +265,7 @@ namespace Teamcenter.Client.Fx.Data
                 // always test relation type.
                 if (_Match(r, true))
                 {
-                    rc = false;
+                    rc = _chainedFilters.Count == 0;
                     foreach (INavigationFilter filter in _chainedFilters)
                     {
                         if (filter.Match(r, true))
