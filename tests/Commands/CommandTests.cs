@@ -80,6 +80,25 @@ namespace Backend.Tests.Commands
             Assert.Null(info.Result);
         }
 
+        private class PathFactory : NavigationPathFactory
+        {
+            public bool Registered(string className, string property, Relation.Direction_e direction)
+            {
+                return IsNavigationPathAlreadyRegistered(className, typeof(PropertyBasedNavigationPath), new List<object> { property, direction });
+            }
+        }
+
+        [Fact]
+        public void APropertyPathIsKnownByItsPropertyAndItsDirection()
+        {
+            // Folder has "contents" Down from the start.
+            PathFactory factory = new PathFactory();
+
+            Assert.False(factory.Registered("Folder", "contents", Relation.Direction_e.Up));
+            factory.AddNavigationPath("Folder", "contents", Relation.Direction_e.Up);
+            Assert.True(factory.Registered("Folder", new string("contents".ToCharArray()), Relation.Direction_e.Up));
+        }
+
         [Fact]
         public void AnOrFilterWithNoChainedFiltersMatchesByItsOwnExpressions()
         {

@@ -257,17 +257,20 @@ namespace Teamcenter.Client.Fx.Data
             // given constructor args plus 2 to the count of consutructor parameters for a givem factoryPrototype.
          && (constructorParameters != null) && (factoryPrototype.ConstructorParameters.Count == (constructorParameters.Count + 2)))
         {
-          // Parameters are compared by reference, and a single matching position is enough to
-          // return true. For example, direction values are boxed separately, so they never match;
-          // a property string matches only when it is the same reference as the stored one.
+          // Parameters are compared by value, and every position must match. For example,
+          // "contents" Down does not match "contents" Up.
+          bool allMatch = true;
           for(int i = 0; i < constructorParameters.Count; i++)
           {
-            //checks the type and the reference of the constructor parameter in each list.
-            if(constructorParameters[i].GetType() == factoryPrototype.ConstructorParameters[i + 2].GetType()
-              && constructorParameters[i] == factoryPrototype.ConstructorParameters[i + 2])
+            //checks the type and the value of the constructor parameter in each list.
+            if(!Equals(constructorParameters[i], factoryPrototype.ConstructorParameters[i + 2]))
             {
-              return true;
+              allMatch = false;
             }
+          }
+          if(allMatch)
+          {
+            return true;
           }
         }
           // If type is only known paramter here and constructorParameters is null
