@@ -326,10 +326,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             {
                 _isImporting = value;
                 OnPropertyChanged("IsImporting");
-                // Every assignment disables import, including setting it to false. Code that
-                // finishes an import must set CanImport back to true on its own, as
-                // ImportFlatFileCompleted does.
-                this.CanImport = false;
+                // Import is disabled while one runs and enabled again when it ends.
+                this.CanImport = !value;
             }
         }
 
@@ -385,7 +383,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             }
 
             // From here on IsImporting is true and CanImport is false. Every early return below
-            // has to undo both, or the form stays locked.
+            // has to clear IsImporting, which enables import again, or the form stays locked.
             ImportErrors.Clear();
             ImportStatus = L10NExtension.Lookup("import_message", "TcReqMgmt");
             IsImporting = true;
@@ -651,8 +649,6 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                 HasErrors = true;
             }
 
-            // The order matters: IsImporting clears CanImport again, so after this pair CanImport
-            // ends up false.
             CanImport = true;
             IsImporting = false;
         }
