@@ -166,5 +166,41 @@ namespace Backend.Tests.Requirements
                 TcReqUserSession.Instance.ReqDocuments.Remove("Other.docx");
             }
         }
+
+        [Fact]
+        public void AFlatFileImportHeldBackByAConflictRunsOnceItIsResolvedAndThenAllowsTheNextImport()
+        {
+            Workbook workbook = Sheet("<REQ:R1>");
+            // The preview of the file, in which R2 sits under R1 and conflicts with a server object.
+            Workbook preview = new ApplicationClass().Workbooks.Add();
+            preview.CustomXMLParts.Add(RequirementsModelTests.Part().Replace("tcParentId='1' tcObjId='' tcOccId='' tcBVRId='' tcItemId='R2'", "tcParentId='2' tcObjId='' tcOccId='' tcBVRId='' tcItemId='R2'").Replace("tcPosIndex='1'", "tcPosIndex='0'"));
+            TcReqDocument document = RequirementsModelTests.Load(preview, "Brakes.xlsx", new TcReqExcelDocViewModel(preview));
+            TcReqNode conflict = document.RequirementStructure.RootNode.Children.Cast<TcReqNode>().Single().Children.Cast<TcReqNode>().Single();
+            conflict.SetProperty("tcHasconflict", "true");
+            TcReqUserSession.Instance.ReqDocuments["Brakes.xlsx"] = document;
+            try
+            {
+                using (var plm = new PlmSession(fx))
+                {
+                    var import = new ImportViewModel("TcFFExcelConfig.xml") { Document = workbook, FilePath = "Brakes.xlsx", Mode = ImportFormMode.Update, SpecUID = "spec-1" };
+                    fx.OnUi(() => { import.ImportCommand.Execute(null); return 0; });
+                    Assert.False(import.IsImporting);
+                    Assert.True(import.CanImport);
+                    Assert.Equal("", plm.Request("FindDisplayableSubBusinessObjectsWithDisplayNames"));
+
+                    conflict.SetProperty("tcIsConflictResolved", "true");
+                    fx.OnUi(() => { import.ImportCommand.Execute(null); return 0; });
+                    SpinWait.SpinUntil(() => !import.IsImporting, 10000);
+
+                    Assert.Contains("\"RequirementSpec\"", plm.Request("FindDisplayableSubBusinessObjectsWithDisplayNames"));
+                    Assert.True(fx.OnUi(() => import.CanImport));
+                }
+            }
+            finally
+            {
+                TcReqUserSession.Instance.ReqDocuments.Remove("Brakes.xlsx");
+                TcReqWordDocumentService.DisposeDocument("Brakes.xlsx");
+            }
+        }
     }
 }

@@ -453,8 +453,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             }
 
             // When this flag is false the method returns without restoring IsImporting or
-            // CanImport. The flag is only ever set to false, so once a conflict is found, later
-            // calls on this instance never run the command.
+            // CanImport. PreprocessImport sets it again on every call and returns false whenever
+            // it clears it.
             if (checkHasConflictResolved)
             {
                 ImportFlatFileCommandInput input = new ImportFlatFileCommandInput(this, typeof(ImportFlatFileCommand<,>),
@@ -476,6 +476,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
         /// <returns>flag to indicate whether import should proceed or not</returns>
         private bool PreprocessImport()
         {
+            checkHasConflictResolved = true;
             if (string.IsNullOrEmpty(_filePath))
             {
                 _logger.Error("empty filepath");
