@@ -623,7 +623,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
         public void ImportFlatFileCompleted<TOut>(object sender, TcCommand<TOut>.TcCommandCompletedEventArgs e)
         {
             SOAResponse response = null;
-            // Any other result type is logged and the method returns without re-enabling import.
+            // Any other result type, such as none from a command that failed, is logged and ends
+            // the import as failed.
             if (e.Result is ImportFlatFileCommandOutput)
             {
                 response = (e.Result as ImportFlatFileCommandOutput).SoaResponse;
@@ -634,6 +635,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                 {
                     _logger.Error("Unable to cast the output to ImportFlatFileCommandOutput.");
                 }
+                ImportStatus = L10NExtension.Lookup("import_failed_message", "TcReqMgmt");
+                IsImporting = false;
                 return;
             }
 
