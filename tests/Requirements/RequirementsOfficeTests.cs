@@ -17,6 +17,7 @@ using Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon;
 using Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel;
 using Teamcenter.Client.TcReq_Presentation.Views.FlatFile;
 using Teamcenter.Client.TcReq_Word;
+using Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentOpenBehavior;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -115,6 +116,40 @@ namespace Backend.Tests.Requirements
             {
                 TcReqUserSession.Instance.ReqDocViewModels.Remove(key);
                 TcReqWordDocumentService.DisposeDocument(key);
+            }
+        }
+
+        [Fact]
+        public void AnOpenedRequirementsDocumentWaitsForItsOwnLoadNotificationNotAnotherDocumentsOne()
+        {
+            foreach (bool online in new[] { false, true })
+            {
+                Word.Document doc = WordDocument("Scope");
+                doc.CustomXMLParts.Add(RequirementsModelTests.Part("StructureWithContents"));
+                ReqOpenDocumentBase behavior = online ? (ReqOpenDocumentBase)new ReqOpenOnlineDocument() : new ReqOpenOfflineDocument();
+                using (var plm = online ? new PlmSession(fx) : null)
+                {
+                    try
+                    {
+                        // Another document's model finishes loading while this one's still loads.
+                        fx.OnUi(() =>
+                        {
+                            behavior.HandleDocumentOpen(new OfficeHost(doc), doc);
+                            TcReqUserSession.Instance.NotifyAsyncOperationStatus(true, "Other.docx");
+                            return 0;
+                        });
+                        var viewModel = (TcReqWordDocViewModel)TcReqUserSession.Instance.ReqDocViewModels[doc.FullName];
+                        Assert.True(SpinWait.SpinUntil(() => viewModel.IsModelLoaded, 10000));
+
+                        Assert.Equal("StructureWithContents", fx.OnUi(() => viewModel.ExportMode));
+                    }
+                    finally
+                    {
+                        TcReqUserSession.Instance.ReqDocViewModels.Remove(doc.FullName);
+                        TcReqUserSession.Instance.ReqDocuments.Remove(doc.FullName);
+                        TcReqWordDocumentService.DisposeDocument(doc.FullName);
+                    }
+                }
             }
         }
 

@@ -33,9 +33,13 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentOpenBehavior
             base.HandleDocumentOpen(apphost, officeDoc);
             _officeapphost = apphost;
             _doc = officeDoc;
-            // This subscribes to a session-wide event. The handler removes itself on its first
-            // call, so each open reacts to only one notification.
-            TcReqUserSession.Instance.AsynchOperationStatusNotification += _AsynchOperationStatusNotification;
+            // This subscribes to a session-wide event, only when the base open started loading a
+            // model. The handler removes itself on that load's notification, so each open reacts
+            // to only one notification.
+            if (wordDocViewModel != null)
+            {
+                TcReqUserSession.Instance.AsynchOperationStatusNotification += _AsynchOperationStatusNotification;
+            }
         }
 
         /// <summary>
@@ -62,6 +66,11 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentOpenBehavior
 
         private void _AsynchOperationStatusNotification(bool isSuccessful, string docKey)
         {
+            // A notification for another document is left to that document's handler.
+            if (docKey != _doc.FullName)
+            {
+                return;
+            }
              //To avoid multiple server calls
             TcReqUserSession.Instance.AsynchOperationStatusNotification -= _AsynchOperationStatusNotification;
 

@@ -23,8 +23,12 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentOpenBehavior
 
         private void _AsynchOperationStatusNotification(bool isSuccessful, string docKey)
         {
-            // This unsubscribes before any work, so a later notification for another document does
-            // not run this handler again.
+            // A notification for another document is left to that document's handler. This one
+            // unsubscribes on its own document's notification, before any work.
+            if (docKey != _doc.FullName)
+            {
+                return;
+            }
             TcReqUserSession.Instance.AsynchOperationStatusNotification -= _AsynchOperationStatusNotification;
             if (isSuccessful)
             {
@@ -76,9 +80,12 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentOpenBehavior
             base.HandleDocumentOpen(apphost, officeDoc);
             _officeapphost = apphost;
             _doc = officeDoc;
-            // This is subscribed after the base open. The handler runs once and then detaches
-            // itself.
-            TcReqUserSession.Instance.AsynchOperationStatusNotification += _AsynchOperationStatusNotification;
+            // This is subscribed after the base open, only when it started loading a model. The
+            // handler runs once, on that load's notification, and then detaches itself.
+            if (wordDocViewModel != null)
+            {
+                TcReqUserSession.Instance.AsynchOperationStatusNotification += _AsynchOperationStatusNotification;
+            }
         }
 
         public override bool SwitchToOnlineMode()
