@@ -48,13 +48,21 @@ namespace Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentOpenBehavior
                 _logger.Error("Could not find word flat file handler");
                 throw new ArgumentNullException("Unalble to load preview for flat file");
             }
-            // The handler unsubscribes itself on the first notification, so it runs once for each
-            // open, whatever document key it carries.
-            TcReqUserSession.Instance.AsynchOperationStatusNotification += new ReqAsynchNotificationEventHandler(Instance_AsynchOperationStatusNotification);
+            // Subscribed only when the base open started loading a model. The handler unsubscribes
+            // itself on that load's notification, so it runs once for each open; notifications for
+            // other documents are left to their own handlers.
+            if (this.wordDocViewModel != null)
+            {
+                TcReqUserSession.Instance.AsynchOperationStatusNotification += new ReqAsynchNotificationEventHandler(Instance_AsynchOperationStatusNotification);
+            }
         }
         
         void Instance_AsynchOperationStatusNotification(bool isSuccessful, string docKey)
         {
+            if (docKey != this._officeDoc.FullName)
+            {
+                return;
+            }
             TcReqUserSession.Instance.AsynchOperationStatusNotification -= new ReqAsynchNotificationEventHandler(Instance_AsynchOperationStatusNotification);
             if(isSuccessful)
             {
