@@ -100,6 +100,7 @@ namespace Teamcenter.Client.TcReq_Excel
             catch (Exception e)
             {
                 _logger.Error("Could not process the Keywords for Preview", e);
+                throw;
             }
         }
 

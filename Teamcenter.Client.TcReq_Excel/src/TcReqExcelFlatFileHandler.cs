@@ -220,10 +220,11 @@ namespace Teamcenter.Client.TcReq_Excel
             }
             catch (Exception exception)
             {
-                // The exception is swallowed here, so e.Error in the completed handler stays null
-                // and ShowResults still runs after a failed step.
+                // The exception is rethrown, so e.Error in the completed handler is set and the
+                // error is shown instead of ShowResults running after a failed step.
                 _logger.Error(exception.Message);
                 CloseProgressWindow();
+                throw;
             }
         }
 

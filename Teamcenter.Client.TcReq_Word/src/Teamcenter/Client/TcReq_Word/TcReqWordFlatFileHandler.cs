@@ -614,6 +614,7 @@ namespace Teamcenter.Client.TcReq_Word
             catch (Exception e)
             {
                 _logger.Error("Could not process the Keywords for Preview", e);
+                throw;
             }
 
         }
