@@ -1716,13 +1716,12 @@ namespace Teamcenter.Client.TcReq_Model
             }
             catch (Exception e)
             {
-                // The exception is rethrown only when error logging is on. Otherwise it is
-                // swallowed and null is returned.
                 if (this._logger.IsErrorEnabled)
                 {
                     _logger.Error("An exception occured while marking the node for save as and replace", e);
-                    throw;
                 }
+
+                throw;
             }
 
             return candidateNodes;
@@ -1742,12 +1741,12 @@ namespace Teamcenter.Client.TcReq_Model
             }
             catch (Exception e)
             {
-                // Same as above: with error logging off, a failure returns null.
                 if (this._logger.IsErrorEnabled)
                 {
                     _logger.Error("An exception occured while marking the node for save as and replace", e);
-                    throw;
                 }
+
+                throw;
             }
 
             return candidateNodes;
