@@ -200,7 +200,14 @@ namespace Teamcenter.Client.TcReq_Excel
                 MessageBox.Show(e.Error.Message, strTitle);
                 return;
             }
-            ShowResults();
+            if (_processDoc)
+            {
+                ShowResults();
+            }
+            else
+            {
+                CloseProgressWindow();
+            }
         }
 
         /// <summary>
@@ -215,8 +222,11 @@ namespace Teamcenter.Client.TcReq_Excel
             try
             {
                 PreProcess();
-                InitCustomXML();
-                ProcessFlatFileDocument();
+                if (_processDoc)
+                {
+                    InitCustomXML();
+                    ProcessFlatFileDocument();
+                }
             }
             catch (Exception exception)
             {
@@ -350,8 +360,8 @@ namespace Teamcenter.Client.TcReq_Excel
                 }
                 else
                 {
-                    // On the ".xls" path no preview file is written and _filePath stays unset, yet
-                    // the calling worker still goes on to build the XML.
+                    // On the ".xls" path no preview file is written and _filePath stays unset, so
+                    // the calling worker builds no XML and the workbook is left as it is.
                     Fx.Common.UI.ShowUser.MsgBox.Show(L10NExtension.Lookup("feature_not_supported_xls", "TcReqMgmt"), L10NExtension.Lookup("not_supported_doc_dialogue", "TcReqMgmt"), MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             }
