@@ -177,10 +177,14 @@ namespace Teamcenter.Client.TcReq_Word
                 //This Work has to be done Post Preview Generation in UI Thread
                 ShowResults();
             }
-            else
+            else if (e.Error != null)
             {
                 var strErrorTitle = L10NExtension.Lookup("preview_error_title", "TcReqMgmt");
                 MessageBox.Show(e.Error.Message, strErrorTitle);
+            }
+            else
+            {
+                CloseProgressWindow();
             }
         }
 
@@ -189,8 +193,11 @@ namespace Teamcenter.Client.TcReq_Word
             try
             {
                 PreProcess();
-                InitCustomXML(true);
-                ProcessFlatFileDocument();
+                if (_processDoc)
+                {
+                    InitCustomXML(true);
+                    ProcessFlatFileDocument();
+                }
             }
             catch (Exception x)
             {
