@@ -200,7 +200,14 @@ namespace Teamcenter.Client.TcReq_Excel
                 MessageBox.Show(e.Error.Message, strTitle);
                 return;
             }
-            ShowResults();
+            if (_processDoc)
+            {
+                ShowResults();
+            }
+            else
+            {
+                CloseProgressWindow();
+            }
         }
 
         /// <summary>
@@ -215,15 +222,19 @@ namespace Teamcenter.Client.TcReq_Excel
             try
             {
                 PreProcess();
-                InitCustomXML();
-                ProcessFlatFileDocument();
+                if (_processDoc)
+                {
+                    InitCustomXML();
+                    ProcessFlatFileDocument();
+                }
             }
             catch (Exception exception)
             {
-                // The exception is swallowed here, so e.Error in the completed handler stays null
-                // and ShowResults still runs after a failed step.
+                // The exception is rethrown, so e.Error in the completed handler is set and the
+                // error is shown instead of ShowResults running after a failed step.
                 _logger.Error(exception.Message);
                 CloseProgressWindow();
+                throw;
             }
         }
 
@@ -349,8 +360,8 @@ namespace Teamcenter.Client.TcReq_Excel
                 }
                 else
                 {
-                    // On the ".xls" path no preview file is written and _filePath stays unset, yet
-                    // the calling worker still goes on to build the XML.
+                    // On the ".xls" path no preview file is written and _filePath stays unset, so
+                    // the calling worker builds no XML and the workbook is left as it is.
                     Fx.Common.UI.ShowUser.MsgBox.Show(L10NExtension.Lookup("feature_not_supported_xls", "TcReqMgmt"), L10NExtension.Lookup("not_supported_doc_dialogue", "TcReqMgmt"), MessageBoxButton.OK, MessageBoxImage.Error);
                 }
             }

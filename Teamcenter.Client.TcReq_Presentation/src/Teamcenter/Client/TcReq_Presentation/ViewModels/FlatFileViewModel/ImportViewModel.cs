@@ -326,10 +326,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             {
                 _isImporting = value;
                 OnPropertyChanged("IsImporting");
-                // Every assignment disables import, including setting it to false. Code that
-                // finishes an import must set CanImport back to true on its own, as
-                // ImportFlatFileCompleted does.
-                this.CanImport = false;
+                // Import is disabled while one runs and enabled again when it ends.
+                this.CanImport = !value;
             }
         }
 
@@ -385,7 +383,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             }
 
             // From here on IsImporting is true and CanImport is false. Every early return below
-            // has to undo both, or the form stays locked.
+            // has to clear IsImporting, which enables import again, or the form stays locked.
             ImportErrors.Clear();
             ImportStatus = L10NExtension.Lookup("import_message", "TcReqMgmt");
             IsImporting = true;
@@ -455,8 +453,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             }
 
             // When this flag is false the method returns without restoring IsImporting or
-            // CanImport. The flag is only ever set to false, so once a conflict is found, later
-            // calls on this instance never run the command.
+            // CanImport. PreprocessImport sets it again on every call and returns false whenever
+            // it clears it.
             if (checkHasConflictResolved)
             {
                 ImportFlatFileCommandInput input = new ImportFlatFileCommandInput(this, typeof(ImportFlatFileCommand<,>),
@@ -478,6 +476,7 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
         /// <returns>flag to indicate whether import should proceed or not</returns>
         private bool PreprocessImport()
         {
+            checkHasConflictResolved = true;
             if (string.IsNullOrEmpty(_filePath))
             {
                 _logger.Error("empty filepath");
@@ -624,7 +623,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
         public void ImportFlatFileCompleted<TOut>(object sender, TcCommand<TOut>.TcCommandCompletedEventArgs e)
         {
             SOAResponse response = null;
-            // Any other result type is logged and the method returns without re-enabling import.
+            // Any other result type, such as none from a command that failed, is logged and ends
+            // the import as failed.
             if (e.Result is ImportFlatFileCommandOutput)
             {
                 response = (e.Result as ImportFlatFileCommandOutput).SoaResponse;
@@ -635,6 +635,8 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                 {
                     _logger.Error("Unable to cast the output to ImportFlatFileCommandOutput.");
                 }
+                ImportStatus = L10NExtension.Lookup("import_failed_message", "TcReqMgmt");
+                IsImporting = false;
                 return;
             }
 
@@ -651,8 +653,6 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
                 HasErrors = true;
             }
 
-            // The order matters: IsImporting clears CanImport again, so after this pair CanImport
-            // ends up false.
             CanImport = true;
             IsImporting = false;
         }
