@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using com.teamcenter._ss.util;
+using com.teamcenter._ss.util.xml;
 using com.teamcenter.ss.util;
 using SsoServices;
 using Teamcenter.Net.TcSSProxy.Client;
@@ -114,6 +115,22 @@ namespace Backend.Tests.Net
             SSOSessionInfo rebuilt = new SSOSessionInfo((string)props[0], (ObjectWrapper)props[1], null, (ObjectWrapper)props[3]);
 
             Assert.Equal(new CultureInfo("de-DE"), rebuilt.getLocale());
+        }
+
+        private static object DecodeStruct(string xml)
+        {
+            AbstractXMLDecoder decoder = XMLDecoderFactory.getTagDecoder(XMLStructDecoder.STRUCT_TAG);
+            SimpleXMLReader.parse(new StringReader(xml), decoder);
+            return decoder.getDecodedObject();
+        }
+
+        [Fact]
+        public void StructDecoderBuildsOnlyTheTypesTheEncodersWrite()
+        {
+            Exception fault = Assert.IsType<Exception>(DecodeStruct(XMLEncoderUtil.objectToXML(new Exception("boom"))));
+            Assert.Equal("boom", fault.Message);
+
+            Assert.Throws<XMLDecodeException>(() => DecodeStruct("<struct type=\"System.Text.StringBuilder\"><string>x</string></struct>"));
         }
     }
 }

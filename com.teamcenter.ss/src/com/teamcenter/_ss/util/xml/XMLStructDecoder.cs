@@ -2,6 +2,7 @@ namespace com.teamcenter._ss.util.xml
 {
 	using System;
 	using SSOConfigurationException = com.teamcenter.ss.SSOConfigurationException;
+	using ConstructorReflectional = com.teamcenter.ss.util.ConstructorReflectional;
 
 	public class XMLStructDecoder : AbstractXMLDecoder
 	{
@@ -59,7 +60,14 @@ namespace com.teamcenter._ss.util.xml
 		protected internal static object newInstance(string className, System.Collections.ArrayList initArgs)
 		{
 			object instance = null;
-			System.Reflection.ConstructorInfo[] ca = getSortedConstructors(Type.GetType(className));
+			// Only the types that the encoders write as a struct are built: constructor-reflectional
+			// objects and exceptions.
+			Type type = Type.GetType(className);
+			if (!typeof(ConstructorReflectional).IsAssignableFrom(type) && !typeof(Exception).IsAssignableFrom(type))
+			{
+				throw new XMLDecodeException("type not allowed: " + className);
+			}
+			System.Reflection.ConstructorInfo[] ca = getSortedConstructors(type);
 			object[] args = new object[initArgs.Count];
 			for (int i = 0; i < ca.Length; i++)
 			{
