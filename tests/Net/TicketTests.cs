@@ -91,6 +91,15 @@ namespace Backend.Tests.Net
         }
 
         [Fact]
+        public void LocalizedMessageShowsEachQuoteOnce()
+        {
+            string message = new LocaleMessage(null).GetMessageFromTextId(typeof(TicketTests).Assembly, "Backend.Tests", "NO_TEXT_1", new object[] { "it's" });
+
+            Assert.StartsWith("NO_TEXT_1 it's,{1},", message);
+            Assert.EndsWith("(Localization not found for TextID 'NO_TEXT_1' in package: 'Backend.Tests')", message);
+        }
+
+        [Fact]
         public void HashesMadeOnManyThreadsAtOnceAreThoseMadeAlone()
         {
             string[] texts = Enumerable.Range(0, 1000).Select(i => "Z1004T" + i).ToArray();

@@ -233,7 +233,9 @@ namespace com.teamcenter.fms.ticket.ticketinternal
 			}
 			else
 			{
-				message = pattern;
+				// A doubled quote in the pattern stands for one quote, as in GetMessageFromTextId's
+				// escaping; arguments are put in afterwards and keep their quotes.
+				message = pattern.Replace("''", "'");
 
 				if (bundleArguments != null && bundleArguments.Length > 0)
 				{
