@@ -6,6 +6,7 @@ using Teamcenter.Schemas.Soa._2006_03.Base;
 using Teamcenter.Schemas.Workflow._2014_10.Workflow;
 using Cpd = Quabenex.Schemas.Internal.Cpdcore._2017_11.Datamanagement;
 using Vis = Teamcenter.Schemas.Visualization._2011_02.Datamanagement;
+using Fdp = Evsator.Schemas.Internal.Fourdplanning._2013_05.Structuresearch;
 
 namespace Backend.Tests.Schemas
 {
@@ -87,6 +88,17 @@ namespace Backend.Tests.Schemas
             Assert.True(back.HasTransientVolume);
             Assert.Equal("s1", back.SessionDescriminator);
             Assert.Equal("localhost", back.SessionAdditionalInfo[0].Value);
+        }
+
+        [Fact]
+        public void AttributeValuesKeepEveryDate()
+        {
+            var xml = "<AttributeValues xmlns=\"http://evsator.com/Schemas/Internal/FourDPlanning/2013-05/StructureSearch\">"
+                + "<dateValues>2024-05-17T14:30:00</dateValues><dateValues>2024-06-01T08:00:00</dateValues></AttributeValues>";
+
+            var back = Write(Read<Fdp.AttributeValues>(xml));
+
+            Assert.Matches("<dateValues>2024-05-17T14:30:00</dateValues>\\s*<dateValues>2024-06-01T08:00:00</dateValues>", back);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Evsator.Schemas.Internal.Fourdplanning._2013_05.Structuresearch
 	[XmlRoot(Namespace="http://evsator.com/Schemas/Internal/FourDPlanning/2013-05/StructureSearch", IsNullable=false)]
 	public class AttributeValues 
 	{
-		private DateTime DateValuesField;
+		private DateTime[] DateValuesField;
 		
 		private Boolean[] BoolValuesField;
 		
@@ -30,8 +30,8 @@ namespace Evsator.Schemas.Internal.Fourdplanning._2013_05.Structuresearch
 		
 		private Teamcenter.Schemas.Soa._2006_03.Base.ModelObject[] TagValuesField;
 		
-		[XmlAttribute(AttributeName="dateValues")]
-		public DateTime DateValues 
+		[XmlElement("dateValues")]
+		public DateTime[] DateValues 
 		{
 			get 
 			{
@@ -43,14 +43,22 @@ namespace Evsator.Schemas.Internal.Fourdplanning._2013_05.Structuresearch
 			}
 		}
 		
-		public DateTime getDateValues() 
+		public ArrayList getDateValues() 
 		{
-			return this.DateValuesField;
+			if ((this.DateValuesField == null)) 
+			{
+				return new ArrayList();
+			}
+			else 
+			{
+				return new ArrayList(this.DateValuesField);
+			}
 		}
 		
-		public void setDateValues(DateTime val)
+		public void setDateValues(ArrayList val)
 		{
-			this.DateValuesField = val;
+			this.DateValuesField = new DateTime[val.Count];
+			val.CopyTo(this.DateValuesField);
 		}
 		
 		[XmlElement("boolValues")]
