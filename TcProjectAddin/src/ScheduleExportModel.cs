@@ -1723,9 +1723,10 @@ namespace TcProjectAddin
                 int increment = 0;
                 foreach (int updateUID in populatedUpdateArray)
                 {
-                    // Tasks not found return null and are skipped.
+                    // The ids are UniqueIDs, so the task is looked up by UniqueID, not by row.
+                    // A null task is skipped.
                     Microsoft.Office.Interop.MSProject.Task task =
-                    project.Tasks[updateUID];
+                    project.Tasks.get_UniqueID(updateUID);
                     if (task != null)
                     {
                         //Create a GenericAttributesContainer for each task to be

@@ -105,6 +105,12 @@ namespace Microsoft.Office.Interop.MSProject
         public int Count { get { return project.TaskList.Count; } }
         public Task this[object Index] { get { return ProjectClass.Find(project.TaskList, Index, t => t.Name); } }
 
+        /// <summary>The task with the given UniqueID, whatever its row.</summary>
+        public Task get_UniqueID(int Index)
+        {
+            return project.TaskList.FirstOrDefault(t => t.UniqueID == Index) ?? throw new COMException("The argument value is not valid.", unchecked((int)0x80070057));
+        }
+
         /// <summary>A new task at the end (or before the given row), at the outline level of the task above it.</summary>
         public Task Add(object Name = null, object Before = null)
         {

@@ -165,6 +165,7 @@ namespace Microsoft.Office.Interop.MSProject
     {
         int Count { get; }
         Task this[object Index] { get; }
+        Task get_UniqueID(int Index);
         Task Add(object Name = null, object Before = null);
     }
 

@@ -84,6 +84,35 @@ namespace Backend.Tests.AddIns
         }
 
         [Fact]
+        public void AnUpdateSendsTheTaskInsertedAboveTheExportedOnes()
+        {
+            server.Add("sched1", "Schedule", "object_name", "Gearbox", "fnd0summarytask", "sum1", "percent_linked", "false",
+                "end_date_scheduling", "false", "fnd0isexternal", "false", "is_modifiable", "true", "fnd0schedulemember_taglist", new string[0]);
+            server.Add("sum1", "ScheduleTask", "object_name", "Gearbox", "child_task_taglist", new string[0]);
+            server.Results["GetPreferences"] = Newtonsoft.Json.Linq.JObject.Parse("{'Preferences':{'Values':[{'Key':'TC_Allow_Longer_ID_Name','Value':['false']}]}}");
+            MSProject.Project project = new MSProject.ApplicationClass().ActiveProject;
+            project.Tasks.Add("Design");
+            project.Tasks.Add("Build");
+            // Exported as Design (1) and Build (2); Review, added later as the first row, has ID 1 and UniqueID 3.
+            ProjectCache.updateCreateTaskInfo(new System.Collections.Hashtable { { 0, new System.Collections.ArrayList { 1, 2 } } });
+            ProjectCache.updatedTasks.Clear();
+            project.Tasks.Add("Review", 1);
+
+            Assert.True(fx.OnUi(() =>
+            {
+                TcSessionManager.TheInstance.GetSession();
+                SOAUtils.login();
+                MSPPluginUtils.setProject(project);
+                MSPPluginUtils.setSchedule((Schedule)SOAUtils.getConnection().ModelManager.GetObject("sched1"));
+                return ScheduleExportModel.updateScheduleObjects();
+            }));
+
+            string modify = server.Log.Split('\n').Single(line => line.Contains(" ModifySchedules "));
+            Assert.Contains("Review", modify);
+            Assert.DoesNotContain("Build", modify);
+        }
+
+        [Fact]
         public void RemovingTheTcInfoOfAPlanNotLinkedToAScheduleKeepsItsNotes()
         {
             MSProject.Project project = new MSProject.ApplicationClass().ActiveProject;
