@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Hosting;
+using System.Reflection;
 using Backend.Tests.Fx;
 using Xunit;
 using Teamcenter.Client.AttributeExchange;
 using Teamcenter.Client.AttributeExchange.Excel;
 using Teamcenter.Client.AttributeExchange.PowerPoint;
+using Teamcenter.Client.AttributeExchange.UI.ViewModel;
 using Teamcenter.Client.AttributeExchange.Word;
 using Teamcenter.Client.DocMgmt;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
@@ -112,6 +114,44 @@ namespace Backend.Tests.AttrExchange
 
             Assert.Equal(false, ContextManager.GetDataContext("AttrEx_Flag_ServerSupport", context));
             Assert.Null(ContextManager.GetDataContext("AttrEx_ConfigCache", context));
+        }
+
+        /// <summary>A dataset that the user has checked out, as the server reports it.</summary>
+        private class CheckedOutDataset : TcComponent
+        {
+            private class Yes : TcProperty
+            {
+                public override object Value { get { return "Y"; } }
+            }
+
+            protected override ITcProperty DoPropertyLookup(string propName)
+            {
+                return propName == "checked_out" ? new Yes() : null;
+            }
+        }
+
+        [Fact]
+        public void TheMappingsWindowJudgesPermissionsAlsoWhenTheServerKeepsNoInstanceConfiguration()
+        {
+            var book = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Add();
+            ContributionManager.TheInstance.AddCatalog(new TypeCatalog(typeof(ExcelAttrExchangeHandler)));
+            ContributionManager.TheInstance.ResolveContributions();
+            var dataset = new CheckedOutDataset();
+            SelectionDataContext context = fx.OnUi(() => new SelectionDataContext(book) { ApplicationObject = dataset });
+            // As opening the file leaves it when the server's use-instance constant is false.
+            ContextManager.SetDataContext("AttrEx_Flag_UseInstance", false, context);
+            var host = new OfficeHost(book, context);
+            var cache = new ConfigurationCache(new AttributeExchangeConfiguration() { version = "1" });
+
+            var viewModel = fx.OnUi(() => new AllConfigViewModel(context, host, cache, null, new AttributeExchangeCommon(dataset, context, host)));
+
+            bool canChangeLocale = fx.OnUi(() => viewModel.CanChangeLocale);
+            // The app session manager that the user's group was read from goes, as a new start makes its own.
+            TcSessionManager.TheInstance.SessionInitializer = null;
+            typeof(TcAppSessionMgr).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+
+            // With no manager group yet, the user's own group becomes it, so the user may change the locale.
+            Assert.True(canChangeLocale);
         }
 
         [Fact]

@@ -35,7 +35,9 @@ namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
         private ConfigurationCache _configCache;
         private IDisplayDataProvider _uiDataProvider;
         private AttributeExchangeCommon _commonLogicProvider;
-        private IPermissions _permissions;
+        // Both configurations carry the manager group and owning groups these permissions judge,
+        // as CreateModifyViewModel.CheckPermission also does, so they stand without the flag too.
+        private IPermissions _permissions = new InstancePermissions();
         private ReadOnlyCollection<CommandViewModel> _commands;
         private CommandViewModel _changeGroupCommand;
         private List<MappingViewModel> _selected;
@@ -66,9 +68,7 @@ namespace Teamcenter.Client.AttributeExchange.UI.ViewModel
             _handler.AppHost = appHost;
 
             bool useInstance;
-            // A missing flag counts as false; only a true flag creates InstancePermissions, so
-            // otherwise _permissions stays null and any permission check that reaches it will
-            // throw.
+            // A missing flag counts as false; a true flag creates InstancePermissions afresh.
             object useInstanceValue = ContextManager.GetDataContext("AttrEx_Flag_UseInstance", _context);
             if (useInstanceValue == null)
             {
