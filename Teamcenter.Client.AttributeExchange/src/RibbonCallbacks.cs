@@ -94,12 +94,12 @@ namespace Teamcenter.Client.AttributeExchange
 
             var context = ((ITcAppHost)_associatedAddin).GetDocumentContext(
                                         _associatedAddin.ActiveDocumentId);
-            // The cache is fetched before the null check on context, and the common helper is
-            // built from context.ApplicationObject just below, so a null context fails here.
-            var configCache = (ConfigurationCache)ContextManager.GetDataContext(Constants.CONFIG_CACHE_CONTEXT_KEY, context);
+            // The cache and the common helper are made before the null check on context, so a
+            // null context gives a null cache and dataset here and the else branch below logs it.
+            var configCache = context == null ? null : (ConfigurationCache)ContextManager.GetDataContext(Constants.CONFIG_CACHE_CONTEXT_KEY, context);
 
             AttributeExchangeCommon aeCommon
-                = new AttributeExchangeCommon((ITcComponent)context.ApplicationObject,
+                = new AttributeExchangeCommon((ITcComponent)context?.ApplicationObject,
                                                context,
                                                _associatedAddin);
 

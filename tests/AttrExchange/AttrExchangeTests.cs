@@ -11,6 +11,7 @@ using Teamcenter.Client.AttributeExchange.UI.ViewModel;
 using Teamcenter.Client.AttributeExchange.Word;
 using Teamcenter.Client.DocMgmt;
 using Teamcenter.Client.Fx.Common.AppMgmnt;
+using Teamcenter.Client.Fx.Common.Office;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.TcAppCommon;
@@ -152,6 +153,16 @@ namespace Backend.Tests.AttrExchange
 
             // With no manager group yet, the user's own group becomes it, so the user may change the locale.
             Assert.True(canChangeLocale);
+        }
+
+        [Fact]
+        public void ARibbonButtonPressedWhenTheDocumentHasNoContextDoesNothing()
+        {
+            var book = new Microsoft.Office.Interop.Excel.ApplicationClass().Workbooks.Add();
+            var callbacks = (BaseRibbonCallback)Activator.CreateInstance(typeof(AttributeExchangeCommon).Assembly.GetType("Teamcenter.Client.AttributeExchange.RibbonCallbacks"));
+            callbacks.Init(new OfficeHost(book));
+
+            Assert.Null(Record.Exception(() => fx.OnUi(() => { callbacks.OnButton(new Office.RibbonControlClass("Reloadbtn", "TcAttributeExchange", null)); return 0; })));
         }
 
         [Fact]
