@@ -163,9 +163,9 @@ namespace Teamcenter.Client.DocMgmt
             using (CreateObjectsCommand createCmd = DataManagementService.CreateObjects(createInList))
             {
                 TcCommand<CreateResponse>.TcCommandCompletedEventArgs createCmdargs = createCmd.ExecuteSync();
-                // Read before the error check; when Error is set, Result may itself throw, so this
-                // line is where such a failure would surface.
-                createOutputs.CreatedObjectsServiceData = createCmdargs.Result.ServiceData;
+                // Read before the error check; a failed or cancelled call has no Result, which
+                // leaves the service data null.
+                createOutputs.CreatedObjectsServiceData = createCmdargs.Result?.ServiceData;
 
                 if (createCmdargs.Error != null)
                 {

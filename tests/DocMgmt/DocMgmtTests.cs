@@ -157,6 +157,16 @@ namespace Backend.Tests.DocMgmt
             Assert.Contains("\"StringProps\":[{\"Key\":\"object_name\",\"Value\":\"Bolt\"}]", request);
             Assert.Contains("{\"Key\":\"revision\",\"Value\":[{\"BoName\":\"ItemRevision\"", request);
             Assert.Contains("\"StringProps\":[{\"Key\":\"item_revision_id\",\"Value\":\"B\"}]", request);
+
+            // With the server down the create fails: its error is shown and the command ends with no
+            // result. The server is then back for the logout.
+            FieldInfo server = typeof(PlmSession).GetField("server", BindingFlags.NonPublic | BindingFlags.Instance);
+            ((PlmServer.Server)server.GetValue(plm)).Stop();
+            var failed = fx.OnUi(() => new CreateNewObjectsCommand(item, new List<ICreateInstanceInput> { itemInput, revisionInput }, null).ExecuteSync());
+            server.SetValue(plm, new PlmServer.Server(new Uri(plm.Uri).Port, TextWriter.Null));
+            ((PlmServer.Server)server.GetValue(plm)).Start();
+            Assert.Null(failed.Error);
+            Assert.Null(failed.Result);
         }
 
         [Fact]
