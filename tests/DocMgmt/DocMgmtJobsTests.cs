@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel.Composition;
+using System.ComponentModel.Composition.Hosting;
 using System.Linq;
 using System.Threading;
 using Xunit;
@@ -10,6 +12,7 @@ using Teamcenter.Client.DocMgmt.UI;
 using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.TcAppCommon;
+using Teamcenter.Client.TcAppCommon.Contracts;
 using Teamcenter.Soa.Client.Model;
 
 namespace Backend.Tests.DocMgmt
@@ -117,6 +120,28 @@ namespace Backend.Tests.DocMgmt
                 Assert.Equal(new[] { "inbox1" }, inboxes.Select(i => i.Uid));
                 Assert.Equal(new[] { "perform1", "track1" }, folders.Select(f => f.Uid));
             }
+        }
+
+        /// <summary>A navigation contribution with no navigator of its own for any object.</summary>
+        [Export(typeof(IBaseDataNavLookupExtension))]
+        public class NoAlternateNavigator : IBaseDataNavLookupExtension
+        {
+            public DataNavigator ProvideAlternateNavigator(DataNavigator candidate, System.Windows.DependencyObject container, IDisplayInstanceFactory factory, ITcDisplayInstance displayInstance, ITcComponent component)
+            {
+                return null;
+            }
+        }
+
+        [Fact]
+        public void AFolderKeepsItsNavigatorWhenNoContributionOffersAnother()
+        {
+            LoginAndGetDataset("ds_nav");
+            ContributionManager.TheInstance.AddCatalog(new TypeCatalog(typeof(NoAlternateNavigator)));
+            ContributionManager.TheInstance.ResolveContributions();
+            DataNavigatorProvider navigators = new DataNavigationHelper(null).Navigation_DataNavigatorProvider;
+            TcComponent folder = Component("Folder", "fl_nav");
+
+            Assert.NotNull(fx.OnUi(() => navigators(null, null, folder)));
         }
 
         [Fact]

@@ -81,13 +81,14 @@ namespace Teamcenter.Client.DocMgmt.UI
         {
             DataNavigator navigator = null;
 
-            // With contributions present, the internal lookup only seeds the candidate. If every
-            // contributor returns null, the result is null rather than the internal navigator.
+            // With contributions present, the internal lookup seeds the candidate and the result.
+            // If every contributor returns null, the internal navigator is the result.
             if (_dataNavExtensionContributions != null && _dataNavExtensionContributions.Count() > 0)
             {
                 // Get first Instance to start off with, Then start iterating through the contributions for better results
 
                 DataNavigator candidate = ProvideInternalLookup(component, true);
+                navigator = candidate;
 
                 // Each contribution may replace the navigator returned by the previous one.
 
