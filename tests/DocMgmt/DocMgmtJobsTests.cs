@@ -145,6 +145,15 @@ namespace Backend.Tests.DocMgmt
         }
 
         [Fact]
+        public void TheGroupAndRoleDialogHidesCancelOnlyWhenAWorkContextIsForced()
+        {
+            LoginAndGetDataset("ds_grs");
+
+            Assert.True(fx.OnUi(() => new GroupRoleSettingViewModel(true)).HideCancel);
+            Assert.False(fx.OnUi(() => new GroupRoleSettingViewModel(false)).HideCancel);
+        }
+
+        [Fact]
         public void ARefreshOfAChainOfNavigatorsRefreshesTheObjectsBelowEveryTarget()
         {
             using (SeededServer seeded = new SeededServer(fx))

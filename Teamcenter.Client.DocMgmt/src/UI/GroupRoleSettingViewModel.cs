@@ -183,14 +183,13 @@ namespace Teamcenter.Client.DocMgmt.UI
         }
 
         /// <summary>
-        /// HideCancel is the inverse of ForceWorkContext. A forced dialog still exposes the value,
-        /// and the view decides how to use it.
+        /// HideCancel follows ForceWorkContext: a forced dialog hides Cancel, any other shows it.
         /// </summary>
         public bool HideCancel
         {
             get
             {
-                return !_forceWC;
+                return _forceWC;
             }
         }
 
