@@ -73,7 +73,7 @@ namespace Teamcenter.Client.DocMgmt.UI
                         _advSearchDlg = new AdvancedSearchTaskPane(appHost, selectionContext, new object());
                     }
 
-                    // The handlers detach themselves and drop the cached dialog, so the next call
+                    // Either handler detaches both and drops the cached dialog, so the next call
                     // rebuilds it against the new session. If no session is returned, nothing will
                     // ever clear the cache.
                     TcSession session = TcAppSessionMgr.TheInstance.GetOrRequestSession();
@@ -173,6 +173,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             if (sender != null && sender is TcSession)
             {
                 (sender as TcSession).SessionClosed -= Session_SessionClosed;
+                (sender as TcSession).SessionChanged -= Session_SessionChanged;
             }
             CloseAndDisposeDialog();
         }
@@ -181,14 +182,15 @@ namespace Teamcenter.Client.DocMgmt.UI
         {
             if (sender != null && sender is TcSession)
             {
+                (sender as TcSession).SessionClosed -= Session_SessionClosed;
                 (sender as TcSession).SessionChanged -= Session_SessionChanged;
             }
             CloseAndDisposeDialog();
         }
 
         /// <summary>
-        /// Assumes the dialog still exists. If both session events fire, the second call meets a
-        /// null field.
+        /// Assumes the dialog still exists; the first session event to fire detaches both
+        /// handlers, so this runs once per dialog.
         /// </summary>
         private static void CloseAndDisposeDialog()
         {
