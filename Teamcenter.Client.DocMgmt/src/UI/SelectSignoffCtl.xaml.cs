@@ -372,19 +372,25 @@ namespace Teamcenter.Client.DocMgmt.UI
         private Signoff CreateNewSignoffForResourcePool(ResourcePoolMoniker pool, SOA_OriginType origin, Node parent)
         {
             List<Node> duplicates = new List<Node>();
-            // Only iterates the children; the duplicates list always stays empty, so a pool is
-            // never rejected here as a duplicate.
+            // Existing entries match case-insensitively on their display name, "member option -
+            // group/role" for a pool picked in the org chart.
             if (parent.ChildNodes != null && parent.ChildNodes.Count > 0)
             {
                 foreach (Node child in parent.ChildNodes)
                 {
+                    string childFullName = null;
                     if (child.Value is ResourcePoolMoniker)
                     {
-                        string childFullName = ((ResourcePoolMoniker)child.Value).DisplayName;
+                        childFullName = ((ResourcePoolMoniker)child.Value).DisplayName;
                     }
                     else if (child.Value is TcModelComponent)
                     {
-                        string childFullName = child.Value.DisplayName;
+                        childFullName = child.Value.DisplayName;
+                    }
+
+                    if (childFullName != null && String.Compare(childFullName, pool.DisplayName, true) == 0)
+                    {
+                        duplicates.Add(child);
                     }
                 }
             }
