@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Threading;
+using System.Windows.Threading;
 using Xunit;
 using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Session;
@@ -143,6 +144,46 @@ namespace Backend.Tests.Fx
             Assert.Equal(1, fx.OnUi(() => completions));
             Assert.Null(error);
             Assert.Null(queued.Error);
+            Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
+        }
+
+        [Fact]
+        public void CommandsOfTwoSessionsDoNotWaitForEachOther()
+        {
+            BlockedCommand running = new BlockedCommand(session);
+            // No session: the scheduler of "no session"; its run ends in an error, which is an end too.
+            SessionInfoCommand other = new SessionInfoCommand(null);
+            ManualResetEvent otherDone = new ManualResetEvent(false), runningDone = new ManualResetEvent(false);
+            other.CommandCompleted += (sender, e) => otherDone.Set();
+            running.CommandCompleted += (sender, e) => runningDone.Set();
+            try
+            {
+                int queued = fx.OnUi(() => { running.ExecuteAsync(); other.ExecuteAsync(); return TcCommandScheduler.TheInstance.NumCommandsQueued; });
+
+                Assert.Equal(2, queued);
+                Assert.True(otherDone.WaitOne(10000), "the command waited for another session's");
+            }
+            finally
+            {
+                running.Release.Set();
+            }
+            Assert.True(runningDone.WaitOne(10000), "no completion");
+            Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
+        }
+
+        [Fact]
+        public void CommandQueuedOnTheUiThreadWhileItsDirectRunIsBusyRunsAfterIt()
+        {
+            BlockedCommand command = new BlockedCommand(session);
+            int completions = 0;
+            ManualResetEvent done = new ManualResetEvent(false);
+            command.CommandCompleted += (sender, e) => { if (++completions == 2) done.Set(); };
+            fx.OnUi(() => { command.ExecuteAsync((object)null); return 0; });
+            fx.Ui.BeginInvoke(DispatcherPriority.Normal, new Func<ScheduledCommand>(() => command.ExecuteAsync()));
+
+            command.Release.Set();
+
+            Assert.True(done.WaitOne(10000), "the queued run did not end");
             Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
         }
 

@@ -17,6 +17,7 @@ using Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon;
 using Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel;
 using Teamcenter.Client.TcReq_Presentation.Views.FlatFile;
 using Teamcenter.Client.TcReq_Word;
+using Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentOpenBehavior;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -119,6 +120,40 @@ namespace Backend.Tests.Requirements
         }
 
         [Fact]
+        public void AnOpenedRequirementsDocumentWaitsForItsOwnLoadNotificationNotAnotherDocumentsOne()
+        {
+            foreach (bool online in new[] { false, true })
+            {
+                Word.Document doc = WordDocument("Scope");
+                doc.CustomXMLParts.Add(RequirementsModelTests.Part("StructureWithContents"));
+                ReqOpenDocumentBase behavior = online ? (ReqOpenDocumentBase)new ReqOpenOnlineDocument() : new ReqOpenOfflineDocument();
+                using (var plm = online ? new PlmSession(fx) : null)
+                {
+                    try
+                    {
+                        // Another document's model finishes loading while this one's still loads.
+                        fx.OnUi(() =>
+                        {
+                            behavior.HandleDocumentOpen(new OfficeHost(doc), doc);
+                            TcReqUserSession.Instance.NotifyAsyncOperationStatus(true, "Other.docx");
+                            return 0;
+                        });
+                        var viewModel = (TcReqWordDocViewModel)TcReqUserSession.Instance.ReqDocViewModels[doc.FullName];
+                        Assert.True(SpinWait.SpinUntil(() => viewModel.IsModelLoaded, 10000));
+
+                        Assert.Equal("StructureWithContents", fx.OnUi(() => viewModel.ExportMode));
+                    }
+                    finally
+                    {
+                        TcReqUserSession.Instance.ReqDocViewModels.Remove(doc.FullName);
+                        TcReqUserSession.Instance.ReqDocuments.Remove(doc.FullName);
+                        TcReqWordDocumentService.DisposeDocument(doc.FullName);
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void TheRibbonShowsThePanelButtonOnlyForALinkedDocumentThatIsNotLive()
         {
             Word.Document doc = WordDocument("Scope");
@@ -164,6 +199,42 @@ namespace Backend.Tests.Requirements
             finally
             {
                 TcReqUserSession.Instance.ReqDocuments.Remove("Other.docx");
+            }
+        }
+
+        [Fact]
+        public void AFlatFileImportHeldBackByAConflictRunsOnceItIsResolvedAndThenAllowsTheNextImport()
+        {
+            Workbook workbook = Sheet("<REQ:R1>");
+            // The preview of the file, in which R2 sits under R1 and conflicts with a server object.
+            Workbook preview = new ApplicationClass().Workbooks.Add();
+            preview.CustomXMLParts.Add(RequirementsModelTests.Part().Replace("tcParentId='1' tcObjId='' tcOccId='' tcBVRId='' tcItemId='R2'", "tcParentId='2' tcObjId='' tcOccId='' tcBVRId='' tcItemId='R2'").Replace("tcPosIndex='1'", "tcPosIndex='0'"));
+            TcReqDocument document = RequirementsModelTests.Load(preview, "Brakes.xlsx", new TcReqExcelDocViewModel(preview));
+            TcReqNode conflict = document.RequirementStructure.RootNode.Children.Cast<TcReqNode>().Single().Children.Cast<TcReqNode>().Single();
+            conflict.SetProperty("tcHasconflict", "true");
+            TcReqUserSession.Instance.ReqDocuments["Brakes.xlsx"] = document;
+            try
+            {
+                using (var plm = new PlmSession(fx))
+                {
+                    var import = new ImportViewModel("TcFFExcelConfig.xml") { Document = workbook, FilePath = "Brakes.xlsx", Mode = ImportFormMode.Update, SpecUID = "spec-1" };
+                    fx.OnUi(() => { import.ImportCommand.Execute(null); return 0; });
+                    Assert.False(import.IsImporting);
+                    Assert.True(import.CanImport);
+                    Assert.Equal("", plm.Request("FindDisplayableSubBusinessObjectsWithDisplayNames"));
+
+                    conflict.SetProperty("tcIsConflictResolved", "true");
+                    fx.OnUi(() => { import.ImportCommand.Execute(null); return 0; });
+                    SpinWait.SpinUntil(() => !import.IsImporting, 10000);
+
+                    Assert.Contains("\"RequirementSpec\"", plm.Request("FindDisplayableSubBusinessObjectsWithDisplayNames"));
+                    Assert.True(fx.OnUi(() => import.CanImport));
+                }
+            }
+            finally
+            {
+                TcReqUserSession.Instance.ReqDocuments.Remove("Brakes.xlsx");
+                TcReqWordDocumentService.DisposeDocument("Brakes.xlsx");
             }
         }
     }
