@@ -841,12 +841,9 @@ namespace Teamcenter.Client.Fx.Commands
                             Thread.Sleep(100);
                             // A run started on a UI thread clears IsBusy only in the completion it
                             // posts to that thread, so a UI thread lets its dispatcher run that.
-                            Dispatcher dispatcher = Dispatcher.FromThread(Thread.CurrentThread);
-                            if (dispatcher != null)
+                            if (Dispatcher.FromThread(Thread.CurrentThread) != null)
                             {
-                                DispatcherFrame frame = new DispatcherFrame();
-                                dispatcher.BeginInvoke(DispatcherPriority.Background, new Action(() => frame.Continue = false));
-                                Dispatcher.PushFrame(frame);
+                                Teamcenter.Client.Fx.CommandInternals.ThreadMultiplexer.DoEvents();
                             }
                         }
                         // Runs with the copied argument, not the caller's object.
