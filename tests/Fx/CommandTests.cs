@@ -122,6 +122,19 @@ namespace Backend.Tests.Fx
         }
 
         [Fact]
+        public void CommandRunOutsideTheQueueLeavesTheSchedulerIdleAfter()
+        {
+            SessionInfoCommand command = new SessionInfoCommand(session);
+            ManualResetEvent done = new ManualResetEvent(false);
+            command.CommandCompleted += (sender, e) => done.Set();
+
+            Assert.Null(fx.OnUi(() => command.ExecuteAsync(false)));
+
+            Assert.True(done.WaitOne(10000), "no completion");
+            Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
+        }
+
+        [Fact]
         public void CommandAfterACancelledOneStartsOnceAndTheSchedulerIsIdleAfter()
         {
             BlockedCommand running = new BlockedCommand(session);

@@ -378,7 +378,7 @@ namespace Teamcenter.Client.Fx.Commands
         private string _statusAsString = "Ready";
         /// <summary>
         /// Counts across all sessions. Raised once per QueueCommand call and lowered once per
-        /// completion handled by a session scheduler.
+        /// completion handled by a session scheduler or of a command run outside the queue.
         /// </summary>
         private int _isBusyCount = 0;
         /// <summary>
@@ -814,7 +814,11 @@ namespace Teamcenter.Client.Fx.Commands
 
             if (!executeInSequence)
             {
-                // Not queued, and no queue completion handler is attached.
+                // Not queued, and no queue completion handler is attached; this one-shot handler
+                // lowers the busy count when the run completes.
+                RunWorkerCompletedEventHandler lowerBusy = null;
+                lowerBusy = (sender, e) => { cmd.RunWorkerCompleted -= lowerBusy; TcCommandScheduler.TheInstance.IsBusy = false; };
+                cmd.RunWorkerCompleted += lowerBusy;
                 cmd._ExecuteAsync(argument);
                 return null;
             }
