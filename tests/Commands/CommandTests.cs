@@ -91,8 +91,9 @@ namespace Backend.Tests.Commands
         [Fact]
         public void APropertyPathIsKnownByItsPropertyAndItsDirection()
         {
-            // Folder has "contents" Down from the start.
+            // Folder has "contents" Down from the start; a path added to a copy leaves it unchanged.
             PathFactory factory = new PathFactory();
+            factory.Clone().AddNavigationPath("Folder", "contents", Relation.Direction_e.Up);
 
             Assert.False(factory.Registered("Folder", "contents", Relation.Direction_e.Up));
             factory.AddNavigationPath("Folder", "contents", Relation.Direction_e.Up);

@@ -47,14 +47,13 @@ namespace Teamcenter.Client.Fx.Data
     /// In order to support the want of having different Navigation Paths available but required for the NavigationPathFactroy.TheInstance to remain unchanged, we perform this copy mechanism  
     public NavigationPathFactory Clone()
     {
-      // The dictionary is rebuilt, but each prototype list is the same object in both factories.
-      // Adding a path for a class that already exists therefore changes both factories, while
-      // adding a new class changes only the copy.
+      // The dictionary and each prototype list are copied (the prototypes themselves are shared),
+      // so adding a path to the copy never changes this factory.
       NavigationPathFactory theInstance = new NavigationPathFactory();
       theInstance._knownNavigationPaths.Clear();
       foreach(var navigationPath in _knownNavigationPaths)
       {
-        theInstance._knownNavigationPaths.Add(navigationPath.Key, navigationPath.Value);
+        theInstance._knownNavigationPaths.Add(navigationPath.Key, new List<FactoryPrototype>(navigationPath.Value));
       }
       return theInstance;
     }
