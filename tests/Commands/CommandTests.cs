@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using Backend.Tests.Fx;
 using Xunit;
@@ -7,6 +8,7 @@ using Teamcenter.Client.Fx.Commands;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+using Teamcenter.Soa.Client.Model;
 using Core = Teamcenter.Client.Fx.Commands.Core;
 using Workflow = Teamcenter.Client.Fx.Commands.Workflow;
 
@@ -98,6 +100,27 @@ namespace Backend.Tests.Commands
             Assert.False(factory.Registered("Folder", "contents", Relation.Direction_e.Up));
             factory.AddNavigationPath("Folder", "contents", Relation.Direction_e.Up);
             Assert.True(factory.Registered("Folder", new string("contents".ToCharArray()), Relation.Direction_e.Up));
+        }
+
+        [Fact]
+        public void PathsBuiltOnTwoThreadsAtOnceEachStartAtTheirOwnComponent()
+        {
+            PathFactory factory = new PathFactory();
+            DataNavigator navigator = fx.OnUi(() => new DataNavigator());
+            bool mixed = false;
+            ThreadStart build = () =>
+            {
+                TcComponent folder = plm.Session.ComponentFactory.InternalFactory.MakeComponent(new ModelObject(new SoaType("Folder"), Guid.NewGuid().ToString()));
+                for (int i = 0; i < 20000 && !mixed; i++)
+                    if (factory.GetAllKnownNavigationPathsForComponent(folder, navigator).Values.Any(path => path.Source != folder))
+                        mixed = true;
+            };
+            Thread other = new Thread(build);
+            other.Start();
+            build();
+            other.Join();
+
+            Assert.False(mixed);
         }
 
         [Fact]

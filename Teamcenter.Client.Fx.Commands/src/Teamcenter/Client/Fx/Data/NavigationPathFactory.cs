@@ -589,7 +589,7 @@ namespace Teamcenter.Client.Fx.Data
       //Our default parameters
       _constructorParameters = new List<object>();
       // Two placeholder slots are reserved for the source component and the navigator, which
-      // GetInstance fills in.
+      // GetInstance fills in its own copy of this list.
       _constructorParameters.Add(null);
       _constructorParameters.Add(null);
 
@@ -607,13 +607,14 @@ namespace Teamcenter.Client.Fx.Data
       Object returnObject = null;
       try
       {
-        // The shared argument list is written before each call, so concurrent calls on one
-        // prototype can interfere.
-        _constructorParameters[0] = source;
-        _constructorParameters[1] = dn;
+        // Each call fills its own copy of the argument list, so concurrent calls on one prototype
+        // do not interfere.
+        object[] arguments = ConstructorParameters.ToArray();
+        arguments[0] = source;
+        arguments[1] = dn;
         // Any failure, whether no constructor matches or the constructor throws, is ignored and
         // returns null.
-        returnObject = TargetType.GetConstructor(ConstructorParameterTypes.ToArray()).Invoke(ConstructorParameters.ToArray());
+        returnObject = TargetType.GetConstructor(ConstructorParameterTypes.ToArray()).Invoke(arguments);
       }
       catch(Exception)
       {
