@@ -5,6 +5,7 @@ using System.Threading;
 using Backend.Tests.Fx;
 using Xunit;
 using Teamcenter.Client.Fx.Commands;
+using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
@@ -121,6 +122,39 @@ namespace Backend.Tests.Commands
             other.Join();
 
             Assert.False(mixed);
+        }
+
+        /// <summary>Makes the nodes of a tree; the children of any node are the targets of one list.</summary>
+        private class Nodes : IDisplayInstanceFactory, IDataNavigator
+        {
+            public readonly List<TcComponent> Targets = new List<TcComponent>();
+            public TcComponent Source { get; set; }
+            public List<TcComponent> GetTargets() { return new List<TcComponent>(Targets); }
+            public ITcDisplayInstance CreateDisplayInstance(ITcComponent original, ITcDisplayInstance parent)
+            {
+                return new TcComponentDisplayInstance(this) { Component = (TcComponent)original, Parent = parent };
+            }
+            public IDataNavigator GetConfiguredNavigator(ITcDisplayInstance displayInstance, ITcComponent sourceObj) { return this; }
+            public void RemoveDisplayInstance(ITcDisplayInstance entry) { }
+        }
+
+        [Fact]
+        public void AChildDroppedByARecomputeNoLongerFollowsItsComponent()
+        {
+            Nodes nodes = new Nodes();
+            TcComponent kept = new TcAmbiguousMoniker(null) { Uid = "fl_kept" }, dropped = new TcAmbiguousMoniker(null) { Uid = "fl_dropped" };
+            nodes.Targets.AddRange(new[] { kept, dropped });
+            ITcDisplayInstance folder = nodes.CreateDisplayInstance(new TcAmbiguousMoniker(null) { Uid = "fl_top" }, null);
+            ITcDisplayInstance droppedNode = fx.OnUi(() => folder.Children[1]);
+            int changes = 0;
+            droppedNode.PropertyChanged += (s, e) => changes++;
+
+            nodes.Targets.Remove(dropped);
+            fx.OnUi(() => { folder.RefreshChildren(); return 0; });
+            fx.OnUi(() => { dropped.TriggerChangeNotification("object_name"); return 0; });
+
+            Assert.Equal(new[] { "fl_kept" }, folder.Children.Select(c => ((TcComponentDisplayInstance)c).Component.Uid));
+            Assert.Equal(0, changes);
         }
 
         [Fact]

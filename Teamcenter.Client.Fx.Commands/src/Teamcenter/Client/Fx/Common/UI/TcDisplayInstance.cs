@@ -531,8 +531,12 @@ namespace Teamcenter.Client.Fx.Common.UI
                             _logger.Debug("ReComputeChildren:Updates: " + GetHashCode());
                         }
                         // Only a change that really added or removed nodes is published, which
-                        // raises ChildChangeModifications for the tree manager.
+                        // raises ChildChangeModifications for the tree manager. The removed nodes
+                        // are disposed once the tree manager has taken them out.
                         ChildChangeModifications = cci;
+                        if (cci.Removed != null)
+                            foreach (ITcDisplayInstance removed in cci.Removed)
+                                ((TcDisplayInstanceBase)removed).Dispose();
                     }
 
                 });
