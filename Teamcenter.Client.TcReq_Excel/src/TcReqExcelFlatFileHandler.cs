@@ -896,7 +896,7 @@ namespace Teamcenter.Client.TcReq_Excel
                                     if (linkItemInfo.Value.Count != 1 || !(linkItem.Revisions.Count == 1))
                                     {
                                         reqNode1.SetProperty("tcHasconflict", "true");
-                                        if (linkItem.Revisions.Count > 0)
+                                        if (linkItem.Revisions.Count > 1)
                                         {
                                             foreach (FFRevInfo rev in linkItem.Revisions)
                                             {
@@ -905,12 +905,8 @@ namespace Teamcenter.Client.TcReq_Excel
                                                 UIDToRevInfo = UIDToRevInfo + "," + rev.RevUID + ":" + rev.RevID + ":" + linkItem.ItemId;
                                             }
                                         }
-                                        else
+                                        else if (linkItem.Revisions.Count == 1)
                                         {
-                                            // This branch runs only when Revisions is empty, so
-                                            // indexing [0] throws here; the exception leaves
-                                            // UpdateStructure and is logged by
-                                            // HighlightExternalLinks.
                                             UIDToRevInfo = UIDToRevInfo + "," + linkItem.Revisions[0].RevUID + ":" + linkItem.Revisions[0].RevID + ":" + linkItem.ItemId;
                                         }
                                     }

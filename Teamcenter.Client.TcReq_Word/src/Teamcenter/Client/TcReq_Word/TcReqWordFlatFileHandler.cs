@@ -938,7 +938,7 @@ namespace Teamcenter.Client.TcReq_Word
                                             
                                         }
                                     }
-                                    else
+                                    else if (ffrevValues.Revisions.Count == 1)
                                     {
                                         properties = properties + "," + ffrevValues.Revisions[0].RevUID + ":" + ffrevValues.Revisions[0].RevID + ":" + ffrevValues.ItemId;
                                     }
