@@ -323,10 +323,8 @@ namespace Teamcenter.Client.TcReq_Excel
                 // A workbook counts as previewed only when it has a custom XML part in this
                 // namespace and the session also holds a view model for its full path.
                 CustomXMLParts docSelectedParts = _workBook.CustomXMLParts.SelectByNamespace(Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS);
-                if (TcReqUserSession.Instance.ReqDocViewModels.Count > 0)
+                if (TcReqUserSession.Instance.ReqDocViewModels.ContainsKey(_workBook.FullName))
                 {
-                    // This indexer throws when other workbooks have view models but this path has
-                    // none.
                     docViewModel = TcReqUserSession.Instance.ReqDocViewModels[_workBook.FullName] as TcReqExcelDocViewModel;
                 }
                 if (docSelectedParts.Count > 0 && docViewModel != null)

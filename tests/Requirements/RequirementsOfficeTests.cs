@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Backend.Tests.AttrExchange;
 using Backend.Tests.Fx;
@@ -9,6 +10,7 @@ using Microsoft.Office.Interop.Excel;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcReq_Application;
 using Teamcenter.Client.TcReq_Excel;
+using Teamcenter.Client.TcReq_Infrastructure.FlatFileConfigFramework;
 using Teamcenter.Client.TcReq_Infrastructure.Helpers;
 using Teamcenter.Client.TcReq_Model;
 using Teamcenter.Client.TcReq_Model.Services;
@@ -237,5 +239,36 @@ namespace Backend.Tests.Requirements
                 TcReqWordDocumentService.DisposeDocument("Brakes.xlsx");
             }
         }
+
+        [Fact]
+        public void AnExcelPreviewLooksOnlyForItsOwnModelAndMarksALinkWithoutRevisionsAsAConflict()
+        {
+            Workbook workbook = Sheet("<REQ:R1>");
+            // Another workbook's preview, in which R2 sits under R1.
+            Workbook other = new ApplicationClass().Workbooks.Add();
+            other.CustomXMLParts.Add(RequirementsModelTests.Part().Replace("tcParentId='1' tcObjId='' tcOccId='' tcBVRId='' tcItemId='R2'", "tcParentId='2' tcObjId='' tcOccId='' tcBVRId='' tcItemId='R2'").Replace("tcPosIndex='1'", "tcPosIndex='0'"));
+            var viewModel = new TcReqExcelDocViewModel(other);
+            viewModel.ReqDocument = RequirementsModelTests.Load(other, "Other.xlsx", viewModel);
+            TcReqUserSession.Instance.ReqDocViewModels["Other.xlsx"] = viewModel;
+            try
+            {
+                var handler = new TcReqExcelFlatFileHandler(workbook);
+                Func<string, object[], object> call = (name, args) => typeof(TcReqExcelFlatFileHandler).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(handler, args);
+                Assert.Equal(false, call("IsWorkbookAlreadyPreviewed", new object[0]));
+
+                // The server finds two items for the link R2 names, one of them without revisions.
+                typeof(TcReqExcelFlatFileHandler).GetField("_structure", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(handler, viewModel.ReqDocument.RequirementStructure);
+                var items = new List<FFItemInfo> { new FFItemInfo { ItemId = "R7" }, new FFItemInfo { ItemId = "R8", Revisions = { new FFRevInfo { RevUID = "u8", RevID = "A" } } } };
+                call("UpdateStructure", new object[] { new KeyValuePair<string, List<FFItemInfo>>("Warn on wear", items) });
+                TcReqNode link = viewModel.ReqDocument.RequirementStructure.RootNode.Children.Cast<TcReqNode>().Single().Children.Cast<TcReqNode>().Single();
+                Assert.Equal("u8:A:R8", link.GetProperty("tcUidToRevInfo").Value);
+            }
+            finally
+            {
+                TcReqUserSession.Instance.ReqDocViewModels.Remove("Other.xlsx");
+                TcReqWordDocumentService.DisposeDocument("Other.xlsx");
+            }
+        }
+
     }
 }
