@@ -270,5 +270,14 @@ namespace Backend.Tests.Requirements
             }
         }
 
+        [Fact]
+        public void AnImportFormSwitchedFromUpdateWithoutATargetBackToNewAllowsImportAgain()
+        {
+            var import = new ImportViewModel("TcFFExcelConfig.xml") { Mode = ImportFormMode.Update };
+            Assert.False(import.CanImport);
+
+            import.Mode = ImportFormMode.New;
+            Assert.True(import.CanImport);
+        }
     }
 }

@@ -194,10 +194,10 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
 
                 if (_mode == ImportFormMode.New)
                 {
-                    // New mode clears any target left over from an earlier update selection.
-                    // Because Mode is not Update yet at this point, clearing it leaves CanImport
-                    // untouched.
+                    // New mode clears any target left over from an earlier update selection and
+                    // needs none, so import is enabled again unless one is running.
                     this.SpecUID = string.Empty;
+                    this.CanImport = !this.IsImporting;
                 }
 
                 if (_mode == ImportFormMode.Update)
