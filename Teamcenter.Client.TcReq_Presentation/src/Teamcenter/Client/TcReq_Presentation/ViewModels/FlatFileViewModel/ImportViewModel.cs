@@ -578,9 +578,9 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             catch (Exception)
             {
                 _logger.Error("Could not load xdocument for flat file import");
+                // The import XML is sent as the parser gave it, as for a document not previewed.
+                return;
             }
-            // If parsing fails, xdoc keeps whatever value it had before, or null on the first
-            // call.
             if (xdoc.Root.Elements().Count() > 0)
             {
                 foreach (TcReqNode node in resolvedNodes)
