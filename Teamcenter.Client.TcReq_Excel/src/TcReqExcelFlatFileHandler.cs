@@ -323,10 +323,8 @@ namespace Teamcenter.Client.TcReq_Excel
                 // A workbook counts as previewed only when it has a custom XML part in this
                 // namespace and the session also holds a view model for its full path.
                 CustomXMLParts docSelectedParts = _workBook.CustomXMLParts.SelectByNamespace(Teamcenter.Client.TcReq_Infrastructure.Helpers.TcReqConstants.TCREQNS);
-                if (TcReqUserSession.Instance.ReqDocViewModels.Count > 0)
+                if (TcReqUserSession.Instance.ReqDocViewModels.ContainsKey(_workBook.FullName))
                 {
-                    // This indexer throws when other workbooks have view models but this path has
-                    // none.
                     docViewModel = TcReqUserSession.Instance.ReqDocViewModels[_workBook.FullName] as TcReqExcelDocViewModel;
                 }
                 if (docSelectedParts.Count > 0 && docViewModel != null)
@@ -896,7 +894,7 @@ namespace Teamcenter.Client.TcReq_Excel
                                     if (linkItemInfo.Value.Count != 1 || !(linkItem.Revisions.Count == 1))
                                     {
                                         reqNode1.SetProperty("tcHasconflict", "true");
-                                        if (linkItem.Revisions.Count > 0)
+                                        if (linkItem.Revisions.Count > 1)
                                         {
                                             foreach (FFRevInfo rev in linkItem.Revisions)
                                             {
@@ -905,12 +903,8 @@ namespace Teamcenter.Client.TcReq_Excel
                                                 UIDToRevInfo = UIDToRevInfo + "," + rev.RevUID + ":" + rev.RevID + ":" + linkItem.ItemId;
                                             }
                                         }
-                                        else
+                                        else if (linkItem.Revisions.Count == 1)
                                         {
-                                            // This branch runs only when Revisions is empty, so
-                                            // indexing [0] throws here; the exception leaves
-                                            // UpdateStructure and is logged by
-                                            // HighlightExternalLinks.
                                             UIDToRevInfo = UIDToRevInfo + "," + linkItem.Revisions[0].RevUID + ":" + linkItem.Revisions[0].RevID + ":" + linkItem.ItemId;
                                         }
                                     }
