@@ -1703,7 +1703,8 @@ namespace TcProjectAddin
                 }
 
                 // The array is sized to the count of updated ids. Only the first 'increment' slots
-                // are filled below, because populatedUpdateArray can be shorter than updatedTasks.
+                // are filled below, because populatedUpdateArray can be shorter than updatedTasks,
+                // so it is trimmed to them after.
                 GenericAttributesContainer[] tasks = new GenericAttributesContainer[updatedTasks.Count];
                 
             
@@ -1743,6 +1744,7 @@ namespace TcProjectAddin
                         }
                     }
                 }
+                Array.Resize<GenericAttributesContainer>(ref tasks, increment);
 
                 //Process new Dependency 
                 //NEWFEC2072492

@@ -97,6 +97,8 @@ namespace Backend.Tests.AddIns
             ProjectCache.updateCreateTaskInfo(new System.Collections.Hashtable { { 0, new System.Collections.ArrayList { 1, 2 } } });
             ProjectCache.updatedTasks.Clear();
             project.Tasks.Add("Review", 1);
+            // Edited and then deleted since the export, so it is no longer in the plan.
+            ProjectCache.addUpdatedTask(9);
 
             Assert.True(fx.OnUi(() =>
             {
@@ -110,6 +112,7 @@ namespace Backend.Tests.AddIns
             string modify = server.Log.Split('\n').Single(line => line.Contains(" ModifySchedules "));
             Assert.Contains("Review", modify);
             Assert.DoesNotContain("Build", modify);
+            Assert.DoesNotContain("null]", modify);
         }
 
         [Fact]
