@@ -212,6 +212,8 @@ namespace TcProjectAddin
                 // Listeners are off while the plan is read and sent. The finally block turns them
                 // back on, whether or not the export succeeded.
                 ProjectCache.setListenersActive(false);
+                // The schedule id the project has now, put back if the member mapping is cancelled.
+                oldScheduleUid = ProjectCache.getScheduleUid();
                 schedule = MSPPluginUtils.getSchedule();
                 project = MSPPluginUtils.getProject();
 
