@@ -118,8 +118,11 @@ namespace TcProjectAddin
                     if (result == DialogResult.Yes)
                     {
 
-                        //Do initial export to TC
-                        exportToTc();
+                        //Do initial export to TC; a cancelled or failed export stores nothing
+                        if (!exportToTc())
+                        {
+                            return false;
+                        }
                         // Initialize createTaskInfo.  Store ParentUID,list<childUid>
                         createTaskInfo = new Hashtable();
 
@@ -557,6 +560,7 @@ namespace TcProjectAddin
                     ExceptionHandler.handleException(CLASS, "exportToTc()", ResourceUtils.getMsg("ERR_EXPORT"),
                         TcConstants.ERROR_LEVEL, x);
                 }
+                return false;
             }
             finally
             {

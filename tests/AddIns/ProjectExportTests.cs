@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Backend.Tests.Fx;
 using Xunit;
 using TcProjectAddin;
@@ -113,6 +114,45 @@ namespace Backend.Tests.AddIns
             Assert.Contains("Review", modify);
             Assert.DoesNotContain("Build", modify);
             Assert.DoesNotContain("null]", modify);
+        }
+
+        [Theory]
+        [InlineData("Ann")]
+        [InlineData(null)]
+        public void AFullReExportCancelledAtTheMemberMappingOrFailingKeepsTheScheduleLinkAndTheTaskInfo(string resource)
+        {
+            server.Add("sched1", "Schedule", "object_name", "Gearbox", "fnd0schedulemember_taglist", new string[0]);
+            server.Results["GetPreferences"] = Newtonsoft.Json.Linq.JObject.Parse("{'Preferences':{'Values':[{'Key':'TC_Allow_Longer_ID_Name','Value':['false']}]}}");
+            MSProject.Project project = new MSProject.ApplicationClass().ActiveProject;
+            project.Tasks.Add("Design");
+            if (resource != null) project.Resources.Add(resource);
+            System.Collections.Hashtable exported = new System.Collections.Hashtable();
+            ProjectCache.updateCreateTaskInfo(exported);
+            ProjectCache.setScheduleID("sched1", false);
+            // The user asks for a full export, then closes the member mapping, which cancels it. Without
+            // a resource there is no mapping, and the export fails on the schedule's unloaded summary task.
+            EventHandler user = (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form is ExportMessageDialog) form.DialogResult = DialogResult.Yes;
+                    if (form is MemberMappingTable || form.GetType().Name == "MessageBoxForm") form.Close();
+                }
+            };
+
+            fx.OnUi(() =>
+            {
+                TcSessionManager.TheInstance.GetSession();
+                SOAUtils.login();
+                MSPPluginUtils.setProject(project);
+                MSPPluginUtils.setSchedule((Schedule)SOAUtils.getConnection().ModelManager.GetObject("sched1"));
+                Application.Idle += user;
+                try { return ScheduleExportModel.export(null); } finally { Application.Idle -= user; }
+            });
+
+            Assert.DoesNotContain(" ModifySchedules ", server.Log);
+            Assert.Equal("sched1", ProjectCache.getScheduleUid());
+            Assert.Same(exported, ProjectCache.createTaskInfoMethod);
         }
 
         [Fact]
