@@ -59,7 +59,7 @@ namespace Backend.Tests.AppLauncher
                 return (ToolDefinition)new XmlSerializer(typeof(ToolDefinition)).Deserialize(reader);
         }
 
-        private static string Call(CallbackSettings settings, string callbackID)
+        private static string Call(CallbackSettings settings, string callbackID, int times = 1)
         {
             using (var client = new TcpClient())
             {
@@ -69,10 +69,10 @@ namespace Backend.Tests.AppLauncher
                 CallbackRequest r = settings.CallbackRequest;
                 byte[] request = Encoding.UTF8.GetBytes("<CallbackRequest listenerID=\"" + r.listenerID + "\" callbackID=\"" + callbackID
                     + "\" requestID=\"" + r.requestID + "\"><CallbackMessage><Note>hi</Note></CallbackMessage></CallbackRequest>\n");
-                stream.Write(request, 0, request.Length);
+                for (int i = 0; i < times; i++) stream.Write(request, 0, request.Length);
                 var reader = new StreamReader(stream, Encoding.UTF8);
-                string line;
-                while ((line = reader.ReadLine()) != null && line.Trim().Length == 0) { }
+                string line = null;
+                for (int i = 0; i < times; i++) while ((line = reader.ReadLine()) != null && line.Trim().Length == 0) { }
                 return line;
             }
         }
@@ -103,6 +103,8 @@ namespace Backend.Tests.AppLauncher
             Assert.Equal("<Note>hi</Note>", _callbackMessage);
             Assert.Contains("requestSuccess=\"true\"", response);
             Assert.Contains("<ResponseMessage><Done /></ResponseMessage>", response);
+            // Two requests sent back to back on one connection are each answered.
+            Assert.Contains("requestSuccess=\"true\"", Call(settings, settings.CallbackRequest.callbackID, 2));
         }
 
         [Fact]

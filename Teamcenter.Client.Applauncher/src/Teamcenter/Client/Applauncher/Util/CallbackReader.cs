@@ -59,12 +59,12 @@ namespace Teamcenter.Client.Applauncher.Util
         }
 
         /// <summary>
-        /// Sees if data is ready, but doesn't read
+        /// Sees if data is ready, or a request read before is still queued, but doesn't read
         /// </summary>
         /// <returns></returns>
         public Boolean CheckData()
         {
-            return ((NetworkStream)_socketBufferedReader.BaseStream).DataAvailable;
+            return _requestQueue.Count > 0 || ((NetworkStream)_socketBufferedReader.BaseStream).DataAvailable;
         }
 
         /// <summary>
@@ -77,6 +77,11 @@ namespace Teamcenter.Client.Applauncher.Util
             String dataLine = string.Empty;
 
             _logger.Debug("CallbackReader: readData called");
+            if (_requestQueue.Count > 0)
+            {
+                // a request that came in one read with the one before is served first
+                return true;
+            }
 
             long startTime = DateTime.Now.Ticks;
             StringBuilder xmlBuffer = new StringBuilder();
@@ -128,7 +133,6 @@ namespace Teamcenter.Client.Applauncher.Util
 
                     if (request != null)
                     {
-                        _requestQueue.Enqueue(request);
                         break;
                     }
                     else
@@ -189,8 +193,9 @@ namespace Teamcenter.Client.Applauncher.Util
         }
 
         /// <summary>
-        /// Returns null on any parse failure; the exception's stack trace is logged without its
-        /// message.
+        /// Queues each request of the text (requests sent back to back arrive in one read) and
+        /// returns the first; returns null on any parse failure of it; the exception's stack
+        /// trace is logged without its message.
         /// </summary>
         private CallbackRequest ParseRequest(String callbackRequestXML)
         {
@@ -208,8 +213,14 @@ namespace Teamcenter.Client.Applauncher.Util
                     MemoryStream fromSchema = new MemoryStream(UTF8Encoding.UTF8.GetBytes(inputEscStr));
 
                     XmlSerializer serializer = new XmlSerializer(typeof(CallbackRequest));
-                    reqObject = serializer.Deserialize(XmlReader.Create(fromSchema));
+                    XmlReader reader = XmlReader.Create(fromSchema, new XmlReaderSettings { ConformanceLevel = ConformanceLevel.Fragment });
+                    reqObject = serializer.Deserialize(reader);
                     request = reqObject as CallbackRequest;
+                    _requestQueue.Enqueue(request);
+                    while (reader.MoveToContent() == XmlNodeType.Element)
+                    {
+                        _requestQueue.Enqueue((CallbackRequest)serializer.Deserialize(reader));
+                    }
                 }
             }
             catch (Exception x)
