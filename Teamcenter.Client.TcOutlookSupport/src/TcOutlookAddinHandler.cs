@@ -762,14 +762,14 @@ namespace Teamcenter.Client.TcOutlookSupport
                     {
                         foreach (Outlook.Inspector inspector in inspectors)
                         {
-                            // Only inspectors that the host maps to an application object count as
-                            // server files. Changes are discarded on close.
-                            if (apphost.GetDocumentContext(inspector).ApplicationObject != null)
+                            // Only the inspector that the host maps to the given dataset is closed.
+                            // Changes are discarded on close.
+                            if (apphost.GetDocumentContext(inspector).ApplicationObject != null
+                                && apphost.GetDocumentContext(inspector).ApplicationObject.Uid == dataset.Uid)
                             {
                                 //call close with savechanges = no
                                 inspector.Close(Outlook.OlInspectorClose.olDiscard);
-                                // Only the first matching inspector is closed. The dataset
-                                // argument is not used to choose which one.
+                                // Only the first matching inspector is closed.
                                 return;
                             }
                         }

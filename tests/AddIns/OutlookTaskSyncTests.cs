@@ -152,5 +152,35 @@ namespace Backend.Tests.AddIns
             File.Delete(msg);
             File.Delete(copy);
         }
+
+        private sealed class Dataset : Teamcenter.Client.Fx.Data.TcComponent
+        {
+            private readonly string uid;
+            public Dataset(string uid) { this.uid = uid; }
+            public override string Uid { get { return uid; } }
+        }
+
+        [Fact]
+        public void ClosingADatasetClosesOnlyItsOwnMail()
+        {
+            Start();
+            IApplicationHandler handler = ContributionManager.TheInstance.GetExports<IApplicationHandler>().Select(e => e.Value)
+                .Single(h => h.GetType().Assembly == typeof(RibbonCallbacks).Assembly);
+            Outlook.Inspector[] windows = new Outlook.Inspector[2];
+            for (int i = 0; i < 2; i++)
+            {
+                Outlook.MailItem mail = office.Outlook.CreateItem(Outlook.OlItemType.olMailItem);
+                mail.Display();
+                windows[i] = mail.GetInspector;
+                fx.OnUi(() => addin.GetDocumentContext(windows[i]).ApplicationObject = new Dataset("ds" + i));
+            }
+
+            handler.CloseTeamcenterFile(addin, new Dataset("ds1"));
+
+            Outlook.Inspector[] open = office.Outlook.Inspectors.Cast<Outlook.Inspector>().ToArray();
+            Assert.Contains(windows[0], open);
+            Assert.DoesNotContain(windows[1], open);
+            ((Outlook._Inspector)windows[0]).Close(Outlook.OlInspectorClose.olDiscard);
+        }
     }
 }
