@@ -215,12 +215,11 @@ namespace Teamcenter.Client.TcAppCommon
 
       IUIPart uiPart = null;
       
-      // Attempt to get the cached parts from file.
-      uiPart = appHost.GetPart(windowId, paneType);
-
-
       try
       {
+        // Attempt to get the cached parts from file.
+        uiPart = appHost.GetPart(windowId, paneType);
+
         // Cached success?
         if (uiPart == null)
         {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using Xunit;
+using Teamcenter.Client.Fx.Common.AppMgmnt;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcAppCommon.Contracts;
@@ -42,6 +43,14 @@ namespace Backend.Tests.AppCommon
 
             Assert.True(Directory.Exists(runtime));
             Assert.Equal(Path.Combine(runtime, "temp"), OfficeClientDirectory.TempFileLocation);
+        }
+
+        [Fact]
+        public void APaneTheHostCannotReadGivesNull()
+        {
+            object doc = new object();
+            // The host throws when asked for its cached pane, as for a corrupt one.
+            Assert.Null(UIPartUtils.LoadOrOpenUIPart(typeof(object), new UIPartVisualInfo(), new Backend.Tests.AttrExchange.OfficeHost(doc), new SelectionDataContext(doc), doc));
         }
     }
 }
