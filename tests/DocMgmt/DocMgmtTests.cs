@@ -12,6 +12,7 @@ using Backend.Tests.Fx;
 using Teamcenter.Client.DocMgmt;
 using Teamcenter.Client.DocMgmt.Office;
 using Teamcenter.Client.DocMgmt.UI;
+using Teamcenter.Client.Fx.Common;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Client.TcAppCommon;
@@ -68,6 +69,25 @@ namespace Backend.Tests.DocMgmt
             string log = plm.Log;
             Assert.Contains(operation, log);
             return log.Substring(log.IndexOf(operation));
+        }
+
+        [Fact]
+        public void StylesheetsSetOffByTheirPreferenceAreNotDeployed()
+        {
+            TcSession session = fx.OnUi(() => TcAppSessionMgr.TheInstance.GetSession());
+            var preferences = (IDictionary<string, TcPreference>)typeof(PreferenceServices).GetField("_preferenceCache", BindingFlags.NonPublic | BindingFlags.Static).GetValue(PreferenceServices.TheInstance);
+            preferences["UsePropertyStylesheetPlatformRenderer"] = new TcPreference("UsePropertyStylesheetPlatformRenderer", new[] { "false" });
+            // A browser new enough for stylesheets (Mono has none to ask).
+            typeof(BrowserCheck).GetField("isIEVersionSufficient", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, true);
+            try
+            {
+                Assert.False(fx.OnUi(() => new TaskActionHelper(null, null, null).IsStylesheetsSupported(session)));
+                Assert.Equal("", plm.Request("GetSharedCommonClientFiles"));
+            }
+            finally
+            {
+                preferences.Remove("UsePropertyStylesheetPlatformRenderer");
+            }
         }
 
         [Fact]

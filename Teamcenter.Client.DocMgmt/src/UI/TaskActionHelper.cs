@@ -107,9 +107,9 @@ namespace Teamcenter.Client.DocMgmt.UI
             bool result = true;       
             bool IESufficient = BrowserCheck.IsIEVersionSufficient;
 
-            // Stylesheets are off whenever the preference is missing; its value is not checked,
-            // only that it exists.
-            if ( PreferenceServices.TheInstance.GetPreference(  "UsePropertyStylesheetPlatformRenderer" , false, false) == null)
+            // Stylesheets are off whenever the preference is missing or its first value is not true.
+            TcPreference rendererPref = PreferenceServices.TheInstance.GetPreference(  "UsePropertyStylesheetPlatformRenderer" , false, false);
+            if (rendererPref == null || rendererPref.Values == null || rendererPref.Values.Count == 0 || string.Compare(rendererPref.Values[0], "true", true) != 0)
             {
                 result = false;
             }
