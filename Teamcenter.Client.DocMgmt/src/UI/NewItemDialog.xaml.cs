@@ -1688,10 +1688,10 @@ namespace Teamcenter.Client.DocMgmt.UI
 
         private bool NewItemRequiredFieldsComplete()
         {
-            bool requiredFieldsComplete = false;
+            // Complete once the selected type's create definition is in, unless a required field
+            // below is still empty; before that, with no required fields, it stays false.
+            bool requiredFieldsComplete = _boCreateDefinition != null;
 
-            // With no required fields, the check starts out false and stays false. Finish is then
-            // only possible through the dataset path if that logic allows it.
             if (ReqFieldsUiControlObjects.Count != 0)
             {
                 requiredFieldsComplete = true;
