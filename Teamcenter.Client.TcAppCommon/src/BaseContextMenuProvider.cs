@@ -152,7 +152,7 @@ namespace Teamcenter.Client.TcAppCommon
                             {
                                 _frame = new DispatcherFrame();
                                 // PushFrame blocks this callback until _frame.Continue is cleared
-                                // or all frames are exited in OnLostFocusEvent.
+                                // in OnLostFocusEvent.
                                 Dispatcher.PushFrame(_frame);
                                 return null;
                             }), null);
@@ -172,9 +172,6 @@ namespace Teamcenter.Client.TcAppCommon
                 {
                     _frame.Continue = false;
                 }
-                // ExitAllFrames also ends any other nested frames on this dispatcher, not just the
-                // one pushed here.
-                Dispatcher.ExitAllFrames();
             }
         }
 
