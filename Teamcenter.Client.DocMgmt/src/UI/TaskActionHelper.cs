@@ -108,8 +108,7 @@ namespace Teamcenter.Client.DocMgmt.UI
             bool IESufficient = BrowserCheck.IsIEVersionSufficient;
 
             // Stylesheets are off whenever the preference is missing or its first value is not true.
-            TcPreference rendererPref = PreferenceServices.TheInstance.GetPreference(  "UsePropertyStylesheetPlatformRenderer" , false, false);
-            if (rendererPref == null || rendererPref.Values == null || rendererPref.Values.Count == 0 || string.Compare(rendererPref.Values[0], "true", true) != 0)
+            if (string.Compare(PreferenceHelper.GetStringPreference("UsePropertyStylesheetPlatformRenderer"), "true", true) != 0)
             {
                 result = false;
             }
