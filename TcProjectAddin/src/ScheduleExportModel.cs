@@ -118,8 +118,11 @@ namespace TcProjectAddin
                     if (result == DialogResult.Yes)
                     {
 
-                        //Do initial export to TC
-                        exportToTc();
+                        //Do initial export to TC; a cancelled or failed export stores nothing
+                        if (!exportToTc())
+                        {
+                            return false;
+                        }
                         // Initialize createTaskInfo.  Store ParentUID,list<childUid>
                         createTaskInfo = new Hashtable();
 
@@ -212,6 +215,8 @@ namespace TcProjectAddin
                 // Listeners are off while the plan is read and sent. The finally block turns them
                 // back on, whether or not the export succeeded.
                 ProjectCache.setListenersActive(false);
+                // The schedule id the project has now, put back if the member mapping is cancelled.
+                oldScheduleUid = ProjectCache.getScheduleUid();
                 schedule = MSPPluginUtils.getSchedule();
                 project = MSPPluginUtils.getProject();
 
@@ -555,6 +560,7 @@ namespace TcProjectAddin
                     ExceptionHandler.handleException(CLASS, "exportToTc()", ResourceUtils.getMsg("ERR_EXPORT"),
                         TcConstants.ERROR_LEVEL, x);
                 }
+                return false;
             }
             finally
             {
@@ -1703,7 +1709,8 @@ namespace TcProjectAddin
                 }
 
                 // The array is sized to the count of updated ids. Only the first 'increment' slots
-                // are filled below, because populatedUpdateArray can be shorter than updatedTasks.
+                // are filled below, because populatedUpdateArray can be shorter than updatedTasks,
+                // so it is trimmed to them after.
                 GenericAttributesContainer[] tasks = new GenericAttributesContainer[updatedTasks.Count];
                 
             
@@ -1743,6 +1750,7 @@ namespace TcProjectAddin
                         }
                     }
                 }
+                Array.Resize<GenericAttributesContainer>(ref tasks, increment);
 
                 //Process new Dependency 
                 //NEWFEC2072492

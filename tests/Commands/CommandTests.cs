@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using Backend.Tests.Fx;
 using Xunit;
 using Teamcenter.Client.Fx.Commands;
+using Teamcenter.Client.Fx.Common.UI;
 using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.Fx.Session;
 using Teamcenter.Schemas.Soa._2006_03.Exceptions;
+using Teamcenter.Soa.Client.Model;
 using Core = Teamcenter.Client.Fx.Commands.Core;
 using Workflow = Teamcenter.Client.Fx.Commands.Workflow;
 
@@ -91,12 +94,67 @@ namespace Backend.Tests.Commands
         [Fact]
         public void APropertyPathIsKnownByItsPropertyAndItsDirection()
         {
-            // Folder has "contents" Down from the start.
+            // Folder has "contents" Down from the start; a path added to a copy leaves it unchanged.
             PathFactory factory = new PathFactory();
+            factory.Clone().AddNavigationPath("Folder", "contents", Relation.Direction_e.Up);
 
             Assert.False(factory.Registered("Folder", "contents", Relation.Direction_e.Up));
             factory.AddNavigationPath("Folder", "contents", Relation.Direction_e.Up);
             Assert.True(factory.Registered("Folder", new string("contents".ToCharArray()), Relation.Direction_e.Up));
+        }
+
+        [Fact]
+        public void PathsBuiltOnTwoThreadsAtOnceEachStartAtTheirOwnComponent()
+        {
+            PathFactory factory = new PathFactory();
+            DataNavigator navigator = fx.OnUi(() => new DataNavigator());
+            bool mixed = false;
+            ThreadStart build = () =>
+            {
+                TcComponent folder = plm.Session.ComponentFactory.InternalFactory.MakeComponent(new ModelObject(new SoaType("Folder"), Guid.NewGuid().ToString()));
+                for (int i = 0; i < 20000 && !mixed; i++)
+                    if (factory.GetAllKnownNavigationPathsForComponent(folder, navigator).Values.Any(path => path.Source != folder))
+                        mixed = true;
+            };
+            Thread other = new Thread(build);
+            other.Start();
+            build();
+            other.Join();
+
+            Assert.False(mixed);
+        }
+
+        /// <summary>Makes the nodes of a tree; the children of any node are the targets of one list.</summary>
+        private class Nodes : IDisplayInstanceFactory, IDataNavigator
+        {
+            public readonly List<TcComponent> Targets = new List<TcComponent>();
+            public TcComponent Source { get; set; }
+            public List<TcComponent> GetTargets() { return new List<TcComponent>(Targets); }
+            public ITcDisplayInstance CreateDisplayInstance(ITcComponent original, ITcDisplayInstance parent)
+            {
+                return new TcComponentDisplayInstance(this) { Component = (TcComponent)original, Parent = parent };
+            }
+            public IDataNavigator GetConfiguredNavigator(ITcDisplayInstance displayInstance, ITcComponent sourceObj) { return this; }
+            public void RemoveDisplayInstance(ITcDisplayInstance entry) { }
+        }
+
+        [Fact]
+        public void AChildDroppedByARecomputeNoLongerFollowsItsComponent()
+        {
+            Nodes nodes = new Nodes();
+            TcComponent kept = new TcAmbiguousMoniker(null) { Uid = "fl_kept" }, dropped = new TcAmbiguousMoniker(null) { Uid = "fl_dropped" };
+            nodes.Targets.AddRange(new[] { kept, dropped });
+            ITcDisplayInstance folder = nodes.CreateDisplayInstance(new TcAmbiguousMoniker(null) { Uid = "fl_top" }, null);
+            ITcDisplayInstance droppedNode = fx.OnUi(() => folder.Children[1]);
+            int changes = 0;
+            droppedNode.PropertyChanged += (s, e) => changes++;
+
+            nodes.Targets.Remove(dropped);
+            fx.OnUi(() => { folder.RefreshChildren(); return 0; });
+            fx.OnUi(() => { dropped.TriggerChangeNotification("object_name"); return 0; });
+
+            Assert.Equal(new[] { "fl_kept" }, folder.Children.Select(c => ((TcComponentDisplayInstance)c).Component.Uid));
+            Assert.Equal(0, changes);
         }
 
         [Fact]

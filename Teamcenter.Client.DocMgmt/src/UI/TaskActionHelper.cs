@@ -107,9 +107,8 @@ namespace Teamcenter.Client.DocMgmt.UI
             bool result = true;       
             bool IESufficient = BrowserCheck.IsIEVersionSufficient;
 
-            // Stylesheets are off whenever the preference is missing; its value is not checked,
-            // only that it exists.
-            if ( PreferenceServices.TheInstance.GetPreference(  "UsePropertyStylesheetPlatformRenderer" , false, false) == null)
+            // Stylesheets are off whenever the preference is missing or its first value is not true.
+            if (string.Compare(PreferenceHelper.GetStringPreference("UsePropertyStylesheetPlatformRenderer"), "true", true) != 0)
             {
                 result = false;
             }

@@ -47,14 +47,13 @@ namespace Teamcenter.Client.Fx.Data
     /// In order to support the want of having different Navigation Paths available but required for the NavigationPathFactroy.TheInstance to remain unchanged, we perform this copy mechanism  
     public NavigationPathFactory Clone()
     {
-      // The dictionary is rebuilt, but each prototype list is the same object in both factories.
-      // Adding a path for a class that already exists therefore changes both factories, while
-      // adding a new class changes only the copy.
+      // The dictionary and each prototype list are copied (the prototypes themselves are shared),
+      // so adding a path to the copy never changes this factory.
       NavigationPathFactory theInstance = new NavigationPathFactory();
       theInstance._knownNavigationPaths.Clear();
       foreach(var navigationPath in _knownNavigationPaths)
       {
-        theInstance._knownNavigationPaths.Add(navigationPath.Key, navigationPath.Value);
+        theInstance._knownNavigationPaths.Add(navigationPath.Key, new List<FactoryPrototype>(navigationPath.Value));
       }
       return theInstance;
     }
@@ -590,7 +589,7 @@ namespace Teamcenter.Client.Fx.Data
       //Our default parameters
       _constructorParameters = new List<object>();
       // Two placeholder slots are reserved for the source component and the navigator, which
-      // GetInstance fills in.
+      // GetInstance fills in its own copy of this list.
       _constructorParameters.Add(null);
       _constructorParameters.Add(null);
 
@@ -608,13 +607,14 @@ namespace Teamcenter.Client.Fx.Data
       Object returnObject = null;
       try
       {
-        // The shared argument list is written before each call, so concurrent calls on one
-        // prototype can interfere.
-        _constructorParameters[0] = source;
-        _constructorParameters[1] = dn;
+        // Each call fills its own copy of the argument list, so concurrent calls on one prototype
+        // do not interfere.
+        object[] arguments = ConstructorParameters.ToArray();
+        arguments[0] = source;
+        arguments[1] = dn;
         // Any failure, whether no constructor matches or the constructor throws, is ignored and
         // returns null.
-        returnObject = TargetType.GetConstructor(ConstructorParameterTypes.ToArray()).Invoke(ConstructorParameters.ToArray());
+        returnObject = TargetType.GetConstructor(ConstructorParameterTypes.ToArray()).Invoke(arguments);
       }
       catch(Exception)
       {

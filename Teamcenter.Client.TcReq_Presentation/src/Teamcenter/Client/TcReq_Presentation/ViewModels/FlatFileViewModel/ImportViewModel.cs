@@ -194,10 +194,10 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
 
                 if (_mode == ImportFormMode.New)
                 {
-                    // New mode clears any target left over from an earlier update selection.
-                    // Because Mode is not Update yet at this point, clearing it leaves CanImport
-                    // untouched.
+                    // New mode clears any target left over from an earlier update selection and
+                    // needs none, so import is enabled again unless one is running.
                     this.SpecUID = string.Empty;
+                    this.CanImport = !this.IsImporting;
                 }
 
                 if (_mode == ImportFormMode.Update)
@@ -578,9 +578,9 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel
             catch (Exception)
             {
                 _logger.Error("Could not load xdocument for flat file import");
+                // The import XML is sent as the parser gave it, as for a document not previewed.
+                return;
             }
-            // If parsing fails, xdoc keeps whatever value it had before, or null on the first
-            // call.
             if (xdoc.Root.Elements().Count() > 0)
             {
                 foreach (TcReqNode node in resolvedNodes)
