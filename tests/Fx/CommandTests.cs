@@ -56,6 +56,19 @@ namespace Backend.Tests.Fx
             }
         }
 
+        /// <summary>Leaves Session to the base, as the program's commands do.</summary>
+        private class OwnSessionCommand : TcCommand<TcSession>
+        {
+            public OwnSessionCommand(TcSession session) : base(session)
+            {
+            }
+
+            protected override void _Execute(BackgroundWorker worker, DoWorkEventArgs e)
+            {
+                e.Result = Session;
+            }
+        }
+
         public CommandTests(FxFixture fx)
         {
             this.fx = fx;
@@ -198,6 +211,18 @@ namespace Backend.Tests.Fx
 
             Assert.True(done.WaitOne(10000), "the queued run did not end");
             Assert.False(fx.OnUi(() => TcCommandScheduler.TheInstance.IsBusy));
+        }
+
+        [Fact]
+        public void CommandBuiltWithASessionRunsInThatSessionAndOneWithoutInTheCurrent()
+        {
+            TcSession other = new TcSession();
+
+            var withSession = fx.OnUi(() => new OwnSessionCommand(other).ExecuteSync());
+            var withoutSession = fx.OnUi(() => new OwnSessionCommand(null).ExecuteSync());
+
+            Assert.Same(other, withSession.Result);
+            Assert.Same(session, withoutSession.Result);
         }
 
         [Fact]

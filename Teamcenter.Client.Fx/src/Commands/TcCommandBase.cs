@@ -173,7 +173,7 @@ namespace Teamcenter.Client.Fx.Commands
         }
 
         /// <summary>
-        /// Schedules the command for sequential execution in the current session
+        /// Schedules the command for sequential execution in the command's session
         /// </summary>
         /// <returns>The scheduled command</returns>
         public ScheduledCommand ExecuteAsync()
@@ -184,7 +184,7 @@ namespace Teamcenter.Client.Fx.Commands
         }
 
         /// <summary>
-        /// Schedules the command in the current session
+        /// Schedules the command in the command's session
         /// </summary>
         /// <param name="executeInSequence">True to queue the command behind the other commands of the session</param>
         /// <returns>The scheduled command</returns>
@@ -227,16 +227,16 @@ namespace Teamcenter.Client.Fx.Commands
 
         #region public virtual TcSession Session
         /// <summary>
-        /// Resolves to the current active TcSession by default
+        /// Resolves to the session given at construction, else to the current active TcSession
         /// </summary>
         public virtual TcSession Session
         {
             get
             {
-                // Read on every access, not stored. ScheduledCommand copies the value when the
-                // command is queued.
+                // Without a given session the current one is read on every access. ScheduledCommand
+                // copies the value when the command is queued.
                 if (_isTeamcenterSOA)
-                    return TcSessionManager.TheInstance.GetSession();
+                    return _theSession ?? TcSessionManager.TheInstance.GetSession();
                 // A null session is filed by the scheduler under key -1.
                 return null;
             }
@@ -333,9 +333,9 @@ namespace Teamcenter.Client.Fx.Commands
         public virtual event TcCommandProgressEventHandler ProgressChanged;
 
         /// <summary>
-        /// Current session
+        /// Session given at construction; null for the current session
         /// </summary>
-        private static volatile TcSession _theSession = null;
+        private TcSession _theSession = null;
         /// <summary>
         /// Set to false in a subclass to make Session return null.
         /// </summary>
@@ -535,7 +535,8 @@ namespace Teamcenter.Client.Fx.Commands
 
         public void CancelCurrent()
         {
-            // Uses GetSession, the same source as TcCommandBase.Session.
+            // Uses GetSession, the same source as TcCommandBase.Session for a command built
+            // without a session.
             CancelCurrent(TcSessionManager.TheInstance.GetSession());
         }
 
