@@ -378,18 +378,17 @@ namespace Teamcenter.Client.TcReq_Excel
             // preview file does not stack a second "-Preview" suffix.
             string fileName = _docName.Contains("-Preview") ? _docName : _docName + "-Preview" + _docExt;
             _filePath = Path.GetTempPath() + fileName;
+            bool displayAlert = _workBook.Application.DisplayAlerts;
             try
             {
 
                 // Alerts are switched off so SaveAs can overwrite an earlier preview in the temp
-                // folder without an overwrite prompt; the user's setting is put back only after a
-                // successful save.
-                bool displayAlert = _workBook.Application.DisplayAlerts;
+                // folder without an overwrite prompt; the user's setting is put back in the
+                // finally below, after a successful save, the retry or a failure.
                 _workBook.Application.DisplayAlerts = false;
                 _workBook.SaveAs(_filePath, Type.Missing, Type.Missing, Type.Missing,
                             Type.Missing, Type.Missing, XlSaveAsAccessMode.xlNoChange, Type.Missing,
                             Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                _workBook.Application.DisplayAlerts = displayAlert;
             }
             catch (Exception ex)
             {
@@ -413,6 +412,10 @@ namespace Teamcenter.Client.TcReq_Excel
                 {
                     throw ex;
                 }
+            }
+            finally
+            {
+                _workBook.Application.DisplayAlerts = displayAlert;
             }
         }
 

@@ -191,7 +191,7 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        /// <summary>Takes the new name and counts as saved; no file is written (that needs Excel).</summary>
+        /// <summary>Takes the new name and counts as saved; no file is written (that needs Excel). As Excel, refuses the file of another open workbook.</summary>
         public void SaveAs(object Filename = null, object FileFormat = null, object Password = null, object WriteResPassword = null, object ReadOnlyRecommended = null, object CreateBackup = null, XlSaveAsAccessMode AccessMode = XlSaveAsAccessMode.xlNoChange, object ConflictResolution = null, object AddToMru = null, object TextCodepage = null, object TextVisualLayout = null, object Local = null)
         {
             if (app.Events.RaiseCancellable("WorkbookBeforeSave", this, false))
@@ -201,6 +201,10 @@ namespace Microsoft.Office.Interop.Excel
             var file = Filename as string;
             if (!string.IsNullOrEmpty(file))
             {
+                if (app.OpenBooks.Any(b => b != this && string.Equals(b.FullName, System.IO.Path.GetFullPath(file), StringComparison.OrdinalIgnoreCase)))
+                {
+                    throw new COMException("You cannot save this workbook with the same name as another open workbook or add-in.", unchecked((int)0x800A03EC));
+                }
                 FullName = System.IO.Path.GetFullPath(file);
                 Name = System.IO.Path.GetFileName(FullName);
                 Path = System.IO.Path.GetDirectoryName(FullName);

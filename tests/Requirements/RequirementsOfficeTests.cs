@@ -262,6 +262,11 @@ namespace Backend.Tests.Requirements
                 call("UpdateStructure", new object[] { new KeyValuePair<string, List<FFItemInfo>>("Warn on wear", items) });
                 TcReqNode link = viewModel.ReqDocument.RequirementStructure.RootNode.Children.Cast<TcReqNode>().Single().Children.Cast<TcReqNode>().Single();
                 Assert.Equal("u8:A:R8", link.GetProperty("tcUidToRevInfo").Value);
+
+                // A preview file of the same name is already open, so its save fails; the user's alert setting is back all the same.
+                workbook.Application.Workbooks.Add().SaveAs(System.IO.Path.GetTempPath() + workbook.Name + "-Preview.xlsx");
+                Assert.Throws<TargetInvocationException>(() => call("PreProcess", new object[0]));
+                Assert.True(workbook.Application.DisplayAlerts);
             }
             finally
             {
