@@ -317,11 +317,12 @@ namespace TcProjectAddin
                 }
                 catch (Exception x)
                 {
-                    // A failure while mapping members is reported, and the export still continues.
-                    // memberhash may then be null, and createTcResourceAssignments cannot map any
-                    // resource through a null table.
+                    // A failure while fetching or mapping members is reported, and the export stops
+                    // as on a cancelled mapping: the member table may be missing, and the full export
+                    // would then delete the schedule's assignments without sending them again.
                     ExceptionHandler.handleException(CLASS, "exportToTc()", ResourceUtils.getMsg("ERR_CREATING_MEMBERSHIPS"),
                             TcConstants.ERROR_LEVEL, x);
+                    return false;
                 }
 
 

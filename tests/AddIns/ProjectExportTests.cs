@@ -156,6 +156,40 @@ namespace Backend.Tests.AddIns
         }
 
         [Fact]
+        public void AFullExportWhoseScheduleMembersCannotBeReadSendsNothing()
+        {
+            // The schedule's member comes without its resource, so the members cannot be read for the mapping.
+            server.Add("sched1", "Schedule", "object_name", "Gearbox", "fnd0summarytask", "sum1", "percent_linked", "false",
+                "end_date_scheduling", "false", "fnd0isexternal", "false", "is_modifiable", "true", "fnd0schedulemember_taglist", new[] { "m1" });
+            server.Add("sum1", "ScheduleTask", "object_name", "Gearbox");
+            server.Add("m1", "ScheduleMember", "object_name", "Ann");
+            server.Results["GetPreferences"] = Newtonsoft.Json.Linq.JObject.Parse("{'Preferences':{'Values':[{'Key':'TC_Allow_Longer_ID_Name','Value':['false']}]}}");
+            MSProject.Project project = new MSProject.ApplicationClass().ActiveProject;
+            project.Tasks.Add("Design");
+            project.Resources.Add("Ann");
+            EventHandler user = (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form.GetType().Name == "MessageBoxForm") form.Close();
+                }
+            };
+
+            bool exported = fx.OnUi(() =>
+            {
+                TcSessionManager.TheInstance.GetSession();
+                SOAUtils.login();
+                MSPPluginUtils.setProject(project);
+                MSPPluginUtils.setSchedule((Schedule)SOAUtils.getConnection().ModelManager.GetObject("sched1"));
+                Application.Idle += user;
+                try { return ScheduleExportModel.exportToTc(); } finally { Application.Idle -= user; }
+            });
+
+            Assert.False(exported);
+            Assert.DoesNotContain(" ModifySchedules ", server.Log);
+        }
+
+        [Fact]
         public void RemovingTheTcInfoOfAPlanNotLinkedToAScheduleKeepsItsNotes()
         {
             MSProject.Project project = new MSProject.ApplicationClass().ActiveProject;
