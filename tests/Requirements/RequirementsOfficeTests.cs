@@ -7,6 +7,7 @@ using Backend.Tests.AttrExchange;
 using Backend.Tests.Fx;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.Excel;
+using Teamcenter.Client.Fx.Data;
 using Teamcenter.Client.TcAppCommon;
 using Teamcenter.Client.TcReq_Application;
 using Teamcenter.Client.TcReq_Excel;
@@ -17,6 +18,7 @@ using Teamcenter.Client.TcReq_Model.Services;
 using Teamcenter.Client.TcReq_Presentation;
 using Teamcenter.Client.TcReq_Presentation.CallBacks.Ribbon;
 using Teamcenter.Client.TcReq_Presentation.ViewModels.FlatFileViewModel;
+using Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel;
 using Teamcenter.Client.TcReq_Presentation.Views.FlatFile;
 using Teamcenter.Client.TcReq_Word;
 using Teamcenter.Client.TcReq_Word.ReqWordBehavior.DocumentOpenBehavior;
@@ -267,6 +269,31 @@ namespace Backend.Tests.Requirements
             {
                 TcReqUserSession.Instance.ReqDocViewModels.Remove("Other.xlsx");
                 TcReqWordDocumentService.DisposeDocument("Other.xlsx");
+            }
+        }
+
+        [Fact]
+        public void AssigningATypeToSeveralNodesWithoutGeneratingIDsKeepsTheirItemIDs()
+        {
+            Workbook workbook = new ApplicationClass().Workbooks.Add();
+            workbook.CustomXMLParts.Add(RequirementsModelTests.Part());
+            TcReqDocument document = RequirementsModelTests.Load(workbook, "Types.xlsx");
+            try
+            {
+                List<TcReqNode> nodes = document.RequirementStructure.RootNode.Children.Cast<TcReqNode>().ToList();
+                var assign = new TcReqAssignTypeViewModel();
+                typeof(TcReqAssignTypeViewModel).GetField("_selectedNodes", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(assign, nodes.Cast<TcComponent>().ToList());
+
+                // OK on the dialog with both nodes selected, the type chosen and no ID generated.
+                assign.SaveObjectDetails("Paragraph", new List<TcMetadataProperty>(), "");
+
+                Assert.Equal(new object[] { "R1", "R2" }, nodes.Select(n => n.GetProperty("tcItemId").Value));
+                Assert.Equal(new[] { "R1-Stop within 40 m", "R2-Warn on wear" }, nodes.Select(n => n.DisplayName));
+                Assert.All(nodes, n => Assert.Equal("Paragraph", n.GetProperty("tcParentType").Value));
+            }
+            finally
+            {
+                TcReqWordDocumentService.DisposeDocument("Types.xlsx");
             }
         }
 

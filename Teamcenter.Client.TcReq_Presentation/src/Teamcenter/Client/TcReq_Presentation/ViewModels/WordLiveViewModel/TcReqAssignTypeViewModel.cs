@@ -213,6 +213,15 @@ namespace Teamcenter.Client.TcReq_Presentation.ViewModels.WordLiveViewModel
                     objInfo._itemID = _typeVsGeneratedIDs[tcType][i];
                     i++;
                 }
+                else
+                {
+                    // Without generated IDs the node keeps the item ID it already has.
+                    TcReqProperty itemProperty = node.GetProperty("tcItemId") as TcReqProperty;
+                    if (itemProperty != null && itemProperty.Value != null)
+                    {
+                        objInfo._itemID = itemProperty.Value.ToString();
+                    }
+                }
 
                 //manual ID will take precedence over generated IDs
                 if (!String.IsNullOrEmpty(userAssignID) && _selectedNodes.Count == 1)
